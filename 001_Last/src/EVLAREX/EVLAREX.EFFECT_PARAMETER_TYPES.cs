@@ -1,0 +1,121 @@
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+
+namespace EVLAREX
+{
+    /// <summary>
+    /// Each effect type has its own block of 256 values (0x100), and the low byte picks the
+    /// parameter within the block. Reverb starts at 0, compressor at 256, filter at 512, sidechain
+    /// input at 768, simple filter at 1024, flanger at 1280, granular pitch shift at 1536, Hilbert
+    /// filter at 1792 and Fourier analysis at 2048. Build reverb starts at 4096, which leaves the
+    /// blocks from 2304 to 3840 empty. For example, 513 = 2 * 256 + 1 is the second filter
+    /// parameter, FILTER_PARAM_Q. EFFECT_PARAM_NONE is -1, so 0 is a real parameter (reverb depth)
+    /// and not an empty one.
+    /// </summary>
+    public enum SEAD_EFFECT_PARAMETER_TYPES : int
+    {
+        EFFECT_PARAM_NONE = -1,
+        /// <summary>
+        /// Reverb EQ bands repeat in groups of four (type, freq, invq, gain) from 12. Low starts at
+        /// 12, midlow at 16, middle at 20, midhigh at 24 and high at 28.
+        /// </summary>
+        REVERB_PARAM_DEPTH = 0,
+        REVERB_PARAM_WET_VOLUME = 1,
+        REVERB_PARAM_DRY_VOLUME = 2,
+        REVERB_PARAM_REFLECTION_ROOM_TYPE = 3,
+        REVERB_PARAM_REFLECTION_VOLUME = 4,
+        REVERB_PARAM_REVERB_ROOM_SIZE = 5,
+        REVERB_PARAM_REVERB_PREDELAY = 6,
+        REVERB_PARAM_REVERB_VOLUME = 7,
+        REVERB_PARAM_REVERB_TIME = 8,
+        REVERB_PARAM_DAMPING = 9,
+        REVERB_PARAM_DIFFUSION = 10,
+        REVERB_PARAM_SCATTER_GAIN = 11,
+        REVERB_PARAM_REVERB_EQ_LOW_FILTER_TYPE = 12,
+        REVERB_PARAM_REVERB_EQ_LOW_FILTER_FREQ = 13,
+        REVERB_PARAM_REVERB_EQ_LOW_FILTER_INVQ = 14,
+        REVERB_PARAM_REVERB_EQ_LOW_FILTER_GAIN = 15,
+        REVERB_PARAM_REVERB_EQ_MIDLOW_FILTER_TYPE = 16,
+        REVERB_PARAM_REVERB_EQ_MIDLOW_FILTER_FREQ = 17,
+        REVERB_PARAM_REVERB_EQ_MIDLOW_FILTER_INVQ = 18,
+        REVERB_PARAM_REVERB_EQ_MIDLOW_FILTER_GAIN = 19,
+        REVERB_PARAM_REVERB_EQ_MIDDLE_FILTER_TYPE = 20,
+        REVERB_PARAM_REVERB_EQ_MIDDLE_FILTER_FREQ = 21,
+        REVERB_PARAM_REVERB_EQ_MIDDLE_FILTER_INVQ = 22,
+        REVERB_PARAM_REVERB_EQ_MIDDLE_FILTER_GAIN = 23,
+        REVERB_PARAM_REVERB_EQ_MIDHIGH_FILTER_TYPE = 24,
+        REVERB_PARAM_REVERB_EQ_MIDHIGH_FILTER_FREQ = 25,
+        REVERB_PARAM_REVERB_EQ_MIDHIGH_FILTER_INVQ = 26,
+        REVERB_PARAM_REVERB_EQ_MIDHIGH_FILTER_GAIN = 27,
+        REVERB_PARAM_REVERB_EQ_HIGH_FILTER_TYPE = 28,
+        REVERB_PARAM_REVERB_EQ_HIGH_FILTER_FREQ = 29,
+        REVERB_PARAM_REVERB_EQ_HIGH_FILTER_INVQ = 30,
+        REVERB_PARAM_REVERB_EQ_HIGH_FILTER_GAIN = 31,
+        /// <summary>
+        /// The material EQ repeats the same four-field band layout, one step off from the reverb
+        /// EQ. The groups start at 33, 37, 41, 45 and 49.
+        /// </summary>
+        REVERB_PARAM_MATERIAL_TYPE = 32,
+        REVERB_PARAM_MATERIAL_EQ_LOW_FILTER_TYPE = 33,
+        REVERB_PARAM_MATERIAL_EQ_LOW_FILTER_FREQ = 34,
+        REVERB_PARAM_MATERIAL_EQ_LOW_FILTER_INVQ = 35,
+        REVERB_PARAM_MATERIAL_EQ_LOW_FILTER_GAIN = 36,
+        REVERB_PARAM_MATERIAL_EQ_MIDLOW_FILTER_TYPE = 37,
+        REVERB_PARAM_MATERIAL_EQ_MIDLOW_FILTER_FREQ = 38,
+        REVERB_PARAM_MATERIAL_EQ_MIDLOW_FILTER_INVQ = 39,
+        REVERB_PARAM_MATERIAL_EQ_MIDLOW_FILTER_GAIN = 40,
+        REVERB_PARAM_MATERIAL_EQ_MIDDLE_FILTER_TYPE = 41,
+        REVERB_PARAM_MATERIAL_EQ_MIDDLE_FILTER_FREQ = 42,
+        REVERB_PARAM_MATERIAL_EQ_MIDDLE_FILTER_INVQ = 43,
+        REVERB_PARAM_MATERIAL_EQ_MIDDLE_FILTER_GAIN = 44,
+        REVERB_PARAM_MATERIAL_EQ_MIDHIGH_FILTER_TYPE = 45,
+        REVERB_PARAM_MATERIAL_EQ_MIDHIGH_FILTER_FREQ = 46,
+        REVERB_PARAM_MATERIAL_EQ_MIDHIGH_FILTER_INVQ = 47,
+        REVERB_PARAM_MATERIAL_EQ_MIDHIGH_FILTER_GAIN = 48,
+        REVERB_PARAM_MATERIAL_EQ_HIGH_FILTER_TYPE = 49,
+        REVERB_PARAM_MATERIAL_EQ_HIGH_FILTER_FREQ = 50,
+        REVERB_PARAM_MATERIAL_EQ_HIGH_FILTER_INVQ = 51,
+        REVERB_PARAM_MATERIAL_EQ_HIGH_FILTER_GAIN = 52,
+        /// <summary>
+        /// The compressor block begins at 256 = 1 * 256.
+        /// </summary>
+        COMPRESSOR_PARAM_THRESHOLD = 256,
+        COMPRESSOR_PARAM_RATIO = 257,
+        COMPRESSOR_PARAM_INPUTGAIN = 258,
+        COMPRESSOR_PARAM_POSTGAIN = 259,
+        COMPRESSOR_PARAM_ATTACK = 260,
+        COMPRESSOR_PARAM_RELEASE = 261,
+        COMPRESSOR_PARAM_SIDECHAIN_INPUT_BUS = 262,
+        COMPRESSOR_PARAM_SIDECHAIN_INPUT_SLOT = 263,
+        FILTER_PARAM_FREQUENCY = 512,
+        FILTER_PARAM_Q = 513,
+        FILTER_PARAM_GAIN = 514,
+        FILTER_PARAM_TYPE = 515,
+        SIDECHAIN_INPUT_PARAM_SEND_LEVEL = 768,
+        SIDECHAIN_INPUT_PARAM_TEST_TONE_LEVEL = 769,
+        SIMPLE_FILTER_PARAM_FREQUENCY = 1024,
+        SIMPLE_FILTER_PARAM_TYPE = 1025,
+        FLANGER_PARAM_DELAY = 1280,
+        FLANGER_PARAM_LFO_DEPTH = 1281,
+        FLANGER_PARAM_LFO_FREQUENCY = 1282,
+        FLANGER_PARAM_DRY_VOLUME = 1283,
+        FLANGER_PARAM_WET_VOLUME = 1284,
+        GRANULAR_PITCHSHIFT_PARAM_PITCH = 1536,
+        GRANULAR_PITCHSHIFT_PARAM_GRAIN_FREQUENCY = 1537,
+        HILBERT_FILTER_PARAM_SHIFT = 1792,
+        FOURIER_ANALYSIS_BLOCK_SIZE = 2048,
+        FOURIER_ANALYSIS_UPDATE_RATE = 2049,
+        /// <summary>
+        /// The build reverb block begins at 4096 = 16 * 256.
+        /// </summary>
+        BUILD_REVERB_DEPTH = 4096,
+        BUILD_REVERB_DRY = 4097,
+        BUILD_REVERB_WET = 4098,
+        BUILD_REVERB_EARLY = 4099,
+        BUILD_REVERB_REVERB = 4100,
+        BUILD_REVERB_REVERB_DELAY = 4101,
+        BUILD_REVERB_REVERB_TIME = 4102,
+        BUILD_REVERB_REVERB_LPF = 4103,
+    }
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// Contract for an asset load advanced step by step, once per frame.
+/// </summary>
+public interface IAssetLoadTask
+{
+    bool UpdateLoad();
+
+    bool IsCompleted();
+
+    void Dispose();
+}

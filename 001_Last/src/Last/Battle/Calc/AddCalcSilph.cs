@@ -1,0 +1,80 @@
+namespace Last.Battle.Calc
+{
+    /// <summary>
+    /// Managed wrapper for the native AddCalcSilph class. It forwards construction and execute to
+    /// native code and exposes the native id field.
+    /// </summary>
+    public class AddCalcSilph : Last.Battle.Calc.AddStatusFomulaBase
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(1561)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe AddCalcSilph() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr))
+        {
+            System.IntPtr exc = default;
+            System.IntPtr* argsPtr = default;
+            System.IntPtr ret4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exc);
+            // A native exception raised in the constructor is rethrown here as a managed
+            // exception. The caller then does not get a half-built object.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 640964, XrefRangeEnd = 640968, MetadataInitTokenRva = 26409172L, MetadataInitFlagRva = 34645212L)]
+        public override unsafe Last.Battle.Calc.AddStatusCalcResultData execute()
+        {
+            // Throws before the native call if this wrapper no longer points at a native object.
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exc = default;
+            System.IntPtr* argsPtr = default;
+            System.IntPtr ret2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            // A null native result maps to null. Otherwise the object pool hands back a wrapper
+            // for the native result.
+            return (ret2 == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.Battle.Calc.AddStatusCalcResultData>(ret2);
+        }
+        
+        static AddCalcSilph()
+        {
+            // The class pointer must be resolved first, because the field and method lookups below
+            // depend on it.
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.Battle.Calc", "AddCalcSilph");
+            // Runs the native static initialiser before any member of this class is used.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr);
+            // The field is found by name and its offset is read on each access, so the wrapper
+            // follows the native layout rather than fixing an offset.
+            NativeFieldInfoPtr_id = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr, "id");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr, 100699663);
+            NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.Calc.AddCalcSilph>.NativeClassPtr, 100699664);
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without running any native constructor.
+        /// </summary>
+        public AddCalcSilph(System.IntPtr pointer) : base(pointer)
+        {
+        }
+        
+        /// <summary>
+        /// Reads and writes four bytes directly in native memory at the field's offset. There is no
+        /// range check, so any int value is stored as given.
+        /// </summary>
+        public unsafe int id
+        {
+            get
+            {
+                return *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+            }
+            set
+            {
+                *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
+            }
+        }
+        
+        private static readonly System.IntPtr NativeFieldInfoPtr_id;
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0;
+    }
+
+}

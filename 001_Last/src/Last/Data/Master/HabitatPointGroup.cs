@@ -1,0 +1,5 @@
+namespace Last.Data.Master;
+
+public partial class HabitatPointGroup : MasterBase
+{
+}

@@ -1,0 +1,28 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Last.Data.Master;
+
+public partial class HabitatPointGroup
+{
+    /// <summary>
+    /// Calls the native getter directly with no virtual lookup, so native overrides are not used.
+    /// </summary>
+    public unsafe int GroupId
+	{
+		[global::Il2CppInterop.Common.Attributes.CallerCount(766)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 359201, RefRangeEnd = 359967, XrefRangeStart = 359201, XrefRangeEnd = 359967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// Throws when the wrapper has no native object; native errors are rethrown as managed
+			// exceptions.
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroupId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			var __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+			return __result;
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using Last.Map;
+using Last.Data.Master;
+using Last.Data.Master.Filters;
+using Last.UI;
+using Last.UI.KeyInput;
+using Last.Data;
+using Last.Localization;
+using Last.Message;
+using Last.Story;
+using Last.Management;
+using Last.StateMachine;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Cysharp.Text;
+using DG.Tweening;
+using Last.Battle;
+using Last.Random;
+using Last.Scene;
+using Collections.Pooled.Generic;
+
+namespace Last.Debugs
+{
+    /// <summary>
+    /// Debug MonoBehaviour holding references for showing how long status effects on a battle unit
+    /// remain; it has no methods, so the fields are expected to be assigned in the Inspector or by
+    /// other code.
+    /// </summary>
+    public class ConditionEffectTimeController : MonoBehaviour
+    {
+        public ConditionEffectTimeView conditionEffectTimeView = null;
+        public ConditionEffectTimeContent conditionEffectTimeContent = null;
+        public BattleUnitData battleUnitData = null;
+        /// <summary>
+        /// Starts null, not empty, so it must be assigned before use.
+        /// </summary>
+        public List<int> contentList = null;
+        public ConditionEffectTimeContent contentComponent = null;
+    }
+}

@@ -1,0 +1,15 @@
+namespace Last.Defaine.Master
+{
+	public enum AbilitySystemType
+	{
+		/// <summary>
+		/// Non is 0 and Intercept is 5.
+		/// </summary>
+		Non,
+		Recovery,
+		Support,
+		Attack,
+		Movement,
+		Intercept
+	}
+}

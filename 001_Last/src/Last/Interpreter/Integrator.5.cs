@@ -1,0 +1,73 @@
+using Cysharp.Threading.Tasks;
+using Last.Data.Master;
+using Last.Data.User;
+using Last.Defaine.Story;
+using Last.Defaine.System;
+using Last.Defaine.Unit;
+using Last.Interpreter.Instructions;
+using Last.Interpreter.Instructions.Format;
+using Last.Management;
+using Last.Map;
+using Last.Particle;
+using Last.Shader;
+using Last.System;
+using Last.Systems;
+using Last.UI;
+using Last.UI.Dialog;
+using Last.UI.NewUI;
+using Last.UI.NewUI.ActionSelection;
+using LowLag.TouchSampling;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine.UI.Extensions;
+using VitalRouter;
+namespace Last.Interpreter
+{
+	public partial class Integrator : SingletonMonoBehaviour<Integrator>
+	{
+		public partial class HookedProcess
+		{
+			/// <summary>
+			/// Instruction list for one script run; labels and locals are read alongside it while
+			/// the script executes.
+			/// </summary>
+			public Mnemonic[] mnemonics;
+			public int[] locals;
+			public string[] labels;
+			public CustomAnimAsset anims;
+		}
+		public class PartyPuppetAssignment
+		{
+			/// <summary>
+			/// Length of each assigned array; one flag per party slot, true while that member is
+			/// bound to a scene puppet.
+			/// </summary>
+			public static int kLength;
+			public bool[] assigned;
+		}
+		public enum EndCondition
+		{
+			kExit = 0,
+			kChangeMap = 1,
+			kEncount = 2,
+			kShowGps = 3,
+			kShowMenu = 4,
+			kShowContinue = 5,
+			kShowHelp = 6,
+			kTransport = 7,
+			kGoToTitle = 8,
+		}
+		public enum SerialType
+		{
+			FF0 = 0,
+			FF1 = 1,
+			FF2 = 2,
+			FF3 = 3,
+			FF4 = 4,
+			FF5 = 5,
+			FF6 = 6,
+		}
+	}
+}

@@ -1,0 +1,78 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppSystem;
+using Il2CppSystem.Collections.Generic;
+using Last.Data.Master;
+
+namespace Last.Systems;
+
+public abstract partial class GroupMasterUtility
+{
+	/// <summary>
+	/// Closure over groupId for the GetRecords filter. Set groupId before calling it.
+	/// </summary>
+	[ObfuscatedName("Last.Systems.GroupMasterUtility/<>c__DisplayClass20_0")]
+	public sealed class __c__DisplayClass20_0 : Object
+	{
+		private static readonly nint NativeFieldInfoPtr_groupId;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__GetRecords_b__0_Internal_Boolean_KeyValuePair_2_Int32_ConditionGroup_0;
+
+		public unsafe int groupId
+		{
+			get
+			{
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_groupId));
+			}
+			set
+			{
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_groupId)) = value;
+			}
+		}
+
+		static __c__DisplayClass20_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GroupMasterUtility>.NativeClassPtr, "<>c__DisplayClass20_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr);
+			nint NativeClassPtr = Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr;
+			NativeFieldInfoPtr_groupId = IL2CPP.GetIl2CppField(NativeClassPtr, "groupId");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100706440);
+			NativeMethodInfoPtr__GetRecords_b__0_Internal_Boolean_KeyValuePair_2_Int32_ConditionGroup_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100706441);
+		}
+
+		public __c__DisplayClass20_0(nint pointer)
+			: base(pointer)
+		{
+		}
+
+		[CallerCount(1561)]
+		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe __c__DisplayClass20_0()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
+		{
+			nint exc;
+			void** intPtr = null;
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		/// <summary>
+		/// True when the pair matches the captured groupId, as decided natively.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 437363, XrefRangeEnd = 437365, MetadataInitTokenRva = 26451832L, MetadataInitFlagRva = 34623346L)]
+		public unsafe bool _GetRecords_b__0(KeyValuePair<int, ConditionGroup> c)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc;
+			void** intPtr = stackalloc void*[1];
+			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)c);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRecords_b__0_Internal_Boolean_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+		}
+	}
+}

@@ -1,0 +1,415 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+#nullable disable
+namespace Last.UI.KeyInput;
+
+public partial class ConfigActualDetailsControllerBase : MonoBehaviour
+{
+    /// <summary>
+    /// Wraps the native object field; the getter maps a zero pointer to null and otherwise returns
+    /// the managed wrapper from Il2CppObjectPool, so repeated reads of the same native object share
+    /// one wrapper.
+    /// </summary>
+    public unsafe ConfigKeysSettingController keysSettingController
+{
+        get
+{
+            // The field offset comes from the runtime at each access rather than being fixed, so a
+            // changed native layout is still read at the right place as long as
+            // NativeFieldInfoPtr_keysSettingController matches the field.
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keysSettingController);
+            var fieldValue = *(IntPtr*)ptr;
+            // A zero pointer means the native field is empty; it must not be handed to the pool,
+            // which expects a live object.
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigKeysSettingController>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Reference fields go through the write barrier instead of a raw pointer store so the
+            // IL2CPP garbage collector sees the new reference; a plain write could let the
+            // collector miss or free the object.
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keysSettingController), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Value-type field: read and written in place as a four-byte float with no write barrier,
+    /// since it holds no object reference.
+    /// </summary>
+    public unsafe float rate
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate);
+            return *(float*)(ptr);
+        }
+        set
+{
+            // The store goes straight into native memory; no range check is made here, so any
+            // clamping of the value is up to the callers.
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate);
+            *(float*)ptr = value;
+        }
+    }
+
+    /// <summary>
+    /// Same pattern as keysSettingController: null on an empty native field, write barrier on
+    /// assignment.
+    /// </summary>
+    public unsafe CursorRangeWatcher watcher
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_watcher);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<CursorRangeWatcher>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_watcher), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// The type is the native TimeFunction wrapper, not a managed delegate; assigning must pass an
+    /// IL2CPP object.
+    /// </summary>
+    public unsafe Il2CppSystem.Common.TimeFunction inputAction
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Common.TimeFunction>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Cursor selectCursor
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectCursor);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Cursor>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectCursor), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Returns the native list wrapper itself, so edits made through it change the list the native
+    /// side sees; a null result means the field is unset, not an empty list.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Resolution> resolutionList
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resolutionList);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Resolution>>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resolutionList), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe CommonPopup popup
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popup);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<CommonPopup>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popup), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe InfomationPopup infoPopup
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_infoPopup);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<InfomationPopup>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_infoPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Stored as a raw float like rate; the setter writes exactly what it is given.
+    /// </summary>
+    public unsafe float volume
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume);
+            return *(float*)(ptr);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_volume);
+            *(float*)ptr = value;
+        }
+    }
+
+    /// <summary>
+    /// The callback properties hold native Il2CppSystem.Action objects; assigning replaces the
+    /// stored delegate rather than combining with it, and null clears it.
+    /// </summary>
+    public unsafe Il2CppSystem.Action OnDecisionAction
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecisionAction);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecisionAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Same storage rules as OnDecisionAction; the native side decides when each callback is
+    /// invoked.
+    /// </summary>
+    public unsafe Il2CppSystem.Action OnAfterDecisionAction
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAfterDecisionAction);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAfterDecisionAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnCancelAction
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCancelAction);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCancelAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Same storage rules as OnDecisionAction.
+    /// </summary>
+    public unsafe Il2CppSystem.Action OnAllDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAllDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAllDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnGameBoosterDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnGameBoosterDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnGameBoosterDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnToLanguageSettingDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToLanguageSettingDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToLanguageSettingDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnToScreenSettingDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToScreenSettingDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToScreenSettingDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnToScreenModeSettingDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToScreenModeSettingDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToScreenModeSettingDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Action OnToResolutionSettingDecision
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToResolutionSettingDecision);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnToResolutionSettingDecision), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Same storage rules as OnDecisionAction.
+    /// </summary>
+    public unsafe Il2CppSystem.Action OnCloseInfoPopup
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseInfoPopup);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseInfoPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Reference to a command controller; null means no controller is assigned in the native
+    /// object.
+    /// </summary>
+    public unsafe ConfigCommandController allDecisionController
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allDecisionController);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigCommandController>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allDecisionController), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Read and written as a one-byte bool in place; any nonzero byte left by native code reads as
+    /// true.
+    /// </summary>
+    public unsafe bool isStopUpdateController
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isStopUpdateController);
+            return *(bool*)(ptr);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isStopUpdateController);
+            *(bool*)ptr = value;
+        }
+    }
+
+    /// <summary>
+    /// Four-byte int stored in place; writes are not bounded, so negative or overflowing values
+    /// reach the native field unchanged.
+    /// </summary>
+    public unsafe int skipCount
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipCount);
+            return *(int*)(ptr);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipCount);
+            *(int*)ptr = value;
+        }
+    }
+
+    /// <summary>
+    /// Same reference-field pattern as allDecisionController, with its own field offset.
+    /// </summary>
+    public unsafe ConfigCommandController switchFontCommand
+{
+        get
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_switchFontCommand);
+            var fieldValue = *(IntPtr*)ptr;
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigCommandController>(fieldValue);
+        }
+        set
+{
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_switchFontCommand), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using Last.Data.Master;
+using Last.Data.PlayerFile;
+using Last.Data.UserSetting;
+using Last.Defaine;
+using Last.Defaine.Battle;
+using Last.Defaine.Gimmick;
+using Last.Defaine.Physicis;
+using Last.Entity.Field;
+using Last.Interface;
+using Last.Management;
+using Last.Manager;
+using Last.Map;
+using Last.Sound;
+using UnityEngine;
+
+namespace Last.UI.KeyInput
+{
+	public partial class ItemUseController : MonoBehaviour
+	{
+		public sealed partial class _SetAllActive_d__42 : Il2CppSystem.Object
+		{
+			public unsafe Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator __7__wrap1
+			{
+				get
+				{
+					// The field is located by adding its IL2CPP offset to the native object
+					// address, so it stays correct even if the native layout changes.
+					IntPtr num = (IntPtr)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+					IntPtr intPtr = *(IntPtr*)(void*)num;
+					// A null native pointer maps to null, and any other pointer is wrapped through
+					// the object pool.
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator>(intPtr);
+				}
+				set
+				{
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					// The write barrier keeps the garbage collector aware of the new reference and
+					// must not be replaced by a raw pointer store.
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				}
+			}
+		}
+
+		/// <summary>
+		/// Single and All say whether the item affects one member or the whole party, and the
+		/// remaining values cover the learning confirmation and the learning error popup.
+		/// </summary>
+		public enum State
+		{
+			None,
+			Single,
+			All,
+			LearningVerification,
+			LearningAndSetVerication,
+			LearningErrorPopup
+		}
+	}
+}

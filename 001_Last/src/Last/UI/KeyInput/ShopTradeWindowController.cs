@@ -1,0 +1,88 @@
+using System;
+using System.Common;
+using UnityEngine;
+using UnityEngine.Events;
+using Cysharp.Threading.Tasks;
+using @__Game.CodeBase.CommonComponent.Common;
+using @__Game.CodeBase.CommonComponent.Common.GUI.ResourceControl;
+using @__Game.CodeBase.CommonComponent.Common.InputController;
+using @__Game.CodeBase.GameCore.DataContainer.Const;
+using @__Game.CodeBase.GameCore.DataManipulator;
+using @__Game.CodeBase.GameCore.StateForClient;
+using @__Game.SimpleMvc.Interface;
+using @__Game.Source.Security;
+using Cysharp.Text;
+using DG.Tweening;
+using Last.Data;
+using Last.Data.Master;
+using Last.Data.User;
+using Last.Definition;
+using Last.Definition.CharaResources;
+using Last.Definition.Chat;
+using Last.Definition.QuestData;
+using Last.Definition.UI;
+using Last.Definition.BackArrow;
+using Last.Definition.Chara;
+using Last.Definition.Dungeon;
+using Last.GameModule;
+using Last.Management;
+using Last.Message;
+using Last.Navigation;
+using Last.OutGame;
+using Last.OutGame.VersusGuide;
+using Last.OutGame.View;
+using Last.OutGame.View.VersusGuide;
+using Last.OutGame.WorldGuide;
+using Last.UI;
+using Last.UI.View;
+using Last.UI.View.EventMission;
+using Last.UI.View.UserMission;
+using Last.UI.Small.View;
+using MasterDataCache;
+using UniRx;
+using UnityEngine.Serialization;
+using Last.Definition.SkillData.Detail;
+namespace Last.UI.KeyInput;
+
+/// <summary>
+/// A MonoBehaviour, so Unity serializes its public fields and shows them in the Inspector, where
+/// the click controllers and view can be assigned; the private fields are not serialized and start
+/// at their defaults.
+/// </summary>
+public class ShopTradeWindowController : MonoBehaviour
+{
+	public GUIClickController clickController;
+
+	public GUIClickController leftArrowClickController;
+
+	public GUIClickController rightArrowClickController;
+
+	public ShopTradeWindowView view;
+
+	private int price;
+
+	/// <summary>
+	/// Public, so other components can read and write it directly; nothing here keeps it between
+	/// zero and possibleCount.
+	/// </summary>
+	public int selectedCount;
+
+	public int possibleCount;
+
+	/// <summary>
+	/// Null until a subscriber is assigned, so callers must check it before invoking.
+	/// </summary>
+	public Action<int> onAction;
+
+	private TimeFunction inputAction;
+
+	private bool isLeftArrowActive;
+
+	private bool isRightArrowActive;
+
+	private bool isSell;
+
+	private int itemCount;
+
+	private int maxCount;
+}

@@ -1,0 +1,117 @@
+using Last.Management;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using System;
+
+namespace Last.UI.Touch
+{
+    public partial class CloudSaveMainListController : MonoBehaviour
+    {
+        public int ContentListCount
+        {
+            get { return this.contentList.Count; }
+        }
+
+        public CloudSaveMainListView view;
+
+        public bool isLoaded;
+
+        public Il2CppSystem.Collections.Generic.List<SaveSlotData> DataList;
+
+        public SaveSlotData CurrentSlotData { get; private set; }
+
+        public Il2CppSystem.Collections.Generic.List<CloudSaveMainContentController> contentList;
+
+        public Il2CppSystem.Collections.Generic.Dictionary<string, SaveSlotData> cloudData;
+
+        public bool isInitialized;
+
+        public void Initialize(Il2CppSystem.Collections.Generic.List<SaveSlotData> saveData)
+        {
+            // Initialize does nothing while contentList still holds entries, so callers must empty
+            // it first.
+            if (this.contentList != null && this.contentList.Count > 0)
+            {
+                return;
+            }
+            isInitialized = true;
+            this.DataList = saveData;
+            bool hasEmpty = false;
+            for (int i = 0; i < DataList.Count; i++)
+            {
+                if (DataList[i].saveDate == null)
+                {
+                    this.SetEmptyText();
+                    hasEmpty = true;
+                }
+            }
+            // The view is rebuilt only when every slot has a date. One empty slot switches to the
+            // placeholder path instead.
+            if (!hasEmpty)
+            {
+                this.UpdateView();
+            }
+            
+        }
+
+        private void SetEmptyText()
+        {
+            if (!view.loadText.gameObject.activeSelf)
+            {
+                SaveSlotData empty = new SaveSlotData();
+                empty.text = "解凍中";
+                // Searches the raw backing array rather than the list, so the null check is needed
+                // for unused capacity. First throws if no dated entry carries this text.
+                SaveSlotData cloudv2 = this.DataList._items.First(v => v != null && v.saveDate != null && v.text.Contains("最新い状態でセーブされて"));
+                // The predicate above guarantees saveDate is non-null, so this cast does not fail.
+                DateTime time = (DateTime)cloudv2.saveDate;
+                empty.text += $"\nローカルセーブ ( {time.ToString()} )";
+                empty.loadChapterId = cloudv2.loadChapterId;
+                empty.coin = cloudv2.coin;
+                empty.gold = cloudv2.gold;
+                empty.depth = cloudv2.depth;
+                view.loadText.text = empty.text;
+                view.emptyText.text = "解凍中";
+                // Always overwrites index 5 of the backing array, whichever slot was found empty.
+                this.DataList._items[5] = empty;
+                SetContentData(empty, 5);
+            }
+        }
+
+        public void UpdateView()
+        {
+            if (this.contentList != null)
+            {
+                foreach (var v in contentList)
+                {
+                    Destroy(v.gameObject);
+                }
+            }
+            // Initialize sets this back to true, so the flag is false only during the rebuild.
+            isInitialized = false;
+            this.Initialize(DataList);
+        }
+
+        private CloudSaveMainContentController CreateContent()
+        {
+            var content = Instantiate(view.contentPrefab, view.contentRoot);
+            content.transform.localScale = Vector3.one;
+            // Reads the count before the Add, so the first content gets index 0, the second 1, and
+            // so on.
+            content.DataView.saveSlotIndex = contentList.Count;
+            content.Index = contentList.Count;
+            contentList.Add(content);
+            return content;
+        }
+
+        public void SetDefalutTextColor()
+        {
+        }
+
+        public void SetUpdateTextColor()
+        {
+        }
+    }
+}

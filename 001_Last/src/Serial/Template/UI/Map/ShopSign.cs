@@ -1,0 +1,22 @@
+#region
+
+using Il2CppSystem.Collections.Generic;
+
+#endregion
+
+namespace Serial.Template.UI.Map;
+
+public abstract class ShopSign : Il2CppSystem.Object
+{
+    public virtual Dictionary<int, int> GetMinimapIconTable()
+    {
+        // The base returns null rather than an empty table.
+        return default;
+    }
+
+    public virtual int GetSerialType()
+    {
+        // The base returns zero.
+        return default;
+    }
+}
