@@ -1,0 +1,325 @@
+// Stand-in for the Unity engine's core objects (UnityEngine.Object, GameObject, Component, Behaviour,
+// MonoBehaviour, Transform, Canvas, Debug). They are host objects like the proxies' and do the
+// plain thing: a GameObject keeps its components, children and active flag, and the frame loop in
+// EngineLoop runs Awake, Start, Update and coroutines where the engine would.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using NativeHost;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        readonly Dictionary<string, object> state = null;
+        string objectName;
+        internal bool destroyed;
+
+        public Object(IntPtr pointer) : base(pointer) { }
+        public Object() : base() { }
+
+        public virtual string name { get => objectName; set => objectName = value; }
+
+        public static void Destroy(Object obj) { if (obj is not null) obj.OnDestroyed(); }
+        public static void Destroy(Object obj, float t) => Destroy(obj);
+        public static void DestroyImmediate(Object obj) => Destroy(obj);
+        public static void DontDestroyOnLoad(Object target) { }
+
+        internal virtual void OnDestroyed() => destroyed = true;
+
+        public static implicit operator bool(Object exists) => exists is not null && !exists.destroyed;
+        public static bool operator ==(Object x, Object y) => (x is null || x.destroyed) ? (y is null || y.destroyed) : (y is not null && x.Pointer == y.Pointer);
+        public static bool operator !=(Object x, Object y) => !(x == y);
+        public override bool Equals(object other) => other is Object o && this == o;
+        public override int GetHashCode() => base.GetHashCode();
+    }
+
+    public class Component : Object
+    {
+        internal GameObject owner;
+
+        public Component(IntPtr pointer) : base(pointer) { }
+        public Component() : base() { }
+
+        public GameObject gameObject => owner;
+        public Transform transform => owner?.transform;
+        public override string name { get => owner?.name; set { if (owner is not null) owner.name = value; } }
+        public string tag { get => owner?.tag; set { if (owner is not null) owner.tag = value; } }
+
+        public T GetComponent<T>() => owner != null ? owner.GetComponent<T>() : default;
+        public Component GetComponent(System.Type type) => owner?.GetComponent(type);
+        public T GetComponentInChildren<T>() => owner != null ? owner.GetComponentInChildren<T>() : default;
+        public T GetComponentInChildren<T>(bool includeInactive) => owner != null ? owner.GetComponentInChildren<T>(includeInactive) : default;
+        public T[] GetComponentsInChildren<T>() => owner != null ? owner.GetComponentsInChildren<T>() : new T[0];
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => owner != null ? owner.GetComponentsInChildren<T>(includeInactive) : new T[0];
+        public T GetComponentInParent<T>() => owner != null ? owner.GetComponentInParent<T>() : default;
+        public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
+    }
+
+    public class Behaviour : Component
+    {
+        bool isEnabled = true;
+
+        public Behaviour(IntPtr pointer) : base(pointer) { }
+        public Behaviour() : base() { }
+
+        public bool enabled { get => isEnabled; set => isEnabled = value; }
+        public bool isActiveAndEnabled => isEnabled && owner is not null && owner.activeInHierarchy;
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+        public MonoBehaviour() : base() { }
+
+        public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.Start(this, routine);
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Start(this, EngineLoop.Managed(routine));
+        public void StopCoroutine(Coroutine routine) => EngineLoop.Stop(routine);
+        public void StopCoroutine(IEnumerator routine) => EngineLoop.Stop(routine);
+        public void StopAllCoroutines() => EngineLoop.StopAll(this);
+        public void Invoke(string methodName, float time) => EngineLoop.CallLater(this, methodName, time);
+        public void CancelInvoke() => EngineLoop.CancelCalls(this);
+        public static void print(object message) => Debug.Log(message);
+    }
+
+    public sealed class Coroutine : Il2CppSystem.Object
+    {
+        internal IEnumerator routine;
+        internal MonoBehaviour owner;
+        internal bool done;
+
+        public Coroutine(IntPtr pointer) : base(pointer) { }
+        internal Coroutine() : base() { }
+    }
+
+    public class GameObject : Object
+    {
+        internal readonly List<Component> components = new List<Component>();
+        bool active = true;
+        string objectTag = "Untagged";
+
+        public GameObject(IntPtr pointer) : base(pointer) { }
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name) : base()
+        {
+            this.name = name;
+            AddComponent<Transform>();
+        }
+
+        public GameObject(string name, params System.Type[] components) : this(name)
+        {
+            foreach (System.Type t in components) AddComponent(t);
+        }
+
+        public Transform transform => components.OfType<Transform>().FirstOrDefault();
+        public GameObject gameObject => this;
+        public string tag { get => objectTag; set => objectTag = value; }
+        public int layer { get; set; }
+        public bool activeSelf => active;
+        public bool activeInHierarchy => active && (transform?.parent is null || transform.parent.gameObject.activeInHierarchy);
+
+        public void SetActive(bool value)
+        {
+            bool was = activeInHierarchy;
+            active = value;
+            if (!was && activeInHierarchy) EngineLoop.Activated(this);
+        }
+
+        public T AddComponent<T>() => (T)(object)AddComponent(typeof(T));
+
+        public Component AddComponent(System.Type type)
+        {
+            Component c;
+            if (type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null) is { } plain
+                && plain.DeclaringType == type && !IsProxyConstructor(type))
+                c = (Component)plain.Invoke(null);
+            else
+            {
+                IntPtr obj = IL2CPP.il2cpp_object_new(Host.ClassForType(type));
+                c = (Component)typeof(Il2CppObjectPool).GetMethod("Get").MakeGenericMethod(type).Invoke(null, new object[] { obj });
+            }
+            c.owner = this;
+            components.Add(c);
+            EngineLoop.Added(c);
+            return c;
+        }
+
+        /// <summary>A proxy's parameterless constructor runs the game's native constructor; the engine makes components without it.</summary>
+        static bool IsProxyConstructor(System.Type type) => type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null) != null
+            && type.GetField("NativeMethodInfoPtr__ctor_Public_Void_0", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public) != null;
+
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+        public Component GetComponent(System.Type type) => components.FirstOrDefault(type.IsInstanceOfType);
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
+        public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
+
+        internal IEnumerable<GameObject> SelfAndDescendants(bool includeInactive)
+        {
+            if (!includeInactive && !activeInHierarchy) yield break;
+            yield return this;
+            foreach (Transform child in transform.children)
+                foreach (GameObject g in child.gameObject.SelfAndDescendants(includeInactive)) yield return g;
+        }
+
+        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
+        public T GetComponentInChildren<T>(bool includeInactive) => SelfAndDescendants(includeInactive).SelectMany(g => g.components.OfType<T>()).FirstOrDefault();
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => SelfAndDescendants(includeInactive).SelectMany(g => g.components.OfType<T>()).ToArray();
+
+        public T GetComponentInParent<T>()
+        {
+            for (Transform t = transform; t is not null; t = t.parent)
+                if (t.gameObject.GetComponent<T>() is T found && found != null) return found;
+            return default;
+        }
+
+        internal override void OnDestroyed()
+        {
+            base.OnDestroyed();
+            foreach (Component c in components) c.destroyed = true;
+            foreach (Transform child in transform.children.ToArray()) child.gameObject.OnDestroyed();
+        }
+    }
+
+    public class Transform : Component, IEnumerable
+    {
+        internal readonly List<Transform> children = new List<Transform>();
+        Transform parentTransform;
+
+        public Transform(IntPtr pointer) : base(pointer) { }
+        public Transform() : base() { }
+
+        public Transform parent { get => parentTransform; set => SetParent(value); }
+        public int childCount => children.Count;
+        public Transform root => parentTransform is null ? this : parentTransform.root;
+        public Transform GetChild(int index) => children[index];
+        public void SetParent(Transform p) => SetParent(p, true);
+
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            parentTransform?.children.Remove(this);
+            parentTransform = p;
+            p?.children.Add(this);
+        }
+
+        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
+        public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
+        public void SetAsLastSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Add(this); } }
+        public void SetAsFirstSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Insert(0, this); } }
+        public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
+    }
+
+    public sealed class Canvas : Behaviour
+    {
+        public Canvas(IntPtr pointer) : base(pointer) { }
+        public Canvas() : base() { }
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message) => Console.WriteLine(message);
+        public static void Log(object message, Object context) => Console.WriteLine(message);
+        public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
+        public static void LogWarning(object message, Object context) => Console.WriteLine("Warning: " + message);
+        public static void LogError(object message) => Console.WriteLine("Error: " + message);
+        public static void LogError(object message, Object context) => Console.WriteLine("Error: " + message);
+        public static void LogException(System.Exception exception) => Console.WriteLine("Exception: " + exception);
+        public static void LogFormat(string format, params object[] args) => Console.WriteLine(format, args);
+        public static void LogErrorFormat(string format, params object[] args) => Console.WriteLine("Error: " + format, args);
+        public static void LogWarningFormat(string format, params object[] args) => Console.WriteLine("Warning: " + format, args);
+    }
+
+    /// <summary>The engine's frame loop: what the engine would call on each frame.</summary>
+    public static class EngineLoop
+    {
+        static readonly List<Component> Live = new List<Component>();
+        static readonly HashSet<Component> Started = new HashSet<Component>();
+        static readonly List<Coroutine> Routines = new List<Coroutine>();
+        static readonly List<(MonoBehaviour owner, string method, float due)> Pending = new List<(MonoBehaviour, string, float)>();
+
+        public static int FrameCount { get; private set; }
+        public static float DeltaTime = 1f / 30f;
+        public static float Now { get; private set; }
+
+        static void Call(Component c, string method)
+        {
+            MethodInfo m = null;
+            for (System.Type t = c.GetType(); t != null && m == null; t = t.BaseType)
+                m = t.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
+            if (m == null) return;
+            object r;
+            try { r = m.Invoke(c, null); }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+            if (r is IEnumerator routine && c is MonoBehaviour mb) Start(mb, routine);
+        }
+
+        internal static void Added(Component c)
+        {
+            Live.Add(c);
+            if (c.gameObject.activeInHierarchy) { Call(c, "Awake"); Call(c, "OnEnable"); }
+        }
+
+        internal static void Activated(GameObject g)
+        {
+            foreach (Component c in g.GetComponentsInChildren<Component>()) Call(c, "OnEnable");
+        }
+
+        static bool Runs(Component c) => !c.destroyed && c.gameObject is not null && c.gameObject.activeInHierarchy && (c is not Behaviour b || b.enabled);
+
+        /// <summary>Runs n frames: Start once, then Update, coroutines and LateUpdate each frame.</summary>
+        public static void Run(int frames)
+        {
+            for (int f = 0; f < frames; f++)
+            {
+                foreach (Component c in Live.ToArray())
+                    if (Runs(c) && Started.Add(c)) Call(c, "Start");
+                foreach (Component c in Live.ToArray())
+                    if (Runs(c)) Call(c, "Update");
+                foreach (Coroutine r in Routines.ToArray()) Step(r);
+                Routines.RemoveAll(r => r.done);
+                foreach (var p in Pending.ToArray())
+                    if (p.due <= Now) { Pending.Remove(p); Call(p.owner, p.method); }
+                foreach (Component c in Live.ToArray())
+                    if (Runs(c)) Call(c, "LateUpdate");
+                FrameCount++;
+                Now += DeltaTime;
+            }
+        }
+
+        static void Step(Coroutine r)
+        {
+            if (r.done) return;
+            if (r.routine.Current is IEnumerator inner && !(inner is Coroutine))
+            {
+                if (inner.MoveNext()) return;
+            }
+            if (!r.routine.MoveNext()) r.done = true;
+        }
+
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
+        {
+            if (routine == null) return null;
+            var c = new Coroutine { routine = routine, owner = owner };
+            if (!routine.MoveNext()) c.done = true;
+            else Routines.Add(c);
+            return c;
+        }
+
+        internal static IEnumerator Managed(Il2CppSystem.Collections.IEnumerator routine)
+        {
+            while (routine != null && routine.MoveNext()) yield return routine.Current;
+        }
+
+        internal static void Stop(Coroutine routine) { if (routine != null) routine.done = true; }
+        internal static void Stop(IEnumerator routine) { foreach (Coroutine c in Routines) if (c.routine == routine) c.done = true; }
+        internal static void StopAll(MonoBehaviour owner) { foreach (Coroutine c in Routines) if (c.owner == owner) c.done = true; }
+        internal static void CallLater(MonoBehaviour owner, string method, float time) => Pending.Add((owner, method, Now + time));
+        internal static void CancelCalls(MonoBehaviour owner) => Pending.RemoveAll(p => p.owner == owner);
+    }
+}
