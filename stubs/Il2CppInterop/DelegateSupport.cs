@@ -9,7 +9,7 @@ using NativeHost;
 
 namespace Il2CppInterop.Runtime
 {
-    public static unsafe class DelegateSupport
+    public static unsafe partial class DelegateSupport
     {
         public static T ConvertDelegate<T>(Delegate @delegate) where T : Il2CppObjectBase
         {

@@ -54,7 +54,7 @@ namespace NativeHost
     }
 
     /// <summary>The host's state and its plain behaviour.</summary>
-    public static unsafe class Host
+    public static unsafe partial class Host
     {
         public const int HeaderSize = 16;
         const int Slack = 256;

@@ -7,7 +7,7 @@ using NativeHost;
 
 namespace Il2CppInterop.Runtime
 {
-    public static unsafe class IL2CPP
+    public static unsafe partial class IL2CPP
     {
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) => Host.GetClass(assemblyName, namespaze, className);
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName) => Host.GetNestedClass(enclosingType, nestedTypeName);

@@ -16,7 +16,6 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
-        readonly Dictionary<string, object> state = null;
         string objectName;
         internal bool destroyed;
 
