@@ -34,7 +34,7 @@ public class FieldEntityConstants : Il2CppSystem.Object
 		void** param_Im = null;
 		// The wrapper object already exists at this point, so the native constructor runs on that
 		// same instance with no arguments.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, obj, param_Im, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, obj, param_Im, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

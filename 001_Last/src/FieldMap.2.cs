@@ -28,7 +28,7 @@ public partial class FieldMap : SubSceneBase
 		// il2cpp_object_get_virtual_method on this object, so a native override in a derived class
 		// runs instead of FieldMap's own body; the other members invoke their fixed method pointer
 		// directly.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FieldMap.NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FieldMap.NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A managed exception thrown inside the native method comes back only through the
 		// exception out-pointer; this call rethrows it on the managed side, so nothing after it
 		// runs when the native call failed.
@@ -46,7 +46,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_SwitchTargetUpdateEntity_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_SwitchTargetUpdateEntity_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -61,7 +61,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -76,7 +76,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -91,7 +91,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitChangeMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitChangeMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -102,7 +102,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ResumeFadeoutWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ResumeFadeoutWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		// A zero pointer maps to null instead of a wrapper, so a caller driving this sequence as a
@@ -118,7 +118,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ResumeMenuFadeoutWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ResumeMenuFadeoutWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		// As with ResumeFadeoutWait, a zero native result becomes null; any other result is
@@ -133,7 +133,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapReady_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapReady_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		// MapReady returns a native enumerator for the map-ready step; null is returned only when
@@ -148,7 +148,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapShowTitle_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapShowTitle_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed, so the value is read by unboxing and dereferencing. A
 		// null result would make this dereference fault, unlike the IEnumerator members, which
@@ -163,7 +163,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ReadyToShowMap_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ReadyToShowMap_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		// Same null mapping as the other sequence members: a zero pointer becomes null and any
@@ -178,7 +178,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapCompleted_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapCompleted_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = result;
 		// Same null mapping as MapReady: a zero pointer gives null, anything else is wrapped
@@ -197,7 +197,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_AutoSave_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_AutoSave_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -208,7 +208,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_IsGameUiOperable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_IsGameUiOperable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// IsGameUiOperable has the highest caller count in this file, so a change to how its boxed
 		// result is read affects all eleven call sites.
@@ -226,7 +226,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_RequestShowExpandMinimap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_RequestShowExpandMinimap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -237,7 +237,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ShowExpandMinimap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_ShowExpandMinimap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -248,7 +248,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -259,7 +259,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateResume_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateResume_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -274,7 +274,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitiPlayerStateResumeMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitiPlayerStateResumeMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -289,7 +289,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_CleanMenuRequestData_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_CleanMenuRequestData_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -301,7 +301,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapResumeCompleted_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_MapResumeCompleted_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -313,7 +313,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStatePlay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStatePlay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -324,7 +324,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateWaitMoveCompanion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateWaitMoveCompanion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -335,7 +335,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateInterruptSubmarine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateInterruptSubmarine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -346,7 +346,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateGameEndPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateGameEndPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -360,7 +360,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateMessageWindowDebugMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitPlayerStateMessageWindowDebugMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -374,7 +374,7 @@ public partial class FieldMap : SubSceneBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = (void**)IntPtr.Zero.ToPointer();
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(FieldMap.NativeMethodInfoPtr_InitMenu_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -223,7 +223,7 @@ public class MapConstants : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// This allocates an empty native object and then runs the native constructor on it. Native
 		// failures come back through the out pointer, not as managed throws.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// This turns a non-zero native exception pointer into a managed exception. Skipping it
 		// would let construction fail silently and leave a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1791,7 +1791,7 @@ public class MapConstants : Il2CppSystem.Object
 			// This uses the same allocate-then-construct sequence as MapConstants; native errors
 			// are raised right after the invoke.
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

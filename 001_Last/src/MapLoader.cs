@@ -29,7 +29,7 @@ public class MapLoader : Il2CppSystem.Object
 		nint nativeMethodInfoPtr__ctor_Public_Void_ = MapLoader.NativeMethodInfoPtr__ctor_Public_Void_0;
 		nint obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		void** param_Im = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, obj, param_Im, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, obj, param_Im, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -44,7 +44,7 @@ public class MapLoader : Il2CppSystem.Object
 		void** obj2 = null;
 		// Calls the resolved method directly, with no virtual lookup, so a native override is
 		// never used here.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_UpdateLoad_Public_Virtual_Final_New_Boolean_, obj, obj2, ref num);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_UpdateLoad_Public_Virtual_Final_New_Boolean_, obj, obj2, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// The runtime returns bool results boxed, so the value is unboxed and read as one byte.
 		return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -58,7 +58,7 @@ public class MapLoader : Il2CppSystem.Object
 		nint num = default(nint);
 		// The method is looked up on the object's actual native class first, so a native subclass
 		// override of Loading is the one that runs.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_Loading_Protected_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref num);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_Loading_Protected_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -80,7 +80,7 @@ public class MapLoader : Il2CppSystem.Object
 		nint num = default(nint);
 		// A method handle built for the specific T is used, so the call reaches the matching
 		// native generic instantiation rather than the open definition.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapLoader.MethodInfoStoreGeneric_CraeteLoader_Protected_AssetLoader_String_String_OnLoadCompleted_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref num);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapLoader.MethodInfoStoreGeneric_CraeteLoader_Protected_AssetLoader_String_String_OnLoadCompleted_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr = result;
 		// A null native result becomes null here and is not wrapped.
@@ -103,7 +103,7 @@ public class MapLoader : Il2CppSystem.Object
 		nint nativeMethodInfoPtr_AddLoader_Protected_Void_IAssetLoadTask_ = MapLoader.NativeMethodInfoPtr_AddLoader_Protected_Void_IAssetLoadTask_0;
 		nint obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		void** param = array;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_AddLoader_Protected_Void_IAssetLoadTask_, obj, param, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_AddLoader_Protected_Void_IAssetLoadTask_, obj, param, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -114,7 +114,7 @@ public class MapLoader : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint num = default(nint);
 		// Dispatched virtually, so a native subclass can change how completion is decided.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_IsCompleted_Public_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref num);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_IsCompleted_Public_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -126,7 +126,7 @@ public class MapLoader : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		nint num = default(nint);
 		// Virtual dispatch lets a native subclass override the release step.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), MapLoader.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

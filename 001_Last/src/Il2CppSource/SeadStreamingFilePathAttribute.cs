@@ -21,7 +21,7 @@ namespace Il2CppSource
 		public unsafe SeadStreamingFilePathAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeadStreamingFilePathAttribute>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A failing native constructor surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

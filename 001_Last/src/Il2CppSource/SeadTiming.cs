@@ -191,7 +191,7 @@ namespace Il2CppSource
         private static unsafe IntPtr Invoke(IntPtr method, IntPtr instance, IntPtr* args)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
             // Rethrows any native exception as a managed one, so a failed call never returns a
             // meaningless result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

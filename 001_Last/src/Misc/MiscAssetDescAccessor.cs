@@ -30,7 +30,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 	{
 		nint exception = default;
 		nint* args = default(nint*);
-		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Any native exception captured during the call is rethrown here as a managed exception;
 		// skipping this would silently ignore native failures.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,7 +45,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			nint exception = default;
 			nint* args = default(nint*);
 			// Static native methods are invoked with a zero instance pointer.
-			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_Instance_Public_Static_get_MiscAssetDescAccessor_0, (nint)0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_Instance_Public_Static_get_MiscAssetDescAccessor_0, (nint)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			nint objectPointer = result;
@@ -63,7 +63,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		{
 			nint exception = default;
 			nint* args = default(nint*);
-			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_Desc_Public_Static_get_MiscAssetDesc_0, (nint)0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_Desc_Public_Static_get_MiscAssetDesc_0, (nint)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			nint objectPointer = result;
@@ -80,7 +80,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* args = default(nint*);
-		nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_Load_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_Load_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 
 		nint objectPointer = result;
@@ -94,7 +94,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* args = default(nint*);
-		nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_LoadUniTask_Public_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_LoadUniTask_Public_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 
 		// The raw result pointer is wrapped directly into a UniTask value rather than looked up in
@@ -109,7 +109,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* args = default(nint*);
-		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -121,7 +121,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		nint* args = default(nint*);
 		// Static call with no arguments; any native exception is rethrown as a managed exception
 		// right after.
-		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_CreateStaticMessageTags_Public_Static_Void_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_CreateStaticMessageTags_Public_Static_Void_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -247,7 +247,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			nint* args = default(nint*);
 			// Each call resolves the override on the actual native object before invoking, so a
 			// subclass implementation runs instead of the abstract base slot.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -260,7 +260,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			// window, or zero when it is null, and is only valid for this call.
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(i);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_ITitleWindowForAdvertisement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_ITitleWindowForAdvertisement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -270,7 +270,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = default(nint*);
-			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_IsLoaded_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_IsLoaded_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// IsLoaded returns a boxed bool; the pointer is unboxed and read as one byte, so a
 			// null result from the native side would fail here rather than return false.
@@ -283,7 +283,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = default(nint*);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_Unload_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -293,7 +293,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = default(nint*);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_StopRestartTimer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr_StopRestartTimer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -303,7 +303,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		{
 			nint exception = default;
 			nint* args = default(nint*);
-			IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.AdverteisementDemo.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -335,7 +335,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* args = default(nint*);
-			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_AdvertisementDemo_Public_get_AdverteisementDemo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_get_AdvertisementDemo_Public_get_AdverteisementDemo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			nint objectPointer = result;
@@ -351,7 +351,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_set_AdvertisementDemo_Public_set_Void_AdverteisementDemo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_set_AdvertisementDemo_Public_set_Void_AdverteisementDemo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -364,7 +364,7 @@ public class MiscAssetDescAccessor : Il2CppSystem.Object
 		nint* args = default(nint*);
 		// Static call with no instance; any native exception is raised on the managed side just
 		// after.
-		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_InitAdvertisementInstance_Public_Static_Void_0, (nint)0, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(MiscAssetDescAccessor.NativeMethodInfoPtr_InitAdvertisementInstance_Public_Static_Void_0, (nint)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

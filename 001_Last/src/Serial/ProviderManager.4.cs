@@ -20,7 +20,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			// Native exception slot; il2cpp_runtime_invoke writes a managed exception object here
 			// instead of throwing, so it starts at zero and is checked right after the call.
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NameReplaceProvider_Public_get_NameReplaceProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NameReplaceProvider_Public_get_NameReplaceProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Must run before the result is used: when the native getter threw, the return pointer
 			// is meaningless and this turns the stored exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,7 +40,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The receiver uses the NotNull conversion, so calling this on a wrapper with no
 			// native object throws on the managed side before anything is invoked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NameReplaceProvider_Private_set_Void_NameReplaceProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NameReplaceProvider_Private_set_Void_NameReplaceProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -55,7 +55,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentMagicProvider_Public_get_EquipmentMagicProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentMagicProvider_Public_get_EquipmentMagicProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.EquipmentMagicProvider>(intPtr2);
 		}
@@ -68,7 +68,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EquipmentMagicProvider_Private_set_Void_EquipmentMagicProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EquipmentMagicProvider_Private_set_Void_EquipmentMagicProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -83,7 +83,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentAbilityProvider_Public_get_EquipmentAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentAbilityProvider_Public_get_EquipmentAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.EquipmentAbilityProvider>(intPtr2);
 		}
@@ -94,7 +94,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EquipmentAbilityProvider_Private_set_Void_EquipmentAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EquipmentAbilityProvider_Private_set_Void_EquipmentAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -109,7 +109,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MagicSwordProvider_Public_get_MagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MagicSwordProvider_Public_get_MagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.MagicSwordProvider>(intPtr2);
 		}
@@ -120,7 +120,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MagicSwordProvider_Private_set_Void_MagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MagicSwordProvider_Private_set_Void_MagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -135,7 +135,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AbilityFilterProvider_Public_get_AbilityFilterProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AbilityFilterProvider_Public_get_AbilityFilterProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.AbilityFilterProvider>(intPtr2);
 		}
@@ -146,7 +146,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AbilityFilterProvider_Private_set_Void_AbilityFilterProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AbilityFilterProvider_Private_set_Void_AbilityFilterProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -161,7 +161,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialPossessionAbilityProvider_Public_get_InitialPossessionAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialPossessionAbilityProvider_Public_get_InitialPossessionAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.InitialPossessionAbilityProvider>(intPtr2);
 		}
@@ -172,7 +172,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitialPossessionAbilityProvider_Private_set_Void_InitialPossessionAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitialPossessionAbilityProvider_Private_set_Void_InitialPossessionAbilityProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -188,7 +188,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleSystemMessageProvider_Public_get_BattleSystemMessageProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleSystemMessageProvider_Public_get_BattleSystemMessageProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.BattleSystemMessageProvider>(intPtr2);
 		}
@@ -199,7 +199,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleSystemMessageProvider_Private_set_Void_BattleSystemMessageProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleSystemMessageProvider_Private_set_Void_BattleSystemMessageProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -214,7 +214,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KillingSwordProvider_Public_get_KillingSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KillingSwordProvider_Public_get_KillingSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.KillingSwordProvider>(intPtr2);
 		}
@@ -225,7 +225,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KillingSwordProvider_Private_set_Void_KillingSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KillingSwordProvider_Private_set_Void_KillingSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -241,7 +241,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockMagicSwordProvider_Public_get_BlockMagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockMagicSwordProvider_Public_get_BlockMagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.BlockMagicSwordProvider>(intPtr2);
 		}
@@ -252,7 +252,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockMagicSwordProvider_Private_set_Void_BlockMagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockMagicSwordProvider_Private_set_Void_BlockMagicSwordProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -268,7 +268,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopDiscountProvider_Public_get_ShopDiscountProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopDiscountProvider_Public_get_ShopDiscountProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Management.ShopDiscountProvider>(intPtr2);
 		}
@@ -279,7 +279,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShopDiscountProvider_Private_set_Void_ShopDiscountProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShopDiscountProvider_Private_set_Void_ShopDiscountProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -294,7 +294,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleActExeProvider_Public_get_BattleActExectionSerialProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleActExeProvider_Public_get_BattleActExectionSerialProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Serial.Template.Battle.BattleActExectionSerialProvider>(intPtr2);
 		}
@@ -307,7 +307,7 @@ public partial class ProviderManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleActExeProvider_Private_set_Void_BattleActExectionSerialProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleActExeProvider_Private_set_Void_BattleActExectionSerialProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

@@ -72,7 +72,7 @@ public abstract class InputDeviceUtility : Object
 			// A non-zero value written to num by il2cpp_runtime_invoke is a native exception
 			// object; RaiseExceptionIfNecessary rethrows it here, so the constructor never returns
 			// a half-built wrapper after a failed native ctor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -88,7 +88,7 @@ public abstract class InputDeviceUtility : Object
 			nint num = default(nint);
 			// The lambda runs as an instance method on the cached singleton, so this is passed as
 			// the instance and the KeyValue as the only argument.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetKeyboradIconName_b__25_0_Internal_Boolean_KeyValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetKeyboradIconName_b__25_0_Internal_Boolean_KeyValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native method returns the bool boxed, so the result is unboxed and read as a
 			// bool; a null return pointer here would be dereferenced.
@@ -544,7 +544,7 @@ public abstract class InputDeviceUtility : Object
 		nint num = default(nint);
 		// The method is static, so the instance argument is passed as 0; the single argument slot
 		// holds the native pointer of key, not a copy of its fields.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyCodeName_Public_Static_String_Key_0, (nint)0, (void**)reference, ref num);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyCodeName_Public_Static_String_Key_0, (nint)0, (void**)reference, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
@@ -556,7 +556,7 @@ public abstract class InputDeviceUtility : Object
 		nint* reference = stackalloc nint[1];
 		*reference = IL2CPP.Il2CppObjectBaseToPtr(key);
 		nint num = default(nint);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyCode_Public_Static_List_1_KeyValue_Key_0, (nint)0, (void**)reference, ref num);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyCode_Public_Static_List_1_KeyValue_Key_0, (nint)0, (void**)reference, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint pointer = ptr;
 		Il2CppSystem.Collections.Generic.List<Il2CppSystem.Input.KeyConfig.KeyValue> result;

@@ -63,7 +63,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
   public unsafe InputListener() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputListener>.NativeClassPtr))
   {
     nint exception = 0;
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -129,7 +129,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
     get
     {
       nint exception = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyConfig_Public_get_KeyConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyConfig_Public_get_KeyConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return result == 0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Input.KeyConfig.KeyConfig>(result);
     }
@@ -141,7 +141,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
     get
     {
       nint exception = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAutoMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAutoMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Runtime invoke returns value types boxed; unboxing and reading the bool relies on the
       // native getter always returning a boxed Boolean.
@@ -158,7 +158,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
     // Resolves the override for the object's actual runtime type, so a subclass's Awake runs
     // instead of this one.
     nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
-    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -167,7 +167,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
   {
     nint exception = 0;
     // Passes null for arguments because the native method takes none.
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyKeyDown_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyKeyDown_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
   }
@@ -176,7 +176,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
   public unsafe bool AnyKeyUp()
   {
     nint exception = 0;
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyKeyUp_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyKeyUp_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
   }
@@ -185,7 +185,7 @@ public class InputListener : SingletonMonoBehaviour<InputListener>
   public unsafe global::Il2CppSystem.Input.KeyConfig.KeyValue.InputDeviceType GetLastInputDeviceType()
   {
     nint exception = 0;
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastInputDeviceType_Internal_InputDeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastInputDeviceType_Internal_InputDeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The enum is read from the boxed result using its managed layout, so the wrapper enum must
     // match the native underlying type in size.

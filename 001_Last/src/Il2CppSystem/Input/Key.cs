@@ -392,7 +392,7 @@ public class Key : InputValue
 		// Throws on a null underlying pointer before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// A native exception is rethrown here as a managed one, so the string conversion below
 		// runs only after a successful call.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

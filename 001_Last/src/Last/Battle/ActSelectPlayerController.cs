@@ -87,7 +87,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 		IntPtr exception = IntPtr.Zero;
 		// The method is looked up on the object's runtime class, so an override in a native
 		// subclass runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDafaultAct_Public_Virtual_Void_0), thisPtr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDafaultAct_Public_Virtual_Void_0), thisPtr, null, out exception);
 		// An exception thrown in native code comes back through this out pointer and is rethrown
 		// here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -98,7 +98,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectNormal_Public_Virtual_Void_0), thisPtr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectNormal_Public_Virtual_Void_0), thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -108,7 +108,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectFirstAttack_Public_Virtual_Void_0), thisPtr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectFirstAttack_Public_Virtual_Void_0), thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -124,7 +124,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 		IntPtr exception = IntPtr.Zero;
 		// Not virtual, so the resolved method handle is invoked directly without a lookup on the
 		// runtime class.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCounterAction_Public_Void_CounterActAction_0, thisPtr, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCounterAction_Public_Void_CounterActAction_0, thisPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -134,7 +134,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetFlag_Public_Virtual_Void_0), thisPtr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetFlag_Public_Virtual_Void_0), thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -145,7 +145,7 @@ public class ActSelectPlayerController : ActSelectBaseController
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -50,7 +50,7 @@ namespace Last.Battle
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_Init_Public_Virtual_Void_BattleUnitData_BattleStatusControlInfo_0);
 			// The args array is null because the method takes no parameters. Any native exception
 			// lands in zero instead of being thrown here.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			// Turns a native exception into a managed throw. This must run before anything uses
 			// the call's result.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -64,7 +64,7 @@ namespace Last.Battle
 			IntPtr zero = IntPtr.Zero;
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActSelectNormal_Public_Virtual_Void_0);
 			// No arguments, so a null args pointer is passed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -90,7 +90,7 @@ namespace Last.Battle
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 			ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActSelectReceivedDamage_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -107,7 +107,7 @@ namespace Last.Battle
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 			ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActSelectFinalAttack_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -124,7 +124,7 @@ namespace Last.Battle
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 			ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActReceivedAbilityRecovery_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -141,7 +141,7 @@ namespace Last.Battle
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActReceivedAbility_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_Ability_Item_0);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -152,7 +152,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActSelectRampage.NativeMethodInfoPtr_ActSelectFirstAttack_Public_Virtual_Void_0);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -244,7 +244,7 @@ namespace Last.Battle
 			public unsafe __c__DisplayClass9_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActSelectRampage.__c__DisplayClass9_0>.NativeClassPtr))
 			{
 				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -256,7 +256,7 @@ namespace Last.Battle
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c__DisplayClass9_0.NativeMethodInfoPtr__SetActDataRampage_b__1_Internal_Boolean_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c__DisplayClass9_0.NativeMethodInfoPtr__SetActDataRampage_b__1_Internal_Boolean_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Unboxes the native bool result. This only happens after the exception check, so
 				// a failed call never reaches the unbox.
@@ -437,7 +437,7 @@ namespace Last.Battle
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActSelectRampage.__c>.NativeClassPtr))
 			{
 				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -449,7 +449,7 @@ namespace Last.Battle
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_0_Internal_AbilityRandomGroup_KeyValuePair_2_Int32_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_0_Internal_AbilityRandomGroup_KeyValuePair_2_Int32_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				AbilityRandomGroup result;
 				if (intPtr == IntPtr.Zero)
@@ -471,7 +471,7 @@ namespace Last.Battle
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_4_Internal_Int32_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_4_Internal_Int32_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the int out of the boxed native result. This is only valid once the
 				// exception check above has passed.
@@ -486,7 +486,7 @@ namespace Last.Battle
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(d);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_2_Internal_Boolean_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_2_Internal_Boolean_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the native bool result after the exception check.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -500,7 +500,7 @@ namespace Last.Battle
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(d);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_3_Internal_Boolean_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_3_Internal_Boolean_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 			}

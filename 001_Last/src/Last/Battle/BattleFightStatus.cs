@@ -22,7 +22,7 @@ namespace Last.Battle
 			IntPtr exception = IntPtr.Zero;
 			// These methods are final in the native class, so the stored method handle is invoked
 			// directly with no virtual lookup.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetValue_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -33,7 +33,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetHitType_Public_Virtual_Final_New_HitType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetHitType_Public_Virtual_Final_New_HitType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(BattleDamageCalculation.HitType*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -44,7 +44,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetHitCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetHitCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -56,7 +56,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetConditionTypes_Public_Virtual_Final_New_List_1_ConditionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_GetConditionTypes_Public_Virtual_Final_New_List_1_ConditionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns the live native list, or null when the field is unset; no copy is made.
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Last.Defaine.ConditionType>>(result);
@@ -72,7 +72,7 @@ namespace Last.Battle
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fightStatus);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_IFightStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_IFightStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -82,7 +82,7 @@ namespace Last.Battle
 		{
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(BattleFightStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// If the native constructor throws, the allocated object is left without its
 			// constructor having finished.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

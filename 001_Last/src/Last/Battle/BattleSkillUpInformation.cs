@@ -47,7 +47,7 @@ public class BattleSkillUpInformation : Il2CppSystem.Object
 		get
 		{
 			nint exc = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleActLogDataList_Public_get_List_1_BattleActLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleActLogDataList_Public_get_List_1_BattleActLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any managed exception thrown inside the native getter is rethrown here before the
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ public class BattleSkillUpInformation : Il2CppSystem.Object
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleActLogDataList_Public_set_Void_List_1_BattleActLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BattleActLogDataList_Public_set_Void_List_1_BattleActLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -74,7 +74,7 @@ public class BattleSkillUpInformation : Il2CppSystem.Object
 		get
 		{
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterAverageRank_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterAverageRank_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke returns a boxed Int32, so the value is read by unboxing and dereferencing
 			// the result as an int.
@@ -91,7 +91,7 @@ public class BattleSkillUpInformation : Il2CppSystem.Object
 		get
 		{
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AP_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AP_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -107,7 +107,7 @@ public class BattleSkillUpInformation : Il2CppSystem.Object
 		get
 		{
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MagicPoint_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MagicPoint_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -52,7 +52,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             // Receives a pointer to any exception the native getter throws. It stays zero on
             // success.
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattlePlayerDatasList_Public_get_List_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattlePlayerDatasList_Public_get_List_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             // Turns a native exception into a managed one. It must run before the result is used,
             // because the result is undefined when the call has thrown.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -75,7 +75,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattlePlayerDatas_Public_get_Il2CppReferenceArray_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattlePlayerDatas_Public_get_Il2CppReferenceArray_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BattlePlayerData>>(intPtr);
@@ -90,7 +90,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleEnemyDatasList_Public_get_List_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleEnemyDatasList_Public_get_List_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BattleEnemyData>>(intPtr);
@@ -105,7 +105,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleEnemyDatas_Public_get_Il2CppReferenceArray_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleEnemyDatas_Public_get_Il2CppReferenceArray_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BattleEnemyData>>(intPtr);
@@ -124,7 +124,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustBattleEnemyDatum_Public_get_Il2CppReferenceArray_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustBattleEnemyDatum_Public_get_Il2CppReferenceArray_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BattleEnemyData>>(intPtr);
@@ -139,7 +139,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustBattleEnemyDataList_Public_get_List_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustBattleEnemyDataList_Public_get_List_1_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BattleEnemyData>>(intPtr);
@@ -154,7 +154,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleUnitDataList_Public_get_List_1_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BattleUnitDataList_Public_get_List_1_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BattleUnitData>>(intPtr);
@@ -175,7 +175,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         // arguments from this pointer array.
         IntPtr* exc = stackalloc IntPtr[1];
         *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)battlePlayerData);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPlayer_Public_Void_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPlayer_Public_Void_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -188,7 +188,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint val = default(nint);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -202,7 +202,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint val = default(nint);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFightPlayerDatas_Public_Il2CppReferenceArray_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFightPlayerDatas_Public_Il2CppReferenceArray_1_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
         IntPtr intPtr = num;
         return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BattlePlayerData>>(intPtr);
@@ -220,7 +220,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         nint val = default(nint);
         IntPtr* exc = stackalloc IntPtr[1];
         *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)enemyData);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEnemyData_Public_Void_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEnemyData_Public_Void_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -235,7 +235,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint val = default(nint);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEnemy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEnemy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -245,7 +245,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint val = default(nint);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEnemyNotAddDustEnemy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEnemyNotAddDustEnemy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -261,7 +261,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         nint val = default(nint);
         IntPtr* exc = stackalloc IntPtr[1];
         *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actDecisionDelegate);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActDecisionDelegate_Public_Void_ActDecisionDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActDecisionDelegate_Public_Void_ActDecisionDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -276,7 +276,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         nint val = default(nint);
         IntPtr* exc = stackalloc IntPtr[1];
         *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)battleActData);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActDecision_Public_Void_BattleActData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActDecision_Public_Void_BattleActData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -292,7 +292,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
         // The allocation in the base call does not run any constructor code, so this explicit
         // invoke of the native constructor is required.
         nint val = default(nint);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -448,7 +448,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)battleActData);
             // Runs the native invocation list synchronously. Exceptions from any target are raised
             // as managed exceptions afterwards.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_BattleActData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_BattleActData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -465,7 +465,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)battleActData);
             *(nint*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
             *(nint*)((nuint)(nint)ptr + (nuint)2u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_BattleActData_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_BattleActData_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr = num;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
@@ -479,7 +479,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             nint val = default(nint);
             IntPtr* exc = stackalloc IntPtr[1];
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -614,7 +614,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -629,7 +629,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             nint val = default(nint);
             IntPtr* exc = stackalloc IntPtr[1];
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)unitData);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddPlayer_b__20_0_Internal_Int32_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddPlayer_b__20_0_Internal_Int32_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -642,7 +642,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             nint val = default(nint);
             IntPtr* exc = stackalloc IntPtr[1];
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)b);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFightPlayerDatas_b__22_0_Internal_Boolean_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFightPlayerDatas_b__22_0_Internal_Boolean_BattlePlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // A bool result also arrives boxed and is read through an unbox.
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
@@ -656,7 +656,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             nint val = default(nint);
             IntPtr* exc = stackalloc IntPtr[1];
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)c);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEnemyData_b__24_0_Internal_Boolean_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEnemyData_b__24_0_Internal_Boolean_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -713,7 +713,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr))
         {
             nint val = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -724,7 +724,7 @@ public class BattleStatusControlInfo : Il2CppSystem.Object
             nint val = default(nint);
             IntPtr* exc = stackalloc IntPtr[1];
             *exc = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEnemyData_b__0_Internal_Boolean_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, ref val);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEnemyData_b__0_Internal_Boolean_BattleEnemyData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)exc, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }

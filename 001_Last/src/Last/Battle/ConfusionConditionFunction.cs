@@ -88,7 +88,7 @@ namespace Last.Battle
             // Allocates the native object first (see the chained constructor), then runs its
             // native constructor. The IntPtr constructor below wraps an existing object and never
             // runs this.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace Last.Battle
             IntPtr exc = IntPtr.Zero;
             // The virtual slot is resolved against the actual native object, so an override in a
             // further-derived native type runs instead of this class's body.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -110,7 +110,7 @@ namespace Last.Battle
             IntPtr exc = IntPtr.Zero;
             // Per-frame hook. It is resolved virtually like Start, and any native exception
             // surfaces on every frame in which it recurs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -121,7 +121,7 @@ namespace Last.Battle
             IntPtr exc = IntPtr.Zero;
             // Removal hook, dispatched virtually. Native exceptions are rethrown, so a failing
             // removal stops the caller.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Remove_Public_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Remove_Public_Virtual_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -133,7 +133,7 @@ namespace Last.Battle
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
             IntPtr exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteTransform_Private_Transform_BattleUnitData_0, this.Pointer, (void**)ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteTransform_Private_Transform_BattleUnitData_0, this.Pointer, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native transform is returned as null, so callers must check before use.
             return ret == (IntPtr)0 ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ret);
@@ -146,7 +146,7 @@ namespace Last.Battle
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
             IntPtr exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShadowSpriteTransform_Private_Transform_BattleUnitData_0, this.Pointer, (void**)ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShadowSpriteTransform_Private_Transform_BattleUnitData_0, this.Pointer, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same null mapping as GetSpriteTransform.
             return ret == (IntPtr)0 ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(ret);
@@ -158,7 +158,7 @@ namespace Last.Battle
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(actData);
             IntPtr exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Remove_b__6_0_Private_Boolean_BattleActData_0, this.Pointer, (void**)ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Remove_b__6_0_Private_Boolean_BattleActData_0, this.Pointer, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool result comes back boxed and is unboxed here. This relies on the native call
             // returning a non-null box whenever no exception was raised.

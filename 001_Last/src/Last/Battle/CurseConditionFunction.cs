@@ -27,7 +27,7 @@ namespace Last.Battle
             IntPtr exc = IntPtr.Zero;
             // Resolved against the actual native object, so a further-derived native override of
             // Start runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, out exc);
             // Converts a native exception captured in exc into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -39,7 +39,7 @@ namespace Last.Battle
             IntPtr exc = IntPtr.Zero;
             // Per-frame hook, dispatched virtually. A native exception is rethrown each time it
             // occurs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -49,7 +49,7 @@ namespace Last.Battle
         {
             IntPtr exc = IntPtr.Zero;
             // Removal hook, dispatched virtually. Failures propagate to the caller.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Remove_Public_Virtual_Void_0), this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Remove_Public_Virtual_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -58,7 +58,7 @@ namespace Last.Battle
         {
             IntPtr exc = IntPtr.Zero;
             // Runs the native constructor on the object just allocated by the chained constructor.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -130,7 +130,7 @@ public class EffectEntityBase : MonoBehaviour
 		// The native call reports a thrown exception through obj2 instead of unwinding; the next
 		// line rethrows it on the managed side, so it must run before anything else uses the
 		// result.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PurseEffectPrefab_Protected_Void_Transform_Transform_GameObject_FxQuadController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PurseEffectPrefab_Protected_Void_Transform_Transform_GameObject_FxQuadController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj2);
 		Il2CppException.RaiseExceptionIfNecessary(obj2);
 	}
 
@@ -141,7 +141,7 @@ public class EffectEntityBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
 		// OnDestroy takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -151,7 +151,7 @@ public class EffectEntityBase : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectEntityBase>.NativeClassPtr))
 	{
 		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 }

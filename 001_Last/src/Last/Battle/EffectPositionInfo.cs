@@ -22,7 +22,7 @@ namespace Last.Battle
 				// Every wrapped call passes an out slot for a native exception;
 				// RaiseExceptionIfNecessary must run before the result is used, because on failure
 				// the returned pointer is not a valid boxed value.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_DelaySeTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_DelaySeTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// The getter returns a boxed float, so the result is unboxed and dereferenced;
 				// this assumes the native method never returns null for a value type.
@@ -35,7 +35,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsUnique_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsUnique_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 			}
@@ -46,7 +46,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsReverseFxRenderer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsReverseFxRenderer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 			}
@@ -57,7 +57,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsFilps_Public_get_Il2CppReferenceArray_1_ParticleSystemRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_IsFilps_Public_get_Il2CppReferenceArray_1_ParticleSystemRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppReferenceArray<ParticleSystemRenderer> il2CppReferenceArray;
@@ -81,7 +81,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_OnTheSpotReverseObj_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_OnTheSpotReverseObj_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				GameObject gameObject;
@@ -102,7 +102,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_Animators_Private_get_Il2CppReferenceArray_1_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_Animators_Private_get_Il2CppReferenceArray_1_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppReferenceArray<Animator> il2CppReferenceArray;
@@ -123,7 +123,7 @@ namespace Last.Battle
 				// layout il2cpp_runtime_invoke expects for its argument list.
 				IntPtr* num2 = stackalloc IntPtr[1];
 				*num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_set_Animators_Private_set_Void_Il2CppReferenceArray_1_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, ref num);
+				IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_set_Animators_Private_set_Void_Il2CppReferenceArray_1_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 		}
@@ -133,7 +133,7 @@ namespace Last.Battle
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_ParticleSystems_Private_get_Il2CppReferenceArray_1_ParticleSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_get_ParticleSystems_Private_get_Il2CppReferenceArray_1_ParticleSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppReferenceArray<ParticleSystem> il2CppReferenceArray;
@@ -152,7 +152,7 @@ namespace Last.Battle
 				IntPtr num = IntPtr.Zero;
 				IntPtr* num2 = stackalloc IntPtr[1];
 				*num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_set_ParticleSystems_Private_set_Void_Il2CppReferenceArray_1_ParticleSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, ref num);
+				IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_set_ParticleSystems_Private_set_Void_Il2CppReferenceArray_1_ParticleSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 		}
@@ -164,7 +164,7 @@ namespace Last.Battle
 		public unsafe void ScaleUp()
 		{
 			IntPtr num = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_ScaleUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_ScaleUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -176,7 +176,7 @@ namespace Last.Battle
 			IntPtr num = IntPtr.Zero;
 			IntPtr* num2 = stackalloc IntPtr[1];
 			*num2 = IL2CPP.Il2CppObjectBaseToPtr(action);
-			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_SetPlayedAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, ref num);
+			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_SetPlayedAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -187,7 +187,7 @@ namespace Last.Battle
 		public unsafe bool IsPlayedAction()
 		{
 			IntPtr num = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_IsPlayedAction_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_IsPlayedAction_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -199,7 +199,7 @@ namespace Last.Battle
 		public unsafe void EffectPlay()
 		{
 			IntPtr num = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_EffectPlay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr_EffectPlay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -210,7 +210,7 @@ namespace Last.Battle
 		public unsafe EffectPositionInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectPositionInfo>.NativeClassPtr))
 		{
 			IntPtr num = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(EffectPositionInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

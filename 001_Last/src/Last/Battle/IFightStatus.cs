@@ -24,7 +24,7 @@ namespace Last.Battle
 			IntPtr exception = IntPtr.Zero;
 			// The slot is resolved on the object's own class at each call, because the interface
 			// method itself has no body to invoke directly.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// A native exception is rethrown here as a managed one before the result is read, so a
 			// failed call never unboxes a null result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetHitType_Public_Abstract_Virtual_New_HitType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetHitType_Public_Abstract_Virtual_New_HitType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// HitType is an enum and comes back boxed, read in place like the int results.
 			return *(BattleDamageCalculation.HitType*)IL2CPP.il2cpp_object_unbox(result);
@@ -50,7 +50,7 @@ namespace Last.Battle
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetHitCount_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetHitCount_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -62,7 +62,7 @@ namespace Last.Battle
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
 			// A reference-type return arrives unboxed as an object pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetConditionTypes_Public_Abstract_Virtual_New_List_1_ConditionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_GetConditionTypes_Public_Abstract_Virtual_New_List_1_ConditionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null; otherwise the pool hands back a wrapper for the same
 			// native list, so edits through it change the game's data.
@@ -78,7 +78,7 @@ namespace Last.Battle
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fightStatus);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_IFightStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFightStatus.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_IFightStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

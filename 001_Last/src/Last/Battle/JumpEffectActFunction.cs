@@ -39,7 +39,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 		{
 			IntPtr exc = default;
 			void* ptr = (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)ptr, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -56,7 +56,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
 			// A null condition is passed as a zero pointer; the native side decides how it handles
 			// that.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartEffect_b__9_0_Internal_Boolean_BattleConditionFunction_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartEffect_b__9_0_Internal_Boolean_BattleConditionFunction_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -138,7 +138,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 			// Fails early with an exception if this proxy no longer wraps a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exc = default;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChantingEffectAsset_Protected_get_EffectAssetLoader_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChantingEffectAsset_Protected_get_EffectAssetLoader_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr result = num;
 			// A zero native pointer becomes null instead of an empty wrapper.
@@ -152,7 +152,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 			IntPtr exc = default;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChantingEffectAsset_Protected_set_Void_EffectAssetLoader_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChantingEffectAsset_Protected_set_Void_EffectAssetLoader_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -167,7 +167,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	{
 		Il2CppObjectBase self = (Il2CppObjectBase)(object)this;
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_StartBeforeAction_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_StartBeforeAction_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	{
 		Il2CppObjectBase self = (Il2CppObjectBase)(object)this;
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_StartPlayEffect_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_StartPlayEffect_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -187,7 +187,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	{
 		Il2CppObjectBase self = (Il2CppObjectBase)(object)this;
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_UpdateAttackEffect_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_UpdateAttackEffect_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,7 +199,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	public unsafe void StartEffect()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEffect_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEffect_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -208,7 +208,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	public unsafe void UpdateEffect()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEffect_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEffect_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -222,7 +222,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	{
 		Il2CppObjectBase self = (Il2CppObjectBase)(object)this;
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_AfterAction_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), NativeMethodInfoPtr_AfterAction_Protected_Virtual_Void_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,7 +234,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	public unsafe void AttackEnd()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackEnd_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackEnd_Private_Void_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -249,7 +249,7 @@ public class JumpEffectActFunction : DoEffectActFunction
 	{
 		IntPtr exc = default;
 		void* ptr = (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)ptr, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)ptr, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -35,7 +35,7 @@ namespace Last.Battle
             // Looking up the override on the object's own runtime class makes a subclass
             // implementation run. Calling the base MethodInfo directly would not dispatch
             // virtually.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Turns a native exception into a managed one before the return value is read. Without
             // this, the unbox below would read a pointer that is not valid.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_Clone_Public_Abstract_Virtual_New_IBattleProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_Clone_Public_Abstract_Virtual_New_IBattleProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             IBattleProvider result;
@@ -82,7 +82,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsUsableAbility_Public_Abstract_Virtual_New_Boolean_BattleUnitData_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsUsableAbility_Public_Abstract_Virtual_New_Boolean_BattleUnitData_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool is read through the unboxed pointer as one byte.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -98,7 +98,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetProgress_Public_Virtual_New_BattleProgress_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetProgress_Public_Virtual_New_BattleProgress_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             BattleProgress result;
@@ -121,7 +121,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CommonExtractTarget_Public_Virtual_New_BattleActData_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CommonExtractTarget_Public_Virtual_New_BattleActData_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             BattleActData result;
@@ -145,7 +145,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targets);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsNoWaitDownForViewDamage_Public_Virtual_New_Boolean_Ability_Il2CppReferenceArray_1_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsNoWaitDownForViewDamage_Public_Virtual_New_Boolean_Ability_Il2CppReferenceArray_1_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -159,7 +159,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(condition);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialBattleCalcResult_Public_Virtual_New_CalcResult_CharacterParameterBase_Condition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialBattleCalcResult_Public_Virtual_New_CalcResult_CharacterParameterBase_Condition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             CalcResult result;
@@ -188,7 +188,7 @@ namespace Last.Battle
             // key gives a zero pointer.
             ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(uniqueKey);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialCalcResultDic_Public_Virtual_New_Dictionary_2_BattleUnitData_ICalcResult_Dictionary_2_BattleUnitData_ICalcResult_BattleActData_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialCalcResultDic_Public_Virtual_New_Dictionary_2_BattleUnitData_ICalcResult_Dictionary_2_BattleUnitData_ICalcResult_BattleActData_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             Il2CppSystem.Collections.Generic.Dictionary<BattleUnitData, ICalcResult> result;
@@ -211,7 +211,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetEndRecoveryFieldConditions_Public_Virtual_New_List_1_FieldConditionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetEndRecoveryFieldConditions_Public_Virtual_New_List_1_FieldConditionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             Il2CppSystem.Collections.Generic.List<Defaine.FieldConditionType> result;
@@ -236,7 +236,7 @@ namespace Last.Battle
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSubHitType_Public_Virtual_New_HitType_CharacterParameterBase_Ability_OwnedItemData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSubHitType_Public_Virtual_New_HitType_CharacterParameterBase_Ability_OwnedItemData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // HitType is an enum, so the boxed result is reinterpreted directly as that enum's
             // storage.
@@ -251,7 +251,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(weaponProg);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsMagicAttackWeapon_Public_Virtual_New_Boolean_WeaponProgList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsMagicAttackWeapon_Public_Virtual_New_Boolean_WeaponProgList_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -264,7 +264,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsWeaponDependentAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsWeaponDependentAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -278,7 +278,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actData);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actFunction);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFastViewUpdate_Public_Virtual_New_Boolean_BattleActData_ActFunctionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFastViewUpdate_Public_Virtual_New_Boolean_BattleActData_ActFunctionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -291,7 +291,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsUpdateTargetedUnitDatas_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsUpdateTargetedUnitDatas_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -305,7 +305,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actData);
             nint exception = IntPtr.Zero;
             // The invoke result is ignored here because the native method returns void.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CheckExecutedCountAct_Public_Virtual_New_Void_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CheckExecutedCountAct_Public_Virtual_New_Void_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -317,7 +317,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsTwinAttackAct_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsTwinAttackAct_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -330,7 +330,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CantInvalidBlinkAct_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CantInvalidBlinkAct_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -343,7 +343,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetUniqueReactionDamage_Public_Virtual_New_ReactionDamageState_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetUniqueReactionDamage_Public_Virtual_New_ReactionDamageState_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(AnimStateController.ReactionDamageState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -356,7 +356,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFusionAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFusionAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -367,7 +367,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetBraveBladeRemediesValue_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetBraveBladeRemediesValue_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -378,7 +378,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetStandardBraveBladeAttackValue_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetStandardBraveBladeAttackValue_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -391,7 +391,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFastEndActData_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsFastEndActData_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -404,7 +404,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CheckConfusionEscape_Public_Virtual_New_Boolean_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_CheckConfusionEscape_Public_Virtual_New_Boolean_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -418,7 +418,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(functionGroupInfo);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsCriticalHit_Public_Virtual_New_Boolean_FunctionGroupInfo_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsCriticalHit_Public_Virtual_New_Boolean_FunctionGroupInfo_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -429,7 +429,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetBossFlashDisappearEffectId_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetBossFlashDisappearEffectId_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -440,7 +440,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsMaxBraveBladeAttackValue_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsMaxBraveBladeAttackValue_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -451,7 +451,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsZeroBraveBladeAttackValue_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsZeroBraveBladeAttackValue_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -462,7 +462,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsApandaTreatment_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsApandaTreatment_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -475,7 +475,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsSwordDanceAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsSwordDanceAbility_Public_Virtual_New_Boolean_Ability_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -488,7 +488,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsContinuousFightActData_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsContinuousFightActData_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -502,7 +502,7 @@ namespace Last.Battle
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(calcResult);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsWaitAnimCalcResult_Public_Virtual_New_Boolean_ICalcResult_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_IsWaitAnimCalcResult_Public_Virtual_New_Boolean_ICalcResult_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -515,7 +515,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(unitData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialNotFinalAttackCondition_Public_Virtual_New_Il2CppStructArray_1_ConditionType_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_GetSerialNotFinalAttackCondition_Public_Virtual_New_Il2CppStructArray_1_ConditionType_BattleUnitData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint nativePtr = intPtr;
             Il2CppStructArray<ConditionType> result;
@@ -538,7 +538,7 @@ namespace Last.Battle
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_isPlayEffectSeOnlyOnce_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerialBattleUtilityBase.NativeMethodInfoPtr_isPlayEffectSeOnlyOnce_Public_Virtual_New_Boolean_BattleActData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -551,7 +551,7 @@ namespace Last.Battle
             nint exception = IntPtr.Zero;
             // No virtual lookup, unlike the methods above. The pointer from the static constructor
             // is used as is.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr_IsCurrentAbilityTransparentize_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr_IsCurrentAbilityTransparentize_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -562,7 +562,7 @@ namespace Last.Battle
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr_IsCurrentAbilityBaku_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr_IsCurrentAbilityBaku_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -578,7 +578,7 @@ namespace Last.Battle
         {
             nint exception = IntPtr.Zero;
             // The native constructor takes no arguments, so a null argument block is passed.
-            IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SerialBattleUtilityBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

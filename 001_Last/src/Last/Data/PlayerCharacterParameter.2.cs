@@ -32,7 +32,7 @@ namespace Last.Data
 				// The exception slot must start at zero so that RaiseExceptionIfNecessary can tell
 				// "no exception" apart from a native exception object written by the invoke.
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalIntelligence_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalIntelligence_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// This must run before the unbox below, because when the native getter throws, the
 				// result is not a usable boxed value.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalSpirit_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalSpirit_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -74,7 +74,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAttack_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAttack_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -92,7 +92,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDefense_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDefense_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -111,7 +111,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDefense_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDefense_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -130,7 +130,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityEvasionRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityEvasionRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -148,7 +148,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalMagic_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalMagic_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -166,7 +166,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalLuck_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalLuck_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -185,7 +185,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAccuracyRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAccuracyRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -203,7 +203,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalEvasionRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalEvasionRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -221,7 +221,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDisturbedRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDisturbedRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -239,7 +239,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalCriticalRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalCriticalRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -259,7 +259,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDamageDirmeter_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDamageDirmeter_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -278,7 +278,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddionalAccuracyCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddionalAccuracyCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -296,7 +296,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDefenseRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalAbilityDefenseRate_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -313,7 +313,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalEvasionCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalEvasionCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -330,7 +330,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDefenseCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalDefenseCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -347,7 +347,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalMagicDefenseCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_AddtionalMagicDefenseCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -367,7 +367,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipMaxHp_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipMaxHp_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -385,7 +385,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipMaxMp_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipMaxMp_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -403,7 +403,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipPower_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipPower_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -421,7 +421,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipVitality_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipVitality_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -439,7 +439,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipAgility_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipAgility_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -458,7 +458,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipWeight_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipWeight_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -476,7 +476,7 @@ namespace Last.Data
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipIntelligence_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerCharacterParameter.NativeMethodInfoPtr_get_EquipIntelligence_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}

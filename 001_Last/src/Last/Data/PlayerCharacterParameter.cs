@@ -473,7 +473,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			// The getter takes no arguments, so the argument array is null. The object pointer is
 			// fetched again here rather than reused from the line above, so both calls resolve the
 			// same wrapper.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// A non-zero exc means the native getter threw. This converts it into a managed
 			// exception and leaves the getter before the result is touched. Moving the unbox above
 			// this line would dereference an invalid result.
@@ -500,7 +500,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalMaxHp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalMaxHp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Must stay before the unbox, since a thrown native getter leaves no boxed int to
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -524,7 +524,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalMaxMp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalMaxMp_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// A non-zero exc is rethrown here as a managed exception, so the unbox below only runs
 			// after a successful call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -548,7 +548,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalPower_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalPower_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Must precede the unbox, since a failed native call yields no usable result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the int out of the boxed result.
@@ -571,7 +571,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalVitality_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalVitality_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Rethrows any native exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the int out of the boxed result.
@@ -594,7 +594,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalAgility_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddtionalAgility_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Rethrows any native exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the int out of the boxed result.
@@ -617,7 +617,7 @@ public partial class PlayerCharacterParameter : CharacterParameterBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* param = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddionalWeight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddionalWeight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// Rethrows any native exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the int out of the boxed result.

@@ -41,7 +41,7 @@ namespace Last.Debugs
 			IntPtr exception = IntPtr.Zero;
 			// The instance must be non-null. The NotNull conversion throws before any native call
 			// if this wrapper has no native object.
-			IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -53,7 +53,7 @@ namespace Last.Debugs
 			// The returned enumerator is a native object. It has to be driven by a coroutine
 			// runner or through MoveNext for it to do any work, because calling this method alone
 			// only creates it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr_CreateButton_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr_CreateButton_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IEnumerator result;
 			// A zero native result becomes null instead of an empty enumerator.
@@ -73,7 +73,7 @@ namespace Last.Debugs
 		public unsafe DebugAbilityListController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugAbilityListController>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -261,7 +261,7 @@ namespace Last.Debugs
 				// is placed in a one-slot stack buffer.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(ability);
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -276,7 +276,7 @@ namespace Last.Debugs
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(ability);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Ability_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Ability_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.IAsyncResult result;
 				if (intPtr == IntPtr.Zero)
@@ -297,7 +297,7 @@ namespace Last.Debugs
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -371,7 +371,7 @@ namespace Last.Debugs
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(condition);
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -384,7 +384,7 @@ namespace Last.Debugs
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(condition);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Condition_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Condition_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.IAsyncResult result;
 				if (intPtr == IntPtr.Zero)
@@ -405,7 +405,7 @@ namespace Last.Debugs
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.OnClickConditionDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -457,7 +457,7 @@ namespace Last.Debugs
 			public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugAbilityListController.__c__DisplayClass8_0>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -466,7 +466,7 @@ namespace Last.Debugs
 			public unsafe void _CreateButton_b__1()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c__DisplayClass8_0.NativeMethodInfoPtr__CreateButton_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c__DisplayClass8_0.NativeMethodInfoPtr__CreateButton_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -556,7 +556,7 @@ namespace Last.Debugs
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugAbilityListController.__c>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -567,7 +567,7 @@ namespace Last.Debugs
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c.NativeMethodInfoPtr__CreateButton_b__8_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c.NativeMethodInfoPtr__CreateButton_b__8_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Ability result;
 				if (intPtr == IntPtr.Zero)
@@ -667,7 +667,7 @@ namespace Last.Debugs
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -676,7 +676,7 @@ namespace Last.Debugs
 			public unsafe bool MoveNext()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// MoveNext returns a boxed bool from the native side, so the result is unboxed
 				// before it is read. A null return here would fault rather than read as false.
@@ -694,7 +694,7 @@ namespace Last.Debugs
 				get
 				{
 					IntPtr exception = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
@@ -714,7 +714,7 @@ namespace Last.Debugs
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -725,7 +725,7 @@ namespace Last.Debugs
 				get
 				{
 					IntPtr exception = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController._CreateButton_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)

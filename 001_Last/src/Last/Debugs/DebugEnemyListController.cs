@@ -45,7 +45,7 @@ public class DebugEnemyListController : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
 			// The single argument slot holds the native pointer of the async result; a null result
 			// is passed as a zero pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnClickDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OnClickDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			// A native exception is caught in intPtr and rethrown here as a managed exception, so
 			// callers see failures from native code.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -196,7 +196,7 @@ public class DebugEnemyListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +207,7 @@ public class DebugEnemyListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -218,7 +218,7 @@ public class DebugEnemyListController : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -300,7 +300,7 @@ public class DebugEnemyListController : MonoBehaviour
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -311,7 +311,7 @@ public class DebugEnemyListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr2 = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.InitializeClosure.NativeMethodInfoPtr_InitializeLambda_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugEnemyListController.InitializeClosure.NativeMethodInfoPtr_InitializeLambda_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -32,7 +32,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = default(IntPtr);
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, obj, (void**)null, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, obj, (void**)null, out val2);
 			// Any managed exception thrown inside the native call comes back through val2 rather
 			// than unwinding, so this check must follow every invoke or the failure is silently
 			// lost.
@@ -50,7 +50,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 			*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = default(IntPtr);
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, obj, (void**)ptr, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, obj, (void**)ptr, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 			return (val3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(val3);
 		}
@@ -63,7 +63,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val2 = default(IntPtr);
-			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, obj, (void**)ptr, ref val2);
+			IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, obj, (void**)ptr, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 
@@ -132,7 +132,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, obj, (void**)null, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, obj, (void**)null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -146,7 +146,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(onClickDelegate);
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_OnClickDelegate_0, obj, (void**)ptr, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_OnClickDelegate_0, obj, (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -156,7 +156,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, obj, (void**)null, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, obj, (void**)null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -165,7 +165,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputDamage_Public_Int32_0, obj, (void**)null, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputDamage_Public_Int32_0, obj, (void**)null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 		// The native method returns its int boxed, so the value is read by unboxing the returned
 		// object; a failed call has already thrown on the line above, so val3 is only unboxed
@@ -180,7 +180,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)null, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -190,7 +190,7 @@ public class DebugFixedDamageContentController : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__5_0_Private_Void_0, obj, (void**)null, ref val2);
+		IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__5_0_Private_Void_0, obj, (void**)null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 

@@ -141,7 +141,7 @@ namespace Last.Interpreter
         internal static unsafe IntPtr Invoke(IntPtr method, IntPtr target, void** args)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, args, out exception);
             // A native exception is rethrown on the managed side, so callers see failures as
             // ordinary exceptions and no result is returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);

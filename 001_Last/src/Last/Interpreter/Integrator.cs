@@ -33,7 +33,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// The NotNull conversion throws if this wrapper has no native object behind it,
 				// rather than invoking an instance method with a null receiver.
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_InternalLog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_InternalLog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// Without this check a native exception would be silently dropped and execution
 				// would carry on after a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// Instance pointer is zero because IntegratorLog is static; passing a real object
 				// here would not be expected by the native static method.
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IntegratorLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IntegratorLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -73,7 +73,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CoreLog_Public_Static_Void_Core_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CoreLog_Public_Static_Void_Core_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -90,7 +90,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DataLog_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DataLog_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -104,7 +104,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DumpLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DumpLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -121,7 +121,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// Getters take no arguments, so null is passed for the argument array and nothing
 				// needs pinning.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_MessageReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_MessageReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// invoke returns value types boxed; the result is unboxed and read as a bool. A
 				// null result would make this read fault, so the native getter must always return
@@ -140,7 +140,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_ChangeMapReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_ChangeMapReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -152,7 +152,7 @@ namespace Last.Interpreter
 			IntPtr exc = IntPtr.Zero;
 			// No arguments are passed, so the call only needs the instance pointer and the
 			// exception slot.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsFieldScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsFieldScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -167,7 +167,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_mainCore_Private_get_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_mainCore_Private_get_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer maps to null rather than a wrapper, so callers must handle a
 				// missing main core. Non-zero pointers go through the object pool, which is
@@ -186,7 +186,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_scriptName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_scriptName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the returned native string into a new managed string; a zero result
 				// comes back as null.
@@ -203,7 +203,7 @@ namespace Last.Interpreter
 				fixed (void* ptr = array)
 				{
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_scriptName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_scriptName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -222,7 +222,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_SetScriptName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_SetScriptName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -235,7 +235,7 @@ namespace Last.Interpreter
 		public unsafe bool IsMapScriptOfWorldMap()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsMapScriptOfWorldMap_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsMapScriptOfWorldMap_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -250,7 +250,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_customAnims_Public_get_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_customAnims_Public_get_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// As with mainCore, a zero pointer is returned as null, so a caller reading
 				// customAnims must allow for no asset being set.
@@ -271,7 +271,7 @@ namespace Last.Interpreter
 				fixed (void* ptr = array)
 				{
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_customAnims_Private_set_Void_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_customAnims_Private_set_Void_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -290,7 +290,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ReserveScript_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ReserveScript_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -303,7 +303,7 @@ namespace Last.Interpreter
 		public unsafe void CancelReservedScript()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CancelReservedScript_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CancelReservedScript_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -316,7 +316,7 @@ namespace Last.Interpreter
 		public unsafe bool ExistsReserveScript()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ExistsReserveScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ExistsReserveScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -37,7 +37,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
             // The getter is static, so it is invoked with a zero instance pointer and no argument
             // array. A native exception is not thrown here; its pointer is written into exc
             // instead.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_ChangeSingleNameClient_0, default(nint), (void**)null, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_ChangeSingleNameClient_0, default(nint), (void**)null, out exc);
             // Turns a nonzero exc into a managed exception. Without it a native failure would pass
             // silently and ptr would be read as a valid result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
             nint exc = default(nint);
             // The NotNull conversion throws if this wrapper has no native object behind it. That
             // stops a call being sent with a zero instance pointer.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so the box is unboxed and its first byte is
             // read. Reading ptr itself as a bool would test the box address instead.
@@ -79,7 +79,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChangeSingleNameClient>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -177,7 +177,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Last.Management.ChangeSingleNameClient.__c__DisplayClass7_0>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
             // holds zero.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Open_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Open_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool result comes back boxed, the same way as in IsOpen.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -200,7 +200,7 @@ public class ChangeSingleNameClient : global::Il2CppSystem.Object
         public unsafe void _Open_b__1()
         {
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Open_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Open_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -62,7 +62,7 @@ public class CheatSettingsClient : global::Il2CppSystem.Object
         nint exc = default(nint);
         // Static call, so the instance pointer is zero and no arguments are passed. Any native
         // exception is reported through exc.
-        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_CheatSettingsClient_0, default(nint), (void**)null, ref exc);
+        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_CheatSettingsClient_0, default(nint), (void**)null, out exc);
         // Must run before ptr is used, or a failed native call would be treated as a missing
         // instance.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public class CheatSettingsClient : global::Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheatSettingsClient>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -21,7 +21,7 @@ namespace Last.Management
 			IntPtr obj = IntPtr.Zero;
 			// Resolving the virtual slot on the instance selects the concrete implementation.
 			// Invoking the interface method pointer directly would call no body.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_SetString_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_SetString_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			// A failure inside the native call surfaces here as a managed exception, after the
 			// call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -36,7 +36,7 @@ namespace Last.Management
 			// A null object is passed as a zero pointer, so the native side receives null.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr obj = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_SetObject_Public_Abstract_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_SetObject_Public_Abstract_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -47,7 +47,7 @@ namespace Last.Management
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr obj = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_GetString_Public_Abstract_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_GetString_Public_Abstract_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native string is copied into a new managed string.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -60,7 +60,7 @@ namespace Last.Management
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr obj = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_GetObject_Public_Abstract_Virtual_New_Object_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.NativeMethodInfoPtr_GetObject_Public_Abstract_Virtual_New_Object_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Object result;
@@ -84,7 +84,7 @@ namespace Last.Management
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr obj = IntPtr.Zero;
 			// The method pointer comes from a per-type cache, so each T is instantiated once.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.MethodInfoStoreGeneric_GetObject_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IArguments.MethodInfoStoreGeneric_GetObject_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The result is converted according to T, whether T is a value type or a reference.
 			return IL2CPP.PointerToValueGeneric<T>(result, false, true);

@@ -47,7 +47,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		// The second argument is zero because the target is static and has no instance. A null
 		// sourceList goes across as a zero pointer, and how that is handled is up to the native
 		// method.
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetNormalItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetNormalItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		// This check comes before the result is read, so a native failure surfaces as a managed
 		// exception instead of returning a meaningless pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +68,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetImportantItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetImportantItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -85,7 +85,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetWeponItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetWeponItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -102,7 +102,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetArmorItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetArmorItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -119,7 +119,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetMagicItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetMagicItems_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -140,7 +140,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		// The target is passed as a native pointer. A null target is sent as zero and is not
 		// rejected on the managed side.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetMagicItemsExcludeCharaLearnedMagic_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_OwnedCharacterData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetMagicItemsExcludeCharaLearnedMagic_Public_Static_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedItemData_OwnedCharacterData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -162,7 +162,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(selectCommand);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetBattleUseItems_Public_Static_IEnumerable_1_OwnedItemData_OwnedCharacterData_Command_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetBattleUseItems_Public_Static_IEnumerable_1_OwnedItemData_OwnedCharacterData_Command_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;
@@ -182,7 +182,7 @@ public abstract partial class ItemFilters : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(command);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(sourceList);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetCommandItems_Public_Static_IEnumerable_1_OwnedItemData_Command_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ItemFilters.NativeMethodInfoPtr_GetCommandItems_Public_Static_IEnumerable_1_OwnedItemData_Command_IEnumerable_1_OwnedItemData_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Data.User.OwnedItemData>>(num2) : null;

@@ -81,7 +81,7 @@ public partial class SubSceneBase : SceneBase
         IntPtr exception = default;
         // Resolved through the object's vtable, so an override in a native subclass runs instead
         // of this base method.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -91,7 +91,7 @@ public partial class SubSceneBase : SceneBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRootObjects_Protected_Virtual_New_List_1_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRootObjects_Protected_Virtual_New_List_1_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var obj = intPtr;
         // A zero result means the native method returned null.
@@ -113,7 +113,7 @@ public partial class SubSceneBase : SceneBase
         };
         // Calls the native method directly with no vtable lookup. Both arguments are converted
         // first, so a null sceneName or parentScene reaches the native side as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_String_MainSceneBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_String_MainSceneBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -125,7 +125,7 @@ public partial class SubSceneBase : SceneBase
         IntPtr exception = default;
         // The open generic method cannot be invoked directly; the pointer used here is the one
         // closed over T by the nested store class.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetParentScene_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetParentScene_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the returned native pointer into T; the flags let a zero pointer come back as
         // null for a reference type.
@@ -140,7 +140,7 @@ public partial class SubSceneBase : SceneBase
         IntPtr exception = default;
         // Invoked directly by method pointer rather than through the vtable, because the native
         // method is final.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetArguments_Public_Virtual_Final_New_IArguments_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetArguments_Public_Virtual_Final_New_IArguments_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var obj = intPtr;
         return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<IArguments>(obj);
@@ -159,7 +159,7 @@ public partial class SubSceneBase : SceneBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsPlayable_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsPlayable_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The invoke result is a boxed native bool; it is unboxed and read as one byte.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -171,7 +171,7 @@ public partial class SubSceneBase : SceneBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubSceneBase>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

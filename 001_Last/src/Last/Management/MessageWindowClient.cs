@@ -43,7 +43,7 @@ namespace Last.Management
             IntPtr ex = IntPtr.Zero;
             // Calls the native static accessor with a zero instance pointer and no arguments, as
             // the native method is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Instance_Public_Static_MessageWindowClient_0, IntPtr.Zero, (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Instance_Public_Static_MessageWindowClient_0, IntPtr.Zero, (void**)null, out ex);
             // Native exceptions come back through ex instead of being thrown. They must be raised
             // here, before the result pointer is used, or a failed call would be mistaken for a
             // null result.
@@ -76,7 +76,7 @@ namespace Last.Management
             get
             {
                 IntPtr ex = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_get_CurrentMessageId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_get_CurrentMessageId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The returned native string is converted into a new managed string on each read.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -96,7 +96,7 @@ namespace Last.Management
                 intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is private but can still be called through the runtime. This
                 // managed setter is public, so callers can set the id directly.
-                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_set_CurrentMessageId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_set_CurrentMessageId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -113,7 +113,7 @@ namespace Last.Management
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(messageId);
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_SetValue_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_SetValue_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -127,7 +127,7 @@ namespace Last.Management
             // Uses the variant that allows null, so a null callback is passed on as a zero
             // pointer. The result then depends on what the native method does with it.
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_AddListener_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_AddListener_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -138,7 +138,7 @@ namespace Last.Management
             // Takes no arguments, so a null argument array is passed. The this-pointer check still
             // throws if the native object is gone.
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -147,7 +147,7 @@ namespace Last.Management
         public unsafe void Finish()
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Finish_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_Finish_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -156,7 +156,7 @@ namespace Last.Management
         public unsafe void ExecutionInputAction()
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_ExecutionInputAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_ExecutionInputAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -165,7 +165,7 @@ namespace Last.Management
         public unsafe bool IsPlaying()
         {
             IntPtr ex = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Value-type results come back boxed. Unboxing gives a pointer to the payload, which
             // is read as a one-byte bool. The same pattern is used by every bool query below.
@@ -177,7 +177,7 @@ namespace Last.Management
         public unsafe bool IsEndWaiting()
         {
             IntPtr ex = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsEndWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsEndWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -187,7 +187,7 @@ namespace Last.Management
         public unsafe bool IsCompleteMessage()
         {
             IntPtr ex = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsCompleteMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsCompleteMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -197,7 +197,7 @@ namespace Last.Management
         public unsafe bool IsNewPageInputWaiting()
         {
             IntPtr ex = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsNewPageInputWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_IsNewPageInputWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -210,7 +210,7 @@ namespace Last.Management
             IntPtr ex = IntPtr.Zero;
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(colorCode);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_ConvertColorCode_Private_Color32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr_ConvertColorCode_Private_Color32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The Color32 payload is read straight out of the box. This works only because the
             // managed and native Color32 share the same four-byte layout.
@@ -222,7 +222,7 @@ namespace Last.Management
         public unsafe MessageWindowClient() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageWindowClient>.NativeClassPtr))
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -231,7 +231,7 @@ namespace Last.Management
         public unsafe void _AddListener_b__8_0()
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr__AddListener_b__8_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.NativeMethodInfoPtr__AddListener_b__8_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -379,7 +379,7 @@ namespace Last.Management
             public unsafe __c__DisplayClass9_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageWindowClient.__c__DisplayClass9_0>.NativeClassPtr))
             {
                 IntPtr ex = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -451,7 +451,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__0_Internal_Boolean_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__0_Internal_Boolean_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -464,7 +464,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__4_Internal_Boolean_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__4_Internal_Boolean_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -490,7 +490,7 @@ namespace Last.Management
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageWindowClient.__c>.NativeClassPtr))
             {
                 IntPtr ex = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -653,7 +653,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_1_Internal_SpeakerAsset_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_1_Internal_SpeakerAsset_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr3 = intPtr2;
                 SpeakerAsset speakerAsset;
@@ -675,7 +675,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_2_Internal_Boolean_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_2_Internal_Boolean_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -687,7 +687,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_3_Internal_Boolean_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_3_Internal_Boolean_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -700,7 +700,7 @@ namespace Last.Management
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_5_Internal_PlayerLines_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_5_Internal_PlayerLines_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr3 = intPtr2;
                 PlayerLines playerLines;

@@ -72,7 +72,7 @@ public class PassiveContentManagement : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr nativeMethodInfoPtr_Instance_Public_Static_PassiveContentManagement_ = NativeMethodInfoPtr_Instance_Public_Static_PassiveContentManagement_0;
 		// Static method, so a zero instance pointer and no arguments are passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Instance_Public_Static_PassiveContentManagement_, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Instance_Public_Static_PassiveContentManagement_, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Null is returned only when the native accessor itself yields null.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PassiveContentManagement>(intPtr);
@@ -88,7 +88,7 @@ public class PassiveContentManagement : Il2CppSystem.Object
 		IntPtr nativeMethodInfoPtr_Initialize_Public_Void_ = NativeMethodInfoPtr_Initialize_Public_Void_0;
 		// The native side does the initialization. This wrapper only forwards the call and
 		// rethrows any failure.
-		IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Initialize_Public_Void_, intPtr2, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Initialize_Public_Void_, intPtr2, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public class PassiveContentManagement : Il2CppSystem.Object
 		IntPtr nativeMethodInfoPtr_GetCurrentProvider_Public_IPassiveContentProvider_ = NativeMethodInfoPtr_GetCurrentProvider_Public_IPassiveContentProvider_0;
 		// Calls the native method rather than reading the currentProvider field, so any logic in
 		// the native getter still runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetCurrentProvider_Public_IPassiveContentProvider_, intPtr2, null, ref exc);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetCurrentProvider_Public_IPassiveContentProvider_, intPtr2, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr4 = intPtr3;
 		// Returns null when no provider is set, so callers must check it before calling provider
@@ -118,7 +118,7 @@ public class PassiveContentManagement : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr nativeMethodInfoPtr__ctor_Public_Void_ = NativeMethodInfoPtr__ctor_Public_Void_0;
-		IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, intPtr2, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_, intPtr2, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

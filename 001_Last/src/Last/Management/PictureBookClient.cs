@@ -131,7 +131,7 @@ public class PictureBookClient : Il2CppSystem.Object
 				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v)
 			};
 			// Passes the key/value pair as one boxed argument. A null pair becomes a zero pointer.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPictureBooks_b__2_0_Internal_PictureBookGroup_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPictureBooks_b__2_0_Internal_PictureBookGroup_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<PictureBookGroup>(intPtr2) : null;
@@ -147,7 +147,7 @@ public class PictureBookClient : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v)
 			};
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPictureBooks_b__2_1_Internal_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPictureBooks_b__2_1_Internal_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed Int32, so the value is read through its unboxed data
 			// pointer. This assumes the call returned a non-null box, which holds only when the
@@ -164,7 +164,7 @@ public class PictureBookClient : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v)
 			};
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPerformance_b__3_0_Internal_Boolean_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPerformance_b__3_0_Internal_Boolean_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native bool comes back boxed, so its single byte is read and any nonzero value
 			// counts as true.
@@ -177,7 +177,7 @@ public class PictureBookClient : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -232,7 +232,7 @@ public class PictureBookClient : Il2CppSystem.Object
 		void** obj = null;
 		// A static native method is invoked with a zero instance pointer and no arguments. A null
 		// result means the native side has no instance to hand back.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_Instance_Public_Static_PictureBookClient_0, IntPtr.Zero, obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_Instance_Public_Static_PictureBookClient_0, IntPtr.Zero, obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = num;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<PictureBookClient>(intPtr2) : null;
@@ -247,7 +247,7 @@ public class PictureBookClient : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
 		void** obj = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_GetPictureBooks_Public_List_1_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_GetPictureBooks_Public_List_1_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = num;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PictureBookData>>(intPtr2) : null;
@@ -265,7 +265,7 @@ public class PictureBookClient : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)list)
 		};
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_GetPerformance_Public_Int32_List_1_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr_GetPerformance_Public_Int32_List_1_PictureBookData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The count comes back as a boxed Int32 and is read through its unboxed data. A null or
 		// empty list is passed through unchanged, so how it is handled is up to the native method.
@@ -278,7 +278,7 @@ public class PictureBookClient : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PictureBookClient>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PictureBookClient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

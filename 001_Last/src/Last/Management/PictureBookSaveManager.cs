@@ -37,7 +37,7 @@ namespace Last.Management
                 // exception as a managed one, and only then read the result. Reading the result
                 // before the rethrow would touch an undefined return value.
                 System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveData_Public_get_PictureBookSaveData_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (obj0 == System.IntPtr.Zero) ? null
                         : Il2CppObjectPool.Get<Last.Systems.Save.PictureBookSaveData>(obj0);
@@ -51,7 +51,7 @@ namespace Last.Management
                 var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(value);
                 System.IntPtr exc = default;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SaveData_Private_set_Void_PictureBookSaveData_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -62,7 +62,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_PictureBookSaveManager_0,
-                System.IntPtr.Zero, null, ref exc);
+                System.IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (obj0 == System.IntPtr.Zero) ? null
                     : Il2CppObjectPool.Get<PictureBookSaveManager>(obj0);
@@ -74,7 +74,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -84,7 +84,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,7 +94,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,7 +105,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(data);
             System.IntPtr exc = default;
             System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloudConvertData_Public_Static_PictureBookSaveData_Il2CppStructArray_1_Byte_0,
-                System.IntPtr.Zero, (void**)&__it_0__, ref exc);
+                System.IntPtr.Zero, (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (obj0 == System.IntPtr.Zero) ? null
                     : Il2CppObjectPool.Get<Last.Systems.Save.PictureBookSaveData>(obj0);
@@ -118,7 +118,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(target);
             System.IntPtr exc = default;
             System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloudConvertEncryptData_Public_Static_Il2CppStructArray_1_Byte_PictureBookSaveData_0,
-                System.IntPtr.Zero, (void**)&__it_0__, ref exc);
+                System.IntPtr.Zero, (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (obj0 == System.IntPtr.Zero) ? null
                     : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte>>(obj0);
@@ -131,7 +131,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(target);
             System.IntPtr exc = default;
             System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_PictureBookSaveData_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the native boolean result. This runs only after any native exception has
             // been rethrown, so the boxed value is read only on a normal return.
@@ -145,7 +145,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(counts);
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDefeatCount_Public_Void_Dictionary_2_Int32_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -156,7 +156,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.Il2CppObjectBaseToPtr(falgs);
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateScenarioFlags_Public_Void_Il2CppStructArray_1_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -166,7 +166,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             System.IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsExists_Public_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(obj0);
         }
@@ -180,7 +180,7 @@ namespace Last.Management
             var __it_0__ = IL2CPP.ManagedStringToIl2Cpp(json);
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromJson_Private_Void_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&__it_0__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ namespace Last.Management
         {
             System.IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -141,7 +141,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* intPtr = null;
             // A getter takes no arguments, so a null argument array is passed. exc receives the
             // native exception object if the call throws.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This turns a native exception into a managed one. It must run before the result is
             // read, because after a throw the returned pointer is not a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -163,7 +163,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PictureData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PictureData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero string pointer converts to a managed null, so a slot with no picture yields
             // null rather than an empty string.
@@ -180,7 +180,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_PictureData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_PictureData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -197,7 +197,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_UserData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_UserData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -209,7 +209,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_UserData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_UserData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -226,7 +226,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_ConfigData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_ConfigData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -238,7 +238,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_ConfigData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_ConfigData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -255,7 +255,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_DataStorage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_DataStorage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -267,7 +267,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_DataStorage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_DataStorage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -283,7 +283,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_MapData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_MapData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -295,7 +295,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_MapData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_MapData_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -313,7 +313,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_TimeStamp_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_TimeStamp_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -325,7 +325,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_TimeStamp_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_TimeStamp_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -342,7 +342,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PlayTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PlayTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed double is unboxed and read as 8 bytes. Reading it as any other width would
             // return garbage.
@@ -362,7 +362,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PartyList_Public_get_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_PartyList_Public_get_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr = num;
             Il2CppSystem.Collections.Generic.List<OwnedCharacterData> result;
@@ -395,7 +395,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsLoad_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsLoad_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A native bool occupies one byte. The unboxed payload is read as a C# bool of that
             // size.
@@ -415,7 +415,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsSuccess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsSuccess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -434,7 +434,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_CurrentArea_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_CurrentArea_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -446,7 +446,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_CurrentArea_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_CurrentArea_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -464,7 +464,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_CurrentLocation_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_CurrentLocation_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -476,7 +476,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_CurrentLocation_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_CurrentLocation_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -494,7 +494,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_Config_Public_get_Config_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_Config_Public_get_Config_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr = num;
             Config result;
@@ -516,7 +516,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_Config_Private_set_Void_Config_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_set_Config_Private_set_Void_Config_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -535,7 +535,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsClearFlag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsClearFlag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -554,7 +554,7 @@ public class SaveSlotData : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsCompleteFlag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_get_IsCompleteFlag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -570,7 +570,7 @@ public class SaveSlotData : Il2CppSystem.Object
     {
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -585,7 +585,7 @@ public class SaveSlotData : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_ConvertData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_ConvertData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -600,7 +600,7 @@ public class SaveSlotData : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_ToJSON_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_ToJSON_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(num);
     }
@@ -616,7 +616,7 @@ public class SaveSlotData : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_CreateSlotListData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.NativeMethodInfoPtr_CreateSlotListData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -720,7 +720,7 @@ public class SaveSlotData : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.__c__DisplayClass66_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.__c__DisplayClass66_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -732,7 +732,7 @@ public class SaveSlotData : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *(ptr) = IL2CPP.Il2CppObjectBaseToPtr(v);
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.__c__DisplayClass66_0.NativeMethodInfoPtr__CreateSlotListData_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)SaveSlotData.__c__DisplayClass66_0.NativeMethodInfoPtr__CreateSlotListData_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }

@@ -97,7 +97,7 @@ namespace Last.Management
 				// The runtime writes any thrown native exception into this pointer, and the next
 				// line rethrows it as a managed exception.
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(SaveSlotManager.__c__DisplayClass51_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(SaveSlotManager.__c__DisplayClass51_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -110,7 +110,7 @@ namespace Last.Management
 				IntPtr obj = IntPtr.Zero;
 				// The single argument is the slot data being tested, and it is passed as zero when
 				// null. The predicate returns true for the matching slot.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveSlotManager.__c__DisplayClass51_0.NativeMethodInfoPtr__GetTargetSaveSlotData_b__0_Internal_Boolean_SaveSlotData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveSlotManager.__c__DisplayClass51_0.NativeMethodInfoPtr__GetTargetSaveSlotData_b__0_Internal_Boolean_SaveSlotData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// A bool comes back boxed, so it is unboxed and read as a bool.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);

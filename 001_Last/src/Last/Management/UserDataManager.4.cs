@@ -26,7 +26,7 @@ namespace Last.Management
 			// Receives the native exception object, if any; it stays zero when the call returns
 			// normally.
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetAllOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetAllOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a native exception as a managed one before the result pointer is read, so a
 			// failed call never yields a half-built result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedItemData> result;
@@ -82,7 +82,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetReadOnlyOwnedItems_Public_IReadOnlyCollection_1_IReadOnlyOwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetReadOnlyOwnedItems_Public_IReadOnlyCollection_1_IReadOnlyOwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			IReadOnlyCollection<IReadOnlyOwnedItemData> result;
@@ -106,7 +106,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetImportantOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetImportantOwnedItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedItemData> result;
@@ -130,7 +130,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetWarehouseItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetWarehouseItemsClone_Public_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedItemData> result;
@@ -154,7 +154,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetPartyMemberData_Public_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetPartyMemberData_Public_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedCharacterData> result;
@@ -178,7 +178,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetMemberIndexList_Public_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetMemberIndexList_Public_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<int> result;
@@ -203,7 +203,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetEnableCorpsMemberIndexList_Public_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetEnableCorpsMemberIndexList_Public_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<int> result;
@@ -227,7 +227,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetReleasedJobsClone_Public_List_1_Job_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetReleasedJobsClone_Public_List_1_Job_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<Last.Data.Master.Job> result;
@@ -251,7 +251,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_ConfigToJSON_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_ConfigToJSON_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted to a managed string on return; no zero-pointer branch
 			// precedes the conversion.
@@ -273,7 +273,7 @@ namespace Last.Management
 			// pointer itself.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(json);
-			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_ConfigFromJson_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_ConfigFromJson_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -286,7 +286,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetCompleteFlag_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_GetCompleteFlag_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns its bool boxed, so the result pointer is unboxed and read
 			// in place; a null pointer here is not checked and is not turned into false.
@@ -303,7 +303,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeCorps_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeCorps_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -316,7 +316,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_CorpsClient_ICorpsClient_GetCorpsList_Private_Virtual_Final_New_List_1_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_CorpsClient_ICorpsClient_GetCorpsList_Private_Virtual_Final_New_List_1_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<Corps> result;
@@ -340,7 +340,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_CorpsClient_ICorpsClient_GetCorpsSlot_Private_Virtual_Final_New_Dictionary_2_Int32_List_1_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_CorpsClient_ICorpsClient_GetCorpsSlot_Private_Virtual_Final_New_Dictionary_2_Int32_List_1_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			Dictionary<int, List<Corps>> result;
@@ -365,7 +365,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeOwnedCharacter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeOwnedCharacter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -379,7 +379,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedCharacterClient_IOwnedCharacterClient_GetOwnedCharacterList_Private_Virtual_Final_New_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedCharacterClient_IOwnedCharacterClient_GetOwnedCharacterList_Private_Virtual_Final_New_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedCharacterData> result;
@@ -404,7 +404,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeOwnedItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_InitializeOwnedItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -419,7 +419,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetOwnedCharacterList_Private_Virtual_Final_New_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetOwnedCharacterList_Private_Virtual_Final_New_List_1_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedCharacterData> result;
@@ -444,7 +444,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetNormalOwnedItemList_Private_Virtual_Final_New_Dictionary_2_Int32_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetNormalOwnedItemList_Private_Virtual_Final_New_Dictionary_2_Int32_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			Dictionary<int, OwnedItemData> result;
@@ -468,7 +468,7 @@ namespace Last.Management
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetWarehouseOwendItemList_Private_Virtual_Final_New_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserDataManager.NativeMethodInfoPtr_Last_Management_OwnedItemClient_IOwnedItemClient_GetWarehouseOwendItemList_Private_Virtual_Final_New_List_1_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr objectPointer = ptr;
 			List<OwnedItemData> result;

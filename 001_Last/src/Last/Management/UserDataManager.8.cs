@@ -37,7 +37,7 @@ namespace Last.Management
 				// The argument is passed as a pointer to the native object, not a copy of its
 				// fields; a null argument becomes a zero pointer here rather than an immediate
 				// managed exception.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberNextIndex_b__151_4_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberNextIndex_b__151_4_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				// This must run before the result is read: when the native side throws, the
 				// returned pointer is not a valid boxed value and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -58,7 +58,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberNextIndex_b__151_7_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberNextIndex_b__151_7_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -79,7 +79,7 @@ namespace Last.Management
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
 				// A null Corps is passed through as a zero pointer; how that is handled is decided
 				// natively.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_0_Internal_Boolean_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_0_Internal_Boolean_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				// Reads the result as a bool from the unboxed payload; reading it as an int would
 				// take bytes beyond the boolean value.
@@ -98,7 +98,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_1_Internal_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_1_Internal_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -115,7 +115,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_3_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_3_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -132,7 +132,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_6_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_6_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -149,7 +149,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_10_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberPrevIndex_b__152_10_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -169,7 +169,7 @@ namespace Last.Management
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
 				// The pair is passed as one object pointer, so both the int and the Corps travel
 				// together inside it.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				// Result is read as a bool, matching the Boolean return named in the method
 				// pointer field.
@@ -187,7 +187,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_3_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_3_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -204,7 +204,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_6_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_6_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -220,7 +220,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_7_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsNextIndex_b__153_7_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -237,7 +237,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -253,7 +253,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -269,7 +269,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_5_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_5_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -285,7 +285,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_6_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_6_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -301,7 +301,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_9_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_9_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -317,7 +317,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_11_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_11_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -333,7 +333,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberIndexList_b__155_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberIndexList_b__155_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -350,7 +350,7 @@ namespace Last.Management
 				IntPtr returnValue = default(IntPtr);
 				IntPtr* value = stackalloc IntPtr[1];
 				*value = IL2CPP.Il2CppObjectBaseToPtr(v);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberIndexList_b__155_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref returnValue);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMemberIndexList_b__155_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}

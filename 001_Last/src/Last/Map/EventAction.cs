@@ -74,7 +74,7 @@ namespace Last.Map
                 // check turns it into a managed exception, so a native failure never passes
                 // silently.
                 IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_get_Task_Public_get_ITask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_get_Task_Public_get_ITask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null rather than to a wrapper around nothing. Otherwise
@@ -92,7 +92,7 @@ namespace Last.Map
                 // pointer, which clears the task.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_set_Task_Protected_set_Void_ITask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_set_Task_Protected_set_Void_ITask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -105,7 +105,7 @@ namespace Last.Map
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_get_SoundId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_get_SoundId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The native call returns value types boxed. The int is read in place from the
                 // box. The exception check above must run first, because after a failure there is
@@ -131,7 +131,7 @@ namespace Last.Map
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(eventAccessor);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(mapAccessor);
             // Static method, so the instance argument is a zero pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CreateAction_Public_Static_EventAction_String_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IntPtr.Zero, (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CreateAction_Public_Static_EventAction_String_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IntPtr.Zero, (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EventAction>(intPtr2);
@@ -152,7 +152,7 @@ namespace Last.Map
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(entity);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(hitObject);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CraeteTask_Public_Static_Void_EventAction_FieldEntity_String_GameObject_0, IntPtr.Zero, (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CraeteTask_Public_Static_Void_EventAction_FieldEntity_String_GameObject_0, IntPtr.Zero, (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -174,7 +174,7 @@ namespace Last.Map
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ImmediatelyAction_Private_Static_Void_Func_2_Il2CppReferenceArray_1_Object_Boolean_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ImmediatelyAction_Private_Static_Void_Func_2_Il2CppReferenceArray_1_Object_Boolean_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -192,7 +192,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_LayerChage_Public_Static_Boolean_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_LayerChage_Public_Static_Boolean_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Reads the boxed bool the native call returned. This runs only after the exception
             // check, so a failed call never reaches the unbox.
@@ -214,7 +214,7 @@ namespace Last.Map
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(eventAccessor);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(mapAccessor);
             // The instance here is the object just allocated in the base constructor call.
-            IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr__ctor_Public_Void_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr__ctor_Public_Void_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -229,7 +229,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             // Resolves the method for the object's actual native class first. A native subclass
             // that overrides Destroy therefore runs its own version, not the base one.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EventAction.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EventAction.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -251,7 +251,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_GoToMap_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_GoToMap_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -271,7 +271,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_Talk_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_Talk_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -291,7 +291,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OpenTrigger_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OpenTrigger_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -310,7 +310,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(entity);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OpenTreasureBox_Private_IEnumerator_FieldTresureBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OpenTreasureBox_Private_IEnumerator_FieldTresureBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
@@ -331,7 +331,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OnSavePoint_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_OnSavePoint_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -351,7 +351,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ShowShop_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ShowShop_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -371,7 +371,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ShowChangeName_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_ShowChangeName_Public_Boolean_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -387,7 +387,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CompareAction_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CompareAction_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -408,7 +408,7 @@ namespace Last.Map
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(actionNames);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CompareAction_Public_Virtual_Final_New_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction.NativeMethodInfoPtr_CompareAction_Public_Virtual_Final_New_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -651,7 +651,7 @@ namespace Last.Map
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -664,7 +664,7 @@ namespace Last.Map
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -680,7 +680,7 @@ namespace Last.Map
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr zero = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr intPtr2 = intPtr;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -697,7 +697,7 @@ namespace Last.Map
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -712,7 +712,7 @@ namespace Last.Map
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr zero = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventAction._OpenTreasureBox_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr intPtr2 = intPtr;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);

@@ -98,7 +98,7 @@ public class EventActionTransportation : EventAction
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(eventHandle),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(mapHandle)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISceneParentAccessor_IEventAccessor_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		// Rethrows any exception raised on the native side as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -115,7 +115,7 @@ public class EventActionTransportation : EventAction
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(entity),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(property)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_FieldEntity_PropertyTransportation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_FieldEntity_PropertyTransportation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -127,7 +127,7 @@ public class EventActionTransportation : EventAction
 		nint value = default(nint);
 		// The method takes no arguments, so a null argument array is passed.
 		void** value2 = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransportationTalk_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value2, ref value);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransportationTalk_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value2, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native call returns the bool boxed as an object; unboxing yields a pointer to the
 		// raw value, which is read directly.

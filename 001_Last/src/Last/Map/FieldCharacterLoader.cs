@@ -134,7 +134,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(assetName);
 		// A static method is invoked with a zero instance pointer. Both strings are turned into
 		// native strings first and passed in declaration order: group name, then asset name.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationAsset_Public_Static_TextAsset_String_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationAsset_Public_Static_TextAsset_String_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		// A non-zero exception pointer means the native call threw; it is rethrown here as a
 		// managed exception before the result is used.
 		if (intPtr != IntPtr.Zero)
@@ -152,7 +152,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		if (intPtr != System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -168,7 +168,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(master);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_FieldCharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_FieldCharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -184,7 +184,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(assetName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -200,7 +200,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(assetName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAssetBundle_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAssetBundle_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -214,7 +214,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -228,7 +228,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionalDispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OptionalDispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -243,7 +243,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalledAssetName_Public_Void_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalledAssetName_Public_Void_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -256,7 +256,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -273,7 +273,7 @@ public class FieldCharacterLoader : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -48,7 +48,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 			// throws before anything is invoked if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception comes back through the out pointer, not as a thrown error, so it
 			// has to be rethrown here before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -65,7 +65,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 			// The managed string is copied into a native string before the call. The native setter
 			// receives that copy, not the managed instance.
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -77,7 +77,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Min_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Min_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr returned = result;
 			// The native getter returns its float boxed, so the result is unboxed and read through
@@ -93,7 +93,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Max_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Max_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr returned = result;
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(returned);
@@ -108,7 +108,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Ease_Public_get_Fuction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_get_Ease_Public_get_Fuction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr returned = result;
 			// A zero pointer maps to null. Otherwise the pool returns the managed wrapper for that
@@ -125,7 +125,7 @@ public class ScreenEffectTask : Il2CppSystem.Object
 			// Unlike the receiver, the value is converted without a not-null check, so null can be
 			// passed through as a zero pointer.
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_set_Ease_Private_set_Void_Fuction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScreenEffectTask.NativeMethodInfoPtr_set_Ease_Private_set_Void_Fuction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

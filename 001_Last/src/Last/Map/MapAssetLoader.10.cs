@@ -25,7 +25,7 @@ namespace Last.Map
 			public unsafe __c__DisplayClass63_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass63_2>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader.__c__DisplayClass63_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader.__c__DisplayClass63_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// A native exception is caught into this pointer and raised again here as a
 				// managed exception. Without this check, a failure would pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ namespace Last.Map
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(_);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader.__c__DisplayClass63_2.NativeMethodInfoPtr__EncountOthersAsyncTask_b__1_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader.__c__DisplayClass63_2.NativeMethodInfoPtr__EncountOthersAsyncTask_b__1_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -356,7 +356,7 @@ namespace Last.Map
 				IntPtr exception = IntPtr.Zero;
 				// MoveNext runs on the unboxed struct data, so the native state machine advances
 				// in place inside this boxed copy rather than in a temporary copy.
-				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._EncountOthersAsyncTask_d__63.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._EncountOthersAsyncTask_d__63.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -370,7 +370,7 @@ namespace Last.Map
 				IntPtr exception = IntPtr.Zero;
 				// Like MoveNext, SetStateMachine is invoked on the unboxed payload so the native
 				// method sees the struct's own fields.
-				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._EncountOthersAsyncTask_d__63.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._EncountOthersAsyncTask_d__63.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -412,7 +412,7 @@ namespace Last.Map
 				IntPtr exception = IntPtr.Zero;
 				// Dispose runs the native iterator's cleanup. Any native exception it throws is
 				// raised again as a managed exception on the next line.
-				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._HiddenPassageTask_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(MapAssetLoader._HiddenPassageTask_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

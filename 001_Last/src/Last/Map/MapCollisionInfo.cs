@@ -49,7 +49,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			// The native method expects a pointer to the raw struct data, not the boxed object, so
 			// the boxed handle is unboxed before the call. Passing the boxed pointer directly
 			// would make the native code read the object header as field data.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_get_CollisionMap_Public_get_TileMapLayerGroupData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_get_CollisionMap_Public_get_TileMapLayerGroupData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			// A native exception is reported through the out pointer rather than thrown. Checking
 			// it here turns it into a managed exception before the return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -69,7 +69,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// The setter is private on the native side; this wrapper still calls it through its
 			// method pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_set_CollisionMap_Private_set_Void_TileMapLayerGroupData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_set_CollisionMap_Private_set_Void_TileMapLayerGroupData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -81,7 +81,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_get_MapCollisionGroupDatas_Public_get_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_get_MapCollisionGroupDatas_Public_get_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			object result;
@@ -106,7 +106,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_set_MapCollisionGroupDatas_Private_set_Void_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_set_MapCollisionGroupDatas_Private_set_Void_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -127,7 +127,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 		// Either argument may be null and is passed as a zero pointer. What the native constructor
 		// does with it is decided on the native side.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr__ctor_Public_Void_TileMapLayerGroupData_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr__ctor_Public_Void_TileMapLayerGroupData_Il2CppReferenceArray_1_MapCollisionGroupBase_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -141,7 +141,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -261,7 +261,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The constructor is invoked on the boxed object pointer itself, not unboxed, because
 			// this is a reference type.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -272,7 +272,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)layer);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass8_0.NativeMethodInfoPtr__IsExistCollisionCell_b__0_Internal_Boolean_TileMapLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass8_0.NativeMethodInfoPtr__IsExistCollisionCell_b__0_Internal_Boolean_TileMapLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, which is unboxed and read as a single byte.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -329,7 +329,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapCollisionInfo.__c__DisplayClass9_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -341,7 +341,7 @@ public sealed class MapCollisionInfo : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)layer);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass9_0.NativeMethodInfoPtr__IsExistCollisionCell_b__0_Internal_Boolean_TileMapLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapCollisionInfo.__c__DisplayClass9_0.NativeMethodInfoPtr__IsExistCollisionCell_b__0_Internal_Boolean_TileMapLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

@@ -71,7 +71,7 @@ public partial class MapManager : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// A getter takes no arguments, so the argument array is null. A zero result means the
 			// managed side was null and is returned as null rather than wrapped.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FactoryMapBackground_Public_get_FactoryMapBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FactoryMapBackground_Public_get_FactoryMapBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception thrown inside the game code comes back through exc and is rethrown
 			// here as a managed exception. The return value is read only after this check.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,7 +91,7 @@ public partial class MapManager : Il2CppSystem.Object
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter is private on the game side, yet reflection-style invoke calls it anyway.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FactoryMapBackground_Private_set_Void_FactoryMapBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FactoryMapBackground_Private_set_Void_FactoryMapBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -104,7 +104,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// If the native constructor throws, the allocated native object has already been created
 		// and this wrapper is never returned to the caller.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -116,7 +116,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(root);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -128,7 +128,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(root);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectRootTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectRootTransform_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +140,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(parent);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStandbyEntityAnchor_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStandbyEntityAnchor_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -149,7 +149,7 @@ public partial class MapManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootObjectTransform_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootObjectTransform_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(obj) : null;
 	}
@@ -162,7 +162,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(mapName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapModel_Public_MapModel_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapModel_Public_MapModel_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<MapModel>(obj) : null;
 	}
@@ -175,7 +175,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScriptData_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScriptData_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is converted back to a managed string. A zero result converts to null,
 		// so callers must expect a null script.
@@ -188,7 +188,7 @@ public partial class MapManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitInsitance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitInsitance_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -207,7 +207,7 @@ public partial class MapManager : Il2CppSystem.Object
 		// rather than rejected here.
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(assetName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_Mapobject_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_Mapobject_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<FieldEntityAssetStructure>(obj) : null;
 	}
@@ -224,7 +224,7 @@ public partial class MapManager : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(masterEntity);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(assetName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_FieldCharacterAsset_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_FieldCharacterAsset_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<FieldEntityAssetStructure>(obj) : null;
 	}
@@ -239,7 +239,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(atlasName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteAnimStructure_Private_SpriteAnimStructure_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteAnimStructure_Private_SpriteAnimStructure_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<SpriteAnimStructure>(obj) : null;
 	}
@@ -253,7 +253,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assetName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntitySpriteDefault_Private_Sprite_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntitySpriteDefault_Private_Sprite_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Sprite>(obj) : null;
 	}
@@ -269,7 +269,7 @@ public partial class MapManager : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		intPtr[2] = IL2CPP.ManagedStringToIl2Cpp(assetName);
 		// The invoke returns nothing useful, so only exceptions report failure.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharacterEntityAsset_Public_Void_FieldCharacterAsset_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharacterEntityAsset_Public_Void_FieldCharacterAsset_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -283,7 +283,7 @@ public partial class MapManager : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(assetGroupName);
 		// This only starts the request for the named group. Nothing in the wrapper waits for the
 		// asset to finish loading.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsset_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -296,7 +296,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(group);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(texture);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadImageLayerTextureAsset_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadImageLayerTextureAsset_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -308,7 +308,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(assetData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadScenerySprites_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadScenerySprites_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -320,7 +320,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(assetData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadScreenEffectTextures_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadScreenEffectTextures_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -332,7 +332,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(assetData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadFieldEntityAssets_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLoadFieldEntityAssets_Public_Void_MapAssetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -343,7 +343,7 @@ public partial class MapManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// This method takes no parameters, so null is passed instead of an argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestFieldResidentEntityAssets_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestFieldResidentEntityAssets_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

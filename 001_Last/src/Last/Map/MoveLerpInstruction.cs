@@ -59,7 +59,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayerChangedDelegate_Public_get_Action_2_ChangeLayer_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayerChangedDelegate_Public_get_Action_2_ChangeLayer_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer means no listener is registered, and it comes back as null. Callers
 			// must check for null before invoking.
@@ -75,7 +75,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The delegate is passed as a single argument slot. A null value is allowed and is
 			// stored as a zero pointer, which clears the listener.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LayerChangedDelegate_Public_set_Void_Action_2_ChangeLayer_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LayerChangedDelegate_Public_set_Void_Action_2_ChangeLayer_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -271,7 +271,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(mapHandle);
 		// The map accessor is passed as one argument. A null argument is converted to a zero
 		// pointer rather than rejected.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMapHandle_Public_Void_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMapHandle_Public_Void_IMapAccessor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -286,7 +286,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		// The method is looked up again on the runtime object's class, so a native subclass
 		// override of Execute is the one that runs. Calling the cached base pointer directly would
 		// skip that override.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Boolean_FieldNonPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Boolean_FieldNonPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -302,7 +302,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		// DelegateIgnoreHit is private in the native class, so it is invoked directly without a
 		// virtual lookup. The hit entity may be null, because the plain pointer conversion is used
 		// for it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelegateIgnoreHit_Private_Boolean_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelegateIgnoreHit_Private_Boolean_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -318,7 +318,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		// Update is dispatched virtually in the same way as Execute, and the boxed boolean result
 		// is unboxed. A null return pointer here would fault on unbox, so the native side is
 		// relied on to always box a value.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_FieldNonPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_FieldNonPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -331,7 +331,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		IntPtr ptr = default(IntPtr);
 		// ConvertRouteMoveInstructionData is dispatched virtually, and a null native result maps
 		// to a null managed object instead of an empty wrapper.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConvertRouteMoveInstructionData_Public_Virtual_RouteMoveInstructionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConvertRouteMoveInstructionData_Public_Virtual_RouteMoveInstructionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RouteMoveInstructionData>(intPtr) : null;
 	}
@@ -347,7 +347,7 @@ public class MoveLerpInstruction : RouteMoveInstructionBase
 		IntPtr ptr = default(IntPtr);
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(instructionData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RouteMoveInstructionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RouteMoveInstructionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 }

@@ -62,7 +62,7 @@ public class SaveGpsData : Il2CppSystem.Object
             // The exception slot starts at zero and is filled by the runtime if the native getter
             // throws; it must be checked before unboxing, because the result pointer is not valid
             // after an exception.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The getter returns a boxed Int32, so the value is read from the unboxed payload
             // rather than from the pointer itself.
@@ -77,7 +77,7 @@ public class SaveGpsData : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -90,7 +90,7 @@ public class SaveGpsData : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -103,7 +103,7 @@ public class SaveGpsData : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Width_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Width_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -117,7 +117,7 @@ public class SaveGpsData : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -168,7 +168,7 @@ public class SaveGpsData : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveGpsData>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -178,7 +178,7 @@ public class SaveGpsData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -188,7 +188,7 @@ public class SaveGpsData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJSON_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJSON_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         return IL2CPP.Il2CppStringToManaged(num2);
     }

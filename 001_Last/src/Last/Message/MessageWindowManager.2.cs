@@ -62,7 +62,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(action)
 		};
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputWait_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputWait_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		// Converts any exception raised inside the native method into a managed exception after
 		// the call returns, so the result below is only read on success.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		// No parameters, so a null argument array is passed to the native invoke.
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InputAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,7 +91,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -116,7 +116,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		{
 			(void*)IL2CPP.ManagedStringToIl2Cpp(name)
 		};
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpeakerAsset_Private_Sprite_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpeakerAsset_Private_Sprite_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer, for example when no sprite matches the name, yields null rather than an
 		// empty wrapper.
@@ -130,7 +130,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOpenFieldMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOpenFieldMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool; unboxing reads its payload directly, so a zero
 		// result pointer here would be dereferenced rather than treated as false.
@@ -144,7 +144,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTouchFiledMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTouchFiledMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as IsOpenFieldMessage: the boxed native bool is read in place, with no
 		// null check on the returned pointer.
@@ -160,7 +160,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// The native constructor runs after allocation; if it throws, the exception is raised here
 		// after the object already exists natively.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -175,7 +175,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetInputCallback_b__45_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetInputCallback_b__45_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -190,7 +190,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlayingInit_b__79_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlayingInit_b__79_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -200,7 +200,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NewPageInit_b__82_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NewPageInit_b__82_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -210,7 +210,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NewPageInputWaitInit_b__85_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NewPageInputWaitInit_b__85_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -220,7 +220,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PressInputWaitInit_b__88_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PressInputWaitInit_b__88_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -231,7 +231,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TimeWaitUpdate_b__92_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TimeWaitUpdate_b__92_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -242,7 +242,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputWaitInit_b__94_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputWaitInit_b__94_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +253,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EndWaitInit_b__97_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EndWaitInit_b__97_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputAction_b__101_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputAction_b__101_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -246,7 +246,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 			IntPtr exc = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed; any native
 			// exception comes back through exc instead of being thrown here.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			// This turns a native exception into a managed one, so the return value is never read
 			// when the native call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -265,7 +265,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// As with SelectedParent, a native null becomes null, and anything else becomes a
@@ -284,7 +284,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// No arguments are passed and nothing is returned; only the exception slot is read
 		// afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -301,7 +301,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		*(IntPtr*)(obj + checked(unchecked((nuint)0u) * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
 		// The callback goes to the native side as a native Action, so only Il2CppSystem.Action
 		// delegates can be passed, not System.Action.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInputCallback_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInputCallback_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -313,7 +313,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// Close and Finish are separate native calls with no shared logic on this side, so calling
 		// one does not imply the other.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -323,7 +323,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -335,7 +335,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// The input action runs on the native side; if it throws, the exception surfaces on the
 		// next line and comes back to this caller.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecutionInputAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecutionInputAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -347,7 +347,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// A bool result comes back boxed as a native object, and it has to be unboxed before it
 		// can be read.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOpen_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOpen_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// This reads the unboxed value directly and runs only after the exception check, so a
 		// failed call never reaches this dereference.
@@ -362,7 +362,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// Same boxed bool pattern as IsOpen; the result is read only after the exception check has
 		// passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEndWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEndWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -375,7 +375,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// Same boxed bool pattern; the result describes native state at the moment of the call and
 		// can change on a later frame.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleteMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleteMessage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -387,7 +387,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		// Same boxed bool pattern as the other state queries.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNewPageInputWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNewPageInputWaiting_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -401,7 +401,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		void** obj = stackalloc void*[1];
 
 		*(IntPtr*)(obj + checked(unchecked((nuint)0u) * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpeker_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpeker_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -414,7 +414,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		void** obj = stackalloc void*[1];
 
 		*(IntPtr*)(obj + checked(unchecked((nuint)0u) * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpeakerAsset_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpeakerAsset_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -427,7 +427,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		void** obj = stackalloc void*[1];
 
 		*(IntPtr*)(obj + checked(unchecked((nuint)0u) * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)contentList);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetContent_Public_Void_List_1_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetContent_Public_Void_List_1_BaseContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -445,7 +445,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		*(IntPtr*)(obj + 1) = IL2CPP.ManagedStringToIl2Cpp(exceptionTag);
 		// The native method is private, but it is called here through its method pointer, so
 		// access modifiers do not block the call.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceTag_Private_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref exc);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceTag_Private_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string result is copied into a new managed string before it is returned.
 		return IL2CPP.Il2CppStringToManaged(obj2);
@@ -457,7 +457,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefaultSpeed_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefaultSpeed_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The float is read from the unboxed native object in the same way bools are read
 		// elsewhere in this class.
@@ -472,7 +472,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 		IntPtr exc = default(IntPtr);
 		// This advances the native message state without passing any argument; if the native side
 		// has no next message, any resulting error comes through the exception slot.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToNextMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToNextMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

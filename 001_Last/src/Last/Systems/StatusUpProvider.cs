@@ -52,7 +52,7 @@ public class StatusUpProvider : Il2CppSystem.Object
 		// Throws if this wrapper has no native object, before any call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception is rethrown as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the int boxed; unboxing and reading four bytes yields the value,
@@ -70,7 +70,7 @@ public class StatusUpProvider : Il2CppSystem.Object
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(battleLog);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr_GetLearningAbility_Private_List_1_Int32_OwnedCharacterData_BattleSkillUpInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr_GetLearningAbility_Private_List_1_Int32_OwnedCharacterData_BattleSkillUpInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		List<int> result;
 		// A null native list maps to null rather than an empty list, so callers must check for
@@ -86,7 +86,7 @@ public class StatusUpProvider : Il2CppSystem.Object
 	public unsafe StatusUpProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusUpProvider>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(StatusUpProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

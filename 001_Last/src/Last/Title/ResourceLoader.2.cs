@@ -204,7 +204,7 @@ public partial class ResourceLoader : Il2CppSystem.Object
 			IntPtr* arguments = null;
 			// Unboxing passes a pointer to the struct's data, which is what an instance method on
 			// a value type expects as its target.
-			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._Preload_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._Preload_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			// Turns a native exception into a managed throw. It must follow every invoke, or
 			// native failures would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -219,7 +219,7 @@ public partial class ResourceLoader : Il2CppSystem.Object
 			// machine.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._Preload_d__7.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._Preload_d__7.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -281,7 +281,7 @@ public partial class ResourceLoader : Il2CppSystem.Object
 				IntPtr* arguments = null;
 				// The iterator is a reference type, so the object pointer itself is the call
 				// target with no unboxing.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}
@@ -293,7 +293,7 @@ public partial class ResourceLoader : Il2CppSystem.Object
 		{
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool result comes back boxed and is unboxed to read the value. True means
 			// the iterator produced another step.
@@ -307,7 +307,7 @@ public partial class ResourceLoader : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* arguments = null;
 			// Calls the native dispose implementation through its explicit interface slot.
-			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ResourceLoader._LoadBattleAssets_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -103,7 +103,7 @@ public class GpsData : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// The native getter runs through the runtime with no arguments. Any exception thrown
 			// on the native side is written into num instead of propagating.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsIcon_Public_get_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsIcon_Public_get_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			// Rethrows a captured native exception as a managed one. Without this line, a failure
 			// would go unnoticed and intPtr would be used as if it were valid.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -137,7 +137,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsIcon_Public_set_Void_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsIcon_Public_set_Void_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			// Any exception raised by the native setter surfaces here. The returned num2 carries
 			// nothing for a void setter.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -154,7 +154,7 @@ public class GpsData : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// Returns the native array itself, not a copy. Changes made through the wrapper affect
 			// the data held by this object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsPoints_Public_get_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsPoints_Public_get_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			Il2CppReferenceArray<GpsPoint> result;
@@ -182,7 +182,7 @@ public class GpsData : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
 			// A null array is passed as a zero pointer, which leaves the native property unset.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsPoints_Public_set_Void_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsPoints_Public_set_Void_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -196,7 +196,7 @@ public class GpsData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
 			// Follows the same pattern as GpsPoints. Here too, null means unset rather than empty.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTransportationPoints_Public_get_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTransportationPoints_Public_get_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			Il2CppReferenceArray<GpsPoint> result;
@@ -221,7 +221,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsTransportationPoints_Public_set_Void_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsTransportationPoints_Public_set_Void_Il2CppReferenceArray_1_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -236,7 +236,7 @@ public class GpsData : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// Reads the player's point through the native getter. The result is null when no point
 			// has been assigned.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsPlayerPoint_Public_get_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsPlayerPoint_Public_get_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			GpsPoint result;
@@ -261,7 +261,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsPlayerPoint_Public_set_Void_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GpsPlayerPoint_Public_set_Void_GpsPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -276,7 +276,7 @@ public class GpsData : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// A loader that has never been assigned reads back as null, so callers must check
 			// before use.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverlayLoader_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverlayLoader_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			AssetLoader result;
@@ -301,7 +301,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverlayLoader_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverlayLoader_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -314,7 +314,7 @@ public class GpsData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
 			// Follows the same null-for-zero rule as OverlayLoader.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenLoader_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenLoader_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			AssetLoader result;
@@ -339,7 +339,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenLoader_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScreenLoader_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -353,7 +353,7 @@ public class GpsData : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// Follows the same null-for-zero rule as the other loaders. The name ScriptLoder is
 			// kept as it is because the native lookup is done by that exact name.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptLoder_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptLoder_Public_get_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			AssetLoader result;
@@ -378,7 +378,7 @@ public class GpsData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)
 			};
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScriptLoder_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScriptLoder_Public_set_Void_AssetLoader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -390,7 +390,7 @@ public class GpsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime invoke returns the bool boxed as a native object. Unboxing gives a
 			// pointer to its payload, which is then dereferenced. This getter does not check for a
@@ -406,7 +406,7 @@ public class GpsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseMagic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseMagic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Reads the boxed bool the same way as IsLoaded. The result has to come back through
 			// unboxing because runtime invoke only returns objects.
@@ -421,7 +421,7 @@ public class GpsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCommand_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCommand_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Reads the boxed bool the same way as IsLoaded.
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -435,7 +435,7 @@ public class GpsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAreaId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAreaId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The Int32 result arrives boxed and is read through the unboxed payload pointer. With
 			// no native exception, the value is passed through unchanged, including zero and
@@ -452,7 +452,7 @@ public class GpsData : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		// Runs the native parameterless constructor on the new object. Without this call, every
 		// field would keep its zeroed default.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -464,7 +464,7 @@ public class GpsData : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		// Delegates all of the clearing to the native Clear method. This wrapper neither resets
 		// nor checks any fields itself.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -50,7 +50,7 @@ public class ItemEquipmentAbilityContentController : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// The native getter returns a boxed enum, so the result is unboxed below. A native
 			// exception comes back through intPtr and is rethrown on the next line.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AbilityPattern_Public_get_EquipmentAbilityContentPattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AbilityPattern_Public_get_EquipmentAbilityContentPattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the enum directly from the unboxed payload. This depends on the managed and
 			// native enum having the same underlying size.
@@ -107,7 +107,7 @@ public class ItemEquipmentAbilityContentController : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native method with no arguments. Any native exception is turned into a managed
 		// one by the following call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -118,7 +118,7 @@ public class ItemEquipmentAbilityContentController : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Lets the native side choose and set the text based on the current pattern, so
 		// abilityPattern should be set first.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextByPattern_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextByPattern_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -128,7 +128,7 @@ public class ItemEquipmentAbilityContentController : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemEquipmentAbilityContentController>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -92,7 +92,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native Initalize with no arguments. Native exceptions are rethrown as managed
 		// ones on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -103,7 +103,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native CommonInitalize with no arguments. Native exceptions are rethrown as
 		// managed ones on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitalize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitalize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -114,7 +114,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native UseNameText with no arguments. Native exceptions are rethrown as
 		// managed ones on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseNameText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseNameText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -125,7 +125,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native UseValueText with no arguments. Native exceptions are rethrown as
 		// managed ones on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseValueText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseValueText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -140,7 +140,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 		// The managed string is converted to a native string before the call. The argument array
 		// lives on the stack only for the duration of this call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -154,7 +154,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(valueName);
 		// The string is converted to native form before the call. Native exceptions are rethrown
 		// afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValueName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValueName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -164,7 +164,7 @@ public class ItemEquipmentAbilityContentView : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemEquipmentAbilityContentView>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -469,7 +469,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
 		{
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -482,7 +482,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pair);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__1_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__1_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 			// Native exceptions surface here, before the result is unboxed; unboxing a failed
 			// call's result would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -497,7 +497,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pair);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__3_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__3_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -510,7 +510,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(menu);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__5_Internal_UniTask_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__5_Internal_UniTask_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The UniTask is built directly from the returned native pointer, so awaiting it
 			// depends on that pointer staying valid.

@@ -28,7 +28,7 @@ public class ViewBattleAiInputs : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// Runs the native getter with no arguments; any managed exception comes back in exc
 			// instead of being thrown.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExecuteButton_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExecuteButton_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			// Rethrows a native exception here, before the return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise the pooled wrapper for that native object is
@@ -46,7 +46,7 @@ public class ViewBattleAiInputs : MonoBehaviour
 	{
 		void** param = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

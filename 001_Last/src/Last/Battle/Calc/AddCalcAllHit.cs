@@ -26,7 +26,7 @@ namespace Last.Battle.Calc
                 public unsafe AddCalcAllHit() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddCalcAllHit>.NativeClassPtr))
                 {
                         IntPtr ptr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -40,7 +40,7 @@ namespace Last.Battle.Calc
                         IntPtr ptr = default(IntPtr);
                         // The method is resolved through the object's virtual table, so an
                         // override in a native subclass runs instead of this class's body.
-                        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                         IntPtr val2 = val;
                         AddStatusCalcResultData result;

@@ -26,7 +26,7 @@ namespace Last.Battle.Calc
                 public unsafe AddCalcAllHitZeroDamage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddCalcAllHitZeroDamage>.NativeClassPtr))
                 {
                         IntPtr ptr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -40,7 +40,7 @@ namespace Last.Battle.Calc
                         IntPtr ptr = default(IntPtr);
                         // The virtual lookup means the override of the actual native runtime type
                         // runs, which need not be this class's implementation.
-                        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_AddStatusCalcResultData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                         // Native exceptions must be surfaced before the return value is used,
                         // because val is not meaningful when the call failed.
                         Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -72,7 +72,7 @@ namespace Last.Battle.Calc
                         // Receives any exception raised by the native constructor; it stays zero
                         // on success.
                         IntPtr ptr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                         // Rethrows a native failure as a managed exception so a half-built object
                         // is not returned silently.
                         Il2CppException.RaiseExceptionIfNecessary(ptr);

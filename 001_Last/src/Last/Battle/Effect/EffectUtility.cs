@@ -60,7 +60,7 @@ public class EffectUtility : Il2CppSystem.Object
 		*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
 		// Static native method, so the instance pointer is IntPtr.Zero; the single argument slot
 		// holds the native pointer of obj.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringType_Public_Static_Int32_GameObject_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringType_Public_Static_Int32_GameObject_0, IntPtr.Zero, intPtr2, out intPtr);
 		// Must run before the result is unboxed: when the native call throws, the returned pointer
 		// is not a valid boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +76,7 @@ public class EffectUtility : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringTypeByObj_Public_Static_Int32_GameObject_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringTypeByObj_Public_Static_Int32_GameObject_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -88,7 +88,7 @@ public class EffectUtility : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUseType_Public_Static_UsageType_GameObject_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUseType_Public_Static_UsageType_GameObject_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed result is read directly as UsageType, which relies on the managed enum having
 		// the same underlying size as the native one.
@@ -102,7 +102,7 @@ public class EffectUtility : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUseTypeByObj_Public_Static_UsageType_GameObject_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUseTypeByObj_Public_Static_UsageType_GameObject_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(EffectPositionInfo.UsageType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -118,7 +118,7 @@ public class EffectUtility : Il2CppSystem.Object
 		*(IntPtr*)(intPtr2 + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)targets);
 		// The targets array is passed as the native array object itself, so the native method sees
 		// the same elements, including any null entries.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsReverse_Public_Static_Boolean_EntityMeshRenderer_Il2CppReferenceArray_1_EntityMeshRenderer_0, IntPtr.Zero, intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsReverse_Public_Static_Boolean_EntityMeshRenderer_Il2CppReferenceArray_1_EntityMeshRenderer_0, IntPtr.Zero, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed bool is read as one byte, the size of a native bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -134,7 +134,7 @@ public class EffectUtility : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The base constructor only allocates the native object, so the native constructor must be
 		// invoked on it separately; passing null as the argument list matches its zero parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -85,7 +85,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		IntPtr* intPtr = null;
 		// Resolves the override on the object's runtime class, so a native subclass override of
 		// this step runs instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_PrevCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_PrevCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		// A native exception comes back through the out value and is rethrown here as a managed
 		// exception; without this the failure would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -98,7 +98,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_FixedTarget_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_FixedTarget_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -109,7 +109,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_HitCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_HitCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -120,7 +120,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_UpdateParameter_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_UpdateParameter_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -133,7 +133,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr_SetData_Private_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr_SetData_Private_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -147,7 +147,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		// pointer rather than rejected here.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr_CreateFightActData_Private_0020_BattleActData_0020_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr_CreateFightActData_Private_0020_BattleActData_0020_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		IntPtr num2 = num;
 		// A zero result means native code produced no action data, and it is returned as null.
@@ -161,7 +161,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 	{
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -279,7 +279,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 		{
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -291,7 +291,7 @@ public class BattleImpersonationFunctionFF6 : BattleBaseFunction
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(d);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__CreateFightActData_b__6_0_Internal_0020_Boolean_0020_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__CreateFightActData_b__6_0_Internal_0020_Boolean_0020_BattleUnitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native call returns a boxed bool, so it is unboxed and read from the unboxed
 			// data pointer.

@@ -42,7 +42,7 @@ public class BattleTempAttributeFunction : BattleBaseFunction
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Virtual lookup on the runtime object lets a native subclass override this step.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_FixedTarget_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_FixedTarget_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		// Rethrows any native exception captured in the out value as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -54,7 +54,7 @@ public class BattleTempAttributeFunction : BattleBaseFunction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_HitCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_HitCalc_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -67,7 +67,7 @@ public class BattleTempAttributeFunction : BattleBaseFunction
 		IntPtr* intPtr = null;
 		// Looked up virtually like the other steps, so a native override of parameter updating
 		// still takes effect.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_UpdateParameter_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _NativeMethodInfoPtr_UpdateParameter_Public_0020_Virtual_0020_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -78,7 +78,7 @@ public class BattleTempAttributeFunction : BattleBaseFunction
 	{
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(_NativeMethodInfoPtr__ctor_Public_0020_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

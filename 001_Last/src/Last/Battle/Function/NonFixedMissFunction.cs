@@ -25,7 +25,7 @@ namespace Last.Battle.Function
 			IntPtr exception = IntPtr.Zero;
 			// The method is resolved against the object's runtime class, so an overriding native
 			// subclass runs its own IsFixedMiss rather than this one.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr2, NativeMethodInfoPtr_IsFixedMiss_Protected_Virtual_Boolean_IBattleFunction_BattleUnitData_0), intPtr, (void**)ptr, ref exception);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr2, NativeMethodInfoPtr_IsFixedMiss_Protected_Virtual_Boolean_IBattleFunction_BattleUnitData_0), intPtr, (void**)ptr, out exception);
 			// A native exception is only recorded in this out value; without this call a failure
 			// would return garbage instead of throwing.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ namespace Last.Battle.Function
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -30,7 +30,7 @@ public class PersistanceParameterRangeFunction : FixedBaseParameterFunction
 		IntPtr intPtr = default(IntPtr);
 		// The slot is looked up on the live object so that a native override in a subclass runs
 		// instead of this class's own body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateParameter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateParameter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns any exception the native call reported into a managed throw, so a native failure
 		// is never silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -44,7 +44,7 @@ public class PersistanceParameterRangeFunction : FixedBaseParameterFunction
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor on the object just allocated by the chained constructor;
 		// skipping it would leave native fields unset.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

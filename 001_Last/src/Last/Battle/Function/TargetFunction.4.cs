@@ -51,7 +51,7 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The native object is allocated by the chained constructor, then the native
 			// constructor runs on it; no arguments are passed, hence the null argument array.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception reported through exc is rethrown here as a managed exception, so
 			// a failed constructor never returns silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 			// The native invoke takes an array of argument pointers; the single argument is passed
 			// as the address of this local.
 			IntPtr* ptr = &intPtr2;
-			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_0.NativeMethodInfoPtr__ProtectExtractTarget_b__2_Internal_Boolean_BattlePlayerData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_0.NativeMethodInfoPtr__ProtectExtractTarget_b__2_Internal_Boolean_BattlePlayerData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns a boxed bool, which must be unboxed and read before the
 			// result is usable.
@@ -133,7 +133,7 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_1>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_1.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_1.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -146,7 +146,7 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 			IntPtr* ptr = &intPtr2;
 			// The same calling pattern as the player predicate: one argument pointer, exceptions
 			// rethrown, the boxed bool unboxed.
-			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_1.NativeMethodInfoPtr__ProtectExtractTarget_b__3_Internal_Boolean_BattleEnemyData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Battle.Function.TargetFunction.__c__DisplayClass19_1.NativeMethodInfoPtr__ProtectExtractTarget_b__3_Internal_Boolean_BattleEnemyData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			bool result = *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
 			return result;

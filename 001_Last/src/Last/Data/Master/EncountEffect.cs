@@ -77,7 +77,7 @@ public class EncountEffect : MasterBase
 		nint num = default(nint);
 		// The native constructor runs after the object is allocated by the chained constructor;
 		// any exception it throws is surfaced by the next line as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -91,7 +91,7 @@ public class EncountEffect : MasterBase
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(masterLine);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -105,7 +105,7 @@ public class EncountEffect : MasterBase
 			// is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns a boxed Int32, which is unboxed and read here; a failed call
 			// has already thrown on the line above.
@@ -121,7 +121,7 @@ public class EncountEffect : MasterBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetName_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetName_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A native null string pointer yields a managed null here.
 			return IL2CPP.Il2CppStringToManaged(num2);
@@ -134,7 +134,7 @@ public class EncountEffect : MasterBase
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AssetName_Protected_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AssetName_Protected_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -147,7 +147,7 @@ public class EncountEffect : MasterBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeAssetId_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeAssetId_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -306,7 +306,7 @@ public class EncountEffect : MasterBase
 		nint num = default(nint);
 		// The method is looked up through the object's virtual table, so a native subclass
 		// override runs instead of this class's own body.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateMaster_Public_Virtual_MasterBase_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateMaster_Public_Virtual_MasterBase_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num2 = obj;
 		// A zero native result maps to null; otherwise the pooled wrapper is typed as MasterBase,
@@ -324,7 +324,7 @@ public class EncountEffect : MasterBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_PrimaryKey_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_PrimaryKey_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -339,7 +339,7 @@ public class EncountEffect : MasterBase
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		nint num = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetKeyIntKey_Protected_Virtual_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetKeyIntKey_Protected_Virtual_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -353,7 +353,7 @@ public class EncountEffect : MasterBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetIntMax_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetIntMax_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -367,7 +367,7 @@ public class EncountEffect : MasterBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetStringMax_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetStringMax_Protected_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 	}

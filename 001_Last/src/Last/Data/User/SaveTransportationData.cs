@@ -49,7 +49,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 			// Zero-length argument buffer: the getter takes no parameters, but the invoke still
 			// needs a pointer.
 			nint* intPtr = stackalloc nint[(int)0];
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// Turns a native exception reported through exc into a managed throw before the result
 			// is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,7 +66,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[(int)0];
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(ptr));
 		}
@@ -81,7 +81,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[(int)0];
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeStampTicks_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeStampTicks_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The 64-bit tick count is unboxed as a long; reading it as int would truncate it.
 			return *(long*)(IL2CPP.il2cpp_object_unbox(ptr));
@@ -95,7 +95,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 	{
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[(int)0];
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -106,7 +106,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[(int)0];
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_SaveTransportationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_SaveTransportationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint il2CppObject = ptr;
 		// A zero native result maps to null; otherwise the pool returns the managed wrapper for
@@ -124,7 +124,7 @@ public class SaveTransportationData : Last.Map.SaveEntityData
 		// rejected here.
 		nint* intPtr = stackalloc nint[(int)1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Boolean_SaveTransportationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Boolean_SaveTransportationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool result is unboxed; its meaning is decided by the game's SetData.
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));

@@ -96,7 +96,7 @@ public class FieldEffectBoardEntity : FieldEntity
 			IntPtr intPtr = default(IntPtr);
 			// The getter's result is mapped to the pooled wrapper, so repeated reads of the same
 			// native object can return the same managed instance.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectPlayer_Public_get_IEffectPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectPlayer_Public_get_IEffectPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEffectPlayer>(obj);
 		}
@@ -110,7 +110,7 @@ public class FieldEffectBoardEntity : FieldEntity
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter is private on the native side but can be invoked here. Writing through it
 			// keeps any native setter logic, which writing the backing field directly would skip.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EffectPlayer_Private_set_Void_IEffectPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EffectPlayer_Private_set_Void_IEffectPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -124,7 +124,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(effectPlayer);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
 		// Init is called without virtual dispatch, so only this class's native Init runs.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_IEffectPlayer_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_IEffectPlayer_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -135,7 +135,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// The method is looked up on the runtime object before the call, so an override further
 		// down the native hierarchy is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -146,7 +146,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// Dispatch is virtual here for the same reason. A direct call would skip native subclass
 		// overrides of the per-frame update.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -157,7 +157,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// This is the native colour refresh for the renderer, called through the object's virtual
 		// table.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateColorRenderer_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateColorRenderer_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -168,7 +168,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// The fade-in end callback is invoked directly. Calling it outside a fade runs the native
 		// end-of-fade handling anyway.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFadeInCallBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFadeInCallBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -178,7 +178,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The fade-out end callback is likewise invoked directly, without virtual dispatch.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFadeOutCallBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFadeOutCallBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -188,7 +188,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	{
 		IntPtr intPtr = default(IntPtr);
 		// StopAnimation is non-virtual, so it always runs this class's native version.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -206,7 +206,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(flip));
 		// The method is resolved against the runtime object's own class, so a subclass override on
 		// the native side runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayAnimation_Public_Virtual_Void_String_Nullable_1_Int32_Nullable_1_Single_Nullable_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayAnimation_Public_Virtual_Void_String_Nullable_1_Int32_Nullable_1_Single_Nullable_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -217,7 +217,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// The native result comes back boxed. It is unboxed and read as a 32-bit int, so the
 		// return type must keep matching the native signature.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAnimLoopCount_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAnimLoopCount_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The exception check runs before the unbox, so a native failure is raised as an exception
 		// and is never read as a value.
@@ -233,7 +233,7 @@ public class FieldEffectBoardEntity : FieldEntity
 			IntPtr intPtr = default(IntPtr);
 			// The boxed native bool is unboxed and read in place. Changing the native return type
 			// would break this read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPlayingAnim_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPlayingAnim_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -244,7 +244,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	public override unsafe string GetCurrentAnimKey()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentAnimKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentAnimKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A null native string becomes a null managed string, so callers must allow for null when
 		// no animation key is set.
@@ -261,7 +261,7 @@ public class FieldEffectBoardEntity : FieldEntity
 			IntPtr intPtr = default(IntPtr);
 			// This calls the explicit interface implementation directly, not through the virtual
 			// table, so the board's own version always runs.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_get_FieldEntity_Private_Virtual_Final_New_get_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_get_FieldEntity_Private_Virtual_Final_New_get_FieldEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer maps to null. Otherwise the pool returns the managed wrapper for that
 			// native object.
@@ -279,7 +279,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(secondary);
 		// The two textures are passed in declaration order. Either may be null, because each is
 		// converted with the null-tolerant pointer helper.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_SetupBuilding_Private_Virtual_Final_New_Void_Texture_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_SetupBuilding_Private_Virtual_Final_New_Void_Texture_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -290,7 +290,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// The reset goes straight to the interface implementation on this class, bypassing virtual
 		// dispatch.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_ResetBuilding_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_ResetBuilding_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -299,7 +299,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	public virtual unsafe Vector3 Last_Entity_Field_IBuildingEntity_GetShadowLocalPosition()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetShadowLocalPosition_Private_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetShadowLocalPosition_Private_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed Vector3 is copied out by value. Changing the returned vector does not move the
 		// shadow.
@@ -310,7 +310,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	public virtual unsafe float Last_Entity_Field_IBuildingEntity_GetDefaultScale()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetDefaultScale_Private_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetDefaultScale_Private_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is unboxed as a single-precision float, matching the native Single return.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -320,7 +320,7 @@ public class FieldEffectBoardEntity : FieldEntity
 	public virtual unsafe float Last_Entity_Field_IBuildingEntity_GetPivotDifference()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetPivotDifference_Private_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Last_Entity_Field_IBuildingEntity_GetPivotDifference_Private_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// As with the default scale, the boxed float is read after the exception check.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -335,7 +335,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lambda);
 		// The delegate must be a native Action wrapper, because only its native pointer crosses
 		// into the game. A null delegate is passed as a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ManipulateMaterial_Public_Virtual_Void_Action_2_Material_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ManipulateMaterial_Public_Virtual_Void_Action_2_Material_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -347,7 +347,7 @@ public class FieldEffectBoardEntity : FieldEntity
 		IntPtr intPtr = default(IntPtr);
 		// The constructor runs after allocation, so any failure in it surfaces here as an
 		// exception, with the allocated object left behind.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

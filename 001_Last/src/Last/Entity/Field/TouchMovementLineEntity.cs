@@ -752,7 +752,7 @@ namespace Last.Entity.Field
 				// The property getter calls the native accessor instead of reading the backing
 				// field directly, so any logic in that accessor still runs. A non-zero exception
 				// pointer is turned into a managed throw before the result is used.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_get_getPoolNormalizedTimeFunc_Private_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_get_getPoolNormalizedTimeFunc_Private_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Func<float> result;
@@ -777,7 +777,7 @@ namespace Last.Entity.Field
 				// setter returns, and the call finishes before that.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_set_getPoolNormalizedTimeFunc_Private_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_set_getPoolNormalizedTimeFunc_Private_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 		}
@@ -791,7 +791,7 @@ namespace Last.Entity.Field
 				IntPtr intPtr2 = default(IntPtr);
 				// Reads the callback through the native getter. A zero result maps to null, so
 				// callers must check for null before invoking it.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_get_ReachTheTipCallback_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_get_ReachTheTipCallback_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Action result;
@@ -814,7 +814,7 @@ namespace Last.Entity.Field
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Replaces the callback on the native side. Assigning null clears it.
-				IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_set_ReachTheTipCallback_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_set_ReachTheTipCallback_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 		}
@@ -830,7 +830,7 @@ namespace Last.Entity.Field
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(getPoolNormalizedTimeFunc);
 			// Init is a non-virtual call, so it always runs this class's own native method.
-			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_Init_Public_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_Init_Public_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -841,7 +841,7 @@ namespace Last.Entity.Field
 			// HideLine forwards to the native method with no arguments.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_HideLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_HideLine_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -853,7 +853,7 @@ namespace Last.Entity.Field
 			// its own.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -868,7 +868,7 @@ namespace Last.Entity.Field
 			// this object, so a subclass's native override runs rather than the method this class
 			// declares. Passing the declared method pointer straight to il2cpp_runtime_invoke
 			// would skip that dispatch.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -878,7 +878,7 @@ namespace Last.Entity.Field
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_GetUpdateAttribute_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_GetUpdateAttribute_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime returns value-type results boxed, so the int is read by unboxing. If the
 			// invoke raised, the line above has already thrown and this read never runs on a null
@@ -892,7 +892,7 @@ namespace Last.Entity.Field
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -902,7 +902,7 @@ namespace Last.Entity.Field
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_LateUpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_LateUpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -912,7 +912,7 @@ namespace Last.Entity.Field
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_FixedUpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_FixedUpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -922,7 +922,7 @@ namespace Last.Entity.Field
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_RemovedTargetEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TouchMovementLineEntity.NativeMethodInfoPtr_RemovedTargetEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -933,7 +933,7 @@ namespace Last.Entity.Field
 			IntPtr ptr = default(IntPtr);
 			// A native constructor that throws is rethrown here. The native object has already
 			// been allocated by that point, though its constructor did not finish.
-			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -949,7 +949,7 @@ namespace Last.Entity.Field
 			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(movePositionList);
 			// The line itself is built natively from movePositionList. This method only marshals
 			// the array into the call and rethrows any native exception.
-			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_ShowLine_Public_Void_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(TouchMovementLineEntity.NativeMethodInfoPtr_ShowLine_Public_Void_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

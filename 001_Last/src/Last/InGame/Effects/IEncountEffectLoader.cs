@@ -17,7 +17,7 @@ public class IEncountEffectLoader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		// The method is looked up on the object's own class at each call, so the native override
 		// runs rather than the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestLoadAssetBundle_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestLoadAssetBundle_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Turns a native exception reported through intPtr into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

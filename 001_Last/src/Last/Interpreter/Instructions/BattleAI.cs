@@ -26,7 +26,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
 		// IntPtr.Zero is passed as the instance because the target method is static; passing an
 		// object here would not select a different overload.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TimerAddValiable_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TimerAddValiable_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		// Must run before the result is touched: when the native call throws, result holds no
 		// boxed value and unboxing it would read invalid memory.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUniqueId_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUniqueId_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -55,7 +55,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AtmosActInit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AtmosActInit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -66,7 +66,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AtmosAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AtmosAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -77,7 +77,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountIfritShiva_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountIfritShiva_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -88,7 +88,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButzTargetAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButzTargetAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -99,7 +99,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KrakenJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KrakenJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -110,7 +110,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LamiaJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LamiaJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -121,7 +121,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IfritAbilityFinalAttackJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IfritAbilityFinalAttackJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -132,7 +132,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CounterDamageAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CounterDamageAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -143,7 +143,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CounterActByAbilityRecovery_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CounterActByAbilityRecovery_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -154,7 +154,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetModeByDataStorage_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetModeByDataStorage_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -165,7 +165,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounter_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounter_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -176,7 +176,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounterOne_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounterOne_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -200,7 +200,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 		// This goes to the private native method; the method-info name ties the call to the
 		// (BattleAICore, Action) signature, so reordering args would put the wrong object in each
 		// parameter.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounterBase_Private_Static_Int32_BattleAICore_Action_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllActForCounterBase_Private_Static_Int32_BattleAICore_Action_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -211,7 +211,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -222,7 +222,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterActOne_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterActOne_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -240,7 +240,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc);
 		// A null action becomes a null native pointer, the same as in AllActForCounterBase.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)action);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterActBase_Private_Static_Int32_BattleAICore_Action_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedCounterActBase_Private_Static_Int32_BattleAICore_Action_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -251,7 +251,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamagedJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -266,7 +266,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDamaged_Private_Static_Boolean_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDamaged_Private_Static_Boolean_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads one byte from the box; reading it as int would pick up bytes past the boolean.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -278,7 +278,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceExit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceExit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -289,7 +289,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceExitOnSave_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceExitOnSave_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -303,7 +303,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TargetSumJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TargetSumJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -314,7 +314,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeStatus_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeStatus_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -325,7 +325,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bc) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemCallBattleAI_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemCallBattleAI_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -351,7 +351,7 @@ public abstract partial class BattleAI : Il2CppSystem.Object
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)hset);
 		// Private native method with a null instance, like the other static wrappers; its result
 		// is unboxed as an int below.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Polling_Private_Static_Int32_Core_Func_1_Boolean_Action_1_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Polling_Private_Static_Int32_Core_Func_1_Boolean_Action_1_Int32_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

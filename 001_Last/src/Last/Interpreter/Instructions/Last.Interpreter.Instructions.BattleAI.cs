@@ -29,7 +29,7 @@ namespace Last.Interpreter.Instructions
 			// The native runtime boxes the Int32 result, so obj is a managed object pointer and
 			// not the value itself. Passing IntPtr.Zero as the instance is correct only because
 			// the target method is static.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			// This must run before the unbox below. When the native method throws, exc is set and
 			// obj is not a usable boxed value, so unboxing first would read through a bad pointer
 			// instead of surfacing the script error as a managed exception.
@@ -51,7 +51,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// The result is a count from the native side, not a 0/1 flag. It still comes back as a
 			// boxed Int32 and is unboxed the same way.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAliveCount_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAliveCount_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -63,7 +63,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAddCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnitAddCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -77,7 +77,7 @@ namespace Last.Interpreter.Instructions
 			// The sequence is the same as the other instructions. The BattleAICore reference is
 			// converted to its native object pointer just before the call, so the native method
 			// sees the same core the script passed in.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnemyUnitIndex_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnemyUnitIndex_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -89,7 +89,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReceiveCommand_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReceiveCommand_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -101,7 +101,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReverseUnit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReverseUnit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -115,7 +115,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// This returns the native integer directly. Callers in the interpreter should not
 			// assume it is limited to 0 or 1 unless the native method guarantees it.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOnlyAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOnlyAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -127,7 +127,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGroupAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGroupAlive_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -139,7 +139,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGroupOnly_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGroupOnly_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -151,7 +151,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParameterValue_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParameterValue_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -165,7 +165,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// Counter checks take only the core. Any counter type or id the script supplied must
 			// already be reachable through bc, because nothing else is passed across.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeId_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeId_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -177,7 +177,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeIdAllSystemType_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeIdAllSystemType_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -194,7 +194,7 @@ namespace Last.Interpreter.Instructions
 			// Unlike its neighbours, this invokes a private native method. IsCounterTypeId and
 			// IsCounterTypeIdAllSystemType are separate native entries, so any shared behaviour
 			// between them lives on the native side and not in this wrapper.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeIdBase_Private_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCounterTypeIdBase_Private_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -209,7 +209,7 @@ namespace Last.Interpreter.Instructions
 			// A condition check comes back as an integer that the script interpreter consumes. No
 			// translation to bool happens here, so scripts keep whatever value the native side
 			// returns.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -223,7 +223,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// This checks conditions against the acting side, and only the native method decides
 			// what "act" covers. This wrapper adds no filtering.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConditionAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConditionAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -235,7 +235,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMyCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMyCondition_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -247,7 +247,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUsedConditionTargetAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUsedConditionTargetAct_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -261,7 +261,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// Method names such as IsRecevieAbility have to stay as they are. Each one pairs with
 			// its native method info field, and renaming only one side would break the link.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieAbility_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieAbility_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -273,7 +273,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieAbilitySystem_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieAbilitySystem_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -285,7 +285,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieItem_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRecevieItem_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -299,7 +299,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// A timer jump is decided natively. This wrapper only forwards the core and returns
 			// the native result without inspecting it.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTimerJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTimerJump_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -311,7 +311,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttackType_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttackType_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -323,7 +323,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReverseAttribute_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReverseAttribute_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -335,7 +335,7 @@ namespace Last.Interpreter.Instructions
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReceiveAttackByHit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReceiveAttackByHit_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -349,7 +349,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// The mode instructions read or change state held by the native core. The returned
 			// integer is whatever the native side reports, with no range check applied here.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModeCount_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModeCount_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -363,7 +363,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// ModeSet changes native state through bc. Any exception raised after the call means
 			// the native method failed, and this wrapper does not roll anything back.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModeSet_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModeSet_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -378,7 +378,7 @@ namespace Last.Interpreter.Instructions
 			// VariableCalc and VariableAssign mutate script variables held natively. The integer
 			// returned is passed through unchanged, so overflow or range handling, if any, happens
 			// only on the native side.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VariableCalc_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VariableCalc_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}
@@ -392,7 +392,7 @@ namespace Last.Interpreter.Instructions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bc);
 			// The exception check comes before the unbox here for the same reason as in
 			// IsUnitAlive. A failed assignment would otherwise be read as a result value.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VariableAssign_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VariableAssign_Internal_Static_Int32_BattleAICore_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(obj).ToPointer());
 		}

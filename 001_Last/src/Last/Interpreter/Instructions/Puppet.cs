@@ -35,7 +35,7 @@ namespace Last.Interpreter.Instructions
 			nint exc = 0;
 			// The instance argument is zero because the target is static. Passing an object
 			// pointer here would not select a different method.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_PlayAnim_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_PlayAnim_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// This must run before the unbox. When the native call throws, obj is not a usable
 			// boxed value, and unboxing it first would read invalid memory instead of surfacing
 			// the game's exception.
@@ -57,7 +57,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_CueAnim_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_CueAnim_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// The check runs before the unbox for the same reason as in PlayAnim.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -75,7 +75,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveSyncCommon_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveSyncCommon_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Native exceptions surface here as managed exceptions, before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -92,7 +92,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Move_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Move_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Must precede the unbox so a failed call never reads a result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -109,7 +109,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(e);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_GetScreenEdgePosition_Private_Static_Vector3_FieldEntity_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_GetScreenEdgePosition_Private_Static_Vector3_FieldEntity_0, (nint)0, (void**)ptr, out exc);
 			// Raised before the Vector3 is read, so a failing call does not yield a garbage
 			// position.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -129,7 +129,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveTo_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveTo_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox, as in every wrapper here.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -146,7 +146,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveBirdView_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_MoveBirdView_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -164,7 +164,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Route_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Route_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -181,7 +181,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Lerp_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Lerp_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -198,7 +198,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_SetPos_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_SetPos_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -215,7 +215,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_LookAt_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_LookAt_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -232,7 +232,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Orient_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Orient_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -249,7 +249,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Show_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Show_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -266,7 +266,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Hide_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Hide_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -283,7 +283,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Border_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Border_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -301,7 +301,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Alpha_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_Alpha_Private_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -318,7 +318,7 @@ namespace Last.Interpreter.Instructions
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 			nint exc = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_SetTranslucentAtEntityBody_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.NativeMethodInfoPtr_SetTranslucentAtEntityBody_Public_Static_Int32_PuppetCore_0, (nint)0, (void**)ptr, out exc);
 			// Exception check before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -1135,7 +1135,7 @@ namespace Last.Interpreter.Instructions
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(pc);
 				nint exc = 0;
 				// Unlike the static wrappers, this passes the delegate itself as the instance.
-				nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_PuppetCore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_PuppetCore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// Exception check before the unbox.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Copies the Int32 out of the boxed result.
@@ -1158,7 +1158,7 @@ namespace Last.Interpreter.Instructions
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 				nint exc = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_PuppetCore_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_PuppetCore_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// Raised before the result pointer is wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				Il2CppSystem.IAsyncResult result;
@@ -1186,7 +1186,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 				nint exc = 0;
-				nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				nint obj = IL2CPP.il2cpp_runtime_invoke(Puppet.Instruction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// Exception check before the unbox.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -1274,7 +1274,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.SetPosCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.SetPosCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// The only observable outcome is a rethrown native exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -1482,7 +1482,7 @@ namespace Last.Interpreter.Instructions
 			{
 				nint exc = 0;
 				// The constructor takes no arguments, so the argument pointer is null.
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1500,7 +1500,7 @@ namespace Last.Interpreter.Instructions
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
 				// The closure instance is the invoke target.
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__2_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__2_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1513,7 +1513,7 @@ namespace Last.Interpreter.Instructions
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1529,7 +1529,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass4_0.NativeMethodInfoPtr__PlayAnim_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1612,7 +1612,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass6_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1628,7 +1628,7 @@ namespace Last.Interpreter.Instructions
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
 				// Invoked on this closure instance.
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass6_0.NativeMethodInfoPtr__CueAnim_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass6_0.NativeMethodInfoPtr__CueAnim_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1685,7 +1685,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass14_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass14_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1700,7 +1700,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass14_0.NativeMethodInfoPtr__Move_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass14_0.NativeMethodInfoPtr__Move_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1755,7 +1755,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass27_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass27_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass27_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1770,7 +1770,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass27_0.NativeMethodInfoPtr__MoveTo_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass27_0.NativeMethodInfoPtr__MoveTo_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1825,7 +1825,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass36_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass36_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass36_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass36_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1840,7 +1840,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass36_0.NativeMethodInfoPtr__Route_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass36_0.NativeMethodInfoPtr__Route_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1926,7 +1926,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass39_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass39_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1939,7 +1939,7 @@ namespace Last.Interpreter.Instructions
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1954,7 +1954,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1969,7 +1969,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__2_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass39_0.NativeMethodInfoPtr__Lerp_b__2_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2043,7 +2043,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass45_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass45_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2134,7 +2134,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass45_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass45_1>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2149,7 +2149,7 @@ namespace Last.Interpreter.Instructions
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(anm);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_1.NativeMethodInfoPtr__SetPos_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass45_1.NativeMethodInfoPtr__SetPos_b__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2222,7 +2222,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass54_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass54_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2317,7 +2317,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass54_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass54_1>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2330,7 +2330,7 @@ namespace Last.Interpreter.Instructions
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_1.NativeMethodInfoPtr__ShowHideCommon_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass54_1.NativeMethodInfoPtr__ShowHideCommon_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2433,7 +2433,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass59_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass59_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass59_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass59_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2446,7 +2446,7 @@ namespace Last.Interpreter.Instructions
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass59_0.NativeMethodInfoPtr__Border_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass59_0.NativeMethodInfoPtr__Border_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2520,7 +2520,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass63_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass63_0>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2599,7 +2599,7 @@ namespace Last.Interpreter.Instructions
 			public unsafe __c__DisplayClass63_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Puppet.__c__DisplayClass63_1>.NativeClassPtr))
 			{
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -2612,7 +2612,7 @@ namespace Last.Interpreter.Instructions
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
-				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_1.NativeMethodInfoPtr__SetTranslucentAtEntityBody_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Puppet.__c__DisplayClass63_1.NativeMethodInfoPtr__SetTranslucentAtEntityBody_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

@@ -28,7 +28,7 @@ namespace Last.Management.Cloud
 			// One argument slot holding the file name converted to a native string.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -41,7 +41,7 @@ namespace Last.Management.Cloud
 			IntPtr arg = default(IntPtr);
 			// Looks up the override on the native object so a subclass's Destroy runs, not only
 			// this class's.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -21,7 +21,7 @@ namespace Last.Management.Cloud
 		{
 			IntPtr arg = default(IntPtr);
 			// The native constructor runs on the object just allocated, with no arguments.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -27,7 +27,7 @@ namespace Last.Management.Cloud
 			IntPtr arg = default(IntPtr);
 			// Calls the resolved method handle directly, without a virtual lookup, so a native
 			// override is not dispatched here.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Copies the native string into a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -40,7 +40,7 @@ namespace Last.Management.Cloud
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			// The status comes back boxed from the runtime invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Unboxes and copies the status value; it must have the same size and layout as the
 			// native enum.
@@ -54,7 +54,7 @@ namespace Last.Management.Cloud
 		{
 			IntPtr arg = default(IntPtr);
 			// Runs the native constructor on the freshly allocated object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

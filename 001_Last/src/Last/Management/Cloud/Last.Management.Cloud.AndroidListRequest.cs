@@ -22,7 +22,7 @@ namespace Last.Management.Cloud
 			IntPtr arg = default(IntPtr);
 			// Runs the native constructor; a native exception is rethrown as a managed one on the
 			// next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -26,7 +26,7 @@ namespace Last.Management.Cloud
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			// A native exception is stored in the argument slot and rethrown by the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The native string result is copied into a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -39,7 +39,7 @@ namespace Last.Management.Cloud
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			// The status value comes back boxed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Reads the status straight out of the box, so the managed and native enum layouts
 			// must match.
@@ -53,7 +53,7 @@ namespace Last.Management.Cloud
 		{
 			IntPtr arg = default(IntPtr);
 			// Runs the native constructor on the new object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

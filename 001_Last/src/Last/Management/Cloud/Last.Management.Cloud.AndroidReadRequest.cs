@@ -28,7 +28,7 @@ namespace Last.Management.Cloud
 			// Throws on a wrapper with no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The returned native string is copied into a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -41,7 +41,7 @@ namespace Last.Management.Cloud
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			// The status comes back boxed from the runtime invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_CloudSaveStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Unboxing depends on the managed and native status enums having the same layout.
 			return *(CloudSaveStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -54,7 +54,7 @@ namespace Last.Management.Cloud
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			// Calls the resolved method handle directly, without a virtual lookup on the object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Returns null when the native array is null; otherwise the wrapper comes from the
 			// object pool.
@@ -68,7 +68,7 @@ namespace Last.Management.Cloud
 		{
 			IntPtr arg = default(IntPtr);
 			// Runs the native constructor on the new object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -52,7 +52,7 @@ public abstract class CrossFadeFarBg : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -65,7 +65,7 @@ public abstract class CrossFadeFarBg : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(np);
 			IntPtr ptr2 = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_Void_MapMultipleScrollMeshView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_Void_MapMultipleScrollMeshView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);
 		}
 
@@ -156,7 +156,7 @@ public abstract class CrossFadeFarBg : Il2CppSystem.Object
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(l);
 		IntPtr ptr2 = default(IntPtr);
 		// Static method, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_MapCustomProperties_MapMultipleScroll_Material_MapSceneryProperty_0, (IntPtr)0, (void**)ptr, ref ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_MapCustomProperties_MapMultipleScroll_Material_MapSceneryProperty_0, (IntPtr)0, (void**)ptr, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 

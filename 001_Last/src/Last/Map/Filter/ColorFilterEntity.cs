@@ -246,7 +246,7 @@ public class ColorFilterEntity : TextureEntity
         // Any managed exception thrown inside the native call is returned through the out pointer
         // rather than propagated, so it is rethrown on the next line; skipping that check would
         // silently drop failures.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -31,7 +31,7 @@ public class CreateFilterFaildException : Il2CppSystem.Exception
 		nint num = default(nint);
 		// Runs the native parameterless constructor on the object just allocated; a native
 		// exception thrown there is written into num.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// Converts a non-zero num into a managed exception so constructor failures are not
 		// silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(num);

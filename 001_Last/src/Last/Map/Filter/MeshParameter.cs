@@ -53,7 +53,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 			// The getter is an instance method on a value type, so the runtime gets the unboxed
 			// data address as "this", not the box. Passing the box itself would shift every field
 			// read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A zero return means no mesh and becomes null. Otherwise the pooled wrapper for that
 			// object is returned.
@@ -67,7 +67,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 			IntPtr val = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mesh_Public_set_Void_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -79,7 +79,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UvList_Public_get_Il2CppStructArray_1_Vector2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UvList_Public_get_Il2CppStructArray_1_Vector2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A zero return becomes null instead of an empty array.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Vector2>>(intPtr);
@@ -92,7 +92,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 			IntPtr val = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UvList_Public_set_Void_Il2CppStructArray_1_Vector2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UvList_Public_set_Void_Il2CppStructArray_1_Vector2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -105,7 +105,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenSize_Public_get_Size_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScreenSize_Public_get_Size_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The runtime returns value-type results boxed, so the Size is read out of that box
 			// and copied.
@@ -120,7 +120,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeshSize_Public_get_Size_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeshSize_Public_get_Size_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The Size comes back boxed like ScreenSize, and its data is copied out after
 			// unboxing.
@@ -238,7 +238,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 	{
 		IntPtr val = IntPtr.Zero;
 		// The method is static, so no instance pointer is passed.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_MeshParameter_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_MeshParameter_0, IntPtr.Zero, (void**)null, out val);
 		// Any game-side exception is rethrown here as a managed exception before the result is
 		// used.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -254,7 +254,7 @@ public sealed class MeshParameter : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)i));
 		// The call is static, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_MeshParameter_0, IntPtr.Zero, (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_MeshParameter_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 }

@@ -130,7 +130,7 @@ public class ScreenEffectEntity : TextureEntity
 			IntPtr exc = default(IntPtr);
 			// The native constructor runs after the native object is allocated, so the field
 			// defaults it sets are in place before the wrapper is used.
-			IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.__c__DisplayClass30_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.__c__DisplayClass30_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			// Any exception thrown by the native code comes back through exc and is rethrown here
 			// as a managed exception; the same pattern follows every native invoke in this file.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -537,7 +537,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr exc = default(IntPtr);
 		// Virtual methods are resolved against the object's actual native class before invoking,
 		// so an override in a native subclass runs instead of this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_GetUpdateAttribute_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_GetUpdateAttribute_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed int, which is unboxed by reading the int at the unboxed
 		// address.
@@ -553,7 +553,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)targetCamera);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_CreateRenderTexture_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_CreateRenderTexture_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -568,7 +568,7 @@ public class ScreenEffectEntity : TextureEntity
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)delegateGetTexture);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)delegateGetShader);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetupEffect_Public_Void_MapTileGroupProperty_Func_2_String_Texture_Func_2_String_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetupEffect_Public_Void_MapTileGroupProperty_Func_2_String_Texture_Func_2_String_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -581,7 +581,7 @@ public class ScreenEffectEntity : TextureEntity
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)delegateGetTexture);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)delegateGetShader);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetupEffect_Public_Void_ScreenEffectSetting_Func_2_String_Texture_Func_2_String_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetupEffect_Public_Void_ScreenEffectSetting_Func_2_String_Texture_Func_2_String_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -598,7 +598,7 @@ public class ScreenEffectEntity : TextureEntity
 		// The texture lookup defaults to null, which is passed through as a zero pointer.
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)delegateGetTexture);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetParameter_Public_Void_String_Object_Func_2_String_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_SetParameter_Public_Void_String_Object_Func_2_String_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -609,7 +609,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr exc = default(IntPtr);
 		// Resolved through the virtual table, like the other overrides, so the most derived native
 		// implementation runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_UpdateEntity_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -618,7 +618,7 @@ public class ScreenEffectEntity : TextureEntity
 	public unsafe void UpdateProperty()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_UpdateProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_UpdateProperty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -629,7 +629,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)propertyBlock);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_OnCalledChangeMaterialPropety_Private_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_OnCalledChangeMaterialPropety_Private_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -640,7 +640,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)propertyBlock);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_MagneticForceEffectUpdate_Private_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_MagneticForceEffectUpdate_Private_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -653,7 +653,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)screenEffectTask);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_AddScreenEffectTask_Private_Void_ScreenEffectTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_AddScreenEffectTask_Private_Void_ScreenEffectTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -664,7 +664,7 @@ public class ScreenEffectEntity : TextureEntity
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)material);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_CopyParameter_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr_CopyParameter_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -674,7 +674,7 @@ public class ScreenEffectEntity : TextureEntity
 	{
 		IntPtr exc = default(IntPtr);
 		// Clear is dispatched virtually so native subclasses' overrides run.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ScreenEffectEntity.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -684,7 +684,7 @@ public class ScreenEffectEntity : TextureEntity
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScreenEffectEntity>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -693,7 +693,7 @@ public class ScreenEffectEntity : TextureEntity
 	public unsafe void _Hide_b__34_0()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr__Hide_b__34_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ScreenEffectEntity.NativeMethodInfoPtr__Hide_b__34_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -30,7 +30,7 @@ public class BirdViewMapRenderer : MainViewMapRenderer
 		nint* ptr = stackalloc nint[2] { IL2CPP.Il2CppObjectBaseToPtr(factoryMapBackground), IL2CPP.Il2CppObjectBaseToPtr(customProperties) };
 		// The target is looked up on this object's runtime class, so an override in a
 		// further-derived native class runs instead of this class's own method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateMapMeshes_Protected_Virtual_Void_FactoryMapBackground_MapCustomProperties_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateMapMeshes_Protected_Virtual_Void_FactoryMapBackground_MapCustomProperties_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		// A native exception comes back through ex and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -43,7 +43,7 @@ public class BirdViewMapRenderer : MainViewMapRenderer
 		nint ex = default(nint);
 		// The native object is allocated first by the chained constructor, then its native
 		// parameterless constructor runs on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -22,7 +22,7 @@ public class DoubleContent : BaseContent
             void** ptr = null;
             // Type is resolved through the object's virtual method slot rather than called
             // directly, so a native subclass that overrides it still answers with its own tag.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_TagType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_TagType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             // Must run before the result is read: when the native side threw, the returned pointer
             // is not a valid boxed value and unboxing it would read garbage.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -41,7 +41,7 @@ public class DoubleContent : BaseContent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageIdsLeft_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageIdsLeft_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr intPtr2 = intPtr;
             // A null native array comes back as a zero pointer and is surfaced as a managed null
@@ -64,7 +64,7 @@ public class DoubleContent : BaseContent
             // only for this call.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageIdsLeft_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageIdsLeft_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }
@@ -81,7 +81,7 @@ public class DoubleContent : BaseContent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorLeft_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorLeft_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Same unboxing rule as Type: the int arrives boxed and is read through the unboxed
             // pointer.
@@ -98,7 +98,7 @@ public class DoubleContent : BaseContent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageIdsRight_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageIdsRight_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr intPtr2 = intPtr;
             if (intPtr != IntPtr.Zero)
@@ -115,7 +115,7 @@ public class DoubleContent : BaseContent
             nint num = default(nint);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageIdsRight_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageIdsRight_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }
@@ -129,7 +129,7 @@ public class DoubleContent : BaseContent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorRight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorRight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -149,7 +149,7 @@ public class DoubleContent : BaseContent
         // the native constructor does with it is raised back here as an exception.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -163,7 +163,7 @@ public class DoubleContent : BaseContent
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
         // Dispatched through the virtual slot so the native override for this class is the one
         // that runs, even when called through the base type.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Parse_Protected_Virtual_Void_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Parse_Protected_Virtual_Void_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -408,7 +408,7 @@ public class DoubleContent : BaseContent
         {
             nint num = default(nint);
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

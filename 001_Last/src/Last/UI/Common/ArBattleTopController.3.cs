@@ -87,7 +87,7 @@ namespace Last.UI.Common
                 *(long*)(&ptr) = 0L;
                 // The constructor takes no arguments, so a null argument array is passed.
                 void** ptr2 = null;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -104,7 +104,7 @@ namespace Last.UI.Common
                 ptr3[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(b);
                 // Both slots hold native object pointers, and a null SaveSlotData is passed as a
                 // zero pointer rather than rejected here.
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c.NativeMethodInfoPtr__LoadLatestSaveData_b__53_0_Internal_Int32_SaveSlotData_SaveSlotData_0, ptr, (void**)ptr3, ref ptr2);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c.NativeMethodInfoPtr__LoadLatestSaveData_b__53_0_Internal_Int32_SaveSlotData_SaveSlotData_0, ptr, (void**)ptr3, out ptr2);
                 // A managed exception thrown inside the native comparison surfaces here, before
                 // the boxed result is touched; reading the result first would dereference an
                 // invalid box.
@@ -287,7 +287,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr;
                 *(long*)(&ptr) = 0L;
                 void** ptr2 = null;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -299,7 +299,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
                 *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__0_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, ptr, (void**)ptr3, ref ptr2);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__0_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 // Any non-zero byte counts as true, which matches how the native runtime stores a
                 // boolean.
@@ -315,7 +315,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
                 *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, ptr, (void**)ptr3, ref ptr2);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 bool result = *(byte*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
                 return result;
@@ -328,7 +328,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
                 *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__1_Internal_Boolean_ArBattleMonsterAddParty_0, ptr, (void**)ptr3, ref ptr2);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__1_Internal_Boolean_ArBattleMonsterAddParty_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 bool result = *(byte*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
                 return result;
@@ -342,7 +342,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
                 *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__6_Internal_Boolean_KeyValuePair_2_Int32_MonsterParty_0, ptr, (void**)ptr3, ref ptr2);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__6_Internal_Boolean_KeyValuePair_2_Int32_MonsterParty_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 bool result = *(byte*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
                 return result;

@@ -34,7 +34,7 @@ namespace Last.UI.KeyInput
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleSpecialHelpController.__c__DisplayClass4_0>.NativeClassPtr))
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -46,7 +46,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
                 IntPtr exc = default(IntPtr);
                 // The single argument is passed as a pointer to a one-element pointer array.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateView_b__0_Internal_Boolean_BattleSpecialHelpContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateView_b__0_Internal_Boolean_BattleSpecialHelpContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool comes back boxed, so it must be unboxed before reading. Reading
                 // result directly would read the box header, not the value.
@@ -106,7 +106,7 @@ namespace Last.UI.KeyInput
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -119,7 +119,7 @@ namespace Last.UI.KeyInput
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(ownedAbilityList);
             IntPtr exc = default(IntPtr);
             // The return value is ignored because the native method is void.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateView_Public_Void_List_1_OwnedAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateView_Public_Void_List_1_OwnedAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -130,7 +130,7 @@ namespace Last.UI.KeyInput
             IntPtr exc = default(IntPtr);
             // This is a private native method reached by token. It switches off all commands
             // regardless of which abilities are owned.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableAllCommand_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableAllCommand_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,7 +141,7 @@ namespace Last.UI.KeyInput
             // Allocation and native construction happen as in the content view: object first, then
             // constructor.
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -424,7 +424,7 @@ public class ColosseumView : MonoBehaviour
 		System.IntPtr exc = default(System.IntPtr);
 		// The runtime reports a thrown native exception through exc instead of unwinding, so it
 		// must be checked after every call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPtr, null, out exc);
 		if (exc != System.IntPtr.Zero)
 		{
 			// Rethrows the native failure as a managed exception, so a failed constructor never
@@ -452,7 +452,7 @@ public class ColosseumView : MonoBehaviour
 	{
 		System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, objectPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, objectPtr, null, out exc);
 		if (exc != System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -470,7 +470,7 @@ public class ColosseumView : MonoBehaviour
 	{
 		System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialize_Private_Void_0, objectPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialize_Private_Void_0, objectPtr, null, out exc);
 		if (exc != System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -487,7 +487,7 @@ public class ColosseumView : MonoBehaviour
 	{
 		System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Private_Void_0, objectPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Private_Void_0, objectPtr, null, out exc);
 		if (exc != System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -507,7 +507,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundImage_Public_get_Image_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundImage_Public_get_Image_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -528,7 +528,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundParent_Public_get_GameObject_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundParent_Public_get_GameObject_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -545,7 +545,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectParent_Public_get_GameObject_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectParent_Public_get_GameObject_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -562,7 +562,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectParent_Public_get_GameObject_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectParent_Public_get_GameObject_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -578,7 +578,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectTitleText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectTitleText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -594,7 +594,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColosseumDescriptionText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColosseumDescriptionText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -611,7 +611,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollView_Public_get_InfiniteScrollView_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollView_Public_get_InfiniteScrollView_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -627,7 +627,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectCursorParent_Public_get_GameObject_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectCursorParent_Public_get_GameObject_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -643,7 +643,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -659,7 +659,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoContentsMessageText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoContentsMessageText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -676,7 +676,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -693,7 +693,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -710,7 +710,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectKeyHelpController_Public_get_KeyHelpController_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSelectKeyHelpController_Public_get_KeyHelpController_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -726,7 +726,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectCursorWatcher_Public_get_CursorRangeWatcher_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectCursorWatcher_Public_get_CursorRangeWatcher_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -742,7 +742,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerList_Public_get_List_1_ColosseumChallengerContentController_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerList_Public_get_List_1_ColosseumChallengerContentController_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -758,7 +758,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -774,7 +774,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectCursorParent_Public_get_GameObject_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectCursorParent_Public_get_GameObject_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -790,7 +790,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterNameText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterNameText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -806,7 +806,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterImage_Public_get_Image_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterImage_Public_get_Image_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -823,7 +823,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterText_Public_get_Text_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterText_Public_get_Text_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -839,7 +839,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterImage_Public_get_Image_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterImage_Public_get_Image_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -855,7 +855,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterShadowImage_Public_get_Image_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterShadowImage_Public_get_Image_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -871,7 +871,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VsImage_Public_get_List_1_Image_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VsImage_Public_get_List_1_Image_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -887,7 +887,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardItemText_Public_get_IconTextView_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardItemText_Public_get_IconTextView_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -903,7 +903,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectItemText_Public_get_IconTextView_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectItemText_Public_get_IconTextView_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -919,7 +919,7 @@ public class ColosseumView : MonoBehaviour
 		{
 			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectKeyHelpController_Public_get_KeyHelpController_0, objectPtr, null, ref exc);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChallengerSelectKeyHelpController_Public_get_KeyHelpController_0, objectPtr, null, out exc);
 			if (exc != System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exc);

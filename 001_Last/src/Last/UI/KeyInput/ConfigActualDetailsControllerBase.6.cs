@@ -121,7 +121,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
 			// Neither closure method takes arguments, so a null parameter array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClicks_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClicks_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			// A native exception comes back through exc and is rethrown here as a managed
 			// exception; without this check failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,7 +134,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClicks_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClicks_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -149,7 +149,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 		{
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -206,7 +206,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			// pointer rather than rejected.
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetLabelText_b__0_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetLabelText_b__0_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; unboxing reads the value in place, so a zero
 			// return pointer would fault here rather than yield false.
@@ -295,7 +295,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -309,7 +309,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -325,7 +325,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* params_ = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -342,7 +342,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(IntPtr);
 				IntPtr* params_ = null;
-				nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+				nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint num = retval;
 				Il2CppSystem.Object result;
@@ -367,7 +367,7 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(IntPtr);
 				IntPtr* params_ = null;
-				nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, ref exc);
+				nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint num = retval;
 				Il2CppSystem.Object result;

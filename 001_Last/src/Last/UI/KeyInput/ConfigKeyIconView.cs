@@ -118,7 +118,7 @@ namespace Last.UI.KeyInput
 				// This property calls the native getter through the runtime instead of reading the
 				// field slot, so it runs whatever that getter does. It is not a second copy of the
 				// iconImageList accessor.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_IconImageList_Public_get_List_1_Image_0, thisPointer, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_IconImageList_Public_get_List_1_Image_0, thisPointer, null, out exception);
 				// A native exception is only reported through the out pointer. This line turns it
 				// into a managed exception, so no caller sees a partial result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -137,7 +137,7 @@ namespace Last.UI.KeyInput
 				IntPtr exception = IntPtr.Zero;
 				// Same pattern as IconImageList: a native call, with its error rethrown before the
 				// result is used.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_IconTextList_Public_get_List_1_Text_0, thisPointer, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_IconTextList_Public_get_List_1_Text_0, thisPointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<global::UnityEngine.UI.Text>>(result);
 			}
@@ -152,7 +152,7 @@ namespace Last.UI.KeyInput
 				IntPtr exception = IntPtr.Zero;
 				// Calls the native getter. Its result may be null when the native side returns no
 				// Text.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_KeyText_Public_get_Text_0, thisPointer, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_KeyText_Public_get_Text_0, thisPointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.UI.Text>(result);
 			}
@@ -166,7 +166,7 @@ namespace Last.UI.KeyInput
 				IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				// Calls the native getter and maps a zero result to null, like KeyText.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_SeparateText_Public_get_Text_0, thisPointer, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_get_SeparateText_Public_get_Text_0, thisPointer, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.UI.Text>(result);
 			}
@@ -180,7 +180,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native Initialize with no arguments. Any native exception comes back on the
 			// next line.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_Initialize_Public_Void_0, thisPointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_Initialize_Public_Void_0, thisPointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -192,7 +192,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// Calls the private native method CommonInitialize through the runtime; C# access
 			// modifiers do not limit a runtime invoke.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, thisPointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, thisPointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -208,7 +208,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// The argument block is passed as an array of pointers, one entry per parameter,
 			// matching the one string parameter.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetKeyText_Public_Void_String_0, thisPointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetKeyText_Public_Void_String_0, thisPointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -221,7 +221,7 @@ namespace Last.UI.KeyInput
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sprite);
 			IntPtr exception = IntPtr.Zero;
 			// Calls the native SetLeftIconSprite with the sprite pointer prepared above.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetLeftIconSprite_Public_Void_Sprite_0, thisPointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetLeftIconSprite_Public_Void_Sprite_0, thisPointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -233,7 +233,7 @@ namespace Last.UI.KeyInput
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sprite);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetRightIconSprite_Public_Void_Sprite_0, thisPointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetRightIconSprite_Public_Void_Sprite_0, thisPointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -245,7 +245,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// A separate private native method from CommonInitialize, resolved by its own token,
 			// so the two calls are not interchangeable.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, thisPointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, thisPointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -257,7 +257,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// Calls the private native UseKeyText. Any native exception comes back on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_UseKeyText_Private_Void_0, thisPointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_UseKeyText_Private_Void_0, thisPointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -269,7 +269,7 @@ namespace Last.UI.KeyInput
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(image);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetSpriteNativeSize_Private_Void_Image_0, thisPointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr_SetSpriteNativeSize_Private_Void_Image_0, thisPointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -304,7 +304,7 @@ namespace Last.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native parameterless constructor on the object allocated above, and
 			// rethrows any exception it raises.
-			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ConfigKeyIconView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -78,7 +78,7 @@ public class GpsMenuInfoView : MonoBehaviour
 			IntPtr intPtr2;
 			// A null argument array is passed because the native constructor takes no parameters.
 			void* intPtr3 = null;
-			intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+			intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -95,7 +95,7 @@ public class GpsMenuInfoView : MonoBehaviour
 			// call, which is long enough because the runtime reads it synchronously.
 			IntPtr* intPtr3 = stackalloc IntPtr[1];
 			*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(v);
-			intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetEnableShopSign_b__0_Internal_Boolean_GpsIconContentView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+			intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetEnableShopSign_b__0_Internal_Boolean_GpsIconContentView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result arrives as a boxed bool, so it is unboxed and then dereferenced. The
 			// returned pointer must not be zero, because the exception check above already ran.
@@ -502,7 +502,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(gpsIconHandle);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IGpsIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -513,7 +513,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPointNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPointNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -524,7 +524,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNumChestValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNumChestValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -535,7 +535,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaxChestValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaxChestValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -546,7 +546,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNumHideItemValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNumHideItemValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -557,7 +557,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaxHideItemValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaxHideItemValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -568,7 +568,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(iconList);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnableShopSign_Public_Void_List_1_ShopSign_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnableShopSign_Public_Void_List_1_ShopSign_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -580,7 +580,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// The constructor has no return value, so the result is discarded and only the exception
 		// slot is checked.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

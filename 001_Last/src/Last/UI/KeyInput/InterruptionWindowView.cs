@@ -19,7 +19,7 @@ public class InterruptionWindowView : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Runs the native parameterless constructor on the object just allocated by
 		// il2cpp_object_new; the base call only allocates.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exception);
 		// A native exception comes back through the out pointer, not as a managed throw, so it
 		// must be checked here.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -386,7 +386,7 @@ public partial class ItemWindowController : UnityEngine.MonoBehaviour
 			void** ptr = null;
 			// Any exception raised on the native side comes back through exc rather than being
 			// thrown across the boundary.
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// Rethrows a native exception as a managed one; without this call a native failure
 			// would pass silently and the returned value could be read as if valid.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -400,7 +400,7 @@ public partial class ItemWindowController : UnityEngine.MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
 			// The native call returns the bool boxed as an object.
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the result and reads its single byte; any non-zero byte counts as true,
 			// meaning the coroutine has not finished yet.
@@ -418,7 +418,7 @@ public partial class ItemWindowController : UnityEngine.MonoBehaviour
 				void** ptr = null;
 				// Current is read from the native coroutine on every access, not cached on this
 				// wrapper.
-				IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = val;
 				Il2CppSystem.Object result;
@@ -445,7 +445,7 @@ public partial class ItemWindowController : UnityEngine.MonoBehaviour
 			void** ptr = null;
 			// Reset is forwarded to the native coroutine unchanged, and any exception it raises
 			// reaches the caller as a managed exception.
-			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -460,7 +460,7 @@ public partial class ItemWindowController : UnityEngine.MonoBehaviour
 				void** ptr = null;
 				// Same native lookup as the generic Current, reached through the non-generic
 				// interface member.
-				IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemWindowController._WaitThenAction_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = val;
 				Il2CppSystem.Object result;

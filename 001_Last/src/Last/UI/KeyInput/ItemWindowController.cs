@@ -77,7 +77,7 @@ public partial class ItemWindowController : MonoBehaviour
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(list);
 		// Calls the native method on this instance with the list as its only argument. A native
 		// exception is written into zero instead of unwinding through managed frames.
-		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitalizeItemCommand_b__58_2_Private_Void_List_1_KeyHelpIconData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitalizeItemCommand_b__58_2_Private_Void_List_1_KeyHelpIconData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Rethrows any captured native exception as a managed one; if this check is skipped, a
 		// native failure goes unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -93,7 +93,7 @@ public partial class ItemWindowController : MonoBehaviour
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Invokes the native item-list selection handler on this instance. Any native exception
 		// comes back through zero.
-		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitalizeItemList_b__60_1_Private_Void_ItemListContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitalizeItemList_b__60_1_Private_Void_ItemListContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -104,7 +104,7 @@ public partial class ItemWindowController : MonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// The native method takes no parameters, so a null argument array is passed.
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitilaizeItemEquip_b__62_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemWindowController.NativeMethodInfoPtr__InitilaizeItemEquip_b__62_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

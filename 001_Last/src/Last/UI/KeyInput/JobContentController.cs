@@ -45,7 +45,7 @@ public class JobContentController : MonoBehaviour
 			nint exception = 0;
 			// The native getter runs through the runtime invoke; any exception it throws is handed
 			// back through the out slot rather than unwinding into managed code.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows a native exception as a managed one, so a failing getter never returns a
 			// partial result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ public class JobContentController : MonoBehaviour
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterData_Public_get_CharacterStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterData_Public_get_CharacterStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<CharacterStatus>(result);
 		}
@@ -70,7 +70,7 @@ public class JobContentController : MonoBehaviour
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<GUIClickController>(result);
 		}
@@ -145,7 +145,7 @@ public class JobContentController : MonoBehaviour
 	public unsafe void Initialize()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -158,7 +158,7 @@ public class JobContentController : MonoBehaviour
 		// Passing null becomes a zero pointer, so the native method receives null rather than this
 		// wrapper failing.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_CharacterStatus_0, self, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_CharacterStatus_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -170,7 +170,7 @@ public class JobContentController : MonoBehaviour
 		// The managed string is converted into a new native string for the call; null converts to
 		// a zero pointer.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetJobName_Private_Void_String_0, self, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetJobName_Private_Void_String_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -180,7 +180,7 @@ public class JobContentController : MonoBehaviour
 		nint exception = 0;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(sprite);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaImage_Private_Void_Sprite_0, self, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaImage_Private_Void_Sprite_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -192,7 +192,7 @@ public class JobContentController : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JobContentController>.NativeClassPtr))
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -123,7 +123,7 @@ namespace Last.UI.KeyInput
                 // No arguments are passed, so the argument array is null. Any managed exception
                 // thrown natively comes back through the exception out-pointer and is not thrown
                 // directly.
-                IL2CPP.il2cpp_runtime_invoke(ItemListController.__c__DisplayClass72_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ItemListController.__c__DisplayClass72_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // This rethrows a native exception as a managed one; without it, a failed
                 // constructor would go unnoticed and leave a half-initialised object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ namespace Last.UI.KeyInput
                 IntPtr exception = IntPtr.Zero;
                 // This invokes the compiled lambda body natively with no arguments; the lambda
                 // reads its captured mainContent, index and owner from this object's fields.
-                IL2CPP.il2cpp_runtime_invoke(ItemListController.__c__DisplayClass72_0.NativeMethodInfoPtr__SortSelectInit_b__10_Internal_Void_0, ptr, (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ItemListController.__c__DisplayClass72_0.NativeMethodInfoPtr__SortSelectInit_b__10_Internal_Void_0, ptr, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -106,7 +106,7 @@ public partial class OptionController : MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass62_1>.NativeClassPtr))
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Any exception raised inside the native constructor is rethrown here as a managed
 			// exception instead of being silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -122,7 +122,7 @@ public partial class OptionController : MonoBehaviour
 			nint* ptr = stackalloc nint[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitSelectScreenSetting_b__6_Internal_Boolean___f__AnonymousType0_2_Int32_OptionData_0, objectPtr, (void**)ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitSelectScreenSetting_b__6_Internal_Boolean___f__AnonymousType0_2_Int32_OptionData_0, objectPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, so the result must be unboxed before reading;
 			// reading the returned pointer directly would yield an address, not the flag.

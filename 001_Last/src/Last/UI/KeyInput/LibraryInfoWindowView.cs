@@ -321,7 +321,7 @@ public class LibraryInfoWindowView : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// Passing null for the argument array is only valid because every getter invoked this way
 		// takes no parameters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(result) : null;
 	}
@@ -364,7 +364,7 @@ public class LibraryInfoWindowView : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LibraryInfoWindowView>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		// Turns a native constructor exception into a managed throw instead of returning a
 		// half-built object silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

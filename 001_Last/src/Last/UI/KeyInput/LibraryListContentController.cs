@@ -61,7 +61,7 @@ public class LibraryListContentController : MonoBehaviour
     [CachedScanResults(RefRangeStart = 14603, RefRangeEnd = 14604, XrefRangeStart = 14603, XrefRangeEnd = 14604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
       IntPtr exc_ptr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
       // Exceptions thrown on the native side come back only through exc_ptr. This rethrows them as
       // managed exceptions, so without it a failed call would silently return a zero pointer.
       Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
@@ -96,7 +96,7 @@ public class LibraryListContentController : MonoBehaviour
     [CachedScanResults(RefRangeStart = 255807, RefRangeEnd = 255834, XrefRangeStart = 255807, XrefRangeEnd = 255834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
       IntPtr exc_ptr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
       Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
       return num == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(num);
     }
@@ -111,7 +111,7 @@ public class LibraryListContentController : MonoBehaviour
     [CachedScanResults(RefRangeStart = 273233, RefRangeEnd = 273235, XrefRangeStart = 273233, XrefRangeEnd = 273235, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
       IntPtr exc_ptr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
       Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
       return num == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(num);
     }
@@ -127,7 +127,7 @@ public class LibraryListContentController : MonoBehaviour
     [CachedScanResults(RefRangeStart = 25501, RefRangeEnd = 25502, XrefRangeStart = 25501, XrefRangeEnd = 25502, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
       IntPtr exc_ptr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_ContentData_Public_get_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_get_ContentData_Public_get_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
       Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
       return num == IntPtr.Zero ? (MonsterData) null : Il2CppObjectPool.Get<MonsterData>(num);
     }
@@ -160,7 +160,7 @@ public class LibraryListContentController : MonoBehaviour
     // the one parameter.
     IntPtr* num = stackalloc IntPtr[1];
     *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) contentData);
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_SetContentData_Public_Void_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_SetContentData_Public_Void_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 
@@ -173,7 +173,7 @@ public class LibraryListContentController : MonoBehaviour
   public unsafe void UpdateView()
   {
     IntPtr exc_ptr = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UpdateView_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UpdateView_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 
@@ -185,7 +185,7 @@ public class LibraryListContentController : MonoBehaviour
   public unsafe void UnopenedContentText()
   {
     IntPtr exc_ptr = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UnopenedContentText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UnopenedContentText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 
@@ -198,7 +198,7 @@ public class LibraryListContentController : MonoBehaviour
   public unsafe void UnopenedContentColor()
   {
     IntPtr exc_ptr = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UnopenedContentColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_UnopenedContentColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 
@@ -211,7 +211,7 @@ public class LibraryListContentController : MonoBehaviour
   public unsafe void OpenedContentColor()
   {
     IntPtr exc_ptr = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_OpenedContentColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr_OpenedContentColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 
@@ -221,7 +221,7 @@ public class LibraryListContentController : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LibraryListContentController>.NativeClassPtr))
   {
     IntPtr exc_ptr = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc_ptr);
+    IL2CPP.il2cpp_runtime_invoke(LibraryListContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc_ptr);
     Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
   }
 

@@ -22,7 +22,7 @@ public class NameContentController : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor on the object allocated by the base call; a failure is
 		// rethrown as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -30,7 +30,7 @@ namespace Last.UI.KeyInput
             // Overrides are looked up on the object's own native class before the call. A native
             // subclass that overrides this handler then runs its own body. Invoking the stored
             // method handle directly would skip that dispatch and always run this class's version.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_Initialized_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_Initialized_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Turns any native exception into a managed one. Nothing after this point runs when
             // the native call failed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,7 +44,7 @@ namespace Last.UI.KeyInput
         public override void CreateCursor()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_CreateCursor_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_CreateCursor_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -58,7 +58,7 @@ namespace Last.UI.KeyInput
             IntPtr exc = IntPtr.Zero;
             // This handler is invoked through its stored method handle as is, without the virtual
             // lookup the overrides use.
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_UpdateMemberList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_UpdateMemberList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -70,7 +70,7 @@ namespace Last.UI.KeyInput
         public void UpdateSlotList()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_UpdateSlotList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_UpdateSlotList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -82,7 +82,7 @@ namespace Last.UI.KeyInput
         public override void NoneInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_NoneInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_NoneInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,7 +94,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -106,7 +106,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -118,7 +118,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -130,7 +130,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectingInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -142,7 +142,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectingUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace Last.UI.KeyInput
         public override void SlotIndexSelectingExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotIndexSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -166,7 +166,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -178,7 +178,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -202,7 +202,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectingInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -214,7 +214,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectingUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -226,7 +226,7 @@ namespace Last.UI.KeyInput
         public override void MemberSelectingExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_MemberSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -238,7 +238,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -250,7 +250,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -262,7 +262,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -274,7 +274,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectingInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -286,7 +286,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectingUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -298,7 +298,7 @@ namespace Last.UI.KeyInput
         public override void SlotSelectingExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_SlotSelectingExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -310,7 +310,7 @@ namespace Last.UI.KeyInput
         public override void StatusViewInit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -322,7 +322,7 @@ namespace Last.UI.KeyInput
         public override void StatusViewUpdate()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -334,7 +334,7 @@ namespace Last.UI.KeyInput
         public override void StatusViewExit()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PartySettingMenuController.NativeMethodInfoPtr_StatusViewExit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -348,7 +348,7 @@ namespace Last.UI.KeyInput
         public Il2CppSystem.Collections.IEnumerator MenuInitialized()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_MenuInitialized_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr_MenuInitialized_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means no enumerator was produced.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
@@ -364,7 +364,7 @@ namespace Last.UI.KeyInput
         {
             IntPtr exc = IntPtr.Zero;
             // Runs the native parameterless constructor on the object that was just allocated.
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -377,7 +377,7 @@ namespace Last.UI.KeyInput
         public void _MemberSelectInit_b__17_2()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__MemberSelectInit_b__17_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__MemberSelectInit_b__17_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -390,7 +390,7 @@ namespace Last.UI.KeyInput
         public void _StatusViewInit_b__29_0()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -403,7 +403,7 @@ namespace Last.UI.KeyInput
         public void _StatusViewInit_b__29_1()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -415,7 +415,7 @@ namespace Last.UI.KeyInput
         public void _StatusViewInit_b__29_2()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.NativeMethodInfoPtr__StatusViewInit_b__29_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -674,7 +674,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass8_0>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -695,7 +695,7 @@ namespace Last.UI.KeyInput
                 IntPtr exc = IntPtr.Zero;
                 // Runs the native predicate with this object as the instance and the one character
                 // as its argument.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_0.NativeMethodInfoPtr__UpdateSlotList_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_0.NativeMethodInfoPtr__UpdateSlotList_b__0_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call hands back the bool boxed. It is unboxed only after the
                 // exception check above has passed.
@@ -752,7 +752,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass8_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass8_1>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -769,7 +769,7 @@ namespace Last.UI.KeyInput
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
 
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_1.NativeMethodInfoPtr__UpdateSlotList_b__1_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_1.NativeMethodInfoPtr__UpdateSlotList_b__1_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxed only after the exception check has passed.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -821,7 +821,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass8_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass8_2>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -838,7 +838,7 @@ namespace Last.UI.KeyInput
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
 
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_2.NativeMethodInfoPtr__UpdateSlotList_b__2_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass8_2.NativeMethodInfoPtr__UpdateSlotList_b__2_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxed only after the exception check has passed.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -894,7 +894,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass9_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass9_0>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -903,7 +903,7 @@ namespace Last.UI.KeyInput
             public void _SelectFunc_b__0()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass9_0.NativeMethodInfoPtr__SelectFunc_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass9_0.NativeMethodInfoPtr__SelectFunc_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1137,7 +1137,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass11_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass11_0>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1146,7 +1146,7 @@ namespace Last.UI.KeyInput
             public void _SlotIndexSelectInit_b__2()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__SlotIndexSelectInit_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__SlotIndexSelectInit_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1155,7 +1155,7 @@ namespace Last.UI.KeyInput
             public void _SlotIndexSelectInit_b__3()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__SlotIndexSelectInit_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_0.NativeMethodInfoPtr__SlotIndexSelectInit_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1242,7 +1242,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass11_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass11_1>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1260,7 +1260,7 @@ namespace Last.UI.KeyInput
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
 
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_1.NativeMethodInfoPtr__SlotIndexSelectInit_b__5_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_1.NativeMethodInfoPtr__SlotIndexSelectInit_b__5_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxed only after the exception check has passed.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -1312,7 +1312,7 @@ namespace Last.UI.KeyInput
             public __c__DisplayClass11_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PartySettingMenuController.__c__DisplayClass11_2>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1330,7 +1330,7 @@ namespace Last.UI.KeyInput
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
 
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_2.NativeMethodInfoPtr__SlotIndexSelectInit_b__6_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController.__c__DisplayClass11_2.NativeMethodInfoPtr__SlotIndexSelectInit_b__6_Internal_Boolean_OwnedCharacterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxed only after the exception check has passed.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -1386,7 +1386,7 @@ namespace Last.UI.KeyInput
             public unsafe void System_IDisposable_Dispose()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1395,7 +1395,7 @@ namespace Last.UI.KeyInput
             public unsafe bool MoveNext()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The bool comes back boxed and is read only after the exception check.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -1414,7 +1414,7 @@ namespace Last.UI.KeyInput
                     IntPtr exc = IntPtr.Zero;
                     // A native failure is raised before the result pointer is turned into a
                     // wrapper.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
@@ -1426,7 +1426,7 @@ namespace Last.UI.KeyInput
             public void System_Collections_IEnumerator_Reset()
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1441,7 +1441,7 @@ namespace Last.UI.KeyInput
                 get
                 {
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PartySettingMenuController._MenuInitialized_d__34.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);

@@ -23,7 +23,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// These methods take no arguments, so a null argument array is passed to the runtime.
 			void* intPtr = default(void*);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_ClickController_Public_get_GUIClickController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// Turns a native exception raised by the call into a managed exception at this point
 			// instead of letting it pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_DefaultCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_DefaultCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = intPtr2;
 			// Null when the native getter yields no object; otherwise the pooled wrapper for that
@@ -61,7 +61,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = intPtr2;
 			return num == 0 ? null : Il2CppObjectPool.Get<GameObject>(num);
@@ -76,7 +76,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = default(void*);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_CommandId_Public_get_ShopCommandId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_get_CommandId_Public_get_ShopCommandId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed enum. The value is unboxed and copied out, so there
 			// is no null branch as in the reference-typed getters.
@@ -91,7 +91,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,7 +104,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 		void* intPtr = default(void*);
 		// Calls a method that is private on the native side through its resolved handle, which
 		// bypasses managed access checks.
-		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_SetNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr_SetNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,7 +115,7 @@ public class ShopCommandMenuContentController : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ShopCommandMenuContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

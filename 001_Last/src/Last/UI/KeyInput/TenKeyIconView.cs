@@ -176,7 +176,7 @@ public class TenKeyIconView : MonoBehaviour
 	private unsafe void InvokeNative(IntPtr methodInfo, void** arguments)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 		// Any managed exception thrown inside the native method comes back through this out
 		// pointer and is rethrown here, so callers see it as a normal exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -63,7 +63,7 @@ namespace Last.UI.Message
                 System.IntPtr __exc = System.IntPtr.Zero;
                 // Calls the native property getter rather than reading the field, so any logic in
                 // that getter runs; the field-backed canvasGroup property below skips it.
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanvasGroup_Public_get_CanvasGroup_0, __this, (void**)null, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanvasGroup_Public_get_CanvasGroup_0, __this, (void**)null, out __exc);
                 // Turns a native exception captured in the out pointer into a managed exception,
                 // so failures in the native call are raised here and never silently ignored.
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -124,7 +124,7 @@ namespace Last.UI.Message
             System.IntPtr* __args = null;
             System.IntPtr __exc = System.IntPtr.Zero;
             // Takes no arguments, so a null argument array is passed.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialized_Public_Void_0, __this, (void**)__args, ref __exc);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialized_Public_Void_0, __this, (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -137,7 +137,7 @@ namespace Last.UI.Message
             System.IntPtr __exc = System.IntPtr.Zero;
             // Runs the native shared setup routine with no arguments; any native exception
             // surfaces through the check below.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialized_Public_Void_0, __this, (void**)__args, ref __exc);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialized_Public_Void_0, __this, (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -153,7 +153,7 @@ namespace Last.UI.Message
             System.IntPtr __exc = System.IntPtr.Zero;
             // The argument array holds exactly one entry, matching the single string parameter of
             // the native method.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessageValue_Public_Void_String_0, __this, (void**)__args, ref __exc);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessageValue_Public_Void_String_0, __this, (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -166,7 +166,7 @@ namespace Last.UI.Message
             System.IntPtr __exc = System.IntPtr.Zero;
             // This method is private on the native side, but the runtime invoke reaches it anyway
             // through its method pointer.
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseMessageText_Private_Void_0, __this, (void**)__args, ref __exc);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseMessageText_Private_Void_0, __this, (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -180,7 +180,7 @@ namespace Last.UI.Message
                 System.IntPtr __exc = System.IntPtr.Zero;
                 // Runs the native parameterless constructor so native field initializers apply to
                 // the new object.
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)__args, ref __exc);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)__args, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }

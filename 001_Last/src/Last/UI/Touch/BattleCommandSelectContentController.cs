@@ -60,7 +60,7 @@ namespace Last.UI.Touch
                 // second call in the invoke supplies the pointer that is actually used.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_IsEnableButton_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_IsEnableButton_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 // Native exceptions are caught by the runtime and returned through intPtr instead
                 // of unwinding. This rethrows them as managed exceptions, so no result may be read
                 // before this line.
@@ -84,7 +84,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 GameObject result;
                 // A zero return means the native getter returned null. It is mapped to null
@@ -116,7 +116,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_TargetCommand_Public_get_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_get_TargetCommand_Public_get_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Command result;
                 if (intPtr2 == IntPtr.Zero)
@@ -141,7 +141,7 @@ namespace Last.UI.Touch
                 // null value becomes a zero pointer, so null reaches the native setter as-is.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_set_TargetCommand_Private_set_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_set_TargetCommand_Private_set_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -156,7 +156,7 @@ namespace Last.UI.Touch
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -174,7 +174,7 @@ namespace Last.UI.Touch
             // native UpdateView then decides how to treat a missing command.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(command);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_UpdateView_Public_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_UpdateView_Public_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -193,7 +193,7 @@ namespace Last.UI.Touch
             // nothing or fails is decided by the native SetOnClick.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_SetOnClick_Public_Void_Action_1_BattleCommandSelectContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_SetOnClick_Public_Void_Action_1_BattleCommandSelectContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -203,7 +203,7 @@ namespace Last.UI.Touch
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_InitalizeButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_InitalizeButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -219,7 +219,7 @@ namespace Last.UI.Touch
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(onComplite);
             // Calling this only builds the native enumerator and runs none of its body. Nothing is
             // watched until it is stepped, for example by starting it as a coroutine.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_MonitoringTouching_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_MonitoringTouching_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             Il2CppSystem.Collections.IEnumerator result;
             // A zero pointer is mapped to null rather than wrapped, so callers must check for null
@@ -243,7 +243,7 @@ namespace Last.UI.Touch
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(command);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_SetCommandNameText_Private_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr_SetCommandNameText_Private_Void_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -252,7 +252,7 @@ namespace Last.UI.Touch
         public unsafe BattleCommandSelectContentController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleCommandSelectContentController>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -262,7 +262,7 @@ namespace Last.UI.Touch
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__InitalizeButtons_b__17_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__InitalizeButtons_b__17_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -272,7 +272,7 @@ namespace Last.UI.Touch
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__InitalizeButtons_b__17_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.NativeMethodInfoPtr__InitalizeButtons_b__17_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -480,7 +480,7 @@ namespace Last.UI.Touch
             public unsafe __c__DisplayClass16_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleCommandSelectContentController.__c__DisplayClass16_0>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -490,7 +490,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.__c__DisplayClass16_0.NativeMethodInfoPtr__SetOnClick_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController.__c__DisplayClass16_0.NativeMethodInfoPtr__SetOnClick_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -601,7 +601,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -611,7 +611,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // MoveNext returns a boxed bool that is unboxed the same way as IsEnableButton.
                 // False means the native coroutine has finished, and the caller must stop stepping
@@ -627,7 +627,7 @@ namespace Last.UI.Touch
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -649,7 +649,7 @@ namespace Last.UI.Touch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -665,7 +665,7 @@ namespace Last.UI.Touch
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleCommandSelectContentController._MonitoringTouching_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;

@@ -80,7 +80,7 @@ namespace Last.UI.Touch
 				// The wrapper object is allocated natively first, then the native constructor runs
 				// on it; a failure there is rethrown as a managed exception.
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -96,7 +96,7 @@ namespace Last.UI.Touch
 				IntPtr exception = IntPtr.Zero;
 				// Any managed exception thrown natively is returned through the out pointer and
 				// rethrown by the next line, so the result is read only on success.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__0_Internal_Boolean_OwnedItemData_0, thisPtr, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__0_Internal_Boolean_OwnedItemData_0, thisPtr, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native invoke returns a boxed Boolean, which is unboxed here; a null result
 				// would fail at this point.
@@ -111,7 +111,7 @@ namespace Last.UI.Touch
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemData);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__2_Internal_Void_OwnedItemData_0, thisPtr, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__2_Internal_Void_OwnedItemData_0, thisPtr, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -121,7 +121,7 @@ namespace Last.UI.Touch
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__4_Internal_Void_0, thisPtr, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__4_Internal_Void_0, thisPtr, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -131,7 +131,7 @@ namespace Last.UI.Touch
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__5_Internal_Void_0, thisPtr, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EquipChangeInit_b__5_Internal_Void_0, thisPtr, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

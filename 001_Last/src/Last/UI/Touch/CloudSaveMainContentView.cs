@@ -249,7 +249,7 @@ namespace Last.UI.Touch
 				// only if the call throws.
 				IntPtr exc = IntPtr.Zero;
 				// The getter takes no arguments, so a null argument array is passed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_SlotNameText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_SlotNameText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				// Rethrows a native exception as a managed one. It has to come before the result
 				// is used, because after a throw the returned pointer is not meaningful.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -281,7 +281,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_SlotNumText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_SlotNumText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -305,7 +305,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeStampDate_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeStampDate_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -329,7 +329,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeStampTime_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeStampTime_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -352,7 +352,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_CharaNameText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_CharaNameText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -375,7 +375,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_FixedLevelText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_FixedLevelText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -398,7 +398,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_LevelText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_LevelText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -421,7 +421,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_FixedTimeText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_FixedTimeText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -444,7 +444,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_HourText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_HourText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -468,7 +468,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeSeparateText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_TimeSeparateText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -492,7 +492,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_MinuteText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_MinuteText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Text result;
@@ -520,7 +520,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_LvTextParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_get_LvTextParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				GameObject result;
@@ -547,7 +547,7 @@ namespace Last.UI.Touch
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			// Initialize takes no parameters, so null stands for the argument array.
-			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception raised inside the native Initialize surfaces here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -563,7 +563,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -577,7 +577,7 @@ namespace Last.UI.Touch
 		public unsafe CloudSaveMainContentView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloudSaveMainContentView>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CloudSaveMainContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A failure in the native constructor is rethrown here. The native object was already
 			// allocated by then.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -189,7 +189,7 @@ public class CloudSaveMainView : MonoBehaviour
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The runtime reports a native exception through this out pointer instead of throwing.
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfoText_Public_get_Text_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfoText_Public_get_Text_0, val, (void**)null, out exc);
             // Turns a native exception into a managed one; without this check a failed call would
             // return quietly with a zero result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -210,7 +210,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleText_Public_get_Text_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TitleText_Public_get_Text_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -228,7 +228,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationButton_Public_get_SimpleButton_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationButton_Public_get_SimpleButton_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -246,7 +246,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackButton_Public_get_SimpleButton_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackButton_Public_get_SimpleButton_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -267,7 +267,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpArrow_Public_get_Image_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpArrow_Public_get_Image_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -284,7 +284,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DownArrow_Public_get_Image_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DownArrow_Public_get_Image_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -301,7 +301,7 @@ public class CloudSaveMainView : MonoBehaviour
         {
             IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mask_Public_get_Image_0, val, (void**)null, ref exc);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mask_Public_get_Image_0, val, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if (val2 == IntPtr.Zero)
             {
@@ -365,7 +365,7 @@ public class CloudSaveMainView : MonoBehaviour
     public unsafe void Initialize()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -378,7 +378,7 @@ public class CloudSaveMainView : MonoBehaviour
     public unsafe void UseText()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -395,7 +395,7 @@ public class CloudSaveMainView : MonoBehaviour
         // Runs after the base wrapper has been bound to the newly allocated native object, so the
         // constructor call has a valid target.
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     #endregion

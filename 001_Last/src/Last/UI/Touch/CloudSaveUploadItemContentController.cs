@@ -230,7 +230,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// Runs the native constructor with no arguments. A native exception is returned
 			// through intPtr rather than thrown.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows any native exception as a managed one. It must stay directly after the
 			// invoke, before anything uses the result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -244,7 +244,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// Runs the button callback body on the native side. It reads isData and the owning
 			// controller from this object, so both should be set before a button can fire.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitializeButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -310,7 +310,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(changeTitle);
 		// Runs with this object as the receiver. Any native exception is collected in intPtr and
 		// raised on the next line.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_GameObject_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_GameObject_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,7 +320,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -330,7 +330,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeButtonText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeButtonText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -347,7 +347,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 		// Holds a single slot for the one dictionary argument.
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(cloudData);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeButton_Public_Void_Dictionary_2_String_SaveSlotData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeButton_Public_Void_Dictionary_2_String_SaveSlotData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -357,7 +357,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -367,7 +367,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// The native result comes back as a boxed boolean.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnderLayerWindowOpen_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnderLayerWindowOpen_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Unboxes the result and reads its single byte, where any nonzero value means true.
 		return *(sbyte*)(nint)IL2CPP.il2cpp_object_unbox(num) != 0;
@@ -379,7 +379,7 @@ public class CloudSaveUploadItemContentController : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloudSaveUploadItemContentController>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

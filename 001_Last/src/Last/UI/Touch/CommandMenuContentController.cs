@@ -37,7 +37,7 @@ namespace Last.UI.Touch
 				// Every call into the runtime passes an out slot for a native exception; it must
 				// be checked right after the call so a native failure surfaces as a managed
 				// exception instead of a garbage return value.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_Data_Public_get_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_Data_Public_get_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// A zero pointer means the native property returned null, so null is returned
 				// rather than asking the object pool to wrap an empty pointer.
@@ -56,7 +56,7 @@ namespace Last.UI.Touch
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter is private in the game code; this wrapper still reaches it
 				// because invocation goes through the method pointer rather than access rules.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_set_Data_Private_set_Void_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_set_Data_Private_set_Void_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 		}
@@ -68,7 +68,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsTouch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsTouch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The native call returns a boxed boolean, so the result is unboxed and read as
 				// one byte; the pointer is assumed non-null once no exception was raised.
@@ -83,7 +83,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 			}
@@ -96,7 +96,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsFlash_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsFlash_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 			}
@@ -109,7 +109,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 			}
@@ -126,7 +126,7 @@ namespace Last.UI.Touch
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr3);
 			}
@@ -141,7 +141,7 @@ namespace Last.UI.Touch
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			// Initalize is spelled as the native method is, and must stay so to match it.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -153,7 +153,7 @@ namespace Last.UI.Touch
 			IntPtr intPtr2 = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_UpdateView_Public_Void_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_UpdateView_Public_Void_CommandMenuContentData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -163,7 +163,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartInAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartInAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -173,7 +173,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_UpdateLeftFlag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_UpdateLeftFlag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -183,7 +183,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_IsEndStarAnime_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_IsEndStarAnime_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Returns the native result of IsEndStarAnime, unboxed from the boxed boolean the
 			// runtime gives back.
@@ -196,7 +196,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_ResetController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_ResetController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -206,7 +206,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetInAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetInAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -216,7 +216,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetIdle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetIdle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -228,7 +228,7 @@ namespace Last.UI.Touch
 			IntPtr intPtr2 = default(IntPtr);
 			// Methods marked private in the native class are exposed as public here; calling them
 			// from outside skips any ordering the native class would otherwise enforce.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartActiveAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartActiveAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -238,7 +238,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartFlashAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartFlashAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -248,7 +248,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartInIdleAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartInIdleAnime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -260,7 +260,7 @@ namespace Last.UI.Touch
 			IntPtr intPtr2 = default(IntPtr);
 			// StartDiableAnime is invoked under that exact name, so the spelling must stay as it
 			// is to match the native method.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartDiableAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_StartDiableAnime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -270,7 +270,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetTouchDetector_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr_SetTouchDetector_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -279,7 +279,7 @@ namespace Last.UI.Touch
 		public unsafe CommandMenuContentController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandMenuContentController>.NativeClassPtr))
 		{
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -289,7 +289,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -298,7 +298,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -307,7 +307,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CommandMenuContentController.NativeMethodInfoPtr__SetTouchDetector_b__54_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 

@@ -229,7 +229,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			// The native constructor takes no parameters, so the argument pointer is null.
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -243,7 +243,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__SwitchPopupAfterProcess_b__59_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__SwitchPopupAfterProcess_b__59_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -257,7 +257,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_0_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_0_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool result comes back boxed and is copied out.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -270,7 +270,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_1_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_1_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -282,7 +282,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_2_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_2_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -294,7 +294,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_3_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.__c.NativeMethodInfoPtr__OnEnable_b__65_3_Internal_Boolean_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -474,7 +474,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -488,7 +488,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -506,7 +506,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value == IntPtr.Zero)
@@ -532,7 +532,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -549,7 +549,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase._Fade_d__64.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value == IntPtr.Zero)
@@ -1187,7 +1187,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// A non-virtual call goes straight to this class's method handle, so an override in a
 			// subclass is not reached through this path.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_ConfigType_Public_get_ConfigType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_ConfigType_Public_get_ConfigType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed. The enum is copied out of the box, so
 			// the result does not alias native memory.
@@ -1210,7 +1210,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// Null results are handled the same way as in the field getters: a zero pointer
 			// becomes null.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_CommandList_Public_get_List_1_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_CommandList_Public_get_List_1_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<ConfigCommandController> result;
 			if (value == IntPtr.Zero)
@@ -1238,7 +1238,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			UnityEngine.GameObject result;
 			if (value == IntPtr.Zero)
@@ -1261,7 +1261,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_set_CursorParent_Public_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_set_CursorParent_Public_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -1278,7 +1278,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_SampleImageL_Public_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_SampleImageL_Public_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			UnityEngine.UI.Image result;
 			if (value == IntPtr.Zero)
@@ -1301,7 +1301,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_SampleImageR_Public_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_SampleImageR_Public_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			UnityEngine.UI.Image result;
 			if (value == IntPtr.Zero)
@@ -1328,7 +1328,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_ChangeButton_Public_get_SimpleButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_get_ChangeButton_Public_get_SimpleButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			SimpleButton result;
 			if (value == IntPtr.Zero)
@@ -1354,7 +1354,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_GetCommandList_Public_List_1_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_GetCommandList_Public_List_1_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppSystem.Collections.Generic.List<ConfigCommandController> result;
 		if (value == IntPtr.Zero)
@@ -1382,7 +1382,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// il2cpp_object_get_virtual_method picks the implementation. The resolved method is then
 		// invoked on the same object.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_MainMenuController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_MainMenuController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1398,7 +1398,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetCommandUseType_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetCommandUseType_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1415,7 +1415,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		// pointer.
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetColorVisionType_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetColorVisionType_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1429,7 +1429,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetLanguage_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetLanguage_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1443,7 +1443,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetChangeBgm_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetChangeBgm_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1459,7 +1459,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetButtonFocus_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetButtonFocus_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1474,7 +1474,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetDefaultCursor_Public_Void_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetDefaultCursor_Public_Void_ConfigCommandController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1489,7 +1489,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetCommandNameList_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetCommandNameList_Public_Virtual_New_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1504,7 +1504,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetHelpTextList_Public_Virtual_New_Void_ConfigGameOperationHelpController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_SetHelpTextList_Public_Virtual_New_Void_ConfigGameOperationHelpController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1518,7 +1518,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_TitleBack_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_TitleBack_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1532,7 +1532,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_IsOpenPopup_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigActualDetailsControllerBase.NativeMethodInfoPtr_IsOpenPopup_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A bool result arrives boxed and is copied out here.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -1549,7 +1549,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1563,7 +1563,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeCommandList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeCommandList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1577,7 +1577,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeHelpList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeHelpList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1591,7 +1591,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_InitializeButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1605,7 +1605,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_Excute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr_Excute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1623,7 +1623,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// A native exception is reported through the out parameter instead of being thrown, so it
 		// has to be raised explicitly on the next line.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1638,7 +1638,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ShowPopupWindow_b__60_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ShowPopupWindow_b__60_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1652,7 +1652,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ShowPopupWindow_b__60_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__ShowPopupWindow_b__60_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1666,7 +1666,7 @@ public class ConfigActualDetailsControllerBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__InitializeButton_b__69_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConfigActualDetailsControllerBase.NativeMethodInfoPtr__InitializeButton_b__69_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -21,7 +21,7 @@ public class GpsMenuInfoController : MonoBehaviour
 		// Fails early if this wrapper has no native object, before any runtime call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Rethrows any exception raised inside the native method as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -36,7 +36,7 @@ public class GpsMenuInfoController : MonoBehaviour
 		// passed as a zero pointer rather than rejected.
 		void** intPtrs = stackalloc void*[1];
 		*intPtrs = (void*)IL2CPP.Il2CppObjectBaseToPtr(content);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateView_Public_Void_GpsMenuListContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateView_Public_Void_GpsMenuListContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -46,7 +46,7 @@ public class GpsMenuInfoController : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GpsMenuInfoController>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

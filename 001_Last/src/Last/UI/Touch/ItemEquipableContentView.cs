@@ -50,7 +50,7 @@ namespace Last.UI.Touch
 			// A null argument array is passed because the native method takes no parameters; any
 			// managed exception thrown natively lands in exc instead of unwinding through this
 			// frame.
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_Initalize_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_Initalize_Public_Void_0, base.Pointer, null, out exc);
 			// Rethrows a native exception as a managed one, so callers see failures only after the
 			// native call has fully returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ namespace Last.UI.Touch
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_SetName_Public_Void_String_0, base.Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_SetName_Public_Void_String_0, base.Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -74,7 +74,7 @@ namespace Last.UI.Touch
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sprite);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_SetImage_Public_Void_Sprite_0, base.Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_SetImage_Public_Void_Sprite_0, base.Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -82,7 +82,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -90,7 +90,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_UseNameText_Private_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_UseNameText_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -98,7 +98,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_UseCharaImage_Private_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr_UseCharaImage_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -109,7 +109,7 @@ namespace Last.UI.Touch
 		public unsafe ItemEquipableContentView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemEquipableContentView>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

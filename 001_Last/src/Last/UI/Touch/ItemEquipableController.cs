@@ -44,7 +44,7 @@ namespace Last.UI.Touch
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_Initalize_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_Initalize_Public_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -54,7 +54,7 @@ namespace Last.UI.Touch
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(contentList);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_UpdateView_Public_Void_List_1_ItemEquipableContetnData_0, base.Pointer, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_UpdateView_Public_Void_List_1_ItemEquipableContetnData_0, base.Pointer, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -65,7 +65,7 @@ namespace Last.UI.Touch
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			IntPtr exc = IntPtr.Zero;
 			// The native return value is an object pointer; a zero result maps to null below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_CreateEquipable_Private_ItemEquipableContentController_GameObject_0, base.Pointer, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_CreateEquipable_Private_ItemEquipableContentController_GameObject_0, base.Pointer, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Callers must handle null, which is returned when the native method gives back no
 			// controller.
@@ -78,7 +78,7 @@ namespace Last.UI.Touch
 			IntPtr exc = IntPtr.Zero;
 			// A bool result comes back boxed, so the native object must be unboxed before reading
 			// it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_IsContentEmpty_Public_Boolean_0, base.Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr_IsContentEmpty_Public_Boolean_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads the unboxed value as one byte; any nonzero byte counts as true.
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -91,7 +91,7 @@ namespace Last.UI.Touch
 		public unsafe ItemEquipableController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemEquipableController>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ItemEquipableController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -115,7 +115,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -128,7 +128,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result comes back boxed, so it is unboxed in place instead of being read as a
 			// raw value.
@@ -146,7 +146,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -167,7 +167,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -182,7 +182,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutLeft_d__35.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -316,7 +316,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -329,7 +329,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -345,7 +345,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -366,7 +366,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -381,7 +381,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToIntLeft_d__36.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -510,7 +510,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -523,7 +523,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -539,7 +539,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -560,7 +560,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -575,7 +575,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToOutRight_d__37.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -704,7 +704,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -717,7 +717,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -733,7 +733,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -754,7 +754,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -769,7 +769,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._ToInRight_d__38.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -971,7 +971,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -984,7 +984,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -1000,7 +1000,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -1021,7 +1021,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1036,7 +1036,7 @@ public class ItemListContentController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				nint exception = default(nint);
 				void** ptr = null;
-				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController._SmoothInOutObject_d__41.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint objectPointer = returnValue;
 				if (returnValue == IntPtr.Zero)
@@ -1229,7 +1229,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_DefaultCursorParent_Public_get_GameObject_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_DefaultCursorParent_Public_get_GameObject_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint objectPointer = returnValue;
 			if (returnValue == IntPtr.Zero)
@@ -1252,7 +1252,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_FocusCursorParent_Public_get_GameObject_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint objectPointer = returnValue;
 			if (returnValue == IntPtr.Zero)
@@ -1281,7 +1281,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_Data_Public_get_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_Data_Public_get_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint objectPointer = returnValue;
 			if (returnValue == IntPtr.Zero)
@@ -1301,7 +1301,7 @@ public class ItemListContentController : MonoBehaviour
 			// value is passed as a zero pointer.
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_set_Data_Private_set_Void_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_set_Data_Private_set_Void_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			// A native exception is rethrown here as a managed one, after the call has already
 			// returned.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1324,7 +1324,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsLightUp_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsLightUp_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -1342,7 +1342,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsFlashing_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsFlashing_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -1360,7 +1360,7 @@ public class ItemListContentController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -1380,7 +1380,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)onClickContent);
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_Initalize_Public_Void_Action_1_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_Initalize_Public_Void_Action_1_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1394,7 +1394,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)onClick);
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetOnClickListner_Public_Void_Action_1_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetOnClickListner_Public_Void_Action_1_ItemListContentData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1424,7 +1424,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetEnableTextColor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetEnableTextColor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1437,7 +1437,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetDesableTextColor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetDesableTextColor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1450,7 +1450,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetDefaultPostion_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SetDefaultPostion_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1469,7 +1469,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)endCallback);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToOutLeft_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToOutLeft_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint objectPointer = returnValue;
 		// A zero return maps to null. A pooled object that is not an IEnumerator also yields null
@@ -1495,7 +1495,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)endCallback);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToIntLeft_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToIntLeft_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint objectPointer = returnValue;
 		if (returnValue == IntPtr.Zero)
@@ -1519,7 +1519,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)endCallback);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToOutRight_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToOutRight_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint objectPointer = returnValue;
 		if (returnValue == IntPtr.Zero)
@@ -1543,7 +1543,7 @@ public class ItemListContentController : MonoBehaviour
 		nint exception = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)endCallback);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToInRight_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_ToInRight_Public_IEnumerator_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint objectPointer = returnValue;
 		if (returnValue == IntPtr.Zero)
@@ -1563,7 +1563,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SettingButton_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_SettingButton_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1580,7 +1580,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1599,7 +1599,7 @@ public class ItemListContentController : MonoBehaviour
 	{
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1617,7 +1617,7 @@ public class ItemListContentController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr__SettingButton_b__39_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemListContentController.NativeMethodInfoPtr__SettingButton_b__39_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

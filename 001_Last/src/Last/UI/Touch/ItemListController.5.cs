@@ -87,7 +87,7 @@ public partial class ItemListController : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			nint* intPtr = null;
 			// The constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			// Turns a native exception reported through exc into a managed exception; without it a
 			// failure in the native call would pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -99,7 +99,7 @@ public partial class ItemListController : MonoBehaviour
 		{
 			IntPtr exc = default(IntPtr);
 			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ImportantSelectInit_b__3_Internal_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ImportantSelectInit_b__3_Internal_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -284,7 +284,7 @@ public partial class ItemListController : MonoBehaviour
 			{
 				IntPtr exc = default(IntPtr);
 				nint* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -310,7 +310,7 @@ public partial class ItemListController : MonoBehaviour
 			{
 				IntPtr exc = default(IntPtr);
 				nint* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -361,7 +361,7 @@ public partial class ItemListController : MonoBehaviour
 			nint* intPtr = null;
 			// Disposal runs entirely on the native side; the wrapper itself still refers to the
 			// native object afterwards.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -371,7 +371,7 @@ public partial class ItemListController : MonoBehaviour
 		{
 			IntPtr exc = default(IntPtr);
 			nint* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns the bool boxed as an object, so it is unboxed here; the
 			// returned pointer is dereferenced without a null check, so this relies on MoveNext
@@ -387,7 +387,7 @@ public partial class ItemListController : MonoBehaviour
 			nint* intPtr = null;
 			// Whether resetting is supported is decided by the native implementation; any
 			// exception it raises is rethrown by the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -416,7 +416,7 @@ public partial class ItemListController : MonoBehaviour
 		{
 			IntPtr exc = default(IntPtr);
 			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

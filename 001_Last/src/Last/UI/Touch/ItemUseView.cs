@@ -49,7 +49,7 @@ namespace Last.UI.Touch
                 // Must start at zero; il2cpp_runtime_invoke writes a native exception pointer here
                 // only if the call throws.
                 global::System.IntPtr exc = global::System.IntPtr.Zero;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_get_ContentParent_Public_get_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_get_ContentParent_Public_get_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // Turns a native exception into a managed one; this has to follow the invoke
                 // directly, or a failure would pass unnoticed and a bad result would be used.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ namespace Last.UI.Touch
         public unsafe void Initalize()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_Initalize_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_Initalize_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -85,7 +85,7 @@ namespace Last.UI.Touch
             global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetSelectedItem_Public_Void_ItemListContentData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetSelectedItem_Public_Void_ItemListContentData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -98,7 +98,7 @@ namespace Last.UI.Touch
             global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetDescriptionText_Public_Void_ItemListContentData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetDescriptionText_Public_Void_ItemListContentData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -111,7 +111,7 @@ namespace Last.UI.Touch
             global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetSystemText_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_SetSystemText_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,7 +123,7 @@ namespace Last.UI.Touch
         public unsafe void CommonInitalize()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_CommonInitalize_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +136,7 @@ namespace Last.UI.Touch
         public unsafe void UseContentParent()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseContentParent_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseContentParent_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -145,7 +145,7 @@ namespace Last.UI.Touch
         public unsafe void UseSelectItemView()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseSelectItemView_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseSelectItemView_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace Last.UI.Touch
         public unsafe void UseDescriptionText()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseDescriptionText_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseDescriptionText_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -163,7 +163,7 @@ namespace Last.UI.Touch
         public unsafe void UseSystemText()
         {
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseSystemText_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr_UseSystemText_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -178,7 +178,7 @@ namespace Last.UI.Touch
             // The native constructor runs only after the base wrapper is bound to the freshly
             // allocated object, so this pointer is already valid here.
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.ItemUseView.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

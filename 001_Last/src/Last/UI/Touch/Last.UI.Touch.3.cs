@@ -93,7 +93,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
 		// A null argument array is passed because the native method takes no parameters.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Any exception thrown on the native side comes back through exc and is rethrown here as a
 		// managed exception after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtr(onSelected),
 			IL2CPP.Il2CppObjectBaseToPtr(onSelectAction)
 		};
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_InitSetup_Public_Void_LibraryResourceLoader_Action_2_Int32_MonsterData_Action_1_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_InitSetup_Public_Void_LibraryResourceLoader_Action_2_Int32_MonsterData_Action_1_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -125,7 +125,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_GetCurrentContent_Public_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_GetCurrentContent_Public_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		MonsterData result;
@@ -151,7 +151,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(data) };
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_SetTargetIndex_Public_Void_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_SetTargetIndex_Public_Void_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -162,7 +162,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_UpdateController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_UpdateController_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtr(contentData),
 			IL2CPP.Il2CppObjectBaseToPtr(contentObject)
 		};
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_ContentUpdate_Private_Void_MonsterData_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_ContentUpdate_Private_Void_MonsterData_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -188,7 +188,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(callback) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_WaitEndFrame_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_WaitEndFrame_Private_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
@@ -210,7 +210,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_UpdateArrow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_UpdateArrow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -220,7 +220,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_StartUpArrowTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_StartUpArrowTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -230,7 +230,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_StartUnderArrowTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_StartUnderArrowTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -240,7 +240,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_ResetAnimFlags_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_ResetAnimFlags_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -251,7 +251,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(content) };
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_OnContentClick_Private_Void_LibraryListContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_OnContentClick_Private_Void_LibraryListContentController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -262,7 +262,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_OnActionButtonClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr_OnActionButtonClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -273,7 +273,7 @@ public class LibraryMenuListController : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -284,7 +284,7 @@ public class LibraryMenuListController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr__ContentUpdate_b__19_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.NativeMethodInfoPtr__ContentUpdate_b__19_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -643,7 +643,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -654,7 +654,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; it is unboxed and any non-zero byte is read as
 			// true.
@@ -670,7 +670,7 @@ public class LibraryMenuListController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -693,7 +693,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -706,7 +706,7 @@ public class LibraryMenuListController : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController._WaitEndFrame_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -827,7 +827,7 @@ public class LibraryMenuListController : MonoBehaviour
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c__DisplayClass21_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c__DisplayClass21_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -838,7 +838,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(v) };
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c__DisplayClass21_0.NativeMethodInfoPtr__SelectContent_b__2_Internal_Boolean___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c__DisplayClass21_0.NativeMethodInfoPtr__SelectContent_b__2_Internal_Boolean___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the native bool result the same way as the other predicate wrappers.
 			return (byte)((*(byte*)(nint)IL2CPP.il2cpp_object_unbox(value) != 0) ? 1 : 0) != 0;
@@ -913,7 +913,7 @@ public class LibraryMenuListController : MonoBehaviour
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -924,7 +924,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(v) };
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__SelectContent_b__21_1_Internal_Boolean___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__SelectContent_b__21_1_Internal_Boolean___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (byte)((*(byte*)(nint)IL2CPP.il2cpp_object_unbox(value) != 0) ? 1 : 0) != 0;
 		}
@@ -936,7 +936,7 @@ public class LibraryMenuListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(v) };
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__SelectContent_b__21_3_Internal_Int32___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(LibraryMenuListController.__c.NativeMethodInfoPtr__SelectContent_b__21_3_Internal_Int32___f__AnonymousType0_2_Int32_MonsterData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed int, read here straight from the unboxed memory.
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(value);

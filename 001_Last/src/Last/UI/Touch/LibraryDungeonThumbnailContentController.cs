@@ -140,7 +140,7 @@ namespace Last.UI.Touch
 				// A native exception comes back through obj instead of being thrown. It must be
 				// raised before the result pointer is trusted, which is why the check comes before
 				// the null test.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_ThumbnailButton_Public_get_SimpleButton_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_ThumbnailButton_Public_get_SimpleButton_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				System.IntPtr intPtr2 = intPtr;
 				SimpleButton result;
@@ -163,7 +163,7 @@ namespace Last.UI.Touch
 			get
 			{
 				System.IntPtr obj = System.IntPtr.Zero;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_ContentIndex_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_ContentIndex_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The native getter returns the int boxed, so it is unboxed to reach the value.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -180,7 +180,7 @@ namespace Last.UI.Touch
 			get
 			{
 				System.IntPtr obj = System.IntPtr.Zero;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				System.IntPtr intPtr2 = intPtr;
 				GameObject result;
@@ -204,7 +204,7 @@ namespace Last.UI.Touch
 		public unsafe void Destroy()
 		{
 			System.IntPtr obj = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_Destroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_Destroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -221,7 +221,7 @@ namespace Last.UI.Touch
 			// zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(contentData);
-			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_SetContentData_Public_Void_MonsterData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_SetContentData_Public_Void_MonsterData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -233,7 +233,7 @@ namespace Last.UI.Touch
 		public unsafe MonsterData GetContentData()
 		{
 			System.IntPtr obj = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_GetContentData_Public_MonsterData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_GetContentData_Public_MonsterData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			System.IntPtr intPtr2 = intPtr;
 			MonsterData result;
@@ -256,7 +256,7 @@ namespace Last.UI.Touch
 			// One argument slot holding the sprite's object pointer; a null sprite passes zero.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(thumbnail);
-			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_SetThumbnailTexture_Public_Void_Sprite_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_SetThumbnailTexture_Public_Void_Sprite_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -268,7 +268,7 @@ namespace Last.UI.Touch
 		public unsafe void UpdateView()
 		{
 			System.IntPtr obj = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_UpdateView_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr_UpdateView_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -277,7 +277,7 @@ namespace Last.UI.Touch
 		public unsafe LibraryDungeonThumbnailContentController() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LibraryDungeonThumbnailContentController>.NativeClassPtr))
 		{
 			System.IntPtr obj = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(LibraryDungeonThumbnailContentController.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

@@ -28,7 +28,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 			// The native constructor runs on the object created by il2cpp_object_new; an exception
 			// thrown natively comes back in exc and is raised as a managed exception on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -42,7 +42,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 			nint exc = 0;
 			// Runs the native closure body with no arguments; it acts on whatever action is stored
 			// in the field at that moment.
-			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass7_0.NativeMethodInfoPtr__SetNegativeButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass7_0.NativeMethodInfoPtr__SetNegativeButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -107,7 +107,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NewGamePopup.__c__DisplayClass6_0>.NativeClassPtr))
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -117,7 +117,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass6_0.NativeMethodInfoPtr__SetPostiveButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.__c__DisplayClass6_0.NativeMethodInfoPtr__SetPostiveButton_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -168,7 +168,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 			nint num = 0;
 			// Exceptions from the native getter are reported through num and are raised before the
 			// result string is converted.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Converts the returned native string into a managed string.
 			return IL2CPP.Il2CppStringToManaged(num2);
@@ -182,7 +182,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 			// the only argument by address.
 			nint num2 = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_set_Message_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&num2), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_set_Message_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&num2), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -256,7 +256,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 		Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
 		nint num = 0;
 		// The native constructor's return value is not used; only the exception slot is checked.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -300,7 +300,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 		// A null action is passed as a zero pointer, unlike this, which must not be null.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_SetPostiveButton_Public_Void_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_SetPostiveButton_Public_Void_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -314,7 +314,7 @@ public class NewGamePopup : UnityEngine.MonoBehaviour
 		// Il2CppObjectBaseToPtr, not the NotNull variant, so a null callback is allowed here.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_SetNegativeButton_Public_Void_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NewGamePopup.NativeMethodInfoPtr_SetNegativeButton_Public_Void_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

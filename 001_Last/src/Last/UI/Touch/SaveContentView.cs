@@ -414,7 +414,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         // Every call passes the native pointer of this instance; the NotNull conversion fails if
         // the wrapper no longer has a native object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         // Native exceptions come back through the result slot and are rethrown here as managed
         // exceptions.
         Il2CppException.RaiseExceptionIfNecessary(result);
@@ -425,7 +425,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void DestroyImage()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyImage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyImage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -434,7 +434,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void OnDestroy()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -449,7 +449,7 @@ public class SaveContentView : MonoBehaviour
         *obj = IL2CPP.Il2CppObjectBaseToPtr(texture);
         // The argument array is read by the native call before this method returns, so stack
         // allocation is enough to keep it alive.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScreenShotTexture_Public_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScreenShotTexture_Public_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -460,7 +460,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlotNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlotNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -471,7 +471,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlotNumText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlotNumText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -482,7 +482,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -493,7 +493,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLevelText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLevelText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -508,7 +508,7 @@ public class SaveContentView : MonoBehaviour
         *obj = IL2CPP.Il2CppObjectBaseToPtr(image);
         // Either argument may be null and is then passed as a zero pointer.
         obj[1] = IL2CPP.Il2CppObjectBaseToPtr(sprite);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaImage_Public_Void_RawImage_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaImage_Public_Void_RawImage_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -519,7 +519,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAreaText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAreaText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -530,7 +530,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloorText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloorText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -541,7 +541,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         IntPtr* obj = stackalloc IntPtr[1];
         *obj = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -550,7 +550,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void CommonInitialize()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -559,7 +559,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseScreenShot()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseScreenShot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseScreenShot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -568,7 +568,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseSlotName()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseSlotName_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseSlotName_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -577,7 +577,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseFixedTexts()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFixedTexts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFixedTexts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -586,7 +586,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseSlotNum()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseSlotNum_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseSlotNum_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -595,7 +595,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseCharaNameText()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseCharaNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseCharaNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -604,7 +604,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseLevelText()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseLevelText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseLevelText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -613,7 +613,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseAreaNameText()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseAreaNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseAreaNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -622,7 +622,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseFloorNameText()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFloorNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFloorNameText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -631,7 +631,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseTimeText()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseTimeText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseTimeText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -640,7 +640,7 @@ public class SaveContentView : MonoBehaviour
     public unsafe void UseDefault()
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseDefault_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseDefault_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -650,7 +650,7 @@ public class SaveContentView : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveContentView>.NativeClassPtr))
     {
         nint result = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -769,7 +769,7 @@ public class SaveContentView : MonoBehaviour
         nint result = default(nint);
         // The native getter takes no arguments, so the argument array is null; the returned
         // pointer is the object the native getter produced.
-        nint value = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+        nint value = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
         // A native exception is reported through the result slot, not thrown, so it has to be
         // checked before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(result);

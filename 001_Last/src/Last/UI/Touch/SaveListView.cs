@@ -40,7 +40,7 @@ public class SaveListView : MonoBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// Instance methods take no arguments here, so the argument array is null. The
 			// exception slot starts at zero and is filled only if the native call throws.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_ContentParent_Public_get_GameObject_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_ContentParent_Public_get_GameObject_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows a native exception as a managed one. It must run before the return value is
 			// read, since after a throw the returned pointer is not a valid result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ public class SaveListView : MonoBehaviour
 			IntPtr methodInfoPtr_get_CustomScrollView_Public_get_CustomScrollView_ = SaveListView.NativeMethodInfoPtr_get_CustomScrollView_Public_get_CustomScrollView_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_CustomScrollView_Public_get_CustomScrollView_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_CustomScrollView_Public_get_CustomScrollView_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			CustomScrollView result;
 			if (!(returned == IntPtr.Zero))
@@ -94,7 +94,7 @@ public class SaveListView : MonoBehaviour
 			IntPtr methodInfoPtr_get_CursorParent_Public_get_GameObject_ = SaveListView.NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_CursorParent_Public_get_GameObject_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_CursorParent_Public_get_GameObject_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			GameObject result;
 			if (!(returned == IntPtr.Zero))
@@ -118,7 +118,7 @@ public class SaveListView : MonoBehaviour
 			IntPtr methodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_ = SaveListView.NativeMethodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Animator result;
 			if (!(returned == IntPtr.Zero))
@@ -141,7 +141,7 @@ public class SaveListView : MonoBehaviour
 			IntPtr methodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_ = SaveListView.NativeMethodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Animator result;
 			if (!(returned == IntPtr.Zero))
@@ -165,7 +165,7 @@ public class SaveListView : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Runs the native initialization. Whatever it sets up for the list lives in native code; a
 		// native failure surfaces as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_Initialize_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_Initialize_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -178,7 +178,7 @@ public class SaveListView : MonoBehaviour
 		IntPtr methodInfoPtr_CommonInitialize_Private_Void_ = SaveListView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0;
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_CommonInitialize_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr_CommonInitialize_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -189,7 +189,7 @@ public class SaveListView : MonoBehaviour
 	{
 		IntPtr methodInfoPtr__ctor_Public_Void_ = SaveListView.NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr__ctor_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfoPtr__ctor_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -80,7 +80,7 @@ public class SelectFieldContentView : MonoBehaviour
 			Unsafe.SkipInit(out IntPtr exception);
 			// The native getter takes no arguments, so a null argument array is passed.
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_RootObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_RootObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			// A native exception thrown inside the getter is rethrown here as a managed exception.
 			// Without this line the failure would be silently lost and the result would be
 			// meaningless.
@@ -101,7 +101,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_DescriptionBaseObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_DescriptionBaseObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(resultPtr) : null;
@@ -117,7 +117,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_DescriptionText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_DescriptionText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Text>(resultPtr) : null;
@@ -133,7 +133,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_GilBaseObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_GilBaseObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(resultPtr) : null;
@@ -152,7 +152,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_GilText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_GilText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Text>(resultPtr) : null;
@@ -167,7 +167,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_InfomationText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_InfomationText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Text>(resultPtr) : null;
@@ -186,7 +186,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_ScrollView_Public_get_InfiniteScrollView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_ScrollView_Public_get_InfiniteScrollView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<InfiniteScrollView>(resultPtr) : null;
@@ -201,7 +201,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_ContentEmptyText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_ContentEmptyText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<Text>(resultPtr) : null;
@@ -220,7 +220,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_CursorParentObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_CursorParentObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<GameObject>(resultPtr) : null;
@@ -239,7 +239,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_RangeWatcher_Public_get_CursorRangeWatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_RangeWatcher_Public_get_CursorRangeWatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<CursorRangeWatcher>(resultPtr) : null;
@@ -258,7 +258,7 @@ public class SelectFieldContentView : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			Unsafe.SkipInit(out IntPtr exception);
 			void* args = default(void*);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_CancelButton_Public_get_SimpleButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_get_CancelButton_Public_get_SimpleButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			return (result != (IntPtr)0) ? Il2CppObjectPool.Get<SimpleButton>(resultPtr) : null;
@@ -277,7 +277,7 @@ public class SelectFieldContentView : MonoBehaviour
 		Unsafe.SkipInit(out IntPtr exception);
 		void* args = default(void*);
 		// The return value of the invoke is ignored because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -292,7 +292,7 @@ public class SelectFieldContentView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		Unsafe.SkipInit(out IntPtr exception);
 		void* args = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_CommonInitialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr_CommonInitialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -309,7 +309,7 @@ public class SelectFieldContentView : MonoBehaviour
 		void* args = default(void*);
 		// The constructor is invoked explicitly because il2cpp_object_new only allocates. Skipping
 		// this call leaves the native fields at their defaults.
-		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SelectFieldContentView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 		// A failing native constructor raises here, after allocation has already happened.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -35,7 +35,7 @@ public class EventTrigger : Il2CppSystem.Object
 		nint num = default(nint);
 		IntPtr* intPtr = null;
 		// Virtual lookup on the real object, so a derived native type's type id is returned.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		// Surfaces a native exception as a managed one before unboxing a possibly invalid result.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -48,7 +48,7 @@ public class EventTrigger : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -41,7 +41,7 @@ public class Field : Il2CppSystem.Object
 		IntPtr* intPtr = null;
 		// Dispatches through the native object's virtual table so overrides in derived native
 		// fields apply.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native result arrives boxed; the Int32 is read from the unboxed payload.
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -54,7 +54,7 @@ public class Field : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -67,7 +67,7 @@ public class FieldProvider : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = ((data != null) ? ((Il2CppObjectBase)data).Pointer : IntPtr.Zero);
 		// Called directly rather than through the virtual table, so this exact native method runs.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSerialData_Public_Void_Field_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSerialData_Public_Void_Field_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		// A native exception raised while assigning is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
@@ -79,7 +79,7 @@ public class FieldProvider : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

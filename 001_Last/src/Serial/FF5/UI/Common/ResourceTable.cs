@@ -51,7 +51,7 @@ public class ResourceTable : Serial.Template.UI.Common.ResourceTable
 		IntPtr ex = default(IntPtr);
 		// Looks up the virtual slot on the actual native object, so a further native override wins
 		// over this class's method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ResourceTable.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ResourceTable.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native result comes back boxed and is unboxed to read the int; no null check, so a
 		// null result is not handled here.
@@ -67,7 +67,7 @@ public class ResourceTable : Serial.Template.UI.Common.ResourceTable
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResourceTable>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResourceTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResourceTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

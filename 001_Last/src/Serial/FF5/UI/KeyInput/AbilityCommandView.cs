@@ -132,7 +132,7 @@ namespace Serial.FF5.UI.KeyInput
 				// well as assign it.
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FixedCursor_Private_set_Void_Cursor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FixedCursor_Private_set_Void_Cursor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -162,7 +162,7 @@ namespace Serial.FF5.UI.KeyInput
 			// only ever sees the converted copy.
 			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMpValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMpValue_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -214,7 +214,7 @@ namespace Serial.FF5.UI.KeyInput
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbilityCommandView>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -355,7 +355,7 @@ namespace Serial.FF5.UI.KeyInput
 			IntPtr exception = IntPtr.Zero;
 			// Null is passed for the argument array because every method routed through here takes
 			// no parameters; methods with arguments build their own array instead.
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -365,7 +365,7 @@ namespace Serial.FF5.UI.KeyInput
 			// destroyed or never-created instance fails here rather than inside the runtime.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns a native exception reported through the out parameter into a managed throw;
 			// without it a failed call would return a garbage or zero result silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

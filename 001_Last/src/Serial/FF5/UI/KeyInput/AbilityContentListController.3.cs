@@ -499,7 +499,7 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
             // null.
             nint num = default(nint);
             nint* param_ = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out num);
             // An exception thrown on the native side is returned through num and rethrown here as
             // a managed exception. This check must come before the new object is used.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -515,7 +515,7 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
             // OwnedAbility argument goes into a one-slot stack buffer.
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppObjectBaseToPtr(v);
-            nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowUseList_b__0_Internal_Boolean_OwnedAbility_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num2);
+            nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowUseList_b__0_Internal_Boolean_OwnedAbility_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num2);
             // The exception check comes before the unbox so that a failed call is never read as a
             // result.
             Il2CppException.RaiseExceptionIfNecessary(num2);
@@ -534,7 +534,7 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
             *ptr = Il2CppObjectBaseToPtr(v);
             // This wraps the second captured predicate and follows the same single-pointer
             // argument layout as _ShowUseList_b__0.
-            nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowUseList_b__1_Internal_Boolean_OwnedAbility_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num2);
+            nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowUseList_b__1_Internal_Boolean_OwnedAbility_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num2);
             Il2CppException.RaiseExceptionIfNecessary(num2);
             // As in the first predicate, the boxed bool result is unboxed only after the exception
             // check has passed.

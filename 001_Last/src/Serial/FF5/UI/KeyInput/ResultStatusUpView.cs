@@ -60,7 +60,7 @@ public class ResultStatusUpView : MonoBehaviour
 		// Fails fast on a collected or null native object before the invoke is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		// Turns a native exception reported through ex into a managed throw; without it failures
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -75,7 +75,7 @@ public class ResultStatusUpView : MonoBehaviour
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_SetNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_SetNameText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -85,7 +85,7 @@ public class ResultStatusUpView : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_CommonInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -95,7 +95,7 @@ public class ResultStatusUpView : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_UseName_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr_UseName_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -109,7 +109,7 @@ public class ResultStatusUpView : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResultStatusUpView>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ResultStatusUpView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

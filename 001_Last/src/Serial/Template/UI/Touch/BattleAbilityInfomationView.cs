@@ -175,7 +175,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			// invoked getter throws.
 			IntPtr exc = default(IntPtr);
 			// The getter takes no arguments, so the argument array is null.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			// A native exception is rethrown as a managed one here. This must happen before the
 			// returned pointer is used, because that pointer has no meaning when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -205,7 +205,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter, not the field offset, so its result can
 			// differ from the cursorParent field.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			// Any native exception is raised before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			GameObject result;
@@ -232,7 +232,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter. The scrollViewParent field is not read
 			// directly here.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollViewParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollViewParent_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			GameObject result;
 			if (!(ptr == IntPtr.Zero))
@@ -258,7 +258,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter. The cursorRangeWatcher field is not read
 			// directly here.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorRangeWatcher_Public_get_CursorRangeWatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CursorRangeWatcher_Public_get_CursorRangeWatcher_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Last.UI.CursorRangeWatcher result;
 			if (!(ptr == IntPtr.Zero))
@@ -284,7 +284,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter. The upperArrow field is not read directly
 			// here.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpperArrowAnimator_Public_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Animator result;
 			if (!(ptr == IntPtr.Zero))
@@ -310,7 +310,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter. The underArrow field is not read directly
 			// here.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnderArrowAnimator_Public_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Animator result;
 			if (!(ptr == IntPtr.Zero))
@@ -336,7 +336,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The call goes through the native getter. The noMagicText field is not read directly
 			// here.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoMagicText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoMagicText_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Text result;
 			if (!(ptr == IntPtr.Zero))
@@ -359,7 +359,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 		// This throws before the invoke if the native object is gone.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exp = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initalize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 
@@ -374,7 +374,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
 		// The native method returns void, so the result pointer carries no value.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDescription_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exp);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDescription_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exp);
 		// Native exceptions are raised only after the call has finished using the argument slot.
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
@@ -385,7 +385,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exp = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitalize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonInitalize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 
@@ -397,7 +397,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exp = default(IntPtr);
 		// Invokes the private native UseRootObject method with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseRootObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseRootObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 
@@ -409,7 +409,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exp = default(IntPtr);
 		// Invokes the private native UseDescriptionText method with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseDescriptionText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseDescriptionText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 
@@ -420,7 +420,7 @@ public class BattleAbilityInfomationView : MonoBehaviour
 	{
 		IntPtr exp = default(IntPtr);
 		// This runs the native parameterless constructor on the freshly allocated object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exp);
 		// A native constructor exception propagates out of this constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}

@@ -87,7 +87,7 @@ public class ShopSign : Serial.Template.UI.Map.ShopSign
 		IntPtr ex = default(IntPtr);
 		// Virtual dispatch on the native object, so the most derived native override supplies the
 		// table.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShopSign.NativeMethodInfoPtr_GetMinimapIconTable_Public_Virtual_Dictionary_2_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShopSign.NativeMethodInfoPtr_GetMinimapIconTable_Public_Virtual_Dictionary_2_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr num = intPtr;
 		// A native null result becomes null; callers must handle a missing table.
@@ -103,7 +103,7 @@ public class ShopSign : Serial.Template.UI.Map.ShopSign
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr ex = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShopSign.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShopSign.NativeMethodInfoPtr_GetSerialType_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The int is unboxed from the returned native object without a null check.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -115,7 +115,7 @@ public class ShopSign : Serial.Template.UI.Map.ShopSign
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopSign>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ShopSign.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(ShopSign.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
