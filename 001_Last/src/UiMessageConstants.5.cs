@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// code may replace a text at runtime, and every reader then gets the new value. The initializers
 /// only give the Japanese defaults.
 /// </summary>
-public class UiMessageConstants : Il2CppSystem.Object
+public partial class UiMessageConstants : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Equipment screen labels. These are the slot names and the bulk actions for equipping or

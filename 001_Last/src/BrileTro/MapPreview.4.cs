@@ -11,7 +11,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 namespace BrileTro
 {
-	public class MapPreview : MainSceneBase
+	public partial class MapPreview : MainSceneBase
 	{
 		/// <summary>
 		/// Value type, so an entry read out of mapDataList is a copy; changing its properties does
@@ -37,7 +37,7 @@ namespace BrileTro
 
 		public string[] logTextList;
 
-		public List<Map> mapDataList;
+		public List<string[]> mapDataList;
 
 		public TaskMachine mainTask;
 

@@ -9,16 +9,8 @@ namespace Last.Map;
 public partial class BirdViewController : MonoBehaviour
 {
 	[ObfuscatedName("Last.Map.BirdViewController/<>c__DisplayClass72_2")]
-	public sealed class __c__DisplayClass72_2 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass72_2 : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_index;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass72_1_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__CalcBuildingHeight_b__1_Internal_Single_byref_Single_0;
-
 		static __c__DisplayClass72_2()
 		{
 			// Resolved as a nested type of BirdViewController, so the outer class pointer must

@@ -9,7 +9,7 @@ namespace Last.Map
     /// <summary>
     /// マップデータロード処理
     /// </summary>
-    public class MapAssetLoader : MapLoader
+    public partial class MapAssetLoader : MapLoader
     {
         /// <summary>
         /// ステートマシン用ステート

@@ -12,53 +12,6 @@ namespace Last.Map;
 
 public partial class MapManager : Il2CppSystem.Object
 {
-	/// <summary>
-	/// Each field holds the native method handle passed to il2cpp_runtime_invoke by the matching
-	/// wrapper below. None of them is assigned in this file, so calling any wrapper before they are
-	/// filled passes a zero handle to the runtime.
-	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_get_FactoryMapBackground_Public_get_FactoryMapBackground_0;
-
-	private static readonly nint NativeMethodInfoPtr_set_FactoryMapBackground_Private_set_Void_FactoryMapBackground_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetRootTransform_Public_Void_Transform_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetEffectRootTransform_Public_Void_Transform_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetStandbyEntityAnchor_Private_Void_Transform_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetRootObjectTransform_Public_Transform_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetMapModel_Public_MapModel_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetScriptData_Public_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_InitInsitance_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_Mapobject_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_FieldCharacterAsset_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetSpriteAnimStructure_Private_SpriteAnimStructure_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetEntitySpriteDefault_Private_Sprite_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetCharacterEntityAsset_Public_Void_FieldCharacterAsset_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_LoadAsset_Public_Void_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_LoadImageLayerTextureAsset_Private_Void_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_RequestLoadScenerySprites_Public_Void_MapAssetData_0;
-
-	private static readonly nint NativeMethodInfoPtr_RequestLoadScreenEffectTextures_Public_Void_MapAssetData_0;
-
-	private static readonly nint NativeMethodInfoPtr_RequestLoadFieldEntityAssets_Public_Void_MapAssetData_0;
-
-	private static readonly nint NativeMethodInfoPtr_RequestFieldResidentEntityAssets_Public_Void_0;
-
 	public unsafe FactoryMapBackground FactoryMapBackground
 	{
 		[CallerCount(0)]

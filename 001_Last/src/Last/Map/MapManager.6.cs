@@ -29,434 +29,434 @@ namespace Last.Map
         /// Handle to a native field of MapManager, filled in by the static constructor. Until that
         /// has run it holds no valid value, and using it then reads or writes the wrong memory.
         /// </summary>
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_AssetPackageName;
+        public static IntPtr NativeFieldInfoPtr_AssetPackageName;
 
         /// <summary>
         /// Names a native field; like the rest, it is valid only once the static constructor has
         /// resolved it.
         /// </summary>
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_ResidentScriptGroupName;
+        public static IntPtr NativeFieldInfoPtr_ResidentScriptGroupName;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_ResidentScriptCategoryName;
+        public static IntPtr NativeFieldInfoPtr_ResidentScriptCategoryName;
 
         /// <summary>
         /// Handles from here to the rest of the fields point at instance fields; reading one needs
         /// both this handle and the object's native pointer.
         /// </summary>
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_packageList;
+        public static IntPtr NativeFieldInfoPtr_packageList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapLoadList;
+        public static IntPtr NativeFieldInfoPtr_mapLoadList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_packageLoadCompleteList;
+        public static IntPtr NativeFieldInfoPtr_packageLoadCompleteList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapLoadCompleteList;
+        public static IntPtr NativeFieldInfoPtr_mapLoadCompleteList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_entityAssetStructureCacheList;
+        public static IntPtr NativeFieldInfoPtr_entityAssetStructureCacheList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_entityAssetLoadList;
+        public static IntPtr NativeFieldInfoPtr_entityAssetLoadList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_residentEntityAssetLoadList;
+        public static IntPtr NativeFieldInfoPtr_residentEntityAssetLoadList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_loadTaskList;
+        public static IntPtr NativeFieldInfoPtr_loadTaskList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_tempTaskList;
+        public static IntPtr NativeFieldInfoPtr_tempTaskList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_tilesetList;
+        public static IntPtr NativeFieldInfoPtr_tilesetList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapModelList;
+        public static IntPtr NativeFieldInfoPtr_mapModelList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_particleAssetList;
+        public static IntPtr NativeFieldInfoPtr_particleAssetList;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_extraLoadedAssetLists;
+        public static IntPtr NativeFieldInfoPtr_extraLoadedAssetLists;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_rootObjectTransform;
+        public static IntPtr NativeFieldInfoPtr_rootObjectTransform;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_effectRootObjectTransform;
+        public static IntPtr NativeFieldInfoPtr_effectRootObjectTransform;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_backgroundLayerPrefab;
+        public static IntPtr NativeFieldInfoPtr_backgroundLayerPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_npcPrefab;
+        public static IntPtr NativeFieldInfoPtr_npcPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_companionEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_companionEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_playerPrefab;
+        public static IntPtr NativeFieldInfoPtr_playerPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_tresureBoxPrefab;
+        public static IntPtr NativeFieldInfoPtr_tresureBoxPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectDefaultPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectDefaultPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapCollisionEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapCollisionEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectAnimDefaultPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectAnimDefaultPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_effectBoardEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_effectBoardEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectPointinPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectPointinPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectTileAnimRegionPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectTileAnimRegionPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectEventPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectEventPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectEventRandomPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectEventRandomPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectGotoMapPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectGotoMapPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectToLayerPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectToLayerPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectOpenTriggerPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectOpenTriggerPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectSavePointPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectSavePointPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectMoveAreaPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectMoveAreaPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectPolylinePrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectPolylinePrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectChangeOffsetPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectChangeOffsetPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectRelayInteractionPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectRelayInteractionPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectTimeSwitchingGimmickAreaPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectTimeSwitchingGimmickAreaPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectSlidingGimmickAreaPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectSlidingGimmickAreaPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_mapObjectDamageFloorGimmickAreaPrefab;
+        public static IntPtr NativeFieldInfoPtr_mapObjectDamageFloorGimmickAreaPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_airshipShadowSpritePrefab;
+        public static IntPtr NativeFieldInfoPtr_airshipShadowSpritePrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_airshipSpritePrefab;
+        public static IntPtr NativeFieldInfoPtr_airshipSpritePrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_screenEffectPrefab;
+        public static IntPtr NativeFieldInfoPtr_screenEffectPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_filterColorEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_filterColorEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_filterColorGradationEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_filterColorGradationEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_filterScreenEffectEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_filterScreenEffectEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_filterScreenEntityPrefab;
+        public static IntPtr NativeFieldInfoPtr_filterScreenEntityPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_fieldLibraryObjectPrefab;
+        public static IntPtr NativeFieldInfoPtr_fieldLibraryObjectPrefab;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_fieldEffectInstanceManager;
+        public static IntPtr NativeFieldInfoPtr_fieldEffectInstanceManager;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_currentMapModel;
+        public static IntPtr NativeFieldInfoPtr_currentMapModel;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_residentScriptData;
+        public static IntPtr NativeFieldInfoPtr_residentScriptData;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_cashGotoMapProperty;
+        public static IntPtr NativeFieldInfoPtr_cashGotoMapProperty;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_standbyEntityAnchor;
+        public static IntPtr NativeFieldInfoPtr_standbyEntityAnchor;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr_tempFootInfo;
+        public static IntPtr NativeFieldInfoPtr_tempFootInfo;
 
         /// <summary>
         /// Handle to the backing field behind the TapAnimator auto-property, not to the property
         /// itself; reads and writes through it skip the getter and setter.
         /// </summary>
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr__TapAnimator_k__BackingField;
+        public static IntPtr NativeFieldInfoPtr__TapAnimator_k__BackingField;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr__TapRouteConfirmAnimator_k__BackingField;
+        public static IntPtr NativeFieldInfoPtr__TapRouteConfirmAnimator_k__BackingField;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr__FieldCursorFinger_k__BackingField;
+        public static IntPtr NativeFieldInfoPtr__FieldCursorFinger_k__BackingField;
 
-        public static IL2CPP.Il2CppFieldInfoPtr NativeFieldInfoPtr__FactoryMapBackground_k__BackingField;
+        public static IntPtr NativeFieldInfoPtr__FactoryMapBackground_k__BackingField;
 
         /// <summary>
         /// Method handles are named by method, visibility, return type and parameter types, with a
         /// trailing index. Two overloads with the same name, such as GetAssetStructure or
         /// ResettingEntities, get separate handles this way.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_CurrentMapModel_Public_get_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_get_CurrentMapModel_Public_get_MapModel_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_CashGotoMapProperty_Public_get_PropertyGotoMap_0;
+        public static IntPtr NativeMethodInfoPtr_get_CashGotoMapProperty_Public_get_PropertyGotoMap_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_set_CashGotoMapProperty_Public_set_Void_PropertyGotoMap_0;
+        public static IntPtr NativeMethodInfoPtr_set_CashGotoMapProperty_Public_set_Void_PropertyGotoMap_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_TapAnimator_Public_get_Animator_0;
+        public static IntPtr NativeMethodInfoPtr_get_TapAnimator_Public_get_Animator_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_set_TapAnimator_Private_set_Void_Animator_0;
+        public static IntPtr NativeMethodInfoPtr_set_TapAnimator_Private_set_Void_Animator_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_TapRouteConfirmAnimator_Public_get_Animator_0;
+        public static IntPtr NativeMethodInfoPtr_get_TapRouteConfirmAnimator_Public_get_Animator_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_set_TapRouteConfirmAnimator_Private_set_Void_Animator_0;
+        public static IntPtr NativeMethodInfoPtr_set_TapRouteConfirmAnimator_Private_set_Void_Animator_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_FieldCursorFinger_Public_get_FieldCursorFinger_0;
+        public static IntPtr NativeMethodInfoPtr_get_FieldCursorFinger_Public_get_FieldCursorFinger_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_set_FieldCursorFinger_Private_set_Void_FieldCursorFinger_0;
+        public static IntPtr NativeMethodInfoPtr_set_FieldCursorFinger_Private_set_Void_FieldCursorFinger_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_get_FactoryMapBackground_Public_get_FactoryMapBackground_0;
+        public static IntPtr NativeMethodInfoPtr_get_FactoryMapBackground_Public_get_FactoryMapBackground_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_set_FactoryMapBackground_Private_set_Void_FactoryMapBackground_0;
+        public static IntPtr NativeMethodInfoPtr_set_FactoryMapBackground_Private_set_Void_FactoryMapBackground_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        public static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetRootTransform_Public_Void_Transform_0;
+        public static IntPtr NativeMethodInfoPtr_SetRootTransform_Public_Void_Transform_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetEffectRootTransform_Public_Void_Transform_0;
+        public static IntPtr NativeMethodInfoPtr_SetEffectRootTransform_Public_Void_Transform_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetStandbyEntityAnchor_Private_Void_Transform_0;
+        public static IntPtr NativeMethodInfoPtr_SetStandbyEntityAnchor_Private_Void_Transform_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetRootObjectTransform_Public_Transform_0;
+        public static IntPtr NativeMethodInfoPtr_GetRootObjectTransform_Public_Transform_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetMapModel_Public_MapModel_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetMapModel_Public_MapModel_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetScriptData_Public_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetScriptData_Public_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_InitInsitance_Public_Void_0;
+        public static IntPtr NativeMethodInfoPtr_InitInsitance_Public_Void_0;
 
         /// <summary>
         /// First of three GetAssetStructure overloads; the public ones take a map object or a
         /// character asset, and the private one takes the raw string and integer arguments. Each
         /// has its own token, so a call must use the handle that matches its argument types.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_Mapobject_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_Mapobject_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_FieldCharacterAsset_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetAssetStructure_Public_FieldEntityAssetStructure_FieldCharacterAsset_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetAssetStructure_Private_FieldEntityAssetStructure_String_String_Int32_Int32_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetAssetStructure_Private_FieldEntityAssetStructure_String_String_Int32_Int32_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetSpriteAnimStructure_Private_SpriteAnimStructure_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetSpriteAnimStructure_Private_SpriteAnimStructure_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetEntitySpriteDefault_Private_Sprite_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetEntitySpriteDefault_Private_Sprite_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetCharacterEntityAsset_Public_Void_FieldCharacterAsset_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_SetCharacterEntityAsset_Public_Void_FieldCharacterAsset_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadAsset_Public_Void_String_0;
+        public static IntPtr NativeMethodInfoPtr_LoadAsset_Public_Void_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RequestLoadMap_Public_Void_LoadData_String_Int32_0;
+        public static IntPtr NativeMethodInfoPtr_RequestLoadMap_Public_Void_LoadData_String_Int32_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadImageLayerTextureAsset_Private_Void_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_LoadImageLayerTextureAsset_Private_Void_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RequestLoadScenerySprites_Public_Void_MapAssetData_0;
+        public static IntPtr NativeMethodInfoPtr_RequestLoadScenerySprites_Public_Void_MapAssetData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RequestLoadScreenEffectTextures_Public_Void_MapAssetData_0;
+        public static IntPtr NativeMethodInfoPtr_RequestLoadScreenEffectTextures_Public_Void_MapAssetData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RequestLoadFieldEntityAssets_Public_Void_MapAssetData_0;
+        public static IntPtr NativeMethodInfoPtr_RequestLoadFieldEntityAssets_Public_Void_MapAssetData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RequestFieldResidentEntityAssets_Public_Void_0;
+        public static IntPtr NativeMethodInfoPtr_RequestFieldResidentEntityAssets_Public_Void_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadFieldResidentEntityAsset_Public_Void_MapObjectProperty_Action_1_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr_LoadFieldResidentEntityAsset_Public_Void_MapObjectProperty_Action_1_IAssetLoadTask_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadFieldEntityAssets_Private_Void_MapEntityInfo_0;
+        public static IntPtr NativeMethodInfoPtr_LoadFieldEntityAssets_Private_Void_MapEntityInfo_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadCharaEntityAnimationStructure_Private_Void_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_LoadCharaEntityAnimationStructure_Private_Void_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadEntitySpriteDefault_Private_Void_String_String_Action_1_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr_LoadEntitySpriteDefault_Private_Void_String_String_Action_1_IAssetLoadTask_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_IsMapDataLoad_Public_Boolean_String_0;
+        public static IntPtr NativeMethodInfoPtr_IsMapDataLoad_Public_Boolean_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetTilesetTexture_Private_Texture_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetTilesetTexture_Private_Texture_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_IsUpdateFootInfo_Private_Boolean_Dictionary_2_Int32_Int32_Dictionary_2_Int32_Int32_0;
+        public static IntPtr NativeMethodInfoPtr_IsUpdateFootInfo_Private_Boolean_Dictionary_2_Int32_Int32_Dictionary_2_Int32_Int32_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateMapFootInfo_Private_Void_Int32_0;
+        public static IntPtr NativeMethodInfoPtr_CreateMapFootInfo_Private_Void_Int32_0;
 
         /// <summary>
         /// The load task methods take an object array and return a bool; the shared shape lets them
         /// be driven in one loop of steps, with the array carrying each step's arguments.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_MapLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_MapLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ResidentEntityLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_ResidentEntityLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_MapLoadWaitTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_MapLoadWaitTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
         /// <summary>
         /// Unlike the other wait and load tasks, this one takes no argument array.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_FieldMapInitCompleteWaitTask_Public_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_FieldMapInitCompleteWaitTask_Public_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_MapSceneryTextureLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_MapSceneryTextureLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_MapScreenEffectTextureLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_MapScreenEffectTextureLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_FieldEntityAssetLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_FieldEntityAssetLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_BgmAssetLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
+        public static IntPtr NativeMethodInfoPtr_BgmAssetLoadTask_Public_Boolean_Il2CppReferenceArray_1_Object_0;
 
         /// <summary>
         /// MapCreateTask returns an enumerator, so its work spreads across multiple steps instead
         /// of finishing in one call.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_MapCreateTask_Public_IEnumerator_LoadData_0;
+        public static IntPtr NativeMethodInfoPtr_MapCreateTask_Public_IEnumerator_LoadData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateMapModel_Public_MapModel_LoadData_0;
+        public static IntPtr NativeMethodInfoPtr_CreateMapModel_Public_MapModel_LoadData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateHiddenPassageGroupList_Private_Dictionary_2_Int32_HiddenPassageGroup_MapAssetData_0;
+        public static IntPtr NativeMethodInfoPtr_CreateHiddenPassageGroupList_Private_Dictionary_2_Int32_HiddenPassageGroup_MapAssetData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateEncountTask_Private_Task_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_CreateEncountTask_Private_Task_MapModel_0;
 
         /// <summary>
         /// Handle for a method whose first two parameters are passed by reference; a call through
         /// it must pass addresses for those two arguments, not values.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateEncountCellData_Private_Void_byref_AttributeEncount_byref_EncountGridData_Action_2_Il2CppReferenceArray_1_EncountTable_Il2CppReferenceArray_1_MapAreaAttribute_0;
+        public static IntPtr NativeMethodInfoPtr_CreateEncountCellData_Private_Void_byref_AttributeEncount_byref_EncountGridData_Action_2_Il2CppReferenceArray_1_EncountTable_Il2CppReferenceArray_1_MapAreaAttribute_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateMappingTask_Private_Task_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_CreateMappingTask_Private_Task_MapModel_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetFactoryBackgroundData_Private_Void_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_SetFactoryBackgroundData_Private_Void_MapModel_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetMapModelData_Protected_Void_MapModel_LoadData_0;
+        public static IntPtr NativeMethodInfoPtr_SetMapModelData_Protected_Void_MapModel_LoadData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SettingTileset_Private_Void_String_MapTileInfo_0;
+        public static IntPtr NativeMethodInfoPtr_SettingTileset_Private_Void_String_MapTileInfo_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SettingTileCacheShader_Private_Void_MapTileInfo_0;
+        public static IntPtr NativeMethodInfoPtr_SettingTileCacheShader_Private_Void_MapTileInfo_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateFieldPlayer_Public_FieldPlayer_0;
+        public static IntPtr NativeMethodInfoPtr_CreateFieldPlayer_Public_FieldPlayer_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateNonPlayer_Public_FieldNonPlayer_0;
+        public static IntPtr NativeMethodInfoPtr_CreateNonPlayer_Public_FieldNonPlayer_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateCompanion_Public_FieldCompanionEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateCompanion_Public_FieldCompanionEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateScrollDummtEntity_Public_FieldScrollDummyEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateScrollDummtEntity_Public_FieldScrollDummyEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateGeneralDummyEntity_Public_FieldMapObjectDefault_0;
+        public static IntPtr NativeMethodInfoPtr_CreateGeneralDummyEntity_Public_FieldMapObjectDefault_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateLibraryEntity_Public_FieldLibraryObject_GameObject_0;
+        public static IntPtr NativeMethodInfoPtr_CreateLibraryEntity_Public_FieldLibraryObject_GameObject_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetupLibraryEntity_Public_Void_FieldLibraryObject_Sprite_0;
+        public static IntPtr NativeMethodInfoPtr_SetupLibraryEntity_Public_Void_FieldLibraryObject_Sprite_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateScreenEffect_Public_FieldScreenEffectEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateScreenEffect_Public_FieldScreenEffectEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateFilterScreenEnitity_Public_ScreenFilterEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateFilterScreenEnitity_Public_ScreenFilterEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateFilteColorrEntity_Public_ColorFilterEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateFilteColorrEntity_Public_ColorFilterEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateFilterColorGradationEntity_Public_ColorGradationFilterEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateFilterColorGradationEntity_Public_ColorGradationFilterEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateFilterScreenEffectEntity_Public_ScreenEffectEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateFilterScreenEffectEntity_Public_ScreenEffectEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateMapEntity_Public_Void_String_0;
+        public static IntPtr NativeMethodInfoPtr_CreateMapEntity_Public_Void_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateResidentEntity_Public_List_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateResidentEntity_Public_List_1_FieldEntity_0;
 
         /// <summary>
         /// Handle for a method whose three parameters are all passed by reference; a caller must
         /// pass addresses, and the method can replace the caller's values.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateTelepoPointList_Private_Il2CppReferenceArray_1_TelepoPointData_byref_MapModel_byref_List_1_PropertyEntity_byref_List_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateTelepoPointList_Private_Il2CppReferenceArray_1_TelepoPointData_byref_MapModel_byref_List_1_PropertyEntity_byref_List_1_FieldEntity_0;
 
         /// <summary>
         /// All three parameters of FindRelatedEntitiesInTelepoPoint are passed by reference.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_FindRelatedEntitiesInTelepoPoint_Private_Void_byref_TelepoPointData_byref_PropertyTelepoPoint_byref_List_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_FindRelatedEntitiesInTelepoPoint_Private_Void_byref_TelepoPointData_byref_PropertyTelepoPoint_byref_List_1_FieldEntity_0;
 
         /// <summary>
         /// CreateGroupEntity takes its bird view puppet list by reference; its other arguments are
         /// passed normally.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateGroupEntity_Private_List_1_FieldEntity_MapModel_byref_List_1_BirdViewPuppet_GameObject_Il2CppReferenceArray_1_MapObjectGroupData_MapTileGroupData_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_CreateGroupEntity_Private_List_1_FieldEntity_MapModel_byref_List_1_BirdViewPuppet_GameObject_Il2CppReferenceArray_1_MapObjectGroupData_MapTileGroupData_Boolean_0;
 
         /// <summary>
         /// CreateEntity takes its entity list by reference, so entities it creates can be added to
         /// the caller's list.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateEntity_Private_FieldEntity_MapModel_byref_List_1_FieldEntity_MapObjectProperty_GameObject_MapObjectGroupData_MapTileGroupData_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_CreateEntity_Private_FieldEntity_MapModel_byref_List_1_FieldEntity_MapObjectProperty_GameObject_MapObjectGroupData_MapTileGroupData_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateBirdviewEntityList_Public_List_1_BirdViewPuppet_Transform_List_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateBirdviewEntityList_Public_List_1_BirdViewPuppet_Transform_List_1_FieldEntity_0;
 
         /// <summary>
         /// CreateBirdviewEntity takes the puppet list by reference.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateBirdviewEntity_Private_Void_Transform_byref_List_1_BirdViewPuppet_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateBirdviewEntity_Private_Void_Transform_byref_List_1_BirdViewPuppet_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateBirdviewEntityData_Private_BirdViewPuppet_Transform_GameObject_FieldEntity_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_CreateBirdviewEntityData_Private_BirdViewPuppet_Transform_GameObject_FieldEntity_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateOutOfRangeMapPosition_Private_Vector3_MapModel_PropertyEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CreateOutOfRangeMapPosition_Private_Vector3_MapModel_PropertyEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CreateEntityOnlyProperty_Private_List_1_PropertyEntity_Il2CppReferenceArray_1_MapObjectGroupData_0;
+        public static IntPtr NativeMethodInfoPtr_CreateEntityOnlyProperty_Private_List_1_PropertyEntity_Il2CppReferenceArray_1_MapObjectGroupData_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetMinimapIconIconTargetLayer_Private_Void_List_1_PropertyMinimapIcon_Il2CppReferenceArray_1_MapObjectGroupData_0;
+        public static IntPtr NativeMethodInfoPtr_SetMinimapIconIconTargetLayer_Private_Void_List_1_PropertyMinimapIcon_Il2CppReferenceArray_1_MapObjectGroupData_0;
 
         /// <summary>
         /// ResettingEntities has two overloads, one taking a MapModel and one taking an entity
         /// array; the handles differ only in their parameter part and must not be interchanged.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ResettingEntities_Private_Void_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_ResettingEntities_Private_Void_MapModel_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ResettingEntities_Private_Void_Il2CppReferenceArray_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_ResettingEntities_Private_Void_Il2CppReferenceArray_1_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ChangeMap_Public_Void_String_0;
+        public static IntPtr NativeMethodInfoPtr_ChangeMap_Public_Void_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ClearMapAll_Public_Void_0;
+        public static IntPtr NativeMethodInfoPtr_ClearMapAll_Public_Void_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ClearArea_Public_Void_Int32_0;
+        public static IntPtr NativeMethodInfoPtr_ClearArea_Public_Void_Int32_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ClearMap_Public_Void_MapModel_0;
+        public static IntPtr NativeMethodInfoPtr_ClearMap_Public_Void_MapModel_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ClearMapAsset_Private_Void_String_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_ClearMapAsset_Private_Void_String_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_ClearCurrentMap_Public_Void_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_ClearCurrentMap_Public_Void_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_DestroyInsitance_Public_Void_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_DestroyInsitance_Public_Void_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_LoadTilesetTexture_Private_Void_AssetMapPackage_String_0;
+        public static IntPtr NativeMethodInfoPtr_LoadTilesetTexture_Private_Void_AssetMapPackage_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_OnTilesetTextureCompleted_Public_Void_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_OnTilesetTextureCompleted_Public_Void_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_AddTaskLoader_Private_Void_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr_AddTaskLoader_Private_Void_IAssetLoadTask_0;
 
         /// <summary>
         /// The task list passed to this method is taken by reference.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_RemvoeTaskLoadCompleted_Private_Void_byref_List_1_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr_RemvoeTaskLoadCompleted_Private_Void_byref_List_1_IAssetLoadTask_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_UpdateController_Public_Void_0;
+        public static IntPtr NativeMethodInfoPtr_UpdateController_Public_Void_0;
 
         /// <summary>
         /// The first list is passed by reference and the second by value.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CheckCompleteListLinq_Private_Void_byref_List_1_IAssetLoadTask_List_1_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr_CheckCompleteListLinq_Private_Void_byref_List_1_IAssetLoadTask_List_1_IAssetLoadTask_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_IsAllCompleted_Public_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_IsAllCompleted_Public_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetEntityLayer_Public_Layers_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_GetEntityLayer_Public_Layers_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetEntityPosition_Public_Vector2_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_GetEntityPosition_Public_Vector2_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetEntityDirection_Public_Int32_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_GetEntityDirection_Public_Int32_FieldEntity_0;
 
         /// <summary>
         /// Static generic method handle. A generic method handle like this one refers to the open
         /// definition; calling it for a given element type needs that type supplied when the call
         /// is made.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_CastEntityList_Private_Static_Il2CppArrayBase_1_T_List_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_CastEntityList_Private_Static_Il2CppArrayBase_1_T_List_1_FieldEntity_0;
 
         /// <summary>
         /// Static generic search over an entity array; like CastEntityList, the element type is
         /// supplied when the call is made.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SearchEntityType_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_SearchEntityType_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SearchEntity_Public_Static_Il2CppReferenceArray_1_FieldEntity_ObjectType_Il2CppReferenceArray_1_FieldEntity_0;
+        public static IntPtr NativeMethodInfoPtr_SearchEntity_Public_Static_Il2CppReferenceArray_1_FieldEntity_ObjectType_Il2CppReferenceArray_1_FieldEntity_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SearchPointInEntity_Public_Static_FieldEntity_Il2CppReferenceArray_1_FieldEntity_Int32_0;
+        public static IntPtr NativeMethodInfoPtr_SearchPointInEntity_Public_Static_FieldEntity_Il2CppReferenceArray_1_FieldEntity_Int32_0;
 
         /// <summary>
         /// Handle to a virtual, final method that hides an inherited one; calling through this
         /// handle reaches this class's implementation and no override.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetCommonResource_Public_Virtual_Final_New_Void_IResourceLoader_0;
+        public static IntPtr NativeMethodInfoPtr_SetCommonResource_Public_Virtual_Final_New_Void_IResourceLoader_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetMapColliderEnabled_Public_Void_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_SetMapColliderEnabled_Public_Void_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_SetupActivateEffect_Public_Void_Boolean_0;
+        public static IntPtr NativeMethodInfoPtr_SetupActivateEffect_Public_Void_Boolean_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetScreenEffectTexture_Public_Texture_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetScreenEffectTexture_Public_Texture_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_GetScreenEffectShader_Public_Shader_String_0;
+        public static IntPtr NativeMethodInfoPtr_GetScreenEffectShader_Public_Shader_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_AddExtraLoadedAsset_Private_Void_String_String_0;
+        public static IntPtr NativeMethodInfoPtr_AddExtraLoadedAsset_Private_Void_String_String_0;
 
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr_DestroyExtraLoadedAssets_Private_Void_0;
+        public static IntPtr NativeMethodInfoPtr_DestroyExtraLoadedAssets_Private_Void_0;
 
         /// <summary>
         /// Handle to the lambda body that the runtime created inside
         /// RequestFieldResidentEntityAssets; it is looked up by token like any other method, and
         /// its name changes if that method's lambdas change.
         /// </summary>
-        public static IL2CPP.Il2CppMethodInfoPtr NativeMethodInfoPtr__RequestFieldResidentEntityAssets_b__98_0_Private_Void_IAssetLoadTask_0;
+        public static IntPtr NativeMethodInfoPtr__RequestFieldResidentEntityAssets_b__98_0_Private_Void_IAssetLoadTask_0;
 
         /// <summary>
         /// Static constructor for the wrapper type. It runs once, before first use of MapManager,

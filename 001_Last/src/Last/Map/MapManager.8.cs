@@ -37,8 +37,6 @@ namespace Last.Map
         /// </summary>
         public FactoryMapBackground FactoryMapBackground { get; set; }
 
-        private static readonly IntPtr NativeFieldInfoPtr_airshipSpritePrefab;
-
         public unsafe UnityEngine.GameObject airshipSpritePrefab
         {
             get
@@ -57,8 +55,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_airshipSpritePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_screenEffectPrefab;
-
         public unsafe UnityEngine.GameObject screenEffectPrefab
         {
             get
@@ -69,8 +65,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_screenEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_filterColorEntityPrefab;
 
         public unsafe UnityEngine.GameObject filterColorEntityPrefab
         {
@@ -83,8 +77,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_filterColorEntityPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_filterColorGradationEntityPrefab;
-
         public unsafe UnityEngine.GameObject filterColorGradationEntityPrefab
         {
             get
@@ -95,8 +87,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_filterColorGradationEntityPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_filterScreenEffectEntityPrefab;
 
         public unsafe UnityEngine.GameObject filterScreenEffectEntityPrefab
         {
@@ -109,8 +99,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_filterScreenEffectEntityPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_filterScreenEntityPrefab;
-
         public unsafe UnityEngine.GameObject filterScreenEntityPrefab
         {
             get
@@ -121,8 +109,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_filterScreenEntityPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_fieldLibraryObjectPrefab;
 
         public unsafe UnityEngine.GameObject fieldLibraryObjectPrefab
         {
@@ -135,8 +121,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_fieldLibraryObjectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_fieldEffectInstanceManager;
-
         public unsafe FieldEffectInstanceManager fieldEffectInstanceManager
         {
             get
@@ -147,8 +131,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_fieldEffectInstanceManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_currentMapModel;
 
         public unsafe MapModel currentMapModel
         {
@@ -161,8 +143,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_currentMapModel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_residentScriptData;
-
         public unsafe MapAssetData residentScriptData
         {
             get
@@ -173,8 +153,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_residentScriptData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_cashGotoMapProperty;
 
         public unsafe PropertyGotoMap cashGotoMapProperty
         {
@@ -187,8 +165,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_cashGotoMapProperty)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_standbyEntityAnchor;
-
         public unsafe UnityEngine.GameObject standbyEntityAnchor
         {
             get
@@ -199,8 +175,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_standbyEntityAnchor)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr_tempFootInfo;
 
         /// <summary>
         /// The footstep table is a native dictionary, so reads and writes go to the game's own
@@ -217,12 +191,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr_tempFootInfo)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        /// <summary>
-        /// This wraps the hidden backing field of an auto-property, so it bypasses any logic in the
-        /// property's accessors.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__TapAnimator_k__BackingField;
-
         public unsafe UnityEngine.Animator _TapAnimator_k__BackingField
         {
             get
@@ -233,8 +201,6 @@ namespace Last.Map
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr__TapAnimator_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr__TapRouteConfirmAnimator_k__BackingField;
 
         public unsafe UnityEngine.Animator _TapRouteConfirmAnimator_k__BackingField
         {
@@ -247,8 +213,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr__TapRouteConfirmAnimator_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr__FieldCursorFinger_k__BackingField;
-        
         public unsafe Last.Entity.Field.FieldCursorFinger _FieldCursorFinger_k__BackingField
         {
             get
@@ -260,8 +224,6 @@ namespace Last.Map
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapManager.NativeFieldInfoPtr__FieldCursorFinger_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr__FactoryMapBackground_k__BackingField;
-        
         public unsafe FactoryMapBackground _FactoryMapBackground_k__BackingField
         {
             get

@@ -17,14 +17,8 @@ public partial class BattleItemInfomationController : MonoBehaviour
 	/// item id the predicate compares owned items against.
 	/// </summary>
 	[ObfuscatedName("Last.UI.KeyInput.BattleItemInfomationController/<>c__DisplayClass94_0")]
-	public sealed class __c__DisplayClass94_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass94_0 : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_id;
-
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr__ThrowContentSort_b__0_Internal_Boolean_OwnedItemData_0;
-
 		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1561)]
 		public unsafe __c__DisplayClass94_0()
@@ -250,17 +244,4 @@ public partial class BattleItemInfomationController : MonoBehaviour
 		}
 	}
 
-	/// <summary>
-	/// Selection steps of the battle item menu, from choosing an item to use, through equipment and
-	/// ability choice, to choosing a target; None means no selection is active.
-	/// </summary>
-	public enum State
-	{
-		None,
-		UseSelect,
-		UseEquipSelect,
-		EquipmentSelect,
-		AbilitySelect,
-		TargetSelect
-	}
 }

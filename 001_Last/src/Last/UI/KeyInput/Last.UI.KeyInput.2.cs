@@ -10,41 +10,9 @@ public unsafe partial class ConfigActualDetailsControllerBase : UnityEngine.Mono
     /// non-capturing lambdas. Each method forwards to its native counterpart through the cached
     /// method-info pointer with the same name.
     /// </summary>
-    [System.Serializable]
     [ObfuscatedName("Last.UI.KeyInput.ConfigActualDetailsControllerBase/<>c")]
-    public sealed class __c : Il2CppSystem.Object
+    public sealed partial class __c : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Method-info handles resolved from native metadata, one per wrapped lambda. Every wrapper
-        /// below passes its matching handle to il2cpp_runtime_invoke, so a handle paired with the
-        /// wrong wrapper would call a different native method.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr__SetDropDownItemList_b__98_1_Internal_Boolean___f__AnonymousType0_2_Int32_Resolution_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetDropDownItemList_b__98_2_Internal_Boolean___f__AnonymousType0_2_Int32_Resolution_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetDropDownItemList_b__98_3_Internal_Int32___f__AnonymousType0_2_Int32_Resolution_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetAllDecisionSelectable_b__130_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__SwitchPopupAfterProcess_b__139_4_Internal_Void_0;
-
-        private static readonly nint NativeMethodInfoPtr__SwitchPopupAfterProcess_b__139_7_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__IsConnectingGamePad_b__145_0_Internal_Boolean_String_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetEnableLabelText_b__147_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetSwitchFontDefaultSelect_b__151_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__GetAllDecisionSelectable_b__185_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetBrightnessImage_b__186_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__SetEnableBrightnessImage_b__187_0_Internal_Boolean_ConfigCommandController_0;
-
-        private static readonly nint NativeMethodInfoPtr__CheckUseSwitchFontCommand_b__188_0_Internal_Boolean_ConfigCommandController_0;
-
         /// <summary>
         /// Predicate over an (int, Resolution) pair used when building the resolution dropdown
         /// list; returns the native result unchanged.
