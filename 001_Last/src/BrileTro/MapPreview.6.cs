@@ -15,37 +15,6 @@ namespace BrileTro
         [ObfuscatedName("BrileTro.MapPreview/<WritePathFile>d__30")]
         public sealed partial class _WritePathFile_d__30 : Il2CppSystem.Object
         {
-            public _WritePathFile_d__30(nint pointer) : base(pointer)
-            {
-            }
-
-            static _WritePathFile_d__30()
-            {
-                // The nested type is resolved through the outer MapPreview class pointer, so
-                // MapPreview's own static setup must already have stored that pointer or this
-                // lookup has nothing to search.
-                Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapPreview>.NativeClassPtr, "<WritePathFile>d__30");
-                // Class init runs before any field or method lookup so the native static
-                // constructor has executed before the enumerator's members are touched.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr);
-                // Field handles are fetched once here and reused by every accessor; each accessor
-                // asks for the offset again on each access instead of caching it.
-                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, "<>1__state");
-                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, "<>2__current");
-                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, "<>4__this");
-                NativeFieldInfoPtr_saveText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, "saveText");
-                NativeFieldInfoPtr_filePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, "filePath");
-                // Methods are found by metadata token rather than by name, so these numbers must
-                // match the loaded game assembly exactly; a mismatch yields a wrong or zero method
-                // pointer.
-                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701720);
-                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701721);
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701722);
-                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701723);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701724);
-                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WritePathFile_d__30>.NativeClassPtr, 100701725);
-            }
-
             public unsafe int __1__state
             {
                 get

@@ -25,18 +25,6 @@ namespace Last.Map
 {
     public partial class MapManager : Il2CppSystem.Object
     {
-        /// <summary>
-        /// A managed-only auto-property, separate from the native backing field
-        /// _FieldCursorFinger_k__BackingField. Setting it does not update the game's object.
-        /// </summary>
-        public Last.Entity.Field.FieldCursorFinger FieldCursorFinger { get; set; }
-        
-        /// <summary>
-        /// This is also managed-only. The native value is read and written through
-        /// _FactoryMapBackground_k__BackingField.
-        /// </summary>
-        public FactoryMapBackground FactoryMapBackground { get; set; }
-
         public unsafe UnityEngine.GameObject airshipSpritePrefab
         {
             get

@@ -173,26 +173,6 @@ public partial class MapUIManager : Il2CppSystem.SingletonMonoBehaviour<MapUIMan
         return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
     }
 
-    private unsafe T ReadObjectField<T>(IntPtr fieldInfo) where T : Il2CppObjectBase
-    {
-        // Reads the raw object pointer stored in the field. A zero pointer comes back as null
-        // rather than as a wrapper around nothing, so callers can null-check every UI reference
-        // the usual way.
-        IntPtr fieldValue = *(IntPtr*)FieldAddress(fieldInfo);
-        // Getting the wrapper from Il2CppObjectPool lets repeated reads of the same native object
-        // share a managed wrapper instead of allocating a new one on each property access.
-        return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(fieldValue);
-    }
-
-    private void WriteObjectField(IntPtr fieldInfo, Il2CppObjectBase value)
-    {
-        // Reference fields are written through the GC write barrier instead of a raw pointer
-        // store, so the IL2CPP collector records the new reference. Il2CppObjectBaseToPtr on the
-        // value allows null, which clears the field.
-        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
-
     /// <summary>
     /// Static fields have no instance address, so their value is copied out through
     /// il2cpp_field_static_get_value into a local. Each read goes back to the native field, and

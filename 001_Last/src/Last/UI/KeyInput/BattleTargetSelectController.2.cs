@@ -4,52 +4,6 @@ namespace Last.UI.KeyInput
 {
 	public partial class BattleTargetSelectController : global::UnityEngine.MonoBehaviour
 	{
-		/// <summary>
-		/// Each static pointer identifies one native method; every wrapper below passes its own
-		/// pointer to the runtime, and pairing a wrapper with the wrong pointer calls a different
-		/// method with mismatched arguments.
-		/// </summary>
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_OnTargetSelect_Private_get_Action_2_IEnumerable_1_BattleUnitData_TargetType_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_OnTargetSelect_Private_set_Void_Action_2_IEnumerable_1_BattleUnitData_TargetType_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_OnCancel_Private_get_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_OnCancel_Private_set_Void_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_OnUnavailableAbility_Private_get_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_set_OnUnavailableAbility_Private_set_Void_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetCommandData_Public_Void_Command_Ability_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetCommandData_Public_Void_Command_OwnedItemData_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_UnavailableAbilityInit_Public_Void_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetOnTargetSelect_Public_Void_Action_2_IEnumerable_1_BattleUnitData_TargetType_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetOnCancel_Public_Void_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetOnUnavailableAbility_Public_Void_Action_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateController_Public_Void_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateView_Public_Void_IEnumerable_1_BattlePlayerData_IEnumerable_1_BattleEnemyData_IEnumerable_1_BattleEnemyData_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayerTarget_Public_List_1_BattlePlayerData_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_GetEnemyTarget_Public_List_1_BattleEnemyData_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetPrevUseItem_Public_Void_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_DisableClickFilter_Public_Void_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetPositionClickFilter_Private_Void_IEnumerable_1_BattlePlayerData_IEnumerable_1_BattleEnemyData_0;
-
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetPlayerClickPosition_Private_Void_GUIClickController_BattlePlayerData_0;
 
 		/// <summary>
 		/// Callback run when targets are confirmed; it receives the chosen units and the target

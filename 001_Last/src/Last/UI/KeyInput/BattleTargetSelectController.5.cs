@@ -17,7 +17,6 @@ namespace Last.UI.KeyInput
         /// name, so renaming drops values set in the inspector.
         /// </summary>
         public int rawMaxCunt;
-        public int coloumMaxCount;
         public List<GUIClickController> enemyClickContents;
         public List<GUIClickController> playerClickContents;
         public IEnumerable<BattlePlayerData> playerDataList;
@@ -37,20 +36,6 @@ namespace Last.UI.KeyInput
         /// </summary>
         public float cursorMoveSecondInterval;
         public float confirmedCursorMoveSecondInterval;
-        public Command TargetCommand { get; set; }
-        public Ability TargetAbility { get; set; }
-        public OwnedItemData TargetItem { get; set; }
-        /// <summary>
-        /// Kept apart from TargetItem so the previous choice survives after a new selection.
-        /// </summary>
-        public OwnedItemData PrevUseItem { get; set; }
-        public int TargetAbilityId { get; set; }
-        public IEnumerable<BattlePlayerData> TargetPlayerList { get; set; }
-        public IEnumerable<BattleEnemyData> TargetEnamyList { get; set; }
-        /// <summary>
-        /// Receives the chosen units and the target type.
-        /// </summary>
-        public Action<IEnumerable<BattleUnitData>, BattleActData.TargetType> OnTargetSelect { get; set; }
 
     }
 }

@@ -20,8 +20,6 @@ namespace Last.UI.KeyInput
         /// </summary>
         public Il2CppSystem.Action<OwnedItemData, bool> OnSelected;
 
-        public bool IsDescriptionChange { get; set; }
-
         public EquipmentInfoWindowView view;
 
         public UnityEngine.Animator namesAnimator;

@@ -14,22 +14,6 @@ public partial class ItemListController : UnityEngine.MonoBehaviour
 		public int num;
 	}
 
-	/// <summary>
-	/// Values are explicit, so reordering members keeps their numbers for stateMachine, nextState
-	/// and cursorIndexs.
-	/// </summary>
-	public enum State
-	{
-		None = 0,
-		Scroll = 1,
-		InfoView = 2,
-		Sort = 3,
-		SortView = 4,
-		Get = 5,
-		Cancel = 6,
-		Animation = 7
-	}
-
 	public System.Action<ItemListContentData> OnSelected;
 
 	public System.Action OnCancel;

@@ -18,11 +18,6 @@ namespace Last.UI.KeyInput
 			InvokeNativeVoid(NativeMethodInfoPtr__ctor_Public_Void_0);
 		}
 
-		public void SetCurrentContentDescription()
-		{
-			InvokeNativeVoid(NativeMethodInfoPtr_SetCurrentContentDescription_Public_Void_0);
-		}
-
 		public void NonInit()
 		{
 			InvokeNativeVoid(NativeMethodInfoPtr_NonInit_Private_Void_0);
@@ -96,23 +91,6 @@ namespace Last.UI.KeyInput
 		public void SortFixInit()
 		{
 			InvokeNativeVoid(NativeMethodInfoPtr_SortFixInit_Private_Void_0);
-		}
-
-		public unsafe ItemListContentData CreateContent(ItemListContentData item)
-		{
-			// NotNull throws if this wrapper no longer refers to a live native object, before any
-			// call is attempted.
-			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(item);
-			IntPtr exception;
-			// The argument array holds one object pointer per parameter, in declaration order; a
-			// null item is passed as a zero pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContent_Private_ItemListContentData_ItemListContentData_0, self, (void**)args, out exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			// A zero result maps to null; otherwise the pool returns a managed wrapper for the
-			// native object.
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ItemListContentData>(result);
 		}
 
 		/// <summary>

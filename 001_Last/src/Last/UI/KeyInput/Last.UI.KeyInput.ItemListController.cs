@@ -159,20 +159,6 @@ public partial class ItemListController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Positions the given cursor through native code.
-	/// </summary>
-	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 566616, RefRangeEnd = 566619, XrefRangeStart = 566602, XrefRangeEnd = 566616, MetadataInitTokenRva = 26431096L, MetadataInitFlagRva = 34643363L)]
-	public unsafe void SetCursorPostion(Cursor targetCursor)
-	{
-		IntPtr intPtr;
-		void** ptr = stackalloc void*[1];
-		*(IntPtr*)ptr = ((targetCursor != null) ? targetCursor.Pointer : default(IntPtr));
-		IL2CPP.il2cpp_runtime_invoke(ItemListController.NativeMethodInfoPtr_SetCursorPostion_Private_Void_Cursor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
-	/// <summary>
 	/// Refreshes the scroll arrows through native code.
 	/// </summary>
 	[CallerCount(10)]

@@ -16,16 +16,6 @@ public partial class MainMenuController : MonoBehaviour
     public Action OnCloseAction;
 
     /// <summary>
-    /// メインメニューの開閉フラグ
-    /// </summary>
-    public bool IsOpne { get; set; }
-
-    /// <summary>
-    /// メインメニューのロード待機フラグ
-    /// </summary>
-    public bool IsLoadingSave { get; set; }
-
-    /// <summary>
     /// メインビュー
     /// </summary>
     [SerializeField]

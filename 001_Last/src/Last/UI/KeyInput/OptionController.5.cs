@@ -14,7 +14,6 @@ namespace Last.UI.KeyInput;
 
 public partial class OptionController : MonoBehaviour
 {
-    [Serializable]
     [ObfuscatedName("Last.UI.KeyInput.OptionController/<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {

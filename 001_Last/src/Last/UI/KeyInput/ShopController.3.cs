@@ -13,11 +13,6 @@ namespace Last.UI.KeyInput
 {
     public partial class ShopController : MonoBehaviour
     {
-        /// <summary>
-        /// This holds the runtime's descriptor for the native field, not its value. Every accessor
-        /// below turns a descriptor like this into a byte offset from the object's base.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr_shopListControllerList;
 
         public unsafe Dictionary<ContentType, ShopListController> shopListControllerList
         {

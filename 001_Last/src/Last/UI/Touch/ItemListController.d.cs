@@ -293,7 +293,6 @@ namespace Last.UI.Touch
         }
 
         // Nested type: Last.UI.Touch.ItemListController/<>c
-        [Serializable]
         [ObfuscatedName("Last.UI.Touch.ItemListController/<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {

@@ -10,16 +10,6 @@ namespace Last.UI.Touch
     /// </summary>
     public partial class ShopController : MonoBehaviour
     {
-        /// <summary>状態</summary>
-        public enum State
-        {
-            List,
-
-            TradeResult,
-            ShopLineupList,
-            Party,
-            Character,
-        }
 
         /// <summary>
         /// Shown next to the list and party panels.
