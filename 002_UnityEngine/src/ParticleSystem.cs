@@ -25,7 +25,7 @@ namespace UnityEngine
         nint exception = 0;
         // The getter takes no arguments, so a null argument array is passed. A managed exception
         // thrown natively is not raised here; it comes back through the exception out value.
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         // Must follow the invoke and come before the result is wrapped, so that a native failure
         // surfaces as a managed exception instead of wrapping a result pointer the call may never
         // have filled in.
@@ -45,7 +45,7 @@ namespace UnityEngine
         nint exception = 0;
         // The native method pointer is a static field of this class, chosen by the getter and type
         // names encoded in its identifier.
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.EmissionModule(result);
       }
@@ -57,7 +57,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.ShapeModule(result);
       }
@@ -69,7 +69,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.VelocityOverLifetimeModule(result);
       }
@@ -81,7 +81,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.LimitVelocityOverLifetimeModule(result);
       }
@@ -93,7 +93,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.InheritVelocityModule(result);
       }
@@ -105,7 +105,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.ForceOverLifetimeModule(result);
       }
@@ -117,7 +117,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.ColorOverLifetimeModule(result);
       }
@@ -129,7 +129,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.ColorBySpeedModule(result);
       }
@@ -141,7 +141,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.SizeOverLifetimeModule(result);
       }
@@ -153,7 +153,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.SizeBySpeedModule(result);
       }
@@ -165,7 +165,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.RotationOverLifetimeModule(result);
       }
@@ -177,7 +177,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.RotationBySpeedModule(result);
       }
@@ -189,7 +189,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.ExternalForcesModule(result);
       }
@@ -201,7 +201,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.NoiseModule(result);
       }
@@ -213,7 +213,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.CollisionModule(result);
       }
@@ -225,7 +225,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.TriggerModule(result);
       }
@@ -237,7 +237,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.SubEmittersModule(result);
       }
@@ -249,7 +249,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.TextureSheetAnimationModule(result);
       }
@@ -261,7 +261,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.LightsModule(result);
       }
@@ -277,7 +277,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.TrailModule(result);
       }
@@ -293,7 +293,7 @@ namespace UnityEngine
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ParticleSystem.CustomDataModule(result);
       }
@@ -313,7 +313,7 @@ namespace UnityEngine
       nint exception = 0;
       // Uses the pointer that the chained constructor just bound; if _ctor fails, the native
       // object is already allocated when the exception below is raised.
-      IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       // A failure in the native constructor is thrown out of this managed constructor, so the
       // caller never receives the wrapper.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -334,7 +334,7 @@ namespace UnityEngine
       // The slot holds the native pointer that backs trailData, not the address of the managed
       // local; a reassignment of trailData on the managed side therefore never reaches native code
       // through this ref parameter.
-      IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtr, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtr, out exception);
       // Raised only after the invoke returns, so any native failure while applying the trail data
       // surfaces here as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exception);
