@@ -14,7 +14,7 @@ namespace UnityEngine.InputSystem;
 /// invoke the cached native method by its info pointer, rethrow any native exception, then wrap the
 /// returned pointer or give null. Changes to one method should be kept in step with the others.
 /// </summary>
-public class FastTouchscreen : Touchscreen
+public partial class FastTouchscreen : Touchscreen
 {
     /// <summary>
     /// These method info pointers are read-only and are used as-is by il2cpp_runtime_invoke; if one
