@@ -3,7 +3,6 @@ using System;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Controls;
 using UnityEngine.InputSystem.Layouts;
-using UnityEngine.InputSystem.Processors;
 using UnityEngine.InputSystem.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -13,7 +12,6 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine.InputSystem.LowLevel;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.InputSystem.Haptics;
 namespace UnityEngine.InputSystem
 {
     public partial class FastTouchscreen : Touchscreen

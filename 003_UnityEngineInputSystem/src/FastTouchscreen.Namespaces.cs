@@ -1,8 +1,5 @@
-// Namespaces that FastTouchscreen's pieces name in using lines and use nothing from.
-namespace UnityEngine.XR { }
-namespace UnityEngine.InputSystem.XR { }
-namespace UnityEngine.InputSystem.Processors { }
-namespace UnityEngine.InputSystem.Haptics { }
+// Namespaces that FastTouchscreen's pieces name in using lines, which the stand-ins of the UI, the
+// engine and Il2CppInterop define once they are in; this file goes then.
 namespace UnityEngine.UI { }
 namespace UnityEngine.EventSystems { }
 namespace UnityEngine.Scripting { }

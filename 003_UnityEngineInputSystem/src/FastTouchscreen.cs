@@ -14,9 +14,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Controls;
 using UnityEngine.InputSystem.Utilities;
-using UnityEngine.InputSystem.XR;
 using UnityEngine.UI;
-using UnityEngine.XR;
 
 namespace UnityEngine.InputSystem
 {
