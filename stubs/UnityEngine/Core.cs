@@ -29,6 +29,35 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj) => Destroy(obj);
         public static void DontDestroyOnLoad(Object target) { }
 
+        public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
+
+        /// <summary>A copy: of a GameObject with its components and children, of a component with its GameObject.</summary>
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
+        {
+            if (original is GameObject g) return (T)(Object)g.Copy(parent, worldPositionStays);
+            if (original is Component c)
+            {
+                GameObject copy = c.gameObject.Copy(parent, worldPositionStays);
+                return (T)(Object)copy.components[c.gameObject.components.IndexOf(c)];
+            }
+            return Copy(original);
+        }
+
+        /// <summary>A new host object with the same host fields and managed fields; lists and dictionaries are copied.</summary>
+        internal static T Copy<T>(T original) where T : Object
+        {
+            T copy = Il2CppObjectPool.Get<T>(Host.CopyObject(original.Pointer));
+            for (System.Type t = original.GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    object v = f.GetValue(original);
+                    if (v is IList or IDictionary) v = Activator.CreateInstance(v.GetType(), v);
+                    f.SetValue(copy, v);
+                }
+            return copy;
+        }
+
         internal virtual void OnDestroyed() => destroyed = true;
 
         public static implicit operator bool(Object exists) => exists is not null && !exists.destroyed;
@@ -105,8 +134,14 @@ namespace UnityEngine
         public GameObject(IntPtr pointer) : base(pointer) { }
         public GameObject() : this("New Game Object") { }
 
+        internal static readonly List<GameObject> All = new List<GameObject>();
+
+        public static GameObject Find(string name) => All.FirstOrDefault(g => g && g.name == name && g.activeInHierarchy);
+        public static GameObject FindWithTag(string tag) => All.FirstOrDefault(g => g && g.tag == tag && g.activeInHierarchy);
+
         public GameObject(string name) : base()
         {
+            All.Add(this);
             this.name = name;
             AddComponent<Transform>();
         }
@@ -158,6 +193,24 @@ namespace UnityEngine
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
 
+        internal GameObject Copy(Transform parent, bool worldPositionStays)
+        {
+            GameObject copy = Copy(this);
+            All.Add(copy);
+            copy.components.Clear();
+            foreach (Component c in components)
+            {
+                Component cc = Copy(c);
+                cc.owner = copy;
+                if (cc is Transform t) { t.children.Clear(); t.parentTransform = null; }
+                copy.components.Add(cc);
+            }
+            if (parent is not null) copy.transform.SetParent(parent, worldPositionStays);
+            foreach (Transform child in transform.children) child.gameObject.Copy(copy.transform, false);
+            foreach (Component cc in copy.components) EngineLoop.Added(cc);
+            return copy;
+        }
+
         internal IEnumerable<GameObject> SelfAndDescendants(bool includeInactive)
         {
             if (!includeInactive && !activeInHierarchy) yield break;
@@ -189,10 +242,31 @@ namespace UnityEngine
     public class Transform : Component, IEnumerable
     {
         internal readonly List<Transform> children = new List<Transform>();
-        Transform parentTransform;
+        internal Transform parentTransform;
 
         public Transform(IntPtr pointer) : base(pointer) { }
         public Transform() : base() { }
+
+        public Vector3 localPosition { get; set; }
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
+        public Vector3 lossyScale => parentTransform is null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
+        public Quaternion rotation
+        {
+            get => parentTransform is null ? localRotation : parentTransform.rotation * localRotation;
+            set => localRotation = parentTransform is null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
+        }
+        public Vector3 position
+        {
+            get => parentTransform is null ? localPosition : parentTransform.TransformPoint(localPosition);
+            set => localPosition = parentTransform is null ? value : parentTransform.InverseTransformPoint(value);
+        }
+        public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
+        public Vector3 InverseTransformPoint(Vector3 p)
+        {
+            Vector3 s = lossyScale, d = Quaternion.Inverse(rotation) * (p - position);
+            return new Vector3(s.x == 0 ? 0 : d.x / s.x, s.y == 0 ? 0 : d.y / s.y, s.z == 0 ? 0 : d.z / s.z);
+        }
 
         public Transform parent { get => parentTransform; set => SetParent(value); }
         public int childCount => children.Count;
@@ -202,9 +276,12 @@ namespace UnityEngine
 
         public void SetParent(Transform p, bool worldPositionStays)
         {
+            Vector3 world = position;
+            Quaternion worldRotation = rotation;
             parentTransform?.children.Remove(this);
             parentTransform = p;
             p?.children.Add(this);
+            if (worldPositionStays) { position = world; rotation = worldRotation; }
         }
 
         public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
