@@ -1,3 +1,3 @@
-// Stand-in for the 2D camera library (Com.LuisPedroFonseca.ProCamera2D). The project's files
-// only import its namespaces (a using line) and call none of its types, so the namespaces are all there is.
+// Stand-in for the 2D camera library ProCamera2D (Com.LuisPedroFonseca.ProCamera2D).
+// The files only import it (a using line) and use none of its types: a namespace is all it needs.
 namespace Com.LuisPedroFonseca.ProCamera2D { internal static class Namespace { } }

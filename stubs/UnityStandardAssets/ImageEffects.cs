@@ -1,3 +1,3 @@
-// Stand-in for the engine maker's standard assets, image effects (UnityStandardAssets.ImageEffects). The project's files
-// only import its namespaces (a using line) and call none of its types, so the namespaces are all there is.
+// Stand-in for the engine's standard assets, image effects (UnityStandardAssets.ImageEffects).
+// The files only import it (a using line) and use none of its types: a namespace is all it needs.
 namespace UnityStandardAssets.ImageEffects { internal static class Namespace { } }

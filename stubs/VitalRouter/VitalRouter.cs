@@ -1,3 +1,3 @@
-// Stand-in for the VitalRouter messaging library (VitalRouter). The project's files
-// only import its namespaces (a using line) and call none of its types, so the namespaces are all there is.
+// Stand-in for the messaging library VitalRouter.
+// The files only import it (a using line) and use none of its types: a namespace is all it needs.
 namespace VitalRouter { internal static class Namespace { } }
