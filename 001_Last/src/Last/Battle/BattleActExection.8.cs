@@ -68,7 +68,6 @@ namespace Last.Battle
 
         public sealed partial class __c__DisplayClass124_0
         {
-            public BattleUnitData battleUnitData;
 
             /// <summary>
             /// True when the unit currently has the given condition.

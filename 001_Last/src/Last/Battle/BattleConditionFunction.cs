@@ -6,41 +6,6 @@ namespace Last.Battle
   /// <summary>特殊状態とか諸々の管理</summary>
   public partial class BattleConditionFunction : Il2CppSystem.Object
   {
-    private BattleUnitData monitoringUnit;
-    private Condition condition;
-    private Il2CppSystem.Collections.Generic.Dictionary<int, int> parameterGroupDic;
-    private Il2CppSystem.Collections.Generic.Dictionary<int, int> attributeGroupDic;
-    private Il2CppSystem.Collections.Generic.Dictionary<int, int> resistanceConditionDic;
-    private Il2CppSystem.Collections.Generic.List<int> activeRaceList;
-    private int calculationFixedValue;
-    private bool isFirst;
-    private bool isOverlapping;
-    private bool isRemove;
-    /// <summary>
-    /// Execution count within a continuous act, held apart from the public NumberOfExecutions
-    /// total.
-    /// </summary>
-    private int numberOfExecutionsInContinuousAct;
-    /// <summary>
-    /// A second attribute list, separate from the public ReceiveOfExecutionsAttiribute, so
-    /// attributes recorded within a continuous act do not change that property's contents.
-    /// </summary>
-    private Il2CppSystem.Collections.Generic.List<AttributeType> ReceiveOfExecutionsAttributeInContinuousAct;
-    private float time;
-    private int currentTurnValue;
-    /// <summary>
-    /// The upper bound for the description display, paired with the running descriptionVisibleTime
-    /// below.
-    /// </summary>
-    private float DescriptionVisibleLimitTime;
-    private float descriptionVisibleTime;
-    private bool isVisibleDescription;
-    private BattleUIManager battleUIManagerCache;
-    private int durationValue;
-    private bool isHeist;
-    private bool isSlow;
-    private bool isLog;
-    private bool isEnableUseContentFlagGroup;
 
     /// <summary>
     /// The unit this condition belongs to, kept apart from TargetedUnit and from monitoringUnit, so
@@ -68,9 +33,5 @@ namespace Last.Battle
     public Il2CppSystem.Collections.Generic.List<AttributeType> ReceiveOfExecutionsAttiribute { get; protected set; }
     /// <summary>Conditionの付与制限能力を有効にするか</summary>
     public bool IsLimitationCondition { get; protected set; }
-    /// <summary>エフェクト発動時間をデバッグ表示するか</summary>
-    public bool DebugPrintEffectTime { get; protected set; }
-    /// <summary>Debug print effect time text</summary>
-    public string DebugPrintEffectTimeText { get; protected set; }
   }
 }

@@ -9,7 +9,7 @@ namespace Last.Battle;
 /// Static helpers that each forward one call into the native battle runtime. Each call passes no
 /// instance and rethrows any native exception before the result is read.
 /// </summary>
-public class BattleUtility : Il2CppSystem.Object
+public partial class BattleUtility : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Handles to native static fields and methods. They are read-only here and are only ever

@@ -11,9 +11,7 @@ public partial class EventCommand
 {
 	public delegate void EndDelegate();
 
-	private Transform PlayerTransform { get; set; }
 
-	private Transform EnemyTransform { get; set; }
 
 	private Action endAction;
 

@@ -8,16 +8,6 @@ namespace Last.Battle;
 /// </summary>
 public partial class FF6BattlePlayerAnimatorBase : BattleAnimatorBase
 {
-    /// <summary>
-    /// 構え準備
-    /// </summary>
-    public async void InBattleMoveSetting()
-    {
-        // The method is async void, so callers cannot await it. Control returns at this await, so
-        // the stance may still be preparing when the caller continues. Exceptions from
-        // PreBattleMove are not returned to the caller.
-        await PreBattleMove();
-    }
     //-----------------------------------------------------------------------------
     /// <summary>
     /// ジャンプ攻撃状態

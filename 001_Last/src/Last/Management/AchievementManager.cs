@@ -9,9 +9,6 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<Ac
 	/// Native handles to the platform and values fields; these are zero until the runtime fills
 	/// them, and any access through them before that fails.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_platform;
-
-	private static readonly IntPtr NativeFieldInfoPtr_values;
 
 	/// <summary>
 	/// Each handle below identifies one native method by its mangled signature. If the native

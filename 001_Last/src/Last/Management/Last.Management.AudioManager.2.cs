@@ -70,18 +70,4 @@ public partial class AudioManager : global::Il2CppSystem.SingletonMonoBehaviour<
         Last = 0,
         Original = 1,
     }
-
-    /// <summary>
-    /// The values are passed to native code as plain integers, so they must keep the native
-    /// numbering.
-    /// </summary>
-    public enum SeadCategory
-    {
-        Master = 0,
-        BGM = 1,
-        ME = 2,
-        SE_System = 3,
-        SE_Battle = 4,
-        SE_Event = 5,
-    }
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Last.Management;
 
-public partial class MessageManager : SingletonMonoBehaviour<MessageManager>
+public partial class MessageManager : Il2CppSystem.SingletonMonoBehaviour<MessageManager>
 {
 	[NonSerialized]
 	public static readonly string GroupName = "Text";

@@ -220,104 +220,20 @@ namespace Last.Management
         /// types. Overloads with the same name, such as UpdateParameterText and AddEquipCount, are
         /// told apart only by these suffixes.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateSortList_Public_Void_IEnumerable_1_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddOwnedItem_Public_Void_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_HasItem_Public_Boolean_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_HasImportantItem_Public_Boolean_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddOwnedItem_Public_Void_Content_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddGil_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddAbility_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddMagicStone_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveGil_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveOwnedItem_Public_Void_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddEquipmentsItems_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveEquipmentItem_Public_Void_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveEquipmentsItems_Public_Void_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveOwnedItem_Public_Void_Int32_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_FiexedEquipCount_Public_Void_0;
 
         /// <summary>
         /// This byref overload works on caller-supplied item and character collections, not on the
         /// client's own state.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_FiexedEquipCount_Public_Void_byref_IEnumerable_1_OwnedItemData_IEnumerable_1_OwnedCharacterData_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddEquipCount_Public_Void_Int32_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddEquipCount_Public_Void_byref_List_1_OwnedItemData_Int32_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_AddEquipCount_Public_Void_byref_OwnedItemData_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveEquipCount_Public_Void_Int32_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveEquipCount_Public_Void_byref_List_1_OwnedItemData_Int32_Int32_EquipSlotType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CreateOwnedItem_Public_OwnedItemData_Content_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateParameterText_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CreateParameterText_Public_Lazy_1_String_OwnedItemData_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateParameterText_Private_Void_OwnedItemData_0;
 
         /// <summary>
         /// This overload takes fifteen int parameters, and the order of its argument block must
         /// match them one for one.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_CreateParameterText_Private_Lazy_1_String_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_GetParameterMessage_Private_Static_String_ParameterType_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Sort_Public_List_1_OwnedItemData_ItemOrganizeId_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsUseNonTargetFunction_Public_Boolean_OwnedItemData_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UseNontargetFunction_Public_Void_Int32_Action_1_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsUseFunction_Public_Boolean_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsPersistenceParameter_Private_Boolean_OwnedCharacterData_FunctionGroup_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsPersistenceParameter_Private_Boolean_OwnedCharacterData_Function_Int32_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsUseRecoveryParameter_Private_Boolean_OwnedCharacterData_OwnedItemData_FunctionGroup_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsUseLearningAbility_Private_Boolean_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UseFunction_Public_Void_Int32_Il2CppStructArray_1_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_PersistenceParameterExecute_Private_Void_FunctionGroup_IEnumerable_1_OwnedCharacterData_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_GetIFunctionList_Private_List_1_IFunction_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CanClickEquipItem_Public_Boolean_OwnedItemData_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_EntrustByWarehouse_Public_Boolean_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_WithdrawByWarehouse_Public_Boolean_Int32_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// This native static method takes a parameter type and an int and returns a bool; its
         /// meaning is not shown here.
         /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Boolean_ParameterType_Int32_0;
     }
 }

@@ -199,41 +199,7 @@ public partial class MessageWindowManager : Il2CppSystem.SingletonMonoBehaviour<
 
 	private static readonly nint NativeMethodInfoPtr_EndWaitExit_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_InputWait_Private_IEnumerator_Action_0;
-
-	private static readonly nint NativeMethodInfoPtr_InputAction_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_CreateState_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_Create_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_GetSpeakerAsset_Private_Sprite_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_IsOpenFieldMessage_Public_Boolean_0;
-
-	private static readonly nint NativeMethodInfoPtr_IsTouchFiledMessage_Public_Boolean_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__SetInputCallback_b__45_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__PlayingInit_b__79_0_Private_Void_0;
-
 	private static readonly nint NativeMethodInfoPtr__NewPageInit_b__82_0_Private_Boolean_Int32_0;
-
-	private static readonly nint NativeMethodInfoPtr__NewPageInit_b__82_1_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__NewPageInputWaitInit_b__85_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__PressInputWaitInit_b__88_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__TimeWaitUpdate_b__92_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__InputWaitInit_b__94_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__EndWaitInit_b__97_0_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__InputAction_b__101_0_Private_Void_0;
 
 	public unsafe GameObject SelectedParent
 	{

@@ -59,22 +59,22 @@ namespace Last.Data.Master
 		/// The record's Id serves as its primary key, so two lines sharing an Id collide when
 		/// records are looked up by it.
 		/// </summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return Id;
 		}
 
-		protected override int GetKeyIntKey(string key)
+		public override int GetKeyIntKey(string key)
 		{
 			return 0;
 		}
 
-		protected override int GetIntMax()
+		public override int GetIntMax()
 		{
 			return 0;
 		}
 
-		protected override int GetStringMax()
+		public override int GetStringMax()
 		{
 			return 0;
 		}

@@ -15,13 +15,13 @@ namespace Last.Data.Master
         /// </summary>
         public BattleEquipmentAsset(string masterLine) { }
 
-        protected override int GetIntMax() { return default; }
+        public override int GetIntMax() { return default; }
 
-        protected override int GetStringMax() { return default; }
+        public override int GetStringMax() { return default; }
 
-        protected override int GetKeyIntKey(string key) { return default; }
+        public override int GetKeyIntKey(string key) { return default; }
 
-        protected override int PrimaryKey() { return default; }
+        public override int PrimaryKey() { return default; }
 
         /// <summary>
         /// Makes a new row from a text line so the base type can build rows without knowing this

@@ -70,13 +70,13 @@ namespace Last.Data.Master
 		}
 
 		/// <summary>プライマリーキーを返す</summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return this.Id;
 		}
 
 		/// <summary>キー名をIntキーに変換する</summary>
-		protected override int GetKeyIntKey(string key)
+		public override int GetKeyIntKey(string key)
 		{
 			// Unknown key names map to -1 rather than throwing, so callers must check for a
 			// negative result.
@@ -91,7 +91,7 @@ namespace Last.Data.Master
 		/// キーの最大値を返す
 		/// </summary>
 		/// <returns></returns>
-		protected override int GetIntMax()
+		public override int GetIntMax()
 		{
 			return MaxIntKeyCount; 
 		}
@@ -100,7 +100,7 @@ namespace Last.Data.Master
 		/// 文字列のキーの最大値を返す
 		/// </summary>
 		/// <returns></returns>
-		protected override int GetStringMax()
+		public override int GetStringMax()
 		{
 			return MaxStringKeyCount; 
 		}

@@ -275,7 +275,7 @@ namespace Last.Data.Master
 		/// <summary>
 		/// The record is keyed by the first column, so two rows with the same Id share one key.
 		/// </summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return _Id;
 		}
@@ -284,17 +284,17 @@ namespace Last.Data.Master
 		/// KeysTable must be populated before lookup; an unknown key throws KeyNotFoundException
 		/// rather than returning a default.
 		/// </summary>
-		protected override int GetKeyIntKey(string key)
+		public override int GetKeyIntKey(string key)
 		{
 			return KeysTable[key];
 		}
 
-		protected override int GetIntMax()
+		public override int GetIntMax()
 		{
 			return MaxIntKeyCount;
 		}
 
-		protected override int GetStringMax()
+		public override int GetStringMax()
 		{
 			return MaxStringKeyCount;
 		}

@@ -331,7 +331,7 @@ public class LandingGroup : MasterBase
 	/// <summary>
 	/// The id is the row's primary key.
 	/// </summary>
-	protected override int PrimaryKey()
+	public override int PrimaryKey()
 	{
 		return Id;
 	}
@@ -341,7 +341,7 @@ public class LandingGroup : MasterBase
 	/// null, or the name is absent. Because 0 is also the id column, a missing name cannot be told
 	/// apart from "id".
 	/// </summary>
-	protected override int GetKeyIntKey(string key)
+	public override int GetKeyIntKey(string key)
 	{
 		if (KeysTable != null && key != null && KeysTable.ContainsKey(key))
 		{
@@ -350,12 +350,12 @@ public class LandingGroup : MasterBase
 		return 0;
 	}
 
-	protected override int GetIntMax()
+	public override int GetIntMax()
 	{
 		return MaxIntKeyCount;
 	}
 
-	protected override int GetStringMax()
+	public override int GetStringMax()
 	{
 		return MaxStringKeyCount;
 	}

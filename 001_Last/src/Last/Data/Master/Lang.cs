@@ -92,26 +92,26 @@ namespace Last.Data.Master
         /// プライマリキーに渡されているモノを返却する
         /// </summary>
         /// <returns></returns>
-        protected override int PrimaryKey() => Id;
+        public override int PrimaryKey() => Id;
 
         /// <summary>
         /// キーが数値でhashが必要な時に setting
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        protected override int GetKeyIntKey(string key) => Id;
+        public override int GetKeyIntKey(string key) => Id;
 
         /// <summary>
         /// 登録済みキーの最大数取得
         /// </summary>
         /// <returns></returns>
-        protected override int GetIntMax() => Last.Data.Master.Lang.MaxIntKeyCount;
+        public override int GetIntMax() => Last.Data.Master.Lang.MaxIntKeyCount;
 
         /// <summary>
         /// 登録済みキーの最大数取得
         /// </summary>
         /// <returns></returns>
-        protected override int GetStringMax() => Last.Data.Master.Lang.MaxStringKeyCount;
+        public override int GetStringMax() => Last.Data.Master.Lang.MaxStringKeyCount;
     }
 }
 #endregion "Master"

@@ -100,21 +100,21 @@ namespace Last.Data.Master
 		/// <summary>
 		/// The row is keyed by Id, so two rows sharing an Id collide.
 		/// </summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return Id;
 		}
-		protected override int GetKeyIntKey(string key)
+		public override int GetKeyIntKey(string key)
 		{
 			// Throws KeyNotFoundException when the key is absent from KeysTable, so every name
 			// passed to GetInt must be registered there.
 			return KeysTable[key];
 		}
-		protected override int GetIntMax()
+		public override int GetIntMax()
 		{
 			return MaxIntKeyCount;
 		}
-		protected override int GetStringMax()
+		public override int GetStringMax()
 		{
 			return MaxStringKeyCount;
 		}

@@ -50,12 +50,12 @@ namespace Last.Data.Master
 		/// <summary>
 		/// Id serves as the primary key for the loader.
 		/// </summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return Id;
 		}
 
-		protected override int GetKeyIntKey(string key)
+		public override int GetKeyIntKey(string key)
 		{
 			// The key cache is static and built lazily, so it is shared by every MonsterFlagGroup;
 			// each key string is converted once.
@@ -67,12 +67,12 @@ namespace Last.Data.Master
 			return intKey;
 		}
 		
-		protected override int GetIntMax()
+		public override int GetIntMax()
 		{
 			return MaxIntKeyCount;
 		}
 		
-		protected override int GetStringMax()
+		public override int GetStringMax()
 		{
 			return MaxStringKeyCount;
 		}

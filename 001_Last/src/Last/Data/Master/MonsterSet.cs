@@ -378,12 +378,12 @@ namespace Last.Data.Master
         /// The row's Id is its primary key. This class does not check whether two rows share the
         /// same Id.
         /// </summary>
-        protected override int PrimaryKey()
+        public override int PrimaryKey()
         {
             return Id;
         }
 
-        protected override int GetKeyIntKey(string key)
+        public override int GetKeyIntKey(string key)
         {
             // The indexer throws KeyNotFoundException for a key not in KeysTable, and
             // NullReferenceException while KeysTable is still null. Use TryGetValue instead if a
@@ -391,12 +391,12 @@ namespace Last.Data.Master
             return KeysTable[key];
         }
 
-        protected override int GetIntMax()
+        public override int GetIntMax()
         {
             return MaxIntKeyCount;
         }
 
-        protected override int GetStringMax()
+        public override int GetStringMax()
         {
             return MaxStringKeyCount;
         }

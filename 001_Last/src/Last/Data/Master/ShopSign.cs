@@ -103,7 +103,7 @@ namespace Last.Data.Master
         /// <summary>
         /// The base class keys each row by Id.
         /// </summary>
-        protected override int PrimaryKey()
+        public override int PrimaryKey()
         {
             return Id;
         }
@@ -112,17 +112,17 @@ namespace Last.Data.Master
         /// Uses the same static key table and counts as the line constructor, so both must be
         /// filled before either is used.
         /// </summary>
-        protected override int GetKeyIntKey(string key)
+        public override int GetKeyIntKey(string key)
         {
             return GetIntKey(ShopSign.KeysTable, ShopSign.MaxIntKeyCount, ShopSign.MaxStringKeyCount, key);
         }
 
-        protected override int GetIntMax()
+        public override int GetIntMax()
         {
             return ShopSign.MaxIntKeyCount;
         }
 
-        protected override int GetStringMax()
+        public override int GetStringMax()
         {
             return ShopSign.MaxStringKeyCount;
         }

@@ -81,7 +81,7 @@ namespace Last.Data.Master
         /// <summary>
         /// The record's identity within the master table is its Id column, not SortId.
         /// </summary>
-        protected override int PrimaryKey()
+        public override int PrimaryKey()
         {
             return Id;
         }
@@ -91,17 +91,17 @@ namespace Last.Data.Master
         /// indexer throws KeyNotFoundException for a key that is not in the table, and fails if
         /// KeysTable has not been assigned yet.
         /// </summary>
-        protected override int GetKeyIntKey(string key)
+        public override int GetKeyIntKey(string key)
         {
             return KeysTable[key];
         }
 
-        protected override int GetIntMax()
+        public override int GetIntMax()
         {
             return MaxIntKeyCount;
         }
 
-        protected override int GetStringMax()
+        public override int GetStringMax()
         {
             return MaxStringKeyCount;
         }

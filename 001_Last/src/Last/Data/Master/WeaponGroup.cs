@@ -59,7 +59,7 @@ namespace Last.Data.Master
 		/// The identifier is the record's primary key, so each Id must be unique among WeaponGroup
 		/// records.
 		/// </summary>
-		protected override int PrimaryKey()
+		public override int PrimaryKey()
 		{
 			return Id;
 		}

@@ -10,12 +10,8 @@ namespace Last.Interpreter.Instructions
 	/// Static entry points into the game's battle AI helpers, each invoked through its cached
 	/// native method pointer.
 	/// </summary>
-	public abstract class BattleAI : Il2CppSystem.Object
+	public abstract partial class BattleAI : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_GetActSelectEnemy_Private_Static_IActSelectEnemy_BattleAICore_0;
-		private static readonly IntPtr NativeMethodInfoPtr_GetMyEnemyParameter_Private_Static_CharacterParameterBase_BattleAICore_0;
-		private static readonly IntPtr NativeMethodInfoPtr_VariableDebugLog_Private_Static_Void_EnemyCharacterParameter_String_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Log_Private_Static_Void_String_0;
 
 		[CallerCount(22)]
 		[CachedScanResults(RefRangeStart = 419409, RefRangeEnd = 419431, XrefRangeStart = 419407, XrefRangeEnd = 419409, MetadataInitTokenRva = 26368976L, MetadataInitFlagRva = 34652475L)]

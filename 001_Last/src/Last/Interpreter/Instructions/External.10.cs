@@ -29,9 +29,9 @@ using Type = Last.Systems.Camera.Shaker.Type;
 
 namespace Last.Interpreter.Instructions;
 
-    public abstract class External
+    public abstract partial class External
     {
-        public abstract class Misc
+        public abstract partial class Misc
         {
             // 変数宣言
             public static string kChangeMap = "Map変更";

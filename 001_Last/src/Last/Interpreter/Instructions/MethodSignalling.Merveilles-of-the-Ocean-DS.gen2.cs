@@ -6,7 +6,7 @@ namespace Last.Interpreter.Instructions
     /// This is a managed wrapper for the native BattleAI class. It holds no state of its own;
     /// everything it exposes is a pointer resolved once, in the static constructor below.
     /// </summary>
-    public abstract class BattleAI : Il2CppSystem.Object
+    public abstract partial class BattleAI : Il2CppSystem.Object
     {
         // Constructors
         public BattleAI(System.IntPtr handle) : base(handle) {    }

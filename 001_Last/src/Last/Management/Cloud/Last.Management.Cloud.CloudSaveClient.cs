@@ -14,44 +14,10 @@ public partial class CloudSaveClient : Il2CppSystem.Object
     /// Each handle is resolved once in the static constructor and stays fixed afterwards; every
     /// accessor below reads through it, so none may be used before the class constructor has run.
     /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_HashFileNameFormat;
-    private static readonly IntPtr NativeFieldInfoPtr_HashSplitFileNameFormat;
-    private static readonly IntPtr NativeFieldInfoPtr_cloudItemList;
-    private static readonly IntPtr NativeFieldInfoPtr_libraryData;
-    private static readonly IntPtr NativeFieldInfoPtr_achievementDataItem;
-    private static readonly IntPtr NativeFieldInfoPtr_catalogData;
     /// <summary>
     /// Method handles are looked up by metadata token rather than by name, so a token that no
     /// longer matches the native assembly resolves to a different or missing method.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ItemListClear_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OpenCatalog_Private_IEnumerator_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_SaveCatalog_Private_IEnumerator_CloudCatalog_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OpenCloud_Private_IEnumerator_Il2CppStringArray_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CleanSaveData_Private_IEnumerator_String_Int32_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Open_Public_Void_Action_2_CloudSaveStatus_Dictionary_2_String_SaveSlotData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OpenRequest_Private_IEnumerator_Action_2_CloudSaveStatus_Dictionary_2_String_SaveSlotData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Upload_Public_Void_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_UploadRequest_Private_IEnumerator_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Download_Public_Void_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_DownloadRequest_Private_IEnumerator_Action_1_CloudSaveStatus_0;
-    private static readonly IntPtr NativeMethodInfoPtr_SetCloudProcess_Private_Void_SaveSlotData_byref_Dictionary_2_String_Il2CppStructArray_1_Byte_byref_List_1_String_byref_Dictionary_2_String_TimeSpan_0;
-    private static readonly IntPtr NativeMethodInfoPtr_SetCloudProcess_Private_Void_String_List_1_SaveSlotData_SaveSlotData_SaveSlotData_PictureBookSaveData_byref_Dictionary_2_String_Il2CppStructArray_1_Byte_byref_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetPlayTime_Private_TimeSpan_SaveSlotData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetHashSlotFileName_Private_String_String_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetHashSplitFileName_Private_Il2CppStringArray_String_String_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetHashSlotFileName_Private_Il2CppStringArray_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetHashSplitFileName_Private_Il2CppStringArray_String_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetSlotFileName_Private_Il2CppStringArray_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetSlotFileNameToNumber_Private_Dictionary_2_String_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_IsSlotFileName_Private_Boolean_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetSlotFileName_Private_String_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetLibraryFileName_Private_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetAchievementFileName_Private_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetCompileFileName_Private_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_GetMaxFileDataSize_Private_Int32_0;
     /// <summary>
     /// Static string field on the native class, shared by every instance; reads convert the native
     /// string to a managed copy each time.

@@ -7,7 +7,7 @@ namespace Last.Interpreter.Instructions.SystemCall
 	/// These are script system calls. Each returns the evaluated jump operand that the interpreter
 	/// branches to.
 	/// </summary>
-	public abstract class Current
+	public abstract partial class Current
 	{
 		/// <summary>
 		/// This adds Butz to the party and branches to operand1, but only when pt_number holds
