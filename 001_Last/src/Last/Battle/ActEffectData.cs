@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using Last.Data;
 using Last.Data.Master;
-using Last.Effect;
 using Last.Entity.Field;
 using Last.Map;
-using Last.Utility;
 
 namespace Last.Battle
 {

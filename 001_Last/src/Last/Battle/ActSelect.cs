@@ -1,5 +1,4 @@
 using UnityEngine;
-using Cute;
 using Last.Defaine;
 using Last.Data.Master;
 using Last.Management;
@@ -7,7 +6,7 @@ using Last.Management;
 namespace Last.Battle
 {
     //アクション（スキル、攻撃）の選択、各アクションの実行
-    public abstract class ActSelect
+    public abstract class ActSelect : Il2CppSystem.Object
     {
         public int AbilityId { get; set; }
 
@@ -22,6 +21,8 @@ namespace Last.Battle
 
         }
 
+        public ActSelect(System.IntPtr pointer) : base(pointer) { }
+
         //初期化
         public virtual void Init(BattleUnitData battleUnitData, BattleStatusControlInfo battleStatusControlInfo)
         {
@@ -33,11 +34,11 @@ namespace Last.Battle
         public virtual void Exit() { }
 
         public abstract void ActSelectNormal();
-        public abstract void ActSelectReceivedDamage(BattleUnitData[] target, BattleUnitData users, Ability ability, Item item);
-        public abstract void ActSelectFinalAttack(BattleUnitData[] target, BattleUnitData users, Ability ability, Item item);
-        public abstract void ActReceivedAbilityRecovery(BattleUnitData[] targets, BattleUnitData users, Ability ability, Item item);
+        public abstract void ActSelectReceivedDamage(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BattleUnitData> target, BattleUnitData users, Ability ability, Item item);
+        public abstract void ActSelectFinalAttack(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BattleUnitData> target, BattleUnitData users, Ability ability, Item item);
+        public abstract void ActReceivedAbilityRecovery(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BattleUnitData> targets, BattleUnitData users, Ability ability, Item item);
 
-        public abstract void ActReceivedAbility(BattleUnitData[] target, Ability ability, Item item);
+        public abstract void ActReceivedAbility(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BattleUnitData> target, Ability ability, Item item);
 
         public abstract void ActSelectFirstAttack();
 

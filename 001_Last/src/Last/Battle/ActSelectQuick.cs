@@ -6,10 +6,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Audio;
 using Last.Data.Master;
 using Last.Management;
-using Last.Systems.TextAssetLocalization;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 

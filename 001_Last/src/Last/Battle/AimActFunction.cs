@@ -1,6 +1,5 @@
 using Last.Systems;
 using Last.Map;
-using Last.Effect;
 using Last.UI;
 using Last.Management;
 using Last.Data;

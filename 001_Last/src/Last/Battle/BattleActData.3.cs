@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Last.Battle.Status;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Master;
 using Last.Message;
-using Last.Model;
-using Last.System;
-using Last.Utility;
 
 namespace Last.Battle
 {

@@ -8,9 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
-using Last.Defaine.System;
 using Last.Management;
-using Last.ResourceControll;
 using UnityEngine;
 
 namespace Last.Battle;

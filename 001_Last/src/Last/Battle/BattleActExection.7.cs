@@ -1,10 +1,8 @@
 using Cysharp.Threading.Tasks;
-using Last.Battle.Chara;
 using Last.Data.Master;
 using Last.Defaine;
 using Last.Management;
 using Last.Message;
-using Last.Timeline;
 using UnityEngine;
 using UnityEngine.Playables;
 using static Last.Battle.SkillExecuteModel;

@@ -5,14 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using LastMaster = Last.Data.Master;
 
-using Last.Definition;
-using Last.Effect;
 using Last.Message;
-using Last.Node;
 using Last.Entity.Field;
-using Last.SimpleAnimation;
-using Last.SimpleAnimation.Battle;
-using Last.Sound;
 
 namespace Last.Battle
 {

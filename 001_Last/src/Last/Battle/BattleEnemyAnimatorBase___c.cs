@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Battle;
-using Last.Battle.Staging;
 using Last.Data.Master;
 using Last.Defaine.Master;
 

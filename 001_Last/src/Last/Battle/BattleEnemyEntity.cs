@@ -91,7 +91,7 @@ public class BattleEnemyEntity : BattleSpriteEntity
 
 	[CallerCount(11834)]
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 11858, XrefRangeStart = 24, XrefRangeEnd = 11858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void AwakeChild()
+	protected override unsafe void AwakeChild()
 	{
 		// The looked-up pointer is unused; the call only serves to throw on a dead wrapper.
 		nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -104,7 +104,7 @@ public class BattleEnemyEntity : BattleSpriteEntity
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636694, XrefRangeEnd = 636699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void UpdateZPosition()
+	protected override unsafe void UpdateZPosition()
 	{
 		nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc;

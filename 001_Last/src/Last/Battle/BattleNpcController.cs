@@ -3,7 +3,6 @@ using Last.Data.Master;
 using Last.Management;
 using System.Collections.Generic;
 using UnityEngine;
-using Cute;
 
 namespace Last.Battle
 {

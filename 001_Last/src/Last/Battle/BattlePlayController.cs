@@ -8,8 +8,6 @@ using Last.Data.User;
 using Last.Management;
 using Last.Map;
 using Last.OutGame;
-using Last.StatusEffect;
-using Last.StoryCutScene.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -369,7 +369,7 @@ public class BattlePlayerEntity : BattleSpriteEntity
 
     [CallerCount(11834)]
     [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 11858, XrefRangeStart = 24, XrefRangeEnd = 11858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void AwakeChild()
+    protected override unsafe void AwakeChild()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr exc = default(IntPtr);

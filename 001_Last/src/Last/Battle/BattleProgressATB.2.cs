@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Effect;
 using Last.Management;
 using Last.Map;
 using Last.UI;

@@ -11,7 +11,6 @@ using Last.Battle;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Defines;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,14 +1,12 @@
 using Last;
 using Last.Battle;
 using Last.Data.Master;
-using Last.Effect;
 using Last.Management;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Last.Data;
 using UnityEngine.UI;
-using Last.Battle.Utility;
 
 namespace Last.Battle
 {

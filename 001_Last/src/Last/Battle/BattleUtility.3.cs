@@ -7,9 +7,6 @@ using Last.Data.Master;
 using Last.Management;
 using Last.Data;
 using Last.Debugs;
-using Last.Common;
-using Last.Data.Foragings;
-using Last.Messages;
 
 namespace Last.Battle
 {

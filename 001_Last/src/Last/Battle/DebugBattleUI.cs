@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UISystem;
 namespace Last.Battle
 {
 	public class DebugBattleUI : MonoBehaviour

@@ -9,8 +9,6 @@ using Last.Data;
 using Last.Data.User;
 using Last.Management;
 using Last.Message;
-using Last.Serifu;
-using Last.Special;
 using Last.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;

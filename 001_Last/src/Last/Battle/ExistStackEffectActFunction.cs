@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Management;
 using Last.Data.Master;
-using Cute;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 

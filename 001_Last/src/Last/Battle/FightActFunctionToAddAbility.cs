@@ -11,7 +11,6 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Systems;
 using Last.UI;
-using Last.Utility;
 using UnityEngine;
 
 namespace Last.Battle;

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Message;
-using Last.Rogue;
-using Last.Rogue.Sugoroku;
 using Last.UI.KeyInput;
 using UnityEngine;
 

@@ -4,7 +4,7 @@ namespace Last.Battle
 {
 	public class PairSkillConditionFunction : BattleConditionFunction
 	{
-		protected override void Start()
+		public override void Start()
 		{
 			bool hasUnit = false;
 			// Only conditions already flagged with Self or Ally take part; if none qualify,
@@ -53,7 +53,7 @@ namespace Last.Battle
 			}
 		}
 
-		protected override void Update()
+		public override void Update()
 		{
 			bool hasUnit = false;
 			List<FunctionConditionData> list = this._updateConditions.FindAll((FunctionConditionData f) => (f.notAffectTarget & (BattleConditionTarget.Self | BattleConditionTarget.Ally)) != BattleConditionTarget.None);

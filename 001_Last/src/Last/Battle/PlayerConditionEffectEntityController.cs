@@ -13,7 +13,6 @@ using Il2CppInterop.Common.Attributes;
 using Object = UnityEngine.Object;
 using Cysharp.Threading.Tasks;
 using Last.Data.Master;
-using Last.Utility;
 
 
 namespace Last.Battle

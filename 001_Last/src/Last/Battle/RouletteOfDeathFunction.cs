@@ -4,12 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
-using Last.Defines;
-using Last.Effect;
-using Last.Effect.Global;
 using Last.Management;
 using Last.UI;
-using Last.UI.Battle2024;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 

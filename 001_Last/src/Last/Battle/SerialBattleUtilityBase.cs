@@ -12,7 +12,6 @@ using Last.Data.Master;
 using Last.Systems;
 using Last.Data.User;
 using Last.Data;
-using Last.Mission;
 using UnityEngine;
 
 namespace Last.Battle

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
-using Last.Effect;
-using Last.Entities;
 using Last.Management;
 
 namespace Last.Battle;

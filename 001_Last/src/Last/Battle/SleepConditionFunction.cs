@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Last.Data.Master;
-using Last.Effect;
 using Last.Management;
 
 namespace Last.Battle;

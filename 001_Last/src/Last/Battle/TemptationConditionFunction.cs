@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
-using Last.Data.Battle;
-using Last.Effect;
 using Last.Entity;
 using Last.Management;
 using Last.Systems;

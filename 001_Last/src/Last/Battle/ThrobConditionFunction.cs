@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Data;
-using Last.Data.Battle;
 using Last.Entity;
 using Last.Management;
 using UnityEngine;

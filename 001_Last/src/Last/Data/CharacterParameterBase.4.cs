@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
-using Last.LayoutController;
 using Last.Management;
 using Last.UI.KeyInput;
 using UnityEngine;

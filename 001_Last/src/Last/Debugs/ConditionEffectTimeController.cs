@@ -1,22 +1,17 @@
 using System.Collections.Generic;
 using Last.Map;
 using Last.Data.Master;
-using Last.Data.Master.Filters;
 using Last.UI;
 using Last.UI.KeyInput;
 using Last.Data;
-using Last.Localization;
 using Last.Message;
-using Last.Story;
 using Last.Management;
-using Last.StateMachine;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Cysharp.Text;
 using DG.Tweening;
 using Last.Battle;
-using Last.Random;
 using Last.Scene;
 using Collections.Pooled.Generic;
 

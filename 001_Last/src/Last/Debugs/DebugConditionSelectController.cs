@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Battle;
 using Last.Data.Master;
-using Last.Managers;
-using Last.Story.Scenario;
 using UnityEngine;
 using UnityEngine.UI;
 

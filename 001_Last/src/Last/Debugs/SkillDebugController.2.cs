@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Last.Battle;
-using Last.Data.Culture;
-using Last.Data.Cultures;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Flag;
-using Last.Utility;
 using UnityEngine;
 
 namespace Last.Debugs;

@@ -1,20 +1,15 @@
 using Last.Battle;
-using Last.BattleResult;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
-using Last.Defaine.Story;
-using Last.Defaine.System;
 using Last.Interpreter.Instructions;
-using Last.Interpreter.Instructions.Format;
+using static Last.Interpreter.Instructions.Format;
 using Last.Management;
 using Last.Map;
 using Last.Message;
 using Last.Systems;
-using Last.Systems.PointHistory;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.UI.NewUI;
 using UnityEngine;
 namespace Last.Interpreter
 {

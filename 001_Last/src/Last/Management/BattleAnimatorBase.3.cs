@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Battle.Effect;
 using Last.Data;
-using Last.MyPage;
 using UnityEngine;
 
 namespace Last.Management;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
-using Last.Data.Unit;
 using Last.Defaine;
 using Last.Management;
 using Last.UI;

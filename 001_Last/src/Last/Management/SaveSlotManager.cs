@@ -7,14 +7,12 @@ using UnityEngine;
 using System.Collections;
 using System.Threading.Tasks;
 using Last.Systems;
-using Last.Systems.FileOperation;
 using Last.UI.KeyInput;
 using Last.Data;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Define;
 
 #nullable disable
 

@@ -1,16 +1,9 @@
 using Cysharp.Threading.Tasks;
 using Last.Battle;
-using Last.Data.Battle;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Data.User.UserData;
 using Last.Defaine;
-using Last.Defaine.Battle;
 using Last.Defaine.User;
-using Last.Defaine.User.UserData;
-using Last.Definition;
-using Last.Definition.User;
-using Last.Localize;
 using Last.Management;
 using MessagePack;
 using MessagePack.Resolvers;

@@ -3,22 +3,17 @@ using Il2CppInterop.Runtime.Attributes;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
-using Last.Management.CorpsClient;
-using Last.Management.OwnedCharacterClient;
-using Last.Management.OwnedItemClient;
+using static Last.Management.CorpsClient;
+using static Last.Management.OwnedCharacterClient;
+using static Last.Management.OwnedItemClient;
 using Last.UI;
-using Last.Utility;
 using MessagePack;
 using MessagePack.Resolvers;
 using UnityEngine;
 using UniRx;
 using Cysharp.Threading.Tasks;
-using Last.OverSeer;
-using Last.Systemtalk;
 using Last.Data;
-using Last.Systemtalk.Hint;
 using Last.Entity.Field;
-using Last.DeadName;
 using Steamworks;
 
 namespace Last.Management

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
-using Last.Input;
 using Last.Systems;
 using UnityEngine;
 using UnityEngine.UI;

@@ -4,11 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Battle;
 using Last.Data.Master;
-using Last.Data.User.Party;
 using Last.Defaine;
 using Last.Defaine.Master;
-using Last.DefaultData;
-using Last.UI.Information;
 using Last.UI.KeyInput;
 using UnityEngine;
 

@@ -10,11 +10,7 @@ using Last.Battle;
 using Last.Battle.Calc;
 using Last.Data;
 using Last.Data.Master;
-using Last.Data.MultiWeapon;
 using Last.Data.User;
-using Last.Defense;
-using Last.Definition;
-using Last.Encyclopedia;
 using Last.Management;
 using UnityEngine;
 

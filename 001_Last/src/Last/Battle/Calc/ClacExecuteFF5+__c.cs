@@ -12,12 +12,7 @@ using Last;
 using Last.Management;
 using System.Runtime.CompilerServices;
 using Last.Battle;
-using Last.Battle.Skill;
-using Last.Battle.summon;
-using Last.Data.Battle;
-using Last.Data.Family;
 using Last.Data;
-using Last.Data.User.Unison;
 using Il2CppInterop.Common.Attributes;
 
 namespace Last.Battle.Calc{

@@ -6,13 +6,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Battle;
-using Last.Battle.Processor;
-using Last.Battle.Unit;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
 using Last.UI;
-using Last.UI.BattleDetail;
 using UnityEngine;
 
 #nullable disable

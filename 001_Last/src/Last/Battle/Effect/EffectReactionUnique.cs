@@ -25,7 +25,7 @@ namespace Last.Battle.Effect
 			this.initFixedTime = Time.fixedTime;
 		}
 
-		protected override void EndReactionTransform(Transform target)
+		public override void EndReactionTransform(Transform target)
 		{
 			base.EndReactionTransform(target);
 		}

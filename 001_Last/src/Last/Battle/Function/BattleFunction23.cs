@@ -7,13 +7,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Last.Message;
 using Last.Battle.Function;
-using Last.Encounter;
-using Last.Entity.Battle;
 using Last.Management;
 using Last.UI;
 using Last.Systems;
 using Last.Battle;
-using Last.Master;
 
 namespace Last.Battle.Function;
 

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
 using Last.Message;
-using Last.Sheet.Local;
 using UnityEngine;
 
 namespace Last.Battle.Function

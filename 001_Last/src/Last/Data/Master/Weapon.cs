@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Last.Information;
 using Last.Management;
 
 namespace Last.Data.Master

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Last.Data.Master;
-using Last.Data.PlayerSave;
 using Last.Defaine;
-using Last.Mode.Battle;
 using Last.Message;
 using UnityEngine;
 

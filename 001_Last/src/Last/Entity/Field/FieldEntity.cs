@@ -6,13 +6,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Effect.FieldFilter;
-using Last.EitherFieldModel;
 using Last.Management;
 using Last.Map;
-using Last.Map.FieldEvent;
 using Last.Message;
-using Last.Utility;
 using UnityEngine;
 
 namespace Last.Entity.Field;

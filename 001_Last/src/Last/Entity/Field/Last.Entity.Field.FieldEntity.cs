@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Effect;
-using Last.Entity.Field.Battle;
 using Last.Map;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Threading.Tasks;

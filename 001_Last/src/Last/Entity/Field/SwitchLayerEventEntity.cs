@@ -6,9 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Last.Entity.Enemy;
 using Last.Map;
-using Last.Utility;
 using UnityEngine;
 
 namespace Last.Entity.Field;

@@ -1,4 +1,3 @@
-using Constant;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

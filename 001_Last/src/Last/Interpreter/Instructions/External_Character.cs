@@ -11,7 +11,6 @@ using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Interpreter.Instructions;
-using Last.Managemant;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 

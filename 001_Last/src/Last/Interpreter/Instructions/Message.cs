@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Management;
-using Last.Management.MessageSelectClient;
+using static Last.Management.MessageSelectClient;
 using Last.Systems;
 using Last.Systems.Message;
 using UnityEngine;

@@ -1,5 +1,5 @@
 using System;
-using SeadSound;
+using static SeadSound;
 using UnityEngine;
 
 namespace Last.Management.Audio

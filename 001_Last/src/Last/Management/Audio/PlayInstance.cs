@@ -5,7 +5,6 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Audio;
 using Last.Management;
 using Last.Management.Audio;
 

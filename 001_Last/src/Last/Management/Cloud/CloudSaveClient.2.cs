@@ -1,7 +1,6 @@
 using System;
 
 using Last.Data;
-using Last.Cloud;
 using Last.Systems;
 
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

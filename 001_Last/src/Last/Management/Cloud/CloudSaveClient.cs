@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 #nullable disable
 
-using Last.Defines;
 using Last.Management;
 using Last.Data.User;
 using Last.Data;

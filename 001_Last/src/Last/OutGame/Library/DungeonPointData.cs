@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem.Collections.Generic;
-using Last.OutGame.Library.Event;
 
 namespace Last.OutGame.Library
 {

@@ -5,7 +5,6 @@ using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
-using Last.OutGame.Encyclopedia;
 using Last.UI;
 using Last.UI.KeyInput;
 using UnityEngine;

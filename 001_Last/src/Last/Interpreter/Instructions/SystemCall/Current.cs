@@ -1,5 +1,4 @@
 using UnityEngine;
-using Script;
 
 namespace Last.Interpreter.Instructions.SystemCall
 {
