@@ -1,37 +1,24 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Last.Interpreter.SubSystem;
 using Last.Systems.Camera;
 using Last.UI.Message;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Last.Battle.Lottery;
 using Last.Battle;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.GoogleAd;
-using Last.Inventory;
 using Last.Map;
-using Last.Machine.Parts;
-using Last.Managers;
-using Last.Navigation;
-using Last.Pc.RaisingMachine;
-using Last.Roulette;
-using Last.Story;
-using Last.System;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.UI.SubCanvasSettings;
 using UnityEngine.InputSystem;
 using Last.Data;
-using Last.Systems.CharacterStatus;
 using Type = Last.Systems.Camera.Shaker.Type;
 
 namespace Last.Interpreter.Instructions;
 
-    public abstract class External
+    public abstract partial class External
     {
-        public abstract class Misc
+        public abstract partial class Misc
         {
             // 変数宣言
             public static string kChangeMap = "Map変更";
