@@ -16,7 +16,6 @@ using Last.Data.Master;
 using Last.Battle;
 using AssetBundles;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Last.Systems.AtbBattle;
 using UnityEngine.UI;
 using Last.Map;
 

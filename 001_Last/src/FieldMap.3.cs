@@ -13,35 +13,17 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using Last;
-using Last.Blueprint;
-using Last.Core;
 using Last.Data;
 using Last.Data.Master;
 using Last.Debugs;
 using Last.Defaine;
-using Last.Definition;
-using Last.Emotion;
-using Last.Entitas;
-using Last.Entitas.Components;
-using Last.Functional;
-using Last.Junks;
-using Last.Loader;
-using Last.Locale;
-using Last.Localize;
 using Last.Management;
 using Last.Map;
 using Last.Message;
-using Last.Napoleon;
 using Last.Scene;
-using Last.Scene.Tweens;
-using Last.Shader;
-using Last.Spine;
-using Last.System;
 using Last.Systems;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.Utility;
-using Last.Utils;
 
 public partial class FieldMap : SubSceneBase
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Game;
-using Game.Gameplay;
-using Game.Menu;
-using Game.UI.MockUi;
-using Game.UI.Overlay;
 using UnityEngine;
 
 public class UiMockScene : MonoBehaviour

@@ -1,15 +1,12 @@
 using CriWare.Assets;
 using CriWare.Sound;
 using Last;
-using Last.Backlog;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
 using Last.Map;
 using Last.Message;
-using Last.Navigation;
-using Last.System;
 using Last.UI.KeyInput;
 using TMPro;
 using UnityEngine;

@@ -9,14 +9,8 @@ using Il2CppSystem;
 using Last.UI;
 using Last.Data.User;
 using Last.Message;
-using Last.Effect;
-using Last.UI.NewPartsDefinitive;
-using Last.Systems.FairyAction;
-using Last.UI.Tutorial;
 using UnityEngine;
 using SystemIO = global::System.IO;
-using Last.Defense;
-using Last.GimmickSequence;
 using Last.Battle;
 using UnityEngine.InputSystem;
 using Il2CppSystem.Collections;
@@ -24,7 +18,6 @@ using Il2CppCollections = Il2CppSystem.Collections.Generic;
 using Il2Cpp = Il2CppSystem;
 using UnityEngine.Events;
 using Last.Data.Master;
-using Last.Story;
 using Last.Data;
 
 namespace BrileTro

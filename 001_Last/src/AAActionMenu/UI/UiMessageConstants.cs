@@ -1,29 +1,10 @@
 using System;
 
 using Il2Cpp;
-using Il2CppActionAdventure.Battle;
-using Il2CppActionAdventure.Dungeon;
-using Il2CppActionAdventure.DungeonCrawler;
-using Il2CppActionAdventure.DungeonCrawler.StatusCondition;
-using Il2CppActionAdventure.Event;
-using Il2CppActionAdventure.Extra;
-using Il2CppActionAdventure.Field;
-using Il2CppActionAdventure.Item;
-using Il2CppActionAdventure.PartyMenu;
-using Il2CppActionAdventure.Save;
-using Il2CppActionAdventure.Shop;
-using Il2CppActionAdventure.Shop.PurchaseOffer;
-using Il2CppActionAdventure.Sound;
-using Il2CppActionAdventure.Title;
-using Il2CppActionAdventure.Title.SaveManagement;
-using Il2CppActionAdventure.Title.StartMenu;
-using Il2CppActionAdventure.Utility;
 using Il2CppCriMana;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using G = GlobalDataManager;
-using AAActionMenu.Patches;
-using AAActionMenu.Functions;
 
 namespace AAActionMenu.UI
 {

@@ -1,4 +1,3 @@
-using BrileTro.Sound.Se;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;

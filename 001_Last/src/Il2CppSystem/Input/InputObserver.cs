@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Input.KeyConfig.KeyValue;
+using static Il2CppSystem.Input.KeyConfig.KeyValue;
 using UnityEngine;
 using UnityEngine.InputSystem;
 

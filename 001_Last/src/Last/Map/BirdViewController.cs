@@ -1,10 +1,6 @@
 using Last.Data.Master;
-using Last.Entity.AssetStructure;
 using Last.Entity.Field;
-using Last.Localization;
-using Last.Managers;
 using Last.Management;
-using Last.Transportation;
 using Last.UI.Common;
 using Last.UI.KeyInput;
 using LastGrantMenu;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Entity.Field;
 using Last.Management;
-using Last.Story;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,15 +1,12 @@
 using System;
 using Last.Management;
 using Last.Defaine;
-using Last.Room;
-using Last.Room.Picture;
 using ProgramState = Last.Management.Program.State;
 using GameSceneType = Last.Management.Scene.Type;
 using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
 using Last.Map;
-using Last.Effect;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
@@ -24,7 +21,6 @@ using static Last.Defaine.Address;
 using Last.Message;
 using Last.Systems;
 using Last.Data;
-using Last.Presentation;
 using Last.Data.Master;
 using Il2CppSystem.Xml;
 

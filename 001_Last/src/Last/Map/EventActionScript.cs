@@ -3,15 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using Last.Management;
 using Last.Defaine;
-using Last.Room;
-using Last.Room.Picture;
 using ProgramState = Last.Management.Program.State;
 using GameSceneType = Last.Management.Scene.Type;
 using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
 using Last.Map;
-using Last.Effect;
 
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
@@ -25,7 +22,6 @@ using static Last.Defaine.Address;
 using Last.Message;
 using Last.Systems;
 using Last.Data;
-using Last.Presentation;
 using Last.Data.Master;
 using Il2CppSystem.Xml;
 namespace Last.Map

@@ -10,8 +10,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Startup;
-using Last.EnemyParty;
-using Last.Data.Map;
 using Last.Data.Master;
 using Last.Management;
 using Last.Map;

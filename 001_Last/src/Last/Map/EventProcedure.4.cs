@@ -8,11 +8,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Effect;
 using Last.Management;
 using Last.Map.Event;
 using Last.UI.KeyInput;
-using Last.UI.NewUI;
 using UnityEngine;
 
 namespace Last.Map;

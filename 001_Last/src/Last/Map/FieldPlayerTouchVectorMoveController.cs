@@ -10,24 +10,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Last;
-using Last.Blueprint;
 using Last.Data;
 using Last.Data.Master;
-using Last.Entity.Thread;
-using Last.Localization;
 using Last.Management;
-using Last.Map.Osiris;
 using Last.Message;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.UI.Skin;
-using Last.Data.Model;
-using Last.Data.Player;
-using Last.Encode;
-using Last.Defaine.System;
-using Last.Definition;
-using Last.Entity.Field.Osiris;
-using Last.Networking;
 
 namespace Last.Map
 {

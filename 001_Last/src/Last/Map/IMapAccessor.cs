@@ -12,7 +12,7 @@ using Last.Data;
 using Last.Data.Master;
 using Last.Entity.Field;
 using Last.Map.Filter;
-using LayerSetting;
+using static LayerSetting;
 using State;
 using UnityEngine;
 

@@ -13,9 +13,6 @@ using Last.Entity.Field;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Last.Systems;
-using Last.ActMap.Stateable;
-using Last.Blueprint;
-using Last.Utility;
 
 namespace Last.Map {
     public partial class FieldController : Il2CppSystem.Object {

@@ -14,11 +14,8 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
 using Last.Message;
-using Last.Sound;
-using Last.Sound.Se;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.Util;
 using UnityEngine;
 
 namespace Last.Map;

@@ -1,15 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using Last.Effect;
 using Last.Entity.Field;
 using Last.Management;
-using Last.Map.Internal;
 using Last.UI;
-using Last.UI.Battle;
 using Last.UI.KeyInput;
-using Last.UI.NoticeBoard;
-using Last.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

@@ -6,7 +6,6 @@ using Il2CppSystem.Collections.Generic;
 using Last.UI;
 using Last.UI.Common.Map;
 using Last.UI.KeyInput;
-using Last.Defaine.InteractiveIcon;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -10,20 +10,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Last;
-using Last.Blueprint;
 using Last.Data;
 using Last.Data.Master;
-using Last.Data.Player;
-using Last.Data.Sequence;
-using Last.Definition;
-using Last.Entity.Thread;
-using Last.Localization;
 using Last.Management;
 using Last.Message;
-using Last.Networking;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.UI.Skin;
 
 namespace Last.Map
 {

@@ -12,18 +12,10 @@ using Last.Battle;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
-using Last.Utility;
 using Last.Entity.Field;
 using Module.Weather;
-using Last.Defaine.Net;
-using Last.Scenario;
-using Last.Transaction;
-using Last.Story;
-using Last.Map.Field;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.Effect;
-using Last.Manager.DelegateCaller;
 using Last.UI.Gps;
 namespace Last.Map;
 

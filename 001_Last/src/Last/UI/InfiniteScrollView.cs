@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UI;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,9 +1,6 @@
 using Il2CppInterop.Runtime.Injection;
 using Last.Data.Master;
 using Last.Management;
-using Last.Navigation;
-using Last.Network;
-using Last.StateMachine.Internal;
 using Last.Systems;
 using System;
 using System.Collections;

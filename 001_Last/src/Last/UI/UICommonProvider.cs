@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
-using Last.HUD.Common.Gauge;
 using Last.Management;
 using UnityEngine;
 using UnityEngine.UI;

@@ -7,11 +7,9 @@ using Cysharp.Threading.Tasks;
 using Last.UI.KeyInput;
 using Last.UI;
 using Last.Management;
-using Last.FilterScript;
 using Doozy.Runtime.UIManager;
 using Doozy.Runtime.UIManager.Components;
 using Doozy.Runtime.UIManager.Containers;
-using Last.Defe;
 
 namespace Last.UI
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
-using Misc.MiscAssetDesc;
+using static Misc.MiscAssetDesc;
 
 namespace Last.Map.Attribute;
 

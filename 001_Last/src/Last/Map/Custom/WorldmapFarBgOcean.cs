@@ -1,5 +1,5 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MapUtility;
+using static MapUtility;
 using UnityEngine;
 
 namespace Last.Map.Custom

@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Definition;
 using Last.Systems;
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 using System;
-using Last.Battle.BattleExtraDesc;
+using static Last.Battle.BattleExtraDesc;
 using Last.Data.Master;
 using Last.Management;
 

@@ -7,10 +7,7 @@ using UnityEngine.Events;
 #if UNITY_ANDROID
 using UnityEngine.Android;
 #endif
-using Last.Effect;
-using Last.ExtraSystem;
 using Last.Message;
-using Last.Serialize;
 using Last.Management;
 using Last.Map;
 using Last.Defaine;

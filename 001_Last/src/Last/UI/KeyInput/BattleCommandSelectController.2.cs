@@ -1,6 +1,5 @@
 using Last.Data;
 using Last.Data.Master;
-using Last.UI.NewBattle;
 using UnityEngine;
 
 namespace Last.UI.KeyInput;

@@ -12,7 +12,6 @@ using Last.Battle;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
-using Last.UI.BindAction;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -9,7 +9,6 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
 using Last.Management;
-using Last.UI.NewBattleUI;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

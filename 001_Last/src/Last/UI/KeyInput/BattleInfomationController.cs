@@ -2,7 +2,6 @@ using Cysharp.Threading.Tasks;
 using Last.Battle;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Definition;
 using Last.Management;
 using Last.Message;
 using System;

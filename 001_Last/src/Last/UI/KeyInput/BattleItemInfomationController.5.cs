@@ -2,12 +2,10 @@ using System;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using UnityEngine.UI;
-using Last.UI.NouvelleUI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using Last.Management;
 using static Last.Data.User.PlayerData.BarrackData;
-using UI.NouvelleUI;
 using Last.Data.Master;
 using static Last.Management.EquipmentManager;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Last.Data.Master;
 using Last.Data;
 using Last.Management;
-using Last.UI.Status;
 using Last.UI;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.User;
-using Last.Defines;
 using Last.Management;
 using Last.UI.KeyInput;
 using UnityEngine;

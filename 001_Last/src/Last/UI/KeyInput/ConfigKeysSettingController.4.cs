@@ -11,10 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
 using Last.Data.User;
 using Last.Defaine;
-using Last.Input;
 using Last.Management;
-using Last.UI.Control;
-using Last.UI.KeyAssign;
 using UnityEngine;
 
 namespace Last.UI.KeyInput;

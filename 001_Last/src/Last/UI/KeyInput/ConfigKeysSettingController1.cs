@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Last.Systems;
-using Last.Utility;
 using Common;
 using System.Collections.Generic;
 using Last.Data.Master;
@@ -11,10 +10,7 @@ using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.SceneManagement;
 using Last.Management;
 using Last.Data;
-using Last.Sound.Voice;
 using Constants;
-using Last.Utility.Font;
-using Last.UI.Input;
 using Last.UI;
 using UnityEngine.InputSystem.Controls;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using Last.Data;
 using Last.Data.User;
-using Last.Defines;
 using Last.Management;
 using Last.Systems;
 using UnityEngine;

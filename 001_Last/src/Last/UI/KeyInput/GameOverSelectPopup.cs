@@ -7,7 +7,6 @@ using Last.Data.User;
 using Last.Defaine;
 using Last.Management;
 using Last.Message;
-using Last.UI.NaviCutIn;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;

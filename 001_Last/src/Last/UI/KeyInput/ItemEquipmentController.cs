@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-using Last.Address;
 using Last.Management;
 using Last.Data;
 using Last.Data.Master;

@@ -4,15 +4,10 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnitySystem.Localization;
-using Last.Definition;
 using Last.Management;
 using Last.Data.Master;
-using Last.StateMachine;
 using Cysharp.Threading.Tasks;
-using Last.Utility;
 using Last.Defaine;
-using Last.UI.Tween;
-using Last.UI.Event;
 
 #nullable enable
 

@@ -8,18 +8,10 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
-using Last.Data.PlayerFile;
-using Last.Data.UserSetting;
 using Last.Defaine;
-using Last.Defaine.Battle;
-using Last.Defaine.Gimmick;
-using Last.Defaine.Physicis;
 using Last.Entity.Field;
-using Last.Interface;
 using Last.Management;
-using Last.Manager;
 using Last.Map;
-using Last.Sound;
 using UnityEngine;
 
 namespace Last.UI.KeyInput

@@ -7,9 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
 using Last.Data.Master;
-using Last.Data.PlayerFile;
 using Last.Management;
-using Last.Master;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,7 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Last.Data.User;
-using Last.Localization;
 using Last.Management;
 using Last.Systems;
 using UnityEngine;

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Last.Data;
 using Last.Management;
 using Last.Systems;
-using Last.UI.Binder;
 using Last.UI.KeyInput;
 using Serial.Template.UI.KeyInput;
 using Il2CppInterop.Common.Attributes;

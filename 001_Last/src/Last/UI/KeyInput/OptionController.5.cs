@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Last.Audio;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;

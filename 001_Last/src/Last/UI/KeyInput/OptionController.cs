@@ -5,16 +5,9 @@ using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
-using Last.Audio;
-using Last.Localization;
 using Last.Management;
-using Last.Utility;
-using Last.Systems.Generic;
 using Last.Systems;
-using Last.Systems.Visual;
-using Last.Systems.Story;
 using Last.Message;
-using Last.Menu;
 using Last.UI.KeyInput;
 
 namespace Last.UI.KeyInput

@@ -8,11 +8,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Def;
-using Last.Localization.Message;
 using Last.Message;
 using Last.Systems;
-using Last.UI.Window;
 using UnityEngine;
 
 namespace Last.UI.KeyInput

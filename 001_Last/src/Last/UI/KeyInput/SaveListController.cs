@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Common;
+using Il2CppSystem.Common;
 using Last.Management;
 using UnityEngine;
 

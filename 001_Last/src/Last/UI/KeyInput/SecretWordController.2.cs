@@ -1,10 +1,8 @@
 namespace Last.UI.KeyInput;
 
-using Last.Localization;
 using Last.Map;
 using Last.Management;
 using Last.Message;
-using Last.StateKeyControl;
 using UnityEngine;
 
 public partial class SecretWordController : SecretWordControllerBase

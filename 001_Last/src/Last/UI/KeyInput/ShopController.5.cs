@@ -4,7 +4,6 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Entity.Field;
 using Last.Management;
-using Last.UI.NewUsualMessageWindow;
 using Last.UI.Touch;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Common;
+using Il2CppSystem.Common;
 using UnityEngine;
 using Last.Defaine.Master;
 

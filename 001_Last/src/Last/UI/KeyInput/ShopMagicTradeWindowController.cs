@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
-using System.Common;
+using Il2CppSystem.Common;
 
 using Last.Data.Master;
 

@@ -8,7 +8,6 @@ using Last.Data.User;
 using Last.Defaine;
 using Last.Management;
 using Last.Message;
-using Last.Villager;
 using UnityEngine;
 using UnityEngine.U2D;
 

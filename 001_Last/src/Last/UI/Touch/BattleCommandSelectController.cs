@@ -2,7 +2,6 @@
 using System.Runtime.CompilerServices;
 using Battle;
 using Last.Battle;
-using Last.Effect;
 using Last.Management;
 using UnityEngine;
 

@@ -8,10 +8,7 @@ using System.Runtime.CompilerServices;
 using Last.Data;
 using Last.Data.Master;
 using Last.Management;
-using Last.Model;
 using Last.Systems;
-using Last.Systems.BattleScenario;
-using Last.Utility;
 using UnityEngine;
 
 namespace Last.UI.Touch;

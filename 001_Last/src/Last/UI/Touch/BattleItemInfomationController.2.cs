@@ -3,18 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using DG.Tweening;
-using Last.Blackboard;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine.UI;
-using Last.Effect;
 using Last.Map;
 using Last.Message;
-using Last.Sound;
 using Last.UI.KeyInput;
-using Last.UI.NameDefine;
-using Last.Utility;
 using UnityEngine;
 using UnityEngine.UI;
 

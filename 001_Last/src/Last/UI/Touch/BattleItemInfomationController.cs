@@ -12,7 +12,6 @@ using Last.Management;
 using Last.UI.KeyInput;
 using Last.Message;
 using Last.Systems.Message;
-using Last.UI.NonConvert;
 
 namespace Last.UI.Touch
 {

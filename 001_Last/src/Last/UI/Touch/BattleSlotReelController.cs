@@ -1,5 +1,4 @@
 using System;
-using Cutscene;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -7,13 +6,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
-using Last.Data.Subscription;
 using Last.Data.User;
 using Last.Defaine;
 using Last.Entity.Field;
 using Last.Management;
 using Last.Scene;
-using UI.Common;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -7,13 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
-using Last.PartsController;
-using Last.ScenarioConverter;
 using Last.UI.KeyInput;
-using Last.UI.NewContent;
-using Last.UI.RT3;
 using TMPro;
-using UI;
 
 namespace Last.UI.Touch
 {

@@ -7,8 +7,6 @@ using Last;
 using Last.Data;
 using Last.Data.Master;
 using Last.Defaine;
-using Last.Defaine.Ui;
-using Last.Sound;
 using Last.UI;
 using Last.UI.Touch;
 using UnityEngine;

@@ -4,8 +4,6 @@ using System;
 using Last.Data.Master;
 using Last.Management;
 using Last.UI.Touch;
-using Last.UI.Touch.Icon;
-using Last.UI.Touch.Status;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

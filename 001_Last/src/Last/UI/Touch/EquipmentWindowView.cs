@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Definition;
-using Last.Definition.Gimmick;
 using Last.Management;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Last.Common;
 using Last.Data;
 using Last.Data.Master;
 using Il2CppInterop.Common.Attributes;

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Localization;
-using Last.Optimization;
 using UnityEngine;
 using UnityEngine.UI;
 

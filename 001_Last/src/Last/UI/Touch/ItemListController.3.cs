@@ -2,27 +2,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using Last.Addressable;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Definition;
 using Last.UI.KeyInput;
-using Last.UI.NEW;
-using Last.UI.Tween;
-using Last.Utility;
 using MessagePack;
 using UnityEngine.Events;
 using Last.Defaine;
 using UnityEngine.EventSystems;
-using Last.Data.User.Database;
-using Last.UI.Contents;
-using Last.UI.Sound;
 using Last.Systems;
 using UnityEngine.UI;
 using UnityEngine;
-using Last.Managers;
 using Last.Map;
-using Last.ProductLocalize;
 using Last.UI;
 
 #nullable disable

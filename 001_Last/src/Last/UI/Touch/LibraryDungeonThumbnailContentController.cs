@@ -10,7 +10,6 @@ using Last.Data.Master;
 using Last.Management;
 using Last.OutGame;
 using Last.OutGame.Library;
-using Last.Test;
 using Last.UI.KeyInput;
 using UnityEngine;
 

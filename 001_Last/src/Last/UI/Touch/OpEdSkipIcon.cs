@@ -1,11 +1,8 @@
 using System;
 using Last.Data.Master;
-using Last.Defines;
 using Last.Systems;
 using Last.UI;
 using Last.UI.KeyInput;
-using Last.UI.NonSerialize;
-using Last.UI.UI_COMMON;
 using UnityEngine;
 using UnityEngine.UI;
 

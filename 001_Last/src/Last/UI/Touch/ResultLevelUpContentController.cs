@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Last.Data.BattleResultData;
+using static Last.Data.BattleResultData;
 using Last.Data.User;
 using UnityEngine;
 

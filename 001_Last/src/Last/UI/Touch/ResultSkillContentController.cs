@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Last.Data.BattleResultData;
+using static Last.Data.BattleResultData;
 using Last.Data.Master;
 using Last.Data.User;
 using UnityEngine;

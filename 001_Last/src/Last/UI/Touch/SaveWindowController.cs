@@ -10,7 +10,6 @@ using Cysharp.Threading.Tasks;
 using Last.Data;
 using Last.Management;
 using Last.Systems;
-using Last.Sound;
 using Last.Defaine;
 
 namespace Last.UI.Touch

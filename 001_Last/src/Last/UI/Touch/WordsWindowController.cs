@@ -1,12 +1,9 @@
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Last.Audio;
 using Last.Data;
 using Last.Data.Master;
 using Last.Systems;
-using Last.Systems.Tutorial;
-using Last.Tutorial;
 using Last.UI.KeyInput;
 using System;
 using UnityEngine;

@@ -4,7 +4,6 @@ using Cysharp.Threading.Tasks;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Last.Data.Master;
-using Last.Data.MasterAsset;
 using Last.Data.User;
 using UnityEngine;
 using Il2CppInterop.Runtime;

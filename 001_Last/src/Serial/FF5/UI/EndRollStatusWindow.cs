@@ -10,9 +10,7 @@ using Last.Data.User;
 using Last.Systems;
 using Last.UI.KeyInput;
 using UnityEngine.UI;
-using Serial.Systems;
 using Last.Data.Master;
-using Serial.Template.Data;
 
 namespace Serial.FF5.UI
 {

@@ -10,8 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Last.Defines;
-using Last.Library;
 using Last.Management;
 using Last.UI.Common.Library;
 using UnityEngine;

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
-using Last.Models;
 using UnityEngine.Events;
 
 namespace Serial.Template.Management;

@@ -1,7 +1,6 @@
 using System;
 using Last.Defaine;
 using Last.Management;
-using Serial.Template.Defaine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

@@ -14,7 +14,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Systems.Serial;
 using UnityEngine;
 
 namespace Serial.Template.Management

@@ -1,4 +1,4 @@
-using Common.Easing;
+using static Common.Easing;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -6,12 +6,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using Serial.Template.UI.Battle;
 using Serial.Template.UI.Common;
 using Serial.Template.UI.Map;
-using Serial.Template.UI.Menu;
-using Serial.Template.UI.Title;
-using Serial.Template.UI.ViewState;
 namespace Serial.FF5.UI.Common;
 
 /// <summary>

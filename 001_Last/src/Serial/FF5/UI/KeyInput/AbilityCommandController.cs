@@ -1,6 +1,5 @@
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Entity.Dialog;
 using Last.UI;
 using Last.UI.KeyInput;
 using Serial.FF5.UI.KeyInput;

@@ -1,7 +1,6 @@
 using System;
 using Serial.Template;
 using Serial.Template.UI.KeyInput;
-using Serial.Template.UI.ValueVariable;
 using UnityEngine;
 
 namespace Serial.FF5.UI.KeyInput

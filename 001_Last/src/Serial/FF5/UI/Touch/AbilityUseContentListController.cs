@@ -11,7 +11,6 @@ using Last.Systems;
 using Last.Data.Master;
 using Last.UI;
 using Last.UI.Touch;
-using Last.Utility;
 using Last;
 using Cursor = Last.UI.Cursor;
 

@@ -10,7 +10,6 @@ using UnityEngine;
 using Last.Defaine.UI;
 using Last.Entity.Field;
 using Last.Map;
-using Last.Sound;
 using Last.UI.KeyInput;
 using Object = Il2CppSystem.Object;
 

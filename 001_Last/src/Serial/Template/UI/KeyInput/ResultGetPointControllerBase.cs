@@ -11,7 +11,6 @@ using Last.Data;
 using Last.Defaine.UI;
 using Last.Entity.Field;
 using Last.Map;
-using Last.Sound;
 using Last.UI.KeyInput;
 using Object = Il2CppSystem.Object;
 
