@@ -27,7 +27,7 @@ namespace Serial
         {
         }
 
-        private void SetupProvider(Serial.Template.Management.IProvider provider)
+        private void SetupProvider(Serial.IProvider provider)
         {
             // Each check runs on its own. A provider whose instance matches several of these types
             // fills every matching property. One that matches none is ignored. Registering a
@@ -46,7 +46,7 @@ namespace Serial
         /// Assigns through the callback only when Instance() returns a non-null object of type T.
         /// Otherwise nothing changes, so a null instance never clears a provider stored earlier.
         /// </summary>
-        private void CastInstance<T>(Serial.Template.Management.IProvider provider, Action<T> callback)
+        private void CastInstance<T>(Serial.IProvider provider, Action<T> callback)
         {
             // Called once for each type check, so eight times for every provider passed to
             // SetupProvider.

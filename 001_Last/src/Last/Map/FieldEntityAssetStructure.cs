@@ -70,7 +70,7 @@ namespace Last.Map
         /// The setter is private on the native side and is reached only through the runtime invoke
         /// below.
         /// </summary>
-        public unsafe global::Last.Map.SpriteAnimStructure SpriteAnimStructure
+        public unsafe global::SpriteAnimStructure SpriteAnimStructure
         {
             [CachedScanResults(RefRangeStart = 30074, RefRangeEnd = 30077, XrefRangeStart = 30074, XrefRangeEnd = 30077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(3)]
@@ -242,7 +242,7 @@ namespace Last.Map
             }
         }
 
-        public unsafe global::Last.Map.SpriteAnimStructure _SpriteAnimStructure_k__BackingField
+        public unsafe global::SpriteAnimStructure _SpriteAnimStructure_k__BackingField
         {
             get
             {

@@ -39,7 +39,7 @@ public class FieldNonPlayerControllerManager : Il2CppSystem.Object
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 330953, RefRangeEnd = 330955, XrefRangeStart = 330951, XrefRangeEnd = 330953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Init(Last.Map.IMapAccessor mapHandle, Last.Entity.Field.IEntityAccessor entityHandle)
+    public unsafe void Init(Last.Map.IMapAccessor mapHandle, Last.Map.IEntityAccessor entityHandle)
     {
         // The first call throws if this wrapper no longer has a native object behind it, before
         // any argument is converted; its result is discarded and fetched again for the invoke.
@@ -454,7 +454,7 @@ public class FieldNonPlayerControllerManager : Il2CppSystem.Object
     }
 
     
-    public unsafe Last.Entity.Field.IEntityAccessor entityHandle
+    public unsafe Last.Map.IEntityAccessor entityHandle
     {
         get {
             var __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -109,7 +109,7 @@ namespace Last.Map
             /// <summary>
             /// Cached predicate over load tasks used by LoadingCompleteStep.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<Last.Map.IAssetLoadTask, System.Boolean> __9__37_0
+            public static unsafe Il2CppSystem.Func<global::IAssetLoadTask, System.Boolean> __9__37_0
             {
                 get
                 {
@@ -145,7 +145,7 @@ namespace Last.Map
             /// <summary>
             /// Cached predicate over load tasks used by EntityLoadingCompleteStep.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<Last.Map.IAssetLoadTask, System.Boolean> __9__38_0
+            public static unsafe Il2CppSystem.Func<global::IAssetLoadTask, System.Boolean> __9__38_0
             {
                 get
                 {
@@ -254,7 +254,7 @@ namespace Last.Map
             /// <summary>
             /// Map package data captured when the iterator was created.
             /// </summary>
-            public unsafe Last.Map.AssetMapPackageData map
+            public unsafe global::AssetMapPackageData map
             {
                 get
                 {

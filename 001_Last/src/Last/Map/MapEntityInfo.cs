@@ -167,7 +167,7 @@ namespace Last.Map
         /// Reads the backing field straight from memory at its runtime offset, skipping the native
         /// getter.
         /// </summary>
-        public unsafe Last.Map.TileMapLayerGroupData _ObjectMap_k__BackingField
+        public unsafe global::TileMapLayerGroupData _ObjectMap_k__BackingField
         {
             get
             {
@@ -191,7 +191,7 @@ namespace Last.Map
         /// Same direct field access as above, for the object group array; a zero pointer reads back
         /// as null.
         /// </summary>
-        public unsafe Il2CppReferenceArray<Last.Map.MapObjectGroupData> _MapObjectGroupDatas_k__BackingField
+        public unsafe Il2CppReferenceArray<global::MapObjectGroupData> _MapObjectGroupDatas_k__BackingField
         {
             get
             {

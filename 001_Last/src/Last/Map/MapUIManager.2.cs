@@ -264,7 +264,7 @@ public partial class MapUIManager : global::Il2CppSystem.SingletonMonoBehaviour<
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 348396, XrefRangeEnd = 348397, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetupOverlayGps(global::Last.Map.AssetLoader loader)
+	public unsafe void SetupOverlayGps(global::AssetLoader loader)
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];

@@ -115,11 +115,11 @@ namespace Last.UI.Common
         /// <summary>
         /// Prefab生成に使用するInstantiateManager
         /// </summary>
-        Last.Management.InstantiateManager instantiateManager = default;
+        Last.Battle.InstantiateManager instantiateManager = default;
         /// <summary>
         /// 汎用的なダイアログ用
         /// </summary>
-        Last.UI.CommonPopup commonPopup;
+        Last.UI.KeyInput.CommonPopup commonPopup;
 
         /// <summary>
         /// 戦闘背景テクスチャの元情報

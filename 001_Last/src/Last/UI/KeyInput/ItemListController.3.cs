@@ -38,7 +38,7 @@ public partial class ItemListController : UnityEngine.MonoBehaviour
 
 	public System.Collections.Generic.List<int> sortIdList;
 
-	public System.Common.TimeFunction inputAction;
+	public Il2CppSystem.Common.TimeFunction inputAction;
 
 	public ItemWindowView parentView;
 

@@ -43,7 +43,7 @@ namespace Last.UI.KeyInput
                 return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SelectInit_b__27_16(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SelectInit_b__27_16(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -97,7 +97,7 @@ namespace Last.UI.KeyInput
                 return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SelectInit_b__27_19(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SelectInit_b__27_19(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -164,7 +164,7 @@ namespace Last.UI.KeyInput
                 return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SelectUpdate_b__28_2(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SelectUpdate_b__28_2(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -180,7 +180,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -197,7 +197,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_9(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_9(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -211,7 +211,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_10(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_10(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -241,7 +241,7 @@ namespace Last.UI.KeyInput
                 return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortSourceSelectUpdate_b__31_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectUpdate_b__31_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -255,7 +255,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortTargetSelectInit_b__33_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortTargetSelectInit_b__33_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -271,7 +271,7 @@ namespace Last.UI.KeyInput
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _SortTargetSelectInit_b__33_1(Serial.Template.UI.KeyInput.StatusWindowContentControllerBase v)
+            public unsafe bool _SortTargetSelectInit_b__33_1(Serial.Template.UI.StatusWindowContentControllerBase v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -303,7 +303,7 @@ namespace Last.UI.KeyInput
                 return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortTargetSelectUpdate_b__34_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortTargetSelectUpdate_b__34_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -319,7 +319,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortInit_b__36_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortInit_b__36_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;
@@ -335,7 +335,7 @@ namespace Last.UI.KeyInput
                 return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
-            public unsafe Serial.Template.UI.KeyInput.StatusWindowContentControllerBase _SortInit_b__36_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
+            public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortInit_b__36_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr value;

@@ -173,7 +173,7 @@ namespace Last.UI.KeyInput
         /// <summary>
         /// The view this controller drives; null until the native side assigns it.
         /// </summary>
-        public unsafe Last.OutGame.Library.LibraryDungeonView view
+        public unsafe Last.UI.KeyInput.LibraryDungeonView view
         {
             get
             {

@@ -77,7 +77,7 @@ public class LibraryDungeonListView : global::UnityEngine.MonoBehaviour
 	/// Scrolling list component, fetched through the native getter on each access; returns null
 	/// when unset.
 	/// </summary>
-	public unsafe global::Last.UI.KeyInput.InfiniteScrollView ScrollView
+	public unsafe global::Last.UI.InfiniteScrollView ScrollView
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14603, RefRangeEnd = 14604, XrefRangeStart = 14603, XrefRangeEnd = 14604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -289,7 +289,7 @@ public class LibraryDungeonListView : global::UnityEngine.MonoBehaviour
 	/// Direct field access to the scrolling list; same null and write rules as the other field
 	/// properties.
 	/// </summary>
-	public unsafe global::Last.UI.KeyInput.InfiniteScrollView scrollView
+	public unsafe global::Last.UI.InfiniteScrollView scrollView
 	{
 		get
 		{

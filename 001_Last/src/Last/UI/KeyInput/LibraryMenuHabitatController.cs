@@ -235,7 +235,7 @@ public class LibraryMenuHabitatController : MonoBehaviour
 		}
 	}
 
-	public unsafe Last.UI.KeyInput.LibraryMenuHabitatView view
+	public unsafe Last.UI.Touch.LibraryMenuHabitatView view
 	{
 		get
 		{

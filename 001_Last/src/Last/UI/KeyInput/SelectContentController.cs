@@ -46,7 +46,7 @@ public class SelectContentController : SelectContentControllerBase
 	/// </summary>
 	public unsafe SelectContentController(IntPtr pointer) : base(pointer) { }
 	// Properties
-	public unsafe Last.UI.KeyInput.GUIClickController ClickController
+	public unsafe global::GUIClickController ClickController
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 517893, RefRangeEnd = 517895, XrefRangeStart = 517893, XrefRangeEnd = 517895, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -38,7 +38,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
     [System.Runtime.CompilerServices.SpecialName]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 574187, XrefRangeStart = 574183, MetadataInitFlagRva = 34635209, MetadataInitTokenRva = 26346140)]
-    public virtual void add_OnNextMenu(Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> value)
+    public virtual void add_OnNextMenu(Il2CppSystem.Action<Last.UI.ISubMenuArgument> value)
     {
         nint exception;
 
@@ -57,7 +57,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
     [System.Runtime.CompilerServices.SpecialName]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 574191, XrefRangeStart = 574187, MetadataInitFlagRva = 34635210, MetadataInitTokenRva = 26346280)]
-    public virtual void remove_OnNextMenu(Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> value)
+    public virtual void remove_OnNextMenu(Il2CppSystem.Action<Last.UI.ISubMenuArgument> value)
     {
         nint exception;
 
@@ -72,7 +72,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
     [System.Runtime.CompilerServices.SpecialName]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 574195, XrefRangeStart = 574191, MetadataInitFlagRva = 34635211, MetadataInitTokenRva = 26346176)]
-    public virtual void add_OnPrevMenu(Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> value)
+    public virtual void add_OnPrevMenu(Il2CppSystem.Action<Last.UI.ISubMenuArgument> value)
     {
         nint exception;
 
@@ -87,7 +87,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
     [System.Runtime.CompilerServices.SpecialName]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 574199, XrefRangeStart = 574195, MetadataInitFlagRva = 34635212, MetadataInitTokenRva = 26346316)]
-    public virtual void remove_OnPrevMenu(Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> value)
+    public virtual void remove_OnPrevMenu(Il2CppSystem.Action<Last.UI.ISubMenuArgument> value)
     {
         nint exception;
 
@@ -189,7 +189,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
 
     [Il2CppInterop.Common.Attributes.CallerCount(11834)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 11858, RefRangeStart = 24, XrefRangeEnd = 11858, XrefRangeStart = 24)]
-    public virtual void SetArgument(Last.UI.KeyInput.ISubMenuArgument argument)
+    public virtual void SetArgument(Last.UI.ISubMenuArgument argument)
     {
         nint exception;
 
@@ -357,7 +357,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
     {
     }
 
-    public Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> OnNextMenu
+    public Il2CppSystem.Action<Last.UI.ISubMenuArgument> OnNextMenu
     {
         get
         {
@@ -386,7 +386,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
         }
     }
 
-    public Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> OnPrevMenu
+    public Il2CppSystem.Action<Last.UI.ISubMenuArgument> OnPrevMenu
     {
         get
         {
@@ -563,7 +563,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
 
         [Il2CppInterop.Common.Attributes.CallerCount(11834)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 11858, RefRangeStart = 24, XrefRangeEnd = 11858, XrefRangeStart = 24)]
-        public void __ctor_b__29_0(Last.UI.KeyInput.ISubMenuArgument a)
+        public void __ctor_b__29_0(Last.UI.ISubMenuArgument a)
         {
             nint exception;
 
@@ -576,7 +576,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
 
         [Il2CppInterop.Common.Attributes.CallerCount(11834)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 11858, RefRangeStart = 24, XrefRangeEnd = 11858, XrefRangeStart = 24)]
-        public void __ctor_b__29_1(Last.UI.KeyInput.ISubMenuArgument a)
+        public void __ctor_b__29_1(Last.UI.ISubMenuArgument a)
         {
             nint exception;
 
@@ -629,7 +629,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
-        public static Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> __9__29_0
+        public static Il2CppSystem.Action<Last.UI.ISubMenuArgument> __9__29_0
         {
             get
             {
@@ -648,7 +648,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__29_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
-        public static Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument> __9__29_1
+        public static Il2CppSystem.Action<Last.UI.ISubMenuArgument> __9__29_1
         {
             get
             {

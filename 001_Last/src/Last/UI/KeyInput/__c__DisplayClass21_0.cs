@@ -91,7 +91,7 @@ public partial class StatusWindowController : global::Serial.Template.UI.KeyInpu
 		/// This is a native IEnumerable, not a .NET one. Enumerate it through the native interface;
 		/// it cannot be passed where System.Collections.Generic is expected.
 		/// </summary>
-		public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase> contents
+		public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.StatusWindowContentControllerBase> contents
 		{
 			get
 			{

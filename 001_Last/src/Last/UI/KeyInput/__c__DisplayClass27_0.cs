@@ -30,7 +30,7 @@ public partial class StatusWindowController : global::Serial.Template.UI.KeyInpu
 		/// Unlike the IEnumerable in __c__DisplayClass21_0, this is a native List. The getter
 		/// returns a wrapper over the same native list, not a copy.
 		/// </summary>
-		public unsafe global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase> contents
+		public unsafe global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.StatusWindowContentControllerBase> contents
 		{
 			get
 			{

@@ -38,7 +38,7 @@ namespace Last.UI.Touch
         /// The command data this entry stands for. Reads go through the native getter. The setter
         /// calls a native method that is private on the native side.
         /// </summary>
-        public unsafe global::Last.UI.Touch.CharacterSelectCommandData Data
+        public unsafe global::Last.UI.CharacterSelectCommandData Data
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25501, RefRangeEnd = 25502, XrefRangeStart = 25501, XrefRangeEnd = 25502, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -68,7 +68,7 @@ namespace Last.UI.Touch
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 509798, XrefRangeEnd = 509824, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Initialize(global::Last.UI.Touch.CharacterSelectCommandData data, global::Il2CppSystem.Action<global::Last.Defaine.UI.CharacterSelectCommnadId> onTouch)
+        public unsafe void Initialize(global::Last.UI.CharacterSelectCommandData data, global::Il2CppSystem.Action<global::Last.Defaine.UI.CharacterSelectCommnadId> onTouch)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             global::System.IntPtr intPtr;
@@ -217,7 +217,7 @@ namespace Last.UI.Touch
         /// Direct native field access for the button. The getter adds the field's offset to the
         /// object's address and reads the pointer stored there. A zero pointer gives null.
         /// </summary>
-        public unsafe global::Last.UI.Touch.SimpleButton contentButton
+        public unsafe global::Last.UI.SimpleButton contentButton
         {
             get
             {
@@ -259,7 +259,7 @@ namespace Last.UI.Touch
         /// Raw backing store of Data. Writing it skips the native setter and any logic in that
         /// setter.
         /// </summary>
-        public unsafe global::Last.UI.Touch.CharacterSelectCommandData _Data_k__BackingField
+        public unsafe global::Last.UI.CharacterSelectCommandData _Data_k__BackingField
         {
             get
             {

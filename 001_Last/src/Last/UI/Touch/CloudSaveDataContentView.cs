@@ -30,7 +30,7 @@ namespace Last.UI.Touch
 		/// <summary>
 		/// Also a native getter call; returns null when the native side returns no button.
 		/// </summary>
-		public unsafe global::Last.UI.Touch.SimpleButton DetailsButton
+		public unsafe global::Last.UI.SimpleButton DetailsButton
 		{
 			[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14603, RefRangeEnd = 14604, XrefRangeStart = 14603, XrefRangeEnd = 14604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -67,7 +67,7 @@ namespace Last.UI.Touch
 		/// Raw field access for the button, with the same null and write-barrier rules as
 		/// titleText.
 		/// </summary>
-		public unsafe global::Last.UI.Touch.SimpleButton detailsButton
+		public unsafe global::Last.UI.SimpleButton detailsButton
 		{
 			get
 			{

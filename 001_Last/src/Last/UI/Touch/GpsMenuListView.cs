@@ -22,7 +22,7 @@ public class GpsMenuListView : MonoBehaviour
 	/// <summary>
 	/// This is direct access to the list's serialized scroll area field in the native object.
 	/// </summary>
-	public unsafe global::Last.UI.Touch.CustomScrollView scrollView
+	public unsafe global::Last.UI.CustomScrollView scrollView
 	{
 		get
 		{
@@ -87,7 +87,7 @@ public class GpsMenuListView : MonoBehaviour
 	/// This calls the game's own getter through the runtime, unlike scrollView, which reads the
 	/// field directly. The two can differ if the getter does more than return the field.
 	/// </summary>
-	public unsafe global::Last.UI.Touch.CustomScrollView ScrollView
+	public unsafe global::Last.UI.CustomScrollView ScrollView
 	{
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 30074, RefRangeEnd = 30077, XrefRangeStart = 30074, XrefRangeEnd = 30077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

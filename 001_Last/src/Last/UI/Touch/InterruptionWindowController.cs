@@ -107,7 +107,7 @@ public class InterruptionWindowController : Serial.Template.UI.Touch.Interruptio
 	/// The list is the native object itself, so changes made through it are seen by the native
 	/// controller.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<Serial.FF5.UI.Touch.StatusWindowContentController> contentList
+	public unsafe Il2CppSystem.Collections.Generic.List<Serial.FF5.UI.KeyInput.StatusWindowContentController> contentList
 	{
 		get
 		{

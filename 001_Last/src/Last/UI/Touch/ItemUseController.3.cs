@@ -203,7 +203,7 @@ namespace Last.UI.Touch
                 }
             }
 
-            public unsafe Last.UI.Touch.ItemTargetSelectContentController content
+            public unsafe Last.UI.KeyInput.ItemTargetSelectContentController content
             {
                 get
                 {
@@ -338,7 +338,7 @@ namespace Last.UI.Touch
             {
             }
 
-            public unsafe Last.UI.Touch.ItemTargetSelectContentController content
+            public unsafe Last.UI.KeyInput.ItemTargetSelectContentController content
             {
                 get
                 {

@@ -77,7 +77,7 @@ namespace Last.UI.Touch
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 505828, RefRangeEnd = 505829, XrefRangeStart = 505823, XrefRangeEnd = 505828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetSelectedItem(global::Last.UI.Touch.ItemListContentData data)
+        public unsafe void SetSelectedItem(global::Last.UI.ItemListContentData data)
         {
             // il2cpp_runtime_invoke takes an array of argument pointers, one slot per parameter; a
             // reference-type argument goes in as its object pointer, and Il2CppObjectBaseToPtr
@@ -91,7 +91,7 @@ namespace Last.UI.Touch
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 505829, XrefRangeEnd = 505831, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetDescriptionText(global::Last.UI.Touch.ItemListContentData data)
+        public unsafe void SetDescriptionText(global::Last.UI.ItemListContentData data)
         {
             // Same one-slot argument layout as SetSelectedItem; the native method receives the
             // item object pointer directly.

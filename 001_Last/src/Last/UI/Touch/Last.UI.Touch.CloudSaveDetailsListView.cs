@@ -64,7 +64,7 @@ namespace Last.UI.Touch
         /// <summary>
         /// This returns the scroll view that drives the list, or null when none is assigned.
         /// </summary>
-        public unsafe Last.UI.Touch.CustomScrollView ScrollView
+        public unsafe Last.UI.CustomScrollView ScrollView
         {
             [CallerCount(1), CachedScanResults( RefRangeStart = 14603, RefRangeEnd = 14604, XrefRangeStart = 14603, XrefRangeEnd = 14604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
@@ -236,7 +236,7 @@ namespace Last.UI.Touch
         /// Direct access to the scrollView field, with the same null and write rules as
         /// contentParent.
         /// </summary>
-        public unsafe Last.UI.Touch.CustomScrollView scrollView
+        public unsafe Last.UI.CustomScrollView scrollView
         {
             get
             {

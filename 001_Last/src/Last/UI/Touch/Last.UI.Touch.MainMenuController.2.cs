@@ -177,7 +177,7 @@ public unsafe partial class MainMenuController : UnityEngine.MonoBehaviour
 		}
 	}
 	
-	public Serial.Template.UI.Touch.AbilityWindowControllerBase abilityController
+	public Serial.Template.UI.KeyInput.AbilityWindowControllerBase abilityController
 	{
 		get
 		{

@@ -410,7 +410,7 @@ namespace Last.UI.Touch
         /// Native list of per-entry content controllers shown in the popup. A null result means no
         /// list exists yet, which is different from an empty list.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<Last.UI.Touch.PlayDataContentController> playDataContentList
+        public unsafe Il2CppSystem.Collections.Generic.List<Last.UI.PlayDataContentController> playDataContentList
         {
             get
             {

@@ -170,7 +170,7 @@ namespace Last.UI.Touch
         /// <summary>
         /// <para>公開プロパティ</para>
         /// </summary>
-        public unsafe global::Last.UI.Touch.SimpleButton BackButton
+        public unsafe global::Last.UI.SimpleButton BackButton
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 28859, RefRangeEnd = 28860, XrefRangeStart = 28859, XrefRangeEnd = 28860, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -591,7 +591,7 @@ namespace Last.UI.Touch
         /// <summary>
         /// <para>公開フィールド</para>
         /// </summary>
-        public unsafe global::Last.UI.Touch.SimpleButton backButton
+        public unsafe global::Last.UI.SimpleButton backButton
         {
             get
             {

@@ -64,7 +64,7 @@ namespace Last.UI.Touch
 
 		
 		
-		public unsafe global::Last.UI.Touch.LibraryMenuView view
+		public unsafe global::Last.UI.KeyInput.LibraryMenuView view
 		{
 			get
 			{

@@ -338,7 +338,7 @@ namespace Last.UI.Touch
         /// <summary>
         /// Cursor component that the shown panel moves to the chosen entry.
         /// </summary>
-        public unsafe global::Last.UI.Touch.Cursor selectCursor
+        public unsafe global::Last.UI.Cursor selectCursor
         {
           get
           {

@@ -17,7 +17,7 @@ namespace Serial.FF5.UI.KeyInput
 		private static readonly nint NativeMethodInfoPtr_SetActiveNoneAbilityText_Public_Void_Boolean_0;
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		public unsafe Serial.Template.UI.KeyInput.GUIClickController ClickController
+		public unsafe global::GUIClickController ClickController
 		{
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get

@@ -59,7 +59,7 @@ namespace Serial.FF5.UI.Touch
 
 
 
-		public Last.UI.Touch.PagerController pagerController;
+		public Last.UI.KeyInput.PagerController pagerController;
 
 		/// <summary>項目説明文を表示する領域</summary>
 		public Text infoDescriptText;
@@ -188,7 +188,7 @@ namespace Serial.FF5.UI.Touch
 			get { return currentList; }
 		}
 
-		public Last.UI.Touch.PagerController PagerController
+		public Last.UI.KeyInput.PagerController PagerController
 		{
 			get { return pagerController; }
 		}

@@ -906,7 +906,7 @@ public class JobChangeWindowView : MonoBehaviour
 		}
 	}
 
-	public unsafe Last.UI.Touch.PagerController PagerController
+	public unsafe Last.UI.KeyInput.PagerController PagerController
 	{
 		[CallerCount(0)]
 		get
@@ -2067,7 +2067,7 @@ public class JobChangeWindowView : MonoBehaviour
 		}
 	}
 
-	public unsafe Last.UI.Touch.PagerController pagerController
+	public unsafe Last.UI.KeyInput.PagerController pagerController
 	{
 		get
 		{

@@ -515,7 +515,7 @@ public class BattleAbilityInfomationControllerBase : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe bool IsUseAbility(Last.UI.Touch.BattleAbilityInfomationContentController controller)
+	public virtual unsafe bool IsUseAbility(Last.UI.KeyInput.BattleAbilityInfomationContentController controller)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj;
@@ -895,7 +895,7 @@ public class BattleAbilityInfomationControllerBase : MonoBehaviour
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<Last.UI.Touch.BattleAbilityInfomationContentController> contentList
+	public unsafe Il2CppSystem.Collections.Generic.List<Last.UI.KeyInput.BattleAbilityInfomationContentController> contentList
 	{
 		get
 		{

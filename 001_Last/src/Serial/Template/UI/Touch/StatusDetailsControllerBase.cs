@@ -255,7 +255,7 @@ public class StatusDetailsControllerBase : Serial.Template.UI.StatusDetailsContr
 		}
 	}
 
-	public unsafe Last.UI.Touch.PagerController pager
+	public unsafe Last.UI.KeyInput.PagerController pager
 	{
 		get
 		{
