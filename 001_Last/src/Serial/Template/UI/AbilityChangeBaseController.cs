@@ -76,9 +76,9 @@ namespace Serial.Template.UI
             }
         }
 
-        protected abstract void UpdateTargetCharacter(OwnedCharacterData characterData);
+        public abstract void UpdateTargetCharacter(OwnedCharacterData characterData);
 
-        protected abstract void UpdateContent(GameObject obj, AbilityEquipData data);
+        public abstract void UpdateContent(GameObject obj, AbilityEquipData data);
 
         protected void UpdateList(InfiniteScrollView view, Il2CppSystem.Collections.Generic.IEnumerable<AbilityEquipData> dataList)
         {
@@ -286,16 +286,16 @@ namespace Serial.Template.UI
             _ = stateMachine.AddState(State.ConfirmPopup, ConfirmPopupInit, ConfirmPopupUpdate, null);
         }
 
-        protected abstract void NoneInit();
-        protected abstract void SelectCommandInit();
-        protected abstract void SelectListInit();
-        protected abstract void ChangedInit();
-        protected abstract void ConfirmPopupInit();
+        public abstract void NoneInit();
+        public abstract void SelectCommandInit();
+        public abstract void SelectListInit();
+        public abstract void ChangedInit();
+        public abstract void ConfirmPopupInit();
 
-        protected abstract void SelectCommandUpdate();
-        protected abstract void SelectListUpdate();
-        protected abstract void ChangedUpdate();
-        protected abstract void ConfirmPopupUpdate();
+        public abstract void SelectCommandUpdate();
+        public abstract void SelectListUpdate();
+        public abstract void ChangedUpdate();
+        public abstract void ConfirmPopupUpdate();
 
         #endregion
     }

@@ -46,13 +46,17 @@ public abstract class JobChangeWindowBaseController : MonoBehaviour
 
 	public bool isKeepCursorPosition;
 
+	protected JobChangeWindowBaseController(IntPtr pointer) : base(pointer) { }
+
+	protected JobChangeWindowBaseController() : base() { }
+
 	public abstract void UpdateTargetCharacterView(OwnedCharacterData characterData);
 
 	public abstract void UpdateJobContent(int index, int jobId, int contentIndex);
 
 	public abstract void UpdateJobInfo(OwnedCharacterData characterData, Job targetJob);
 
-	public abstract void SelectContent(int index, WithinRangeType type);
+	public abstract void SelectContent(int index, CustomScrollView.WithinRangeType type);
 
 	public abstract void NoneInit();
 

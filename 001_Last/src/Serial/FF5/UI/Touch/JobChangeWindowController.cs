@@ -255,6 +255,43 @@ public class JobChangeWindowController : Serial.Template.UI.Touch.JobChangeWindo
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    // The base class's abstract steps, run by the native class of this object.
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0;
+
+    public override unsafe void UpdateJobContent(int index, int jobId, int contentIndex)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&index);
+        args[1] = (IntPtr)(&jobId);
+        args[2] = (IntPtr)(&contentIndex);
+        InvokeStep(NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0, (void**)args);
+    }
+
+    public override unsafe void SelectContent(int index, Last.UI.CustomScrollView.WithinRangeType type)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&index);
+        args[1] = (IntPtr)(&type);
+        InvokeStep(NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0, (void**)args);
+    }
+
+    public override unsafe void OnUpdateJobContentLine(int index, bool isSelected)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&index);
+        args[1] = (IntPtr)(&isSelected);
+        InvokeStep(NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0, (void**)args);
+    }
+
+    private unsafe void InvokeStep(IntPtr method, void** args)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263737, XrefRangeEnd = 263744, MetadataInitTokenRva = 26440308L, MetadataInitFlagRva = 34634036L)]
     public unsafe JobChangeWindowController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr))
@@ -368,6 +405,9 @@ public class JobChangeWindowController : Serial.Template.UI.Touch.JobChangeWindo
         // named assembly and namespace, every lookup that follows is made against an invalid
         // class.
         Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Serial.FF5.UI.Touch", "JobChangeWindowController");
+        NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr, "UpdateJobContent", 3);
+        NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr, "SelectContent", 2);
+        NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr, "OnUpdateJobContentLine", 2);
         // Runs the native static initialiser before any field offset or method is used, so native
         // static state exists before the first call through this wrapper.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JobChangeWindowController>.NativeClassPtr);

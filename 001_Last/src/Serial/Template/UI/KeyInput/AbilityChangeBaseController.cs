@@ -41,6 +41,17 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 	private static readonly IntPtr NativeMethodInfoPtr_PageSkip_Private_Void_Cursor_Int32_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Skip_Protected_Virtual_New_IEnumerator_Int32_Action_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectCommandInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectListInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangedInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectCommandUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectListUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangedUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTargetCharacter_Public_Abstract_Virtual_Void_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateContent_Public_Abstract_Virtual_Void_GameObject_AbilityEquipData_0;
 
 	[SpecialName]
 	[CallerCount(0)]
@@ -55,7 +66,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The method is looked up on this object's actual native class before the call. A native
 		// subclass that overrides it therefore gets its own body called, not this base one.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnCancel_Public_Abstract_Virtual_New_add_Void_Action_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnCancel_Public_Abstract_Virtual_New_add_Void_Action_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		// If the native call set an exception pointer, it is rethrown here as a managed exception.
 		// When the call succeeds, the pointer stays zero and nothing happens.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +79,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnCancel_Public_Abstract_Virtual_New_rem_Void_Action_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnCancel_Public_Abstract_Virtual_New_rem_Void_Action_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -79,7 +90,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnNextMenu_Public_Abstract_Virtual_New_add_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnNextMenu_Public_Abstract_Virtual_New_add_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -90,7 +101,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnNextMenu_Public_Abstract_Virtual_New_rem_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnNextMenu_Public_Abstract_Virtual_New_rem_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -101,7 +112,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPrevMenu_Public_Abstract_Virtual_New_add_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPrevMenu_Public_Abstract_Virtual_New_add_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -112,7 +123,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPrevMenu_Public_Abstract_Virtual_New_rem_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPrevMenu_Public_Abstract_Virtual_New_rem_Void_Action_1_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -125,7 +136,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		// Dispatch goes through the object's native class, so a derived controller's override of
 		// Initialized runs. The parent controller is passed as a one-slot argument array.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialized_Public_Virtual_New_Void_MainMenuController_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialized_Public_Virtual_New_Void_MainMenuController_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -136,7 +147,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr exc = default(IntPtr);
 		// Without parameters, null is passed as the argument array. The boxed return value is the
 		// only result.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsClose_Public_Virtual_New_Boolean_0), obj: base.Pointer, param: null, exc: ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsClose_Public_Virtual_New_Boolean_0), obj: base.Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed, so it is unboxed and read in place. This line runs
 		// only after the exception check, so a failed call throws before any unboxing.
@@ -148,7 +159,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 	public unsafe virtual void ResetController()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetController_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetController_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,7 +170,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(argument);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetArgument_Public_Virtual_New_Void_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetArgument_Public_Virtual_New_Void_ISubMenuArgument_0), obj: base.Pointer, param: (void**)ptr, exc: out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -168,7 +179,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 	public unsafe virtual void SetKeyHelp()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetKeyHelp_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetKeyHelp_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -180,7 +191,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		// Unlike the other wrappers, this calls the resolved method pointer directly, with no
 		// virtual lookup. The native method is marked final, so that pointer is always the body
 		// that runs for this object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateController_Public_Virtual_Final_New_Void_0, base.Pointer, param: null, exc: ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateController_Public_Virtual_Final_New_Void_0, base.Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -189,7 +200,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 	public unsafe virtual void UpdateView()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateView_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateView_Public_Virtual_New_Void_0), obj: base.Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,7 +210,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -489,6 +500,17 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		NativeMethodInfoPtr_PageSkip_Private_Void_Cursor_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, 100668692);
 		NativeMethodInfoPtr_Skip_Protected_Virtual_New_IEnumerator_Int32_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, 100668693);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, 100668694);
+		NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "NoneInit", 0);
+		NativeMethodInfoPtr_SelectCommandInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "SelectCommandInit", 0);
+		NativeMethodInfoPtr_SelectListInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "SelectListInit", 0);
+		NativeMethodInfoPtr_ChangedInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "ChangedInit", 0);
+		NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "ConfirmPopupInit", 0);
+		NativeMethodInfoPtr_SelectCommandUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "SelectCommandUpdate", 0);
+		NativeMethodInfoPtr_SelectListUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "SelectListUpdate", 0);
+		NativeMethodInfoPtr_ChangedUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "ChangedUpdate", 0);
+		NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "ConfirmPopupUpdate", 0);
+		NativeMethodInfoPtr_UpdateTargetCharacter_Public_Abstract_Virtual_Void_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "UpdateTargetCharacter", 1);
+		NativeMethodInfoPtr_UpdateContent_Public_Abstract_Virtual_Void_GameObject_AbilityEquipData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AbilityChangeBaseController>.NativeClassPtr, "UpdateContent", 2);
 	}
 
 	/// <summary>
@@ -498,6 +520,47 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 	public AbilityChangeBaseController(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// The base class's abstract steps, run by the native class of this object.
+	public override unsafe void NoneInit() => InvokeStep(NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectCommandInit() => InvokeStep(NativeMethodInfoPtr_SelectCommandInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectListInit() => InvokeStep(NativeMethodInfoPtr_SelectListInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ChangedInit() => InvokeStep(NativeMethodInfoPtr_ChangedInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ConfirmPopupInit() => InvokeStep(NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectCommandUpdate() => InvokeStep(NativeMethodInfoPtr_SelectCommandUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectListUpdate() => InvokeStep(NativeMethodInfoPtr_SelectListUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ChangedUpdate() => InvokeStep(NativeMethodInfoPtr_ChangedUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ConfirmPopupUpdate() => InvokeStep(NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void UpdateTargetCharacter(OwnedCharacterData characterData)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(characterData);
+		InvokeStep(NativeMethodInfoPtr_UpdateTargetCharacter_Public_Abstract_Virtual_Void_OwnedCharacterData_0, (void**)args);
+	}
+
+	public override unsafe void UpdateContent(GameObject obj, AbilityEquipData data)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		InvokeStep(NativeMethodInfoPtr_UpdateContent_Public_Abstract_Virtual_Void_GameObject_AbilityEquipData_0, (void**)args);
+	}
+
+	private unsafe void InvokeStep(IntPtr method, void** args)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[ObfuscatedName("Serial.Template.UI.KeyInput.AbilityChangeBaseController/<>c__DisplayClass27_0")]
@@ -527,7 +590,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.AbilityChangeBaseController.SelectFuncClosure>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -756,7 +819,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		public unsafe void SelectFuncCallback()
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectFuncCallback, base.Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectFuncCallback, base.Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -805,7 +868,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.AbilityChangeBaseController.SelectFuncIndexClosure1>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -877,7 +940,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.AbilityChangeBaseController.SelectFuncIndexClosure2>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -949,7 +1012,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.AbilityChangeBaseController.PageSkipClosure>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1006,7 +1069,7 @@ public class AbilityChangeBaseController : global::Serial.Template.UI.AbilityCha
 		public unsafe void PageSkipCallback()
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PageSkipCallback, base.Pointer, param: null, exc: ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PageSkipCallback, base.Pointer, param: null, exc: out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -246,6 +246,18 @@ public class JobChangeWindowBaseController : Serial.Template.UI.JobChangeWindowB
 	   	NativeMethodInfoPtr_ConvertRawIndex_Protected_Virtual_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, 100668718);
 	   	NativeMethodInfoPtr_GetStartIndex_Protected_Virtual_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, 100668719);
 	   	NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, 100668720);
+	   	NativeMethodInfoPtr_UpdateTargetCharacterView_Public_Abstract_Virtual_Void_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "UpdateTargetCharacterView", 1);
+	   	NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "UpdateJobContent", 3);
+	   	NativeMethodInfoPtr_UpdateJobInfo_Public_Abstract_Virtual_Void_OwnedCharacterData_Job_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "UpdateJobInfo", 2);
+	   	NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "SelectContent", 2);
+	   	NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "NoneInit", 0);
+	   	NativeMethodInfoPtr_SelectJobInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "SelectJobInit", 0);
+	   	NativeMethodInfoPtr_SelectJobUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "SelectJobUpdate", 0);
+	   	NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "ConfirmPopupInit", 0);
+	   	NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "ConfirmPopupUpdate", 0);
+	   	NativeMethodInfoPtr_FixJobChangeInit_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "FixJobChangeInit", 0);
+	   	NativeMethodInfoPtr_FixJobChangeUpdate_Public_Abstract_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "FixJobChangeUpdate", 0);
+	   	NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<JobChangeWindowBaseController>.NativeClassPtr, "OnUpdateJobContentLine", 2);
 	}
 
 	/// <summary>
@@ -254,6 +266,81 @@ public class JobChangeWindowBaseController : Serial.Template.UI.JobChangeWindowB
 	/// </summary>
 	public JobChangeWindowBaseController(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	// The base class's abstract steps, run by the native class of this object.
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTargetCharacterView_Public_Abstract_Virtual_Void_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateJobInfo_Public_Abstract_Virtual_Void_OwnedCharacterData_Job_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectJobInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectJobUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixJobChangeInit_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixJobChangeUpdate_Public_Abstract_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0;
+
+	public override unsafe void UpdateTargetCharacterView(Last.Data.User.OwnedCharacterData characterData)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(characterData);
+		InvokeStep(NativeMethodInfoPtr_UpdateTargetCharacterView_Public_Abstract_Virtual_Void_OwnedCharacterData_0, (void**)args);
+	}
+
+	public override unsafe void UpdateJobContent(int index, int jobId, int contentIndex)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&index);
+		args[1] = (IntPtr)(&jobId);
+		args[2] = (IntPtr)(&contentIndex);
+		InvokeStep(NativeMethodInfoPtr_UpdateJobContent_Public_Abstract_Virtual_Void_Int32_Int32_Int32_0, (void**)args);
+	}
+
+	public override unsafe void UpdateJobInfo(Last.Data.User.OwnedCharacterData characterData, Last.Data.Master.Job targetJob)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(characterData);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetJob);
+		InvokeStep(NativeMethodInfoPtr_UpdateJobInfo_Public_Abstract_Virtual_Void_OwnedCharacterData_Job_0, (void**)args);
+	}
+
+	public override unsafe void SelectContent(int index, CustomScrollView.WithinRangeType type)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&index);
+		args[1] = (IntPtr)(&type);
+		InvokeStep(NativeMethodInfoPtr_SelectContent_Public_Abstract_Virtual_Void_Int32_WithinRangeType_0, (void**)args);
+	}
+
+	public override unsafe void NoneInit() => InvokeStep(NativeMethodInfoPtr_NoneInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectJobInit() => InvokeStep(NativeMethodInfoPtr_SelectJobInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void SelectJobUpdate() => InvokeStep(NativeMethodInfoPtr_SelectJobUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ConfirmPopupInit() => InvokeStep(NativeMethodInfoPtr_ConfirmPopupInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void ConfirmPopupUpdate() => InvokeStep(NativeMethodInfoPtr_ConfirmPopupUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void FixJobChangeInit() => InvokeStep(NativeMethodInfoPtr_FixJobChangeInit_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void FixJobChangeUpdate() => InvokeStep(NativeMethodInfoPtr_FixJobChangeUpdate_Public_Abstract_Virtual_Void_0, null);
+
+	public override unsafe void OnUpdateJobContentLine(int index, bool isSelected)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&index);
+		args[1] = (IntPtr)(&isSelected);
+		InvokeStep(NativeMethodInfoPtr_OnUpdateJobContentLine_Public_Abstract_Virtual_Void_Int32_Boolean_0, (void**)args);
+	}
+
+	private unsafe void InvokeStep(IntPtr method, void** args)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -2,6 +2,8 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.Data.User;
+using UnityEngine;
 
 namespace Serial.Template.UI.Touch
 {
@@ -32,6 +34,17 @@ public class AbilityChangeBaseController : Serial.Template.UI.AbilityChangeBaseC
     private static readonly IntPtr resetControllerMethod;
     private static readonly IntPtr onCnacelMethod;
     private static readonly IntPtr constructorMethod;
+    private static readonly IntPtr noneInitMethod;
+    private static readonly IntPtr selectCommandInitMethod;
+    private static readonly IntPtr selectListInitMethod;
+    private static readonly IntPtr changedInitMethod;
+    private static readonly IntPtr confirmPopupInitMethod;
+    private static readonly IntPtr selectCommandUpdateMethod;
+    private static readonly IntPtr selectListUpdateMethod;
+    private static readonly IntPtr changedUpdateMethod;
+    private static readonly IntPtr confirmPopupUpdateMethod;
+    private static readonly IntPtr updateTargetCharacterMethod;
+    private static readonly IntPtr updateContentMethod;
 
     static AbilityChangeBaseController()
     {
@@ -72,6 +85,17 @@ public class AbilityChangeBaseController : Serial.Template.UI.AbilityChangeBaseC
         resetControllerMethod = IL2CPP.GetIl2CppMethodByToken(type, 100668402);
         onCnacelMethod = IL2CPP.GetIl2CppMethodByToken(type, 100668403);
         constructorMethod = IL2CPP.GetIl2CppMethodByToken(type, 100668404);
+        noneInitMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "NoneInit", 0);
+        selectCommandInitMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "SelectCommandInit", 0);
+        selectListInitMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "SelectListInit", 0);
+        changedInitMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "ChangedInit", 0);
+        confirmPopupInitMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "ConfirmPopupInit", 0);
+        selectCommandUpdateMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "SelectCommandUpdate", 0);
+        selectListUpdateMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "SelectListUpdate", 0);
+        changedUpdateMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "ChangedUpdate", 0);
+        confirmPopupUpdateMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "ConfirmPopupUpdate", 0);
+        updateTargetCharacterMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "UpdateTargetCharacter", 1);
+        updateContentMethod = IL2CPP.il2cpp_class_get_method_from_name(type, "UpdateContent", 2);
     }
 
     /// <summary>
@@ -181,6 +205,35 @@ public class AbilityChangeBaseController : Serial.Template.UI.AbilityChangeBaseC
     public virtual unsafe void UpdateController() { Invoke(updateControllerMethod, false, null); }
 
     public virtual unsafe void ResetController() { Invoke(resetControllerMethod, false, null); }
+
+    // The base class's abstract steps, run by the native class of this object.
+    public override unsafe void NoneInit() { Invoke(noneInitMethod, true, null); }
+
+    public override unsafe void SelectCommandInit() { Invoke(selectCommandInitMethod, true, null); }
+
+    public override unsafe void SelectListInit() { Invoke(selectListInitMethod, true, null); }
+
+    public override unsafe void ChangedInit() { Invoke(changedInitMethod, true, null); }
+
+    public override unsafe void ConfirmPopupInit() { Invoke(confirmPopupInitMethod, true, null); }
+
+    public override unsafe void SelectCommandUpdate() { Invoke(selectCommandUpdateMethod, true, null); }
+
+    public override unsafe void SelectListUpdate() { Invoke(selectListUpdateMethod, true, null); }
+
+    public override unsafe void ChangedUpdate() { Invoke(changedUpdateMethod, true, null); }
+
+    public override unsafe void ConfirmPopupUpdate() { Invoke(confirmPopupUpdateMethod, true, null); }
+
+    public override void UpdateTargetCharacter(OwnedCharacterData characterData) { InvokeWithObject(updateTargetCharacterMethod, characterData); }
+
+    public override unsafe void UpdateContent(GameObject obj, AbilityEquipData data)
+    {
+        IntPtr* arguments = stackalloc IntPtr[2];
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        Invoke(updateContentMethod, true, (void**)arguments);
+    }
 
     public virtual unsafe bool OnCnacel()
     {

@@ -1,0 +1,46 @@
+using System;
+using Last.Management;
+
+namespace Serial.Template.UI
+{
+    // The helpers that AbilityChangeBaseController.cs calls, and the pointer constructor that the
+    // KeyInput and Touch proxies derive through.
+    public abstract partial class AbilityChangeBaseController
+    {
+        protected AbilityChangeBaseController(IntPtr pointer) : base(pointer) { }
+
+        protected AbilityChangeBaseController() : base() { }
+
+        // Marks the equipped ability at the cursor's column.
+        protected void SetContetnFocus(int index, bool isFocus)
+        {
+            if (currentEquips == null) return;
+            for (var i = 0; i < currentEquips.Length; ++i)
+            {
+                var data = currentEquips[i];
+                if (data != null) data.IsFocus = i == index && isFocus;
+            }
+        }
+
+        // The listed entry of an ability content id: the equipped one first, else the equipable one.
+        protected AbilityEquipData GetFixedAbilityEquipData(int contentId)
+        {
+            foreach (var list in new[] { currentEquips, allEquips })
+            {
+                if (list == null) continue;
+                for (var i = 0; i < list.Length; ++i)
+                {
+                    if (list[i] != null && list[i].ContentId == contentId) return list[i];
+                }
+            }
+            return null;
+        }
+
+        // One description line by message id; "-1" where the message table has none.
+        protected string ParseDescriptionText(int messageId, int line)
+        {
+            var text = MessageManager.Instance?.GetMessage(messageId.ToString());
+            return string.IsNullOrEmpty(text) ? "-1" : text;
+        }
+    }
+}
