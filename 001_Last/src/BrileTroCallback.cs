@@ -337,7 +337,7 @@ public class BrileTroCallback : MonoBehaviour
     /// Lets a managed Action with a matching signature be assigned where the native delegate type
     /// is expected, by converting it into a native delegate.
     /// </summary>
-    public static implicit operator BrileTroCallback.OnDebugMenuClose(Action a) => DelegateSupport.ConvertDelegate<BrileTroCallback.OnDebugMenuClose>(a);
+    public static implicit operator BrileTroCallback.OnDebugMenuClose(System.Action a) => DelegateSupport.ConvertDelegate<BrileTroCallback.OnDebugMenuClose>(a);
     public static BrileTroCallback.OnDebugMenuClose operator +(BrileTroCallback.OnDebugMenuClose a, BrileTroCallback.OnDebugMenuClose b) => Il2CppSystem.Delegate.Combine(a, b).Cast<BrileTroCallback.OnDebugMenuClose>();
     /// <summary>
     /// Removing the last handler leaves no delegate at all, so the result may be null and the cast

@@ -24,7 +24,7 @@ public class TileMapObjectData : global::Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213186, XrefRangeEnd = 213189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::TileMapCustomPropertyData GetPropertyByName(string propertyName)
+	public unsafe Il2Cpp.TileMapCustomPropertyData GetPropertyByName(string propertyName)
 	{
 		// This first call only checks that the wrapper still points at a native object and throws
 		// before the string is marshalled if it does not.
@@ -37,7 +37,7 @@ public class TileMapObjectData : global::Il2CppSystem.Object
 		// A zero native result maps to null, so a missing property name returns null rather than
 		// throwing; non-null results come from the object pool, so repeated lookups of the same
 		// native object may return the same wrapper.
-		var __result = result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TileMapCustomPropertyData>(result); return __result;
+		var __result = result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.TileMapCustomPropertyData>(result); return __result;
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -129,7 +129,7 @@ public class TileMapObjectData : global::Il2CppSystem.Object
 		}
 	}
 
-	public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::TileMapCustomPropertyData> properties
+	public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2Cpp.TileMapCustomPropertyData> properties
 	{
 
 		get
@@ -138,7 +138,7 @@ public class TileMapObjectData : global::Il2CppSystem.Object
 			var __result = *(global::System.IntPtr*) ptr;
 			// Null here means the object has no custom properties; GetPropertyByName works on the
 			// native side and does not go through this wrapper.
-			return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::TileMapCustomPropertyData>>(__result);
+			return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2Cpp.TileMapCustomPropertyData>>(__result);
 		}
 
 		set

@@ -113,7 +113,7 @@ public class BirdView : MonoBehaviour
 		}
 	}
 
-	public unsafe Camera BirdViewCamera
+	public unsafe UnityEngine.Camera BirdViewCamera
 	{
 		[CallerCount(0)]
 		get
@@ -123,7 +123,7 @@ public class BirdView : MonoBehaviour
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BirdViewCamera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Camera>(result) : null;
+			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.Camera>(result) : null;
 		}
 	}
 
@@ -295,13 +295,13 @@ public class BirdView : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_birdViewCamera;
 
-	public unsafe Camera birdViewCamera
+	public unsafe UnityEngine.Camera birdViewCamera
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_birdViewCamera));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Camera>(intPtr2) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2) : null;
 		}
 		set
 		{

@@ -327,19 +327,19 @@ public partial class EventProcedure : Il2CppSystem.Object
 	/// <summary>
 	/// The vehicle reference held by the procedure, or null when it holds none.
 	/// </summary>
-	public unsafe Transportation transportation
+	public unsafe Last.Map.Event.Transportation transportation
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transportation));
-			Transportation result;
+			Last.Map.Event.Transportation result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Transportation>(intPtr);
+				result = Il2CppObjectPool.Get<Last.Map.Event.Transportation>(intPtr);
 			}
 			return result;
 		}

@@ -33,13 +33,13 @@ namespace Last.UI
 
         public bool IsIconOff { get; set; }
 
-        private List<Map> mapList;
+        private List<Last.Data.Master.Map> mapList;
 
         public Treasure TreasureBox { get; private set; }
 
         public Treasure HiddenItem { get; private set; }
 
-        public List<ShopSign> ShopSignList { get; private set; }
+        public List<Last.UI.Gps.ShopSign> ShopSignList { get; private set; }
 
         /// <summary>
         /// Sub-points are themselves GpsPoint objects, so they can nest further.

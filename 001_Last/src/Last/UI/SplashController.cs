@@ -51,7 +51,7 @@ namespace Last.UI
         private List<IEnumerator> playSplahs = new List<IEnumerator>();
         private TaskMachine task = new TaskMachine();
         private bool isTouch;
-        private Action onTouch;
+        private System.Action onTouch;
 
         public OnSplashFinished SplashFinisheDelegate
         {

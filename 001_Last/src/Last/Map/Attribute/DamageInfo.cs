@@ -77,7 +77,7 @@ public sealed class DamageInfo : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Condition ConditionData
+	public unsafe Last.Data.Master.Condition ConditionData
 	{
 		get
 		{
@@ -86,7 +86,7 @@ public sealed class DamageInfo : Il2CppSystem.ValueType
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise the pool returns a managed wrapper for the
 			// same native object.
-			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Condition>(intPtr) : null;
+			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Last.Data.Master.Condition>(intPtr) : null;
 		}
 		set
 		{
@@ -233,13 +233,13 @@ public sealed class DamageInfo : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Condition _ConditionData_k__BackingField
+	public unsafe Last.Data.Master.Condition _ConditionData_k__BackingField
 	{
 		get
 		{
 			// Reads the stored reference as a native pointer; zero is returned as null.
 			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConditionData_k__BackingField));
-			return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Condition>(num) : null;
+			return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Last.Data.Master.Condition>(num) : null;
 		}
 		set
 		{

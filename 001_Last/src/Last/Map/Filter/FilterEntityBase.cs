@@ -282,7 +282,7 @@ public class FilterEntityBase : FieldEntity
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 350758, XrefRangeEnd = 350766, MetadataInitTokenRva = 26328068L, MetadataInitFlagRva = 34640050L)]
-    public unsafe void ChangeMaterialProperty(Renderer renderer, FilterEntityBase.OnSetupMaterialProperty callback = null)
+    public unsafe void ChangeMaterialProperty(UnityEngine.Renderer renderer, FilterEntityBase.OnSetupMaterialProperty callback = null)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native method takes two pointer-sized arguments, so 16 bytes are packed by hand: the

@@ -95,7 +95,7 @@ namespace Last.UI.Common
         /// <summary>
         /// 背景ロード終了時に実行する
         /// </summary>
-        Action afterLoadBackGroundHandler;
+        System.Action afterLoadBackGroundHandler;
         /// <summary>
         /// モンスターID
         /// </summary>
@@ -280,7 +280,7 @@ namespace Last.UI.Common
         /// </summary>
         /// <returns>The initialize.</returns>
         /// <param name="handler">Handler.</param>
-        public IEnumerator Initialize(Action handler = null)
+        public IEnumerator Initialize(System.Action handler = null)
         {
             this.UpdateController();
 
@@ -556,7 +556,7 @@ namespace Last.UI.Common
         /// </summary>
         /// <returns>The latest save data.</returns>
         /// <param name="handler">Handler.</param>
-        IEnumerator LoadLatestSaveData(Action handler = null)
+        IEnumerator LoadLatestSaveData(System.Action handler = null)
         {
             // 初期化
             latestSaveData = default(SaveResponseData);
@@ -654,7 +654,7 @@ namespace Last.UI.Common
         /// <summary>
         /// プレイヤー部隊を生成する
         /// </summary>
-        void CreatePlayer(Action callback)
+        void CreatePlayer(System.Action callback)
         {
             // プレイヤー生成
             string prefabName = "Player";
@@ -691,7 +691,7 @@ namespace Last.UI.Common
         /// エネミーを生成する
         /// </summary>
         /// <param name="callback">Callback.</param>
-        void CreateEnemy(Action callback)
+        void CreateEnemy(System.Action callback)
         {
             if (this.monsterPartyList.units.Length < 1)
             {
@@ -857,7 +857,7 @@ namespace Last.UI.Common
         /// <summary>
         /// 戦闘背景スイッチ
         /// </summary>
-        void SwitchingBattleGroundBackGround(bool bIfExist = false, Action callback = null)
+        void SwitchingBattleGroundBackGround(bool bIfExist = false, System.Action callback = null)
         {
             string prefabName = "BattleBackground";
             // プレハブを生成
@@ -882,7 +882,7 @@ namespace Last.UI.Common
         /// <summary>
         /// リソースがロードされているかチェックして必要になったら実行する
         /// </summary>
-        void HasLoadResource(string resourceName, Action callback = null)
+        void HasLoadResource(string resourceName, System.Action callback = null)
         {
             Last.Message.Casting.ExtraBattleStartUiToCommon casting = this.contentController.sceneController.GetController(Defaine.SceneName.BattleStart) as Last.Message.Casting.ExtraBattleStartUiToCommon;
             casting.HasLoadResource(resourceName, callback);

@@ -54,7 +54,7 @@ public partial class BattleInfomationController : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe global::Last.Data.User.OwnedCharacterData _SetCommandSelected_b__46_0(global::BattlePlayerData v)
+		public unsafe global::Last.Data.User.OwnedCharacterData _SetCommandSelected_b__46_0(Last.Battle.BattlePlayerData v)
 		{
 			global::System.IntPtr intPtr;
 			// The result is discarded. The call is made so that a wrapper with no native object
@@ -99,7 +99,7 @@ public partial class BattleInfomationController : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe global::Last.Data.User.OwnedCharacterData _FixEquped_b__82_0(global::BattlePlayerData v)
+		public unsafe global::Last.Data.User.OwnedCharacterData _FixEquped_b__82_0(Last.Battle.BattlePlayerData v)
 		{
 			global::System.IntPtr intPtr;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
@@ -176,7 +176,7 @@ public partial class BattleInfomationController : MonoBehaviour
 			}
 		}
 
-		public static unsafe global::Il2CppSystem.Func<global::BattlePlayerData, global::Last.Data.User.OwnedCharacterData> __9__46_0
+		public static unsafe global::Il2CppSystem.Func<Last.Battle.BattlePlayerData, global::Last.Data.User.OwnedCharacterData> __9__46_0
 		{
 			get
 			{
@@ -184,7 +184,7 @@ public partial class BattleInfomationController : MonoBehaviour
 				// Reads the cached selector delegate. Null until the native side first stores one.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__46_0, (void*)(&value));
 				IntPtr intPtr = value;
-				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::BattlePlayerData, global::Last.Data.User.OwnedCharacterData>>(intPtr);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Func<Last.Battle.BattlePlayerData, global::Last.Data.User.OwnedCharacterData>>(intPtr);
 			}
 			set
 			{

@@ -228,7 +228,7 @@ namespace Last.UI.KeyInput
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 535993, RefRangeEnd = 535995, XrefRangeStart = 535983, XrefRangeEnd = 535993, MetadataInitTokenRva = 26410572L, MetadataInitFlagRva = 34622026L)]
-		public unsafe void UpdateView(global::Il2CppSystem.Collections.Generic.IEnumerable<global::BattlePlayerData> players, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> enemys, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> startEnemys)
+		public unsafe void UpdateView(global::Il2CppSystem.Collections.Generic.IEnumerable<Last.Battle.BattlePlayerData> players, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> enemys, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> startEnemys)
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc = default(global::System.IntPtr);
@@ -243,14 +243,14 @@ namespace Last.UI.KeyInput
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(8)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 536008, RefRangeEnd = 536016, XrefRangeStart = 535995, XrefRangeEnd = 536008, MetadataInitTokenRva = 26408244L, MetadataInitFlagRva = 34622027L)]
-		public unsafe global::Il2CppSystem.Collections.Generic.List<global::BattlePlayerData> GetPlayerTarget()
+		public unsafe global::Il2CppSystem.Collections.Generic.List<Last.Battle.BattlePlayerData> GetPlayerTarget()
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc = default(global::System.IntPtr);
 			long num = (long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerTarget_Public_List_1_BattlePlayerData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr obj = (IntPtr)num;
-			global::Il2CppSystem.Collections.Generic.List<global::BattlePlayerData> result;
+			global::Il2CppSystem.Collections.Generic.List<Last.Battle.BattlePlayerData> result;
 			// A zero pointer becomes null, so callers must check before iterating.
 			if (num == 0)
 			{
@@ -258,7 +258,7 @@ namespace Last.UI.KeyInput
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::BattlePlayerData>>(obj);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Last.Battle.BattlePlayerData>>(obj);
 			}
 			return result;
 		}
@@ -307,7 +307,7 @@ namespace Last.UI.KeyInput
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 536189, RefRangeEnd = 536190, XrefRangeStart = 536130, XrefRangeEnd = 536189, MetadataInitTokenRva = 26409616L, MetadataInitFlagRva = 34622032L)]
-		public unsafe void SetPositionClickFilter(global::Il2CppSystem.Collections.Generic.IEnumerable<global::BattlePlayerData> playersData, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> enemysData)
+		public unsafe void SetPositionClickFilter(global::Il2CppSystem.Collections.Generic.IEnumerable<Last.Battle.BattlePlayerData> playersData, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Last.Battle.BattleEnemyData> enemysData)
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc = default(global::System.IntPtr);
@@ -320,7 +320,7 @@ namespace Last.UI.KeyInput
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 536235, RefRangeEnd = 536236, XrefRangeStart = 536190, XrefRangeEnd = 536235, MetadataInitTokenRva = 26409604L, MetadataInitFlagRva = 34622033L)]
-		public unsafe void SetPlayerClickPosition(global::GUIClickController target, global::BattlePlayerData data)
+		public unsafe void SetPlayerClickPosition(global::GUIClickController target, Last.Battle.BattlePlayerData data)
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc = default(global::System.IntPtr);

@@ -24,7 +24,7 @@ namespace Last.UI.KeyInput
         /// <summary>
         /// Used for plain click handling, separate from OnTargetSelect.
         /// </summary>
-        public Action onClickAction;
+        public System.Action onClickAction;
         public BattleTargetSelectView view;
         public BattlePlayerInfomationController playerInfomationController;
         public BattleEnemyInfomationController enemyInfomationController;

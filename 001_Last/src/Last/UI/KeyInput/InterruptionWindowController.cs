@@ -389,13 +389,13 @@ public unsafe class InterruptionWindowController : Il2CppSystem.Object
     }
 
     /// <summary/>
-    public global::CommonPopup commonPopup
+    public Last.UI.KeyInput.CommonPopup commonPopup
     {
         get
         {
             var ptr = (System.IntPtr)(void*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commonPopup));
             var value = *(System.IntPtr*)(void*)ptr;
-            return value == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CommonPopup>(value);
+            return value == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.KeyInput.CommonPopup>(value);
         }
         set
         {
@@ -425,14 +425,14 @@ public unsafe class InterruptionWindowController : Il2CppSystem.Object
     }
 
     /// <summary/>
-    public global::SavePopup savePopup
+    public Last.UI.Touch.SavePopup savePopup
     {
         get
         {
             var ptr = (System.IntPtr)(void*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_savePopup));
             var value = *(System.IntPtr*)(void*)ptr;
             // Null until a save popup has been stored on the native object.
-            return value == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SavePopup>(value);
+            return value == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Touch.SavePopup>(value);
         }
         set
         {

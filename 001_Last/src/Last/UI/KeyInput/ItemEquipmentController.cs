@@ -21,7 +21,7 @@ namespace Last.UI.KeyInput
         public ItemEquipmentView view;
         public ItemEquipmentDetailController detailController;
         public Action<bool> OnChangeParameterFlag;
-        public Action OnKeyCancel;
+        public System.Action OnKeyCancel;
         public static string RightTriggerName;
         public static string LeftTriggerName;
         /// <summary>

@@ -79,7 +79,7 @@ public class LibraryInfoController : MonoBehaviour
 	/// </summary>
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 543288, RefRangeEnd = 543291, XrefRangeStart = 543133, XrefRangeEnd = 543288, MetadataInitTokenRva = 25845680L, MetadataInitFlagRva = 34642619L)]
-	public unsafe void SetData(MonsterData data)
+	public unsafe void SetData(Last.OutGame.Library.MonsterData data)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -334,20 +334,20 @@ public class LibraryInfoController : MonoBehaviour
 	/// <summary>
 	/// Receives the MonsterData to switch to, unlike the page callbacks, which take no argument.
 	/// </summary>
-	public unsafe Il2CppSystem.Action<MonsterData> onSwitchingButton
+	public unsafe Il2CppSystem.Action<Last.OutGame.Library.MonsterData> onSwitchingButton
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LibraryInfoController.NativeFieldInfoPtr_onSwitchingButton)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			Il2CppSystem.Action<MonsterData> action;
+			Il2CppSystem.Action<Last.OutGame.Library.MonsterData> action;
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
 				action = null;
 			}
 			else
 			{
-				action = Il2CppObjectPool.Get<Il2CppSystem.Action<MonsterData>>(intPtr2);
+				action = Il2CppObjectPool.Get<Il2CppSystem.Action<Last.OutGame.Library.MonsterData>>(intPtr2);
 			}
 			return action;
 		}
@@ -362,20 +362,20 @@ public class LibraryInfoController : MonoBehaviour
 	/// Receives the MonsterData to fight; the controller passes the battle request to the caller
 	/// and does not start a battle itself.
 	/// </summary>
-	public unsafe Il2CppSystem.Action<MonsterData> onBattleButton
+	public unsafe Il2CppSystem.Action<Last.OutGame.Library.MonsterData> onBattleButton
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LibraryInfoController.NativeFieldInfoPtr_onBattleButton)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			Il2CppSystem.Action<MonsterData> action;
+			Il2CppSystem.Action<Last.OutGame.Library.MonsterData> action;
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
 				action = null;
 			}
 			else
 			{
-				action = Il2CppObjectPool.Get<Il2CppSystem.Action<MonsterData>>(intPtr2);
+				action = Il2CppObjectPool.Get<Il2CppSystem.Action<Last.OutGame.Library.MonsterData>>(intPtr2);
 			}
 			return action;
 		}
@@ -390,20 +390,20 @@ public class LibraryInfoController : MonoBehaviour
 	/// Monster whose entry is on screen; SetData sets it on the native side, and reading it before
 	/// then returns null.
 	/// </summary>
-	public unsafe MonsterData targetData
+	public unsafe Last.OutGame.Library.MonsterData targetData
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LibraryInfoController.NativeFieldInfoPtr_targetData)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			MonsterData monsterData;
+			Last.OutGame.Library.MonsterData monsterData;
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
 				monsterData = null;
 			}
 			else
 			{
-				monsterData = Il2CppObjectPool.Get<MonsterData>(intPtr2);
+				monsterData = Il2CppObjectPool.Get<Last.OutGame.Library.MonsterData>(intPtr2);
 			}
 			return monsterData;
 		}
@@ -535,20 +535,20 @@ public class LibraryInfoController : MonoBehaviour
 	/// Group that the shown monster belongs to, or null when it has none; groupMonsterIndex is the
 	/// position inside this group.
 	/// </summary>
-	public unsafe MonsterData groupParentData
+	public unsafe Last.OutGame.Library.MonsterData groupParentData
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LibraryInfoController.NativeFieldInfoPtr_groupParentData)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			MonsterData monsterData;
+			Last.OutGame.Library.MonsterData monsterData;
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
 				monsterData = null;
 			}
 			else
 			{
-				monsterData = Il2CppObjectPool.Get<MonsterData>(intPtr2);
+				monsterData = Il2CppObjectPool.Get<Last.OutGame.Library.MonsterData>(intPtr2);
 			}
 			return monsterData;
 		}

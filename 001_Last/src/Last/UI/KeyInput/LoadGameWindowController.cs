@@ -40,8 +40,8 @@ namespace Last.UI.KeyInput
 		/// <summary>
 		/// 決定時コールバック
 		/// </summary>
-		public Action OnKeyAction;
-		public Action OnKeyCancel;
+		public System.Action OnKeyAction;
+		public System.Action OnKeyCancel;
 
 		// キーヘルプの親
 		public GameObject keyHelpParent { get; set; }

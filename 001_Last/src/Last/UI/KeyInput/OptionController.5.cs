@@ -331,7 +331,7 @@ public partial class OptionController : MonoBehaviour
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 577331, XrefRangeEnd = 577335, MetadataInitTokenRva = 25845532L, MetadataInitFlagRva = 34638339L)]
         [CallerCount(0)]
-        public unsafe bool _InitSelectLanguage_b__2(Last.UI.KeyInput.__f__AnonymousType0<int, UnityEngine.UI.Dropdown.OptionData> v)
+        public unsafe bool _InitSelectLanguage_b__2(global::__f__AnonymousType0<int, UnityEngine.UI.Dropdown.OptionData> v)
         {
             System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
@@ -406,7 +406,7 @@ public partial class OptionController : MonoBehaviour
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 577335, XrefRangeEnd = 577338, MetadataInitTokenRva = 25847408L, MetadataInitFlagRva = 34638340L)]
         [CallerCount(0)]
-        public unsafe bool _InitSelectScreenSetting_b__2(Last.UI.KeyInput.__f__AnonymousType0<int, UnityEngine.UI.Dropdown.OptionData> v)
+        public unsafe bool _InitSelectScreenSetting_b__2(global::__f__AnonymousType0<int, UnityEngine.UI.Dropdown.OptionData> v)
         {
             System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];

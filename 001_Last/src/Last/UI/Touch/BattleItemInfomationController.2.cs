@@ -84,7 +84,7 @@ namespace Last.UI.Touch
 			}
 		}
 
-		public void ShowUseSelect(BattlePlayerData player, Command command, Action<OwnedItemData> onSelect, Action onCancel)
+		public void ShowUseSelect(BattlePlayerData player, Command command, Action<OwnedItemData> onSelect, System.Action onCancel)
 		{
 			this.selectedBattlePlayerData = player;
 			this.selectedCommand = command;
@@ -93,14 +93,14 @@ namespace Last.UI.Touch
 			// Only this entry point hands CreateState to WaitEndFrame, and CreateState replaces
 			// stateMachine with the state table. ShowEquipSelect and ShowAbilitySelect pass null,
 			// so they do not build that table here.
-			this.stateMachine = this.WaitEndFrame(new Action(this.CreateState));
+			this.stateMachine = this.WaitEndFrame(new System.Action(this.CreateState));
 			// SetData runs after selectedBattlePlayerData is assigned, because pull mode would
 			// read it.
 			this.SetData(player.GetCanUserList(true, true, true, false, command.MetaCommand.FieldNoUse, command.MetaCommand.ActionCharge), false);
 			base.StartCoroutine(this.stateMachine);
 		}
 
-		public void ShowEquipSelect(BattlePlayerData player, Command command, Action<OwnedItemData> onSelect, Action onCancel)
+		public void ShowEquipSelect(BattlePlayerData player, Command command, Action<OwnedItemData> onSelect, System.Action onCancel)
 		{
 			this.selectedBattlePlayerData = player;
 			this.selectedCommand = command;
@@ -331,7 +331,7 @@ namespace Last.UI.Touch
 		{
 			// Every flow starts at "State:UseSelectInit". These keys must match the names used for
 			// transitions.
-			this.stateMachine = new StateMachine<Action>
+			this.stateMachine = new StateMachine<System.Action>
 			{
 				{
 					"State:UseSelectInit",
@@ -459,7 +459,7 @@ namespace Last.UI.Touch
 
 		private Action<OwnedItemData> onSelected;
 
-		private Action onCancel;
+		private System.Action onCancel;
 
 		private List<OwnedItemData> dataList;
 
@@ -481,7 +481,7 @@ namespace Last.UI.Touch
 		[SerializeField]
 		private BattleItemEquipmentContent decisionEquipItem;
 
-		private Action onClickScreen;
+		private System.Action onClickScreen;
 
 		private int selectCursorIndex;
 

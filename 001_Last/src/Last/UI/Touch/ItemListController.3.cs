@@ -54,13 +54,13 @@ namespace Last.UI.Touch
 
     public Action<int> onSelected { get; set; }
 
-    public Action onEnter { get; set; }
+    public System.Action onEnter { get; set; }
 
-    public Action onSwitchParam { get; set; }
+    public System.Action onSwitchParam { get; set; }
 
-    public Action onCancel { get; set; }
+    public System.Action onCancel { get; set; }
 
-    public Action onLocalCancel { get; set; }
+    public System.Action onLocalCancel { get; set; }
 
     public bool isParameter { get; set; }
 

@@ -45,15 +45,15 @@ namespace Last.UI.Touch
 
 		private string popupMessageTextKey;
 
-		private Action onScreenAction;
+		private System.Action onScreenAction;
 
-		private Action onSkipAction;
+		private System.Action onSkipAction;
 
-		private Action onPositiveAction;
+		private System.Action onPositiveAction;
 
-		private Action onNegativeAction;
+		private System.Action onNegativeAction;
 
-		private Action onOpenPopup;
+		private System.Action onOpenPopup;
 
 		/// <summary>
 		/// Skip is where the movie has been confirmed skipped; ShowingPopup covers the confirmation

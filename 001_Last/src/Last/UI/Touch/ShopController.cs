@@ -183,7 +183,7 @@ namespace Last.UI.Touch
         /// ResetOnClick replaces the header close button's previous handler, so each state that
         /// calls this sets the only action the button has.
         /// </summary>
-        private void SetCloseButton(string messageId, Action onClose = default)
+        private void SetCloseButton(string messageId, System.Action onClose = default)
         {
             var headerRuntime = UIHelper.RequireRuntime<ContentHeaderRuntime>(
                 transform,

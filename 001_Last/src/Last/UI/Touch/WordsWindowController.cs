@@ -30,7 +30,7 @@ public class WordsWindowController : MonoBehaviour
 
 	public event Action<ISubMenuArgument> OnPrevMenu = delegate { };
 
-	public event Action OnCancel;
+	public event System.Action OnCancel;
 
 	public StateMachine<State> stateMachine;
 

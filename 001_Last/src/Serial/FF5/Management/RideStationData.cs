@@ -11,7 +11,7 @@ namespace Serial.FF5.Management
     /// Proxy exposing the native station content table and the method that lists a station's
     /// contents.
     /// </summary>
-    public class RideStationData : Serial.FF5.Management.RideStationData
+    public class RideStationData : Serial.Template.Management.RideStationData
     {
         private static readonly IntPtr NativeFieldInfoPtr_rideStationContentDataTable;
         private static readonly IntPtr NativeMethodInfoPtr_GetSerialType_Public_Virtual_Int32_0;

@@ -10,7 +10,7 @@ namespace Serial.FF5.Management
     /// Proxy for the save fix-up data: an item content id, a map keyed by scenario flag, and the
     /// native step that corrects the item's held status.
     /// </summary>
-    public class SaveDataCorrectData : Serial.FF5.Management.SaveDataCorrectData
+    public class SaveDataCorrectData : Serial.Template.Management.SaveDataCorrectData
     {
         private static readonly IntPtr NativeFieldInfoPtr_ThornContentId;
         private static readonly IntPtr NativeFieldInfoPtr_ThornGetSectionByScenarioFlag;

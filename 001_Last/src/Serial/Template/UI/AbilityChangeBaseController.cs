@@ -31,7 +31,7 @@ namespace Serial.Template.UI
         public StateMachine<State>  stateMachine    { get; set; } = null;
         public Action<int>  onSelected      { get; set; } = null;
         public Action<int>  onSelect        { get; set; } = null;            // 選択のみ
-        public Action       onCancel        { get; set; } = null;
+        public System.Action       onCancel        { get; set; } = null;
         public Action<int>  onChange        { get; set; } = null;            // 装備変更
         public int  targetIndex     { get; set; } = 0;
         public Il2CppSystem.Collections.Generic.List<OwnedCharacterData> targets         { get; set; } = null;
@@ -108,7 +108,7 @@ namespace Serial.Template.UI
             };
         }
 
-        protected IEnumerator WaitEndFrame(Action action)
+        protected IEnumerator WaitEndFrame(System.Action action)
         {
             // The action runs after the current frame has rendered. A null action is skipped.
             yield return new WaitForEndOfFrame();

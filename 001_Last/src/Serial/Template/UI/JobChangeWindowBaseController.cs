@@ -32,7 +32,7 @@ public abstract class JobChangeWindowBaseController : MonoBehaviour
 
 	public Action<int> onSelected;
 
-	public Action onCancel;
+	public System.Action onCancel;
 
 	public Action<int> onChange;
 

@@ -31,21 +31,21 @@ namespace Serial.FF5.UI.Touch
         /// <summary>
         /// 閉じる動作
         /// </summary>
-        public Action OnClickCancel;
+        public System.Action OnClickCancel;
         /// <summary>
         /// キャラクターを選択(All不可)
         /// </summary>
-        public Action OnClickTarget;
+        public System.Action OnClickTarget;
         /// <summary>
         /// 全体を選択
         /// </summary>
-        public Action OnClickAll;
+        public System.Action OnClickAll;
         /// <summary>
         /// 使用動作
         /// </summary>
-        public Action OnClickAction;
+        public System.Action OnClickAction;
 
-        public Action OnUseComplete;
+        public System.Action OnUseComplete;
 
         public StateMachine<State> stateMachine;
 
@@ -75,7 +75,7 @@ namespace Serial.FF5.UI.Touch
 
         List<Cursor> allSelectCursor = new List<Cursor>();
 
-        Action onAllButton = null;
+        System.Action onAllButton = null;
 
         bool isPlayAnimation = false;
 

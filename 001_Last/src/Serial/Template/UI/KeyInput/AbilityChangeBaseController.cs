@@ -4,6 +4,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.Data.User;
+using UnityEngine;
 
 namespace Serial.Template.UI.KeyInput;
 
