@@ -1,8 +1,12 @@
-// Stand-in for the IL2CPP corlib proxies' root types (Il2CppSystem.Object, String, ValueType) and the
-// non-generic IEnumerator: host objects whose members do the plain thing.
+// Stand-in for the IL2CPP corlib proxies' root types (Il2CppSystem.Object, String, ValueType, Enum,
+// Exception, Nullable, Lazy, ValueTuple, the boxed primitives, Guid, TimeSpan) and the non-generic
+// IEnumerator: host objects whose members do the plain thing.
 using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using NativeHost;
 
 namespace Il2CppSystem
@@ -46,7 +50,103 @@ namespace Il2CppSystem
 
         public string Name => Host.ClassOf(ClassHandle)?.Name;
         public string FullName => Host.ClassOf(ClassHandle)?.FullName;
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = ClassHandle };
+
+        /// <summary>The host class of this generic class closed over the given types: one per set of types.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            HostClass open = Host.ClassOf(ClassHandle);
+            string args = string.Join(",", typeArguments.Select(t => t.FullName));
+            return internal_from_handle(Host.GetClass(open.Assembly, open.Namespace, open.Name + "[" + args + "]"));
+        }
     }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+}
+
+namespace Il2CppSystem
+{
+    public class Enum : ValueType
+    {
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Exception : Object
+    {
+        public Exception(IntPtr pointer) : base(pointer) { }
+        public Exception() : base() { }
+    }
+
+    public static class Nullable { }
+
+    /// <summary>A boxed nullable: a flag and the value, in host fields of its class.</summary>
+    public unsafe class Nullable<T> : ValueType where T : new()
+    {
+        static readonly IntPtr HasValueField, ValueField;
+
+        static Nullable()
+        {
+            IntPtr klass = Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr;
+            HasValueField = IL2CPP.GetIl2CppField(klass, "hasValue");
+            ValueField = IL2CPP.GetIl2CppField(klass, "value");
+        }
+
+        public Nullable(IntPtr pointer) : base(pointer) { }
+
+        public Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
+        {
+            *(bool*)At(HasValueField) = true;
+            Unsafe.Write(At(ValueField), value);
+        }
+
+        byte* At(IntPtr field) => (byte*)Pointer + IL2CPP.il2cpp_field_get_offset(field);
+
+        public bool HasValue => *(bool*)At(HasValueField);
+        public T Value => HasValue ? Unsafe.Read<T>(At(ValueField)) : throw new InvalidOperationException("Nullable object must have a value.");
+    }
+
+    public class Lazy<T> : Object
+    {
+        public Lazy(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ValueTuple<T1, T2> : ValueType
+    {
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ValueTuple<T1, T2, T3> : ValueType
+    {
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ValueTuple<T1, T2, T3, T4> : ValueType
+    {
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct Guid { int a; short b, c; long d; }
+    public struct TimeSpan { long ticks; }
+
+    public class IDisposable : Object { public IDisposable(IntPtr pointer) : base(pointer) { } }
+    public class IFormatProvider : Object { public IFormatProvider(IntPtr pointer) : base(pointer) { } }
+    public sealed class Version : Object { public Version(IntPtr pointer) : base(pointer) { } }
+    public sealed class Boolean : ValueType { public Boolean(IntPtr pointer) : base(pointer) { } }
+    public sealed class Byte : ValueType { public Byte(IntPtr pointer) : base(pointer) { } }
+    public sealed class SByte : ValueType { public SByte(IntPtr pointer) : base(pointer) { } }
+    public sealed class Char : ValueType { public Char(IntPtr pointer) : base(pointer) { } }
+    public sealed class Int16 : ValueType { public Int16(IntPtr pointer) : base(pointer) { } }
+    public sealed class UInt16 : ValueType { public UInt16(IntPtr pointer) : base(pointer) { } }
+    public sealed class Int32 : ValueType { public Int32(IntPtr pointer) : base(pointer) { } }
+    public sealed class UInt32 : ValueType { public UInt32(IntPtr pointer) : base(pointer) { } }
+    public sealed class Int64 : ValueType { public Int64(IntPtr pointer) : base(pointer) { } }
+    public sealed class UInt64 : ValueType { public UInt64(IntPtr pointer) : base(pointer) { } }
+    public sealed class Single : ValueType { public Single(IntPtr pointer) : base(pointer) { } }
+    public sealed class Double : ValueType { public Double(IntPtr pointer) : base(pointer) { } }
 }
 
 namespace Il2CppSystem.Collections
