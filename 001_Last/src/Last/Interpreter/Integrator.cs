@@ -33,7 +33,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// The NotNull conversion throws if this wrapper has no native object behind it,
 				// rather than invoking an instance method with a null receiver.
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_InternalLog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_InternalLog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// Without this check a native exception would be silently dropped and execution
 				// would carry on after a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// Instance pointer is zero because IntegratorLog is static; passing a real object
 				// here would not be expected by the native static method.
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IntegratorLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IntegratorLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -73,7 +73,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CoreLog_Public_Static_Void_Core_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CoreLog_Public_Static_Void_Core_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -90,7 +90,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DataLog_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DataLog_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -104,7 +104,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DumpLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_DumpLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -121,7 +121,7 @@ namespace Last.Interpreter
 				IntPtr exc = IntPtr.Zero;
 				// Getters take no arguments, so null is passed for the argument array and nothing
 				// needs pinning.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_MessageReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_MessageReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// invoke returns value types boxed; the result is unboxed and read as a bool. A
 				// null result would make this read fault, so the native getter must always return
@@ -140,7 +140,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_ChangeMapReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_ChangeMapReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -152,7 +152,7 @@ namespace Last.Interpreter
 			IntPtr exc = IntPtr.Zero;
 			// No arguments are passed, so the call only needs the instance pointer and the
 			// exception slot.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsFieldScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsFieldScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -167,7 +167,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_mainCore_Private_get_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_mainCore_Private_get_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer maps to null rather than a wrapper, so callers must handle a
 				// missing main core. Non-zero pointers go through the object pool, which is
@@ -186,7 +186,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_scriptName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_scriptName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the returned native string into a new managed string; a zero result
 				// comes back as null.
@@ -203,7 +203,7 @@ namespace Last.Interpreter
 				fixed (void* ptr = array)
 				{
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_scriptName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_scriptName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -222,7 +222,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_SetScriptName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_SetScriptName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -235,7 +235,7 @@ namespace Last.Interpreter
 		public unsafe bool IsMapScriptOfWorldMap()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsMapScriptOfWorldMap_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_IsMapScriptOfWorldMap_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -250,7 +250,7 @@ namespace Last.Interpreter
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_customAnims_Public_get_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_get_customAnims_Public_get_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// As with mainCore, a zero pointer is returned as null, so a caller reading
 				// customAnims must allow for no asset being set.
@@ -271,7 +271,7 @@ namespace Last.Interpreter
 				fixed (void* ptr = array)
 				{
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_customAnims_Private_set_Void_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_set_customAnims_Private_set_Void_CustomAnimAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -290,7 +290,7 @@ namespace Last.Interpreter
 			fixed (void* ptr = array)
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ReserveScript_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ReserveScript_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -303,7 +303,7 @@ namespace Last.Interpreter
 		public unsafe void CancelReservedScript()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CancelReservedScript_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_CancelReservedScript_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -316,7 +316,7 @@ namespace Last.Interpreter
 		public unsafe bool ExistsReserveScript()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ExistsReserveScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Integrator.NativeMethodInfoPtr_ExistsReserveScript_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -325,242 +325,11 @@ namespace Last.Interpreter
 		/// Field info pointers for native fields, filled in by the static setup of this type before
 		/// any wrapper runs. A zero pointer here would make any access to that field fail.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_kMainCoreNum;
-		private static readonly IntPtr NativeFieldInfoPtr_kPuppetCoreNum;
-		private static readonly IntPtr NativeFieldInfoPtr_kInstantCoreNum;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kBattleAICoreNum;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kCoreNum;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kMainCoreID;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kPuppetCoreID;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kInstantCoreID;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kBattleAICoreID;
-
-		private static readonly IntPtr NativeFieldInfoPtr_working;
-
-		private static readonly IntPtr NativeFieldInfoPtr__MessageReady_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__ChangeMapReady_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_isFieldScript;
-
-		private static readonly IntPtr NativeFieldInfoPtr_globalFrame;
-
-		private static readonly IntPtr NativeFieldInfoPtr_globalClock;
-
-		private static readonly IntPtr NativeFieldInfoPtr_callbackHandler;
-
-		private static readonly IntPtr NativeFieldInfoPtr_cores;
-
-		private static readonly IntPtr NativeFieldInfoPtr__scriptName_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_isMapScript;
-
-		private static readonly IntPtr NativeFieldInfoPtr_processing;
-
-		private static readonly IntPtr NativeFieldInfoPtr_isPlayerActStop;
-
-		private static readonly IntPtr NativeFieldInfoPtr__customAnims_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_hooked;
-
-		private static readonly IntPtr NativeFieldInfoPtr_reservedScript;
-
-		private static readonly IntPtr NativeFieldInfoPtr_endCondition;
-
-		private static readonly IntPtr NativeFieldInfoPtr_isSkipInitialize;
-
-		private static readonly IntPtr NativeFieldInfoPtr_keepPlayerPuppet;
-
-		private static readonly IntPtr NativeFieldInfoPtr_keepBadStatusVisual;
-
-		private static readonly IntPtr NativeFieldInfoPtr_ridingVehicle;
-
-		private static readonly IntPtr NativeFieldInfoPtr_leaderId;
-
-		private static readonly IntPtr NativeFieldInfoPtr__mapAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__entityAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__filterAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__battleAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__battleEntityAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__battleAIAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_restorePartyInstruction;
-
-		private static readonly IntPtr NativeFieldInfoPtr_kCameraDummyId;
-
-		private static readonly IntPtr NativeFieldInfoPtr_partyPuppetAssignment;
-
-		private static readonly IntPtr NativeFieldInfoPtr_timers;
-
-		private static readonly IntPtr NativeFieldInfoPtr_isPauseScript;
-
-		private static readonly IntPtr NativeFieldInfoPtr__eventAccessor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_sandbox;
 
 		/// <summary>
 		/// Method info pointers used by the wrappers above. Each must match the native signature
 		/// given in its name, because invoke does not check argument types.
 		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_InternalLog_Private_Void_String_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_IntegratorLog_Public_Static_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CoreLog_Public_Static_Void_Core_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_DataLog_Public_Static_Void_String_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_DumpLog_Public_Static_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_MessageReady_Public_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_MessageReady_Public_set_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_ChangeMapReady_Public_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_ChangeMapReady_Public_set_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsFieldScript_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_mainCore_Private_get_Core_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_scriptName_Public_get_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_scriptName_Private_set_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetScriptName_Public_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsMapScriptOfWorldMap_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_customAnims_Public_get_CustomAnimAsset_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_customAnims_Private_set_Void_CustomAnimAsset_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ReserveScript_Public_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CancelReservedScript_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ExistsReserveScript_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetEndCondition_Public_Void_EndCondition_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PlayerPuppetIsToBeKept_Private_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsKeepBadStatusVisual_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsRidingVehicle_Private_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Boolean_String_ICallbacks_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Purge_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PurgeBattleAI_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ChangeScript_Public_Boolean_String_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_mapAccessor_Public_get_IMapAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_mapAccessor_Private_set_Void_IMapAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetMapAccessor_Public_Void_IMapAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_entityAccessor_Public_get_IEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_entityAccessor_Private_set_Void_IEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetEntityAccessor_Public_Void_IEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_filterAccessor_Public_get_IFilterAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_filterAccessor_Private_set_Void_IFilterAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetFilterAccessor_Public_Void_IFilterAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_battleAccessor_Public_get_IBattleAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_battleAccessor_Private_set_Void_IBattleAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetBattleAccessor_Public_Void_IBattleAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_battleEntityAccessor_Public_get_IBattleEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_battleEntityAccessor_Private_set_Void_IBattleEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetBattleEntityAccessor_Public_Void_IBattleEntityAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_battleAIAccessor_Public_get_IBattleAIAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_battleAIAccessor_Private_set_Void_IBattleAIAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetBattleAIAccessor_Public_Void_IBattleAIAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetPartyRestore_Public_Instruction_Instruction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetPartyLeaderPuppetEntityID_Public_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetEntityIdOfFirstMember_Public_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_InitializePlayerPuppetEntities_Public_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_InitCameraDummy_Private_Void_FieldEntity_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CopyEntityLayer_Private_Void_FieldEntity_FieldEntity_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PuppetCoreEntry_Public_Void_Int32_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ExecutePuppetCores_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_BattleAICoreEntry_Public_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_BattleAICoreEntry_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ExecuteBattleAICores_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsPuppetCoreAlive_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AddInstantTimer_Public_Void_Double_Action_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PauseScript_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ResumeScript_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_eventAccessor_Public_get_IEventAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_eventAccessor_Private_set_Void_IEventAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetEventAccessor_Public_Void_IEventAccessor_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsBattleAICoreAlive_Public_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsBattleAICoreAlive_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsMainCoreAlive_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ExitAll_Private_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ExitAllBattleCore_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ResetAll_Private_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_LoadSandbox_Public_Boolean_String_0;
 	}
 }
