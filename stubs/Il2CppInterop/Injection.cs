@@ -24,12 +24,17 @@ namespace Il2CppInterop.Runtime
 }
 
 // Namespaces that the files import and take nothing from.
-namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Exceptions { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Startup { internal static class Named { } }
-namespace Il2CppInterop.Common.XrefScans { internal static class Named { } }
-namespace Il2CppInterop.Common.Runtime { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class Named { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class Named { } }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Exceptions { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Startup { internal static class Namespace { } }
+namespace Il2CppInterop.Common.XrefScans { internal static class Namespace { } }
+namespace Il2CppInterop.Common.Runtime { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Field { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.GenericClass { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Pointer { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static class Namespace { } }
