@@ -83,30 +83,27 @@ namespace Il2CppSystem
 
     public static class Nullable { }
 
-    /// <summary>A boxed nullable: a flag and the value, in host fields of its class.</summary>
+    /// <summary>A boxed nullable, laid out as IL2CPP's: the value, then the flag.</summary>
     public unsafe class Nullable<T> : ValueType where T : new()
     {
-        static readonly IntPtr HasValueField, ValueField;
-
         static Nullable()
         {
-            IntPtr klass = Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr;
-            HasValueField = IL2CPP.GetIl2CppField(klass, "hasValue");
-            ValueField = IL2CPP.GetIl2CppField(klass, "value");
+            HostClass c = Host.ClassOf(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr);
+            c.size = Math.Max(c.size, Host.HeaderSize + ((Unsafe.SizeOf<T>() + 1 + 7) & ~7));
         }
 
         public Nullable(IntPtr pointer) : base(pointer) { }
 
         public Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
         {
-            *(bool*)At(HasValueField) = true;
-            Unsafe.Write(At(ValueField), value);
+            Unsafe.Write(Data, value);
+            Data[Unsafe.SizeOf<T>()] = 1;
         }
 
-        byte* At(IntPtr field) => (byte*)Pointer + IL2CPP.il2cpp_field_get_offset(field);
+        byte* Data => (byte*)Pointer + Host.HeaderSize;
 
-        public bool HasValue => *(bool*)At(HasValueField);
-        public T Value => HasValue ? Unsafe.Read<T>(At(ValueField)) : throw new InvalidOperationException("Nullable object must have a value.");
+        public bool HasValue => Data[Unsafe.SizeOf<T>()] != 0;
+        public T Value => HasValue ? Unsafe.Read<T>(Data) : throw new InvalidOperationException("Nullable object must have a value.");
     }
 
     public class Lazy<T> : Object
