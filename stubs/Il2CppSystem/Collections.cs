@@ -1,9 +1,8 @@
 // Stand-in for the IL2CPP corlib's collection proxies (Il2CppSystem.Collections.Generic: IEnumerable,
-// IEnumerator, List, Dictionary, KeyValuePair, HashSet, Queue, Stack). Each collection is a host
-// object whose elements are kept managed-side, one store per host pointer, so that every wrapper of
-// that pointer sees the same elements.
+// IEnumerator, List, Dictionary, KeyValuePair, HashSet, Queue, Stack, the read-only views). Each
+// collection is a host object whose elements are kept managed-side, one store per host pointer, so
+// that every wrapper of that pointer sees the same elements.
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -24,32 +23,17 @@ namespace Il2CppSystem.Collections.Generic
                 return made;
             }
         }
-
-        public static object Find(IntPtr ptr)
-        {
-            lock (All) return All.TryGetValue(ptr, out object o) ? o : null;
-        }
     }
 
     public class IEnumerable<T> : Il2CppSystem.Object
     {
         public IEnumerable(IntPtr pointer) : base(pointer) { }
         protected IEnumerable() : base() { }
-
-        internal virtual System.Collections.Generic.IEnumerable<T> Elements() => Store.Find(Pointer) as System.Collections.Generic.IEnumerable<T> ?? Array.Empty<T>();
-
-        public IEnumerator<T> GetEnumerator() => new IEnumerator<T>(Elements().GetEnumerator());
     }
 
-    public class IEnumerator<T> : Il2CppSystem.Collections.IEnumerator
+    public class IEnumerator<T> : Il2CppSystem.Object
     {
-        readonly System.Collections.Generic.IEnumerator<T> items;
-
         public IEnumerator(IntPtr pointer) : base(pointer) { }
-        internal IEnumerator(System.Collections.Generic.IEnumerator<T> items) : base() { this.items = items; }
-
-        public override bool MoveNext() => items != null && items.MoveNext();
-        public new T Current => items != null ? items.Current : default;
     }
 
     public class List<T> : IEnumerable<T>
@@ -58,7 +42,6 @@ namespace Il2CppSystem.Collections.Generic
         public List() : base() { }
 
         System.Collections.Generic.List<T> Items => Store.Of<System.Collections.Generic.List<T>>(Pointer);
-        internal override System.Collections.Generic.IEnumerable<T> Elements() => Items;
 
         public int Count => Items.Count;
 
@@ -95,7 +78,7 @@ namespace Il2CppSystem.Collections.Generic
             }
         }
 
-        public new Enumerator GetEnumerator() => new Enumerator(this);
+        public Enumerator GetEnumerator() => new Enumerator(this);
 
         public class Enumerator : Il2CppSystem.ValueType
         {
@@ -113,33 +96,13 @@ namespace Il2CppSystem.Collections.Generic
     public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
-
-        public KeyValuePair(TKey key, TValue value) : base()
-        {
-            Pair p = Store.Of<Pair>(Pointer);
-            p.Key = key;
-            p.Value = value;
-        }
-
-        sealed class Pair { public TKey Key; public TValue Value; }
-
-        public TKey Key => Store.Of<Pair>(Pointer).Key;
-        public TValue Value => Store.Of<Pair>(Pointer).Value;
     }
 
     public class Dictionary<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
         public Dictionary(IntPtr pointer) : base(pointer) { }
-        public Dictionary() : base() { }
 
         System.Collections.Generic.Dictionary<TKey, TValue> Items => Store.Of<System.Collections.Generic.Dictionary<TKey, TValue>>(Pointer);
-
-        internal override System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>> Elements()
-        {
-            foreach (var kv in Items) yield return new KeyValuePair<TKey, TValue>(kv.Key, kv.Value);
-        }
-
-        public int Count => Items.Count;
 
         public TValue this[TKey key]
         {
@@ -147,49 +110,27 @@ namespace Il2CppSystem.Collections.Generic
             set => Items[key] = value;
         }
 
-        public void Add(TKey key, TValue value) => Items.Add(key, value);
         public bool ContainsKey(TKey key) => Items.ContainsKey(key);
-        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
-
-        public new Enumerator GetEnumerator() => new Enumerator(this);
 
         public class Enumerator : Il2CppSystem.ValueType
         {
-            readonly System.Collections.Generic.IEnumerator<KeyValuePair<TKey, TValue>> items;
-
             public Enumerator(IntPtr pointer) : base(pointer) { }
-            internal Enumerator(Dictionary<TKey, TValue> dictionary) : base() { items = dictionary.Elements().GetEnumerator(); }
-
-            public bool MoveNext() => items != null && items.MoveNext();
-            public KeyValuePair<TKey, TValue> Current => items?.Current;
         }
     }
 
     public class HashSet<T> : IEnumerable<T>
     {
         public HashSet(IntPtr pointer) : base(pointer) { }
-        public HashSet() : base() { }
-
-        System.Collections.Generic.HashSet<T> Items => Store.Of<System.Collections.Generic.HashSet<T>>(Pointer);
-        internal override System.Collections.Generic.IEnumerable<T> Elements() => Items;
     }
 
     public class Queue<T> : IEnumerable<T>
     {
         public Queue(IntPtr pointer) : base(pointer) { }
-        public Queue() : base() { }
-
-        System.Collections.Generic.Queue<T> Items => Store.Of<System.Collections.Generic.Queue<T>>(Pointer);
-        internal override System.Collections.Generic.IEnumerable<T> Elements() => Items;
     }
 
     public class Stack<T> : IEnumerable<T>
     {
         public Stack(IntPtr pointer) : base(pointer) { }
-        public Stack() : base() { }
-
-        System.Collections.Generic.Stack<T> Items => Store.Of<System.Collections.Generic.Stack<T>>(Pointer);
-        internal override System.Collections.Generic.IEnumerable<T> Elements() => Items;
     }
 
     public class IReadOnlyCollection<T> : IEnumerable<T>

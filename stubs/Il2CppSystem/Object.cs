@@ -66,10 +66,7 @@ namespace Il2CppSystem
     {
         public IntPtr value;
     }
-}
 
-namespace Il2CppSystem
-{
     public class Enum : ValueType
     {
         public Enum(IntPtr pointer) : base(pointer) { }
@@ -78,7 +75,6 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
-        public Exception() : base() { }
     }
 
     public static class Nullable { }
@@ -93,12 +89,6 @@ namespace Il2CppSystem
         }
 
         public Nullable(IntPtr pointer) : base(pointer) { }
-
-        public Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
-        {
-            Unsafe.Write(Data, value);
-            Data[Unsafe.SizeOf<T>()] = 1;
-        }
 
         byte* Data => (byte*)Pointer + Host.HeaderSize;
 
