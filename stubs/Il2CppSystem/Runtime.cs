@@ -126,6 +126,11 @@ namespace Il2CppSystem.IO
 
 namespace Il2CppSystem.Text.RegularExpressions
 {
+    public class Regex : Il2CppSystem.Object
+    {
+        public Regex(IntPtr pointer) : base(pointer) { }
+    }
+
     public class Match : Il2CppSystem.Object
     {
         public Match(IntPtr pointer) : base(pointer) { }
