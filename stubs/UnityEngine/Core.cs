@@ -29,6 +29,8 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj) => Destroy(obj);
         public static void DontDestroyOnLoad(Object target) { }
 
+        public static T FindObjectOfType<T>() where T : Object => GameObject.All.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).FirstOrDefault();
+
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
 
@@ -106,9 +108,10 @@ namespace UnityEngine
         public MonoBehaviour() : base() { }
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.Start(this, routine);
-        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Start(this, EngineLoop.Managed(routine));
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Start(this, EngineLoop.Managed(routine), routine);
         public void StopCoroutine(Coroutine routine) => EngineLoop.Stop(routine);
         public void StopCoroutine(IEnumerator routine) => EngineLoop.Stop(routine);
+        public void StopCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Stop(routine);
         public void StopAllCoroutines() => EngineLoop.StopAll(this);
         public void Invoke(string methodName, float time) => EngineLoop.CallLater(this, methodName, time);
         public void CancelInvoke() => EngineLoop.CancelCalls(this);
@@ -118,6 +121,7 @@ namespace UnityEngine
     public sealed class Coroutine : Il2CppSystem.Object
     {
         internal IEnumerator routine;
+        internal object source;
         internal MonoBehaviour owner;
         internal bool done;
 
@@ -128,7 +132,7 @@ namespace UnityEngine
     public class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        bool active = true;
+        bool isActive = true;
         string objectTag = "Untagged";
 
         public GameObject(IntPtr pointer) : base(pointer) { }
@@ -155,13 +159,14 @@ namespace UnityEngine
         public GameObject gameObject => this;
         public string tag { get => objectTag; set => objectTag = value; }
         public int layer { get; set; }
-        public bool activeSelf => active;
-        public bool activeInHierarchy => active && (transform?.parent is null || transform.parent.gameObject.activeInHierarchy);
+        public bool activeSelf => isActive;
+        public bool active { get => activeSelf; set => SetActive(value); }
+        public bool activeInHierarchy => isActive && (transform?.parent is null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
         {
             bool was = activeInHierarchy;
-            active = value;
+            isActive = value;
             if (!was && activeInHierarchy) EngineLoop.Activated(this);
         }
 
@@ -299,6 +304,7 @@ namespace UnityEngine
 
     public static class Debug
     {
+        public static void Assert(bool condition) { if (!condition) Console.WriteLine("Assertion failed"); }
         public static void Log(object message) => Console.WriteLine(message);
         public static void Log(object message, Object context) => Console.WriteLine(message);
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
@@ -378,10 +384,10 @@ namespace UnityEngine
             if (!r.routine.MoveNext()) r.done = true;
         }
 
-        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object source = null)
         {
             if (routine == null) return null;
-            var c = new Coroutine { routine = routine, owner = owner };
+            var c = new Coroutine { routine = routine, owner = owner, source = source ?? routine };
             if (!routine.MoveNext()) c.done = true;
             else Routines.Add(c);
             return c;
@@ -393,7 +399,7 @@ namespace UnityEngine
         }
 
         internal static void Stop(Coroutine routine) { if (routine != null) routine.done = true; }
-        internal static void Stop(IEnumerator routine) { foreach (Coroutine c in Routines) if (c.routine == routine) c.done = true; }
+        internal static void Stop(object routine) { foreach (Coroutine c in Routines) if (c.source == routine) c.done = true; }
         internal static void StopAll(MonoBehaviour owner) { foreach (Coroutine c in Routines) if (c.owner == owner) c.done = true; }
         internal static void CallLater(MonoBehaviour owner, string method, float time) => Pending.Add((owner, method, Now + time));
         internal static void CancelCalls(MonoBehaviour owner) => Pending.RemoveAll(p => p.owner == owner);

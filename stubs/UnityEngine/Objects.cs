@@ -160,6 +160,7 @@ namespace UnityEngine
         public Color backgroundColor { get; set; }
         public int cullingMask { get; set; } = -1;
         public float depth { get; set; }
+        public RenderTexture targetTexture { get; set; }
     }
 
     public class Animator : Behaviour

@@ -1,0 +1,59 @@
+// Stand-in for UnityEngine.Events (UnityAction, UnityEvent): an action is a host delegate object
+// that runs the managed delegate given to it; an event keeps its listeners and runs them on Invoke.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using NativeHost;
+
+namespace UnityEngine.Events
+{
+    public sealed class UnityAction : Il2CppSystem.Object
+    {
+        public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public void Invoke() => Host.GetDelegate(Pointer)?.DynamicInvoke();
+        public static implicit operator UnityAction(Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
+    }
+
+    public sealed class UnityAction<T0> : Il2CppSystem.Object
+    {
+        public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public void Invoke(T0 arg0) => Host.GetDelegate(Pointer)?.DynamicInvoke(arg0);
+        public static implicit operator UnityAction<T0>(Action<T0> d) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(d);
+    }
+
+    public abstract class UnityEventBase : Il2CppSystem.Object
+    {
+        protected UnityEventBase(IntPtr pointer) : base(pointer) { }
+        protected UnityEventBase() : base() { }
+
+        public abstract void RemoveAllListeners();
+    }
+
+    public class UnityEvent : UnityEventBase
+    {
+        readonly List<UnityAction> listeners = new List<UnityAction>();
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+        public UnityEvent() : base() { }
+
+        public void AddListener(UnityAction call) => listeners.Add(call);
+        public void RemoveListener(UnityAction call) => listeners.Remove(call);
+        public override void RemoveAllListeners() => listeners.Clear();
+        public void Invoke() { foreach (UnityAction a in listeners.ToArray()) a?.Invoke(); }
+    }
+
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+        public UnityEvent() : base() { }
+
+        public void AddListener(UnityAction<T0> call) => listeners.Add(call);
+        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
+        public override void RemoveAllListeners() => listeners.Clear();
+        public void Invoke(T0 arg0) { foreach (UnityAction<T0> a in listeners.ToArray()) a?.Invoke(arg0); }
+    }
+}

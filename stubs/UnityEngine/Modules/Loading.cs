@@ -1,0 +1,92 @@
+// Stand-in for the engine's loading modules: UnityEngine.SceneManagement, Addressables
+// (UnityEngine.AddressableAssets, UnityEngine.ResourceManagement) and UnityEngine.U2D's SpriteAtlas.
+// Nothing is stored in bundles here: a load of a key that nobody put in Resources.Assets ends with
+// no result.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using UnityEngine.ResourceManagement.AsyncOperations;
+
+namespace UnityEngine.SceneManagement
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Scene
+    {
+        int m_Handle;
+    }
+}
+
+namespace UnityEngine.AddressableAssets
+{
+    public static class Addressables
+    {
+        public static AsyncOperationHandle<T> LoadAssetAsync<T>(object key) => new AsyncOperationHandle<T>(Resources.Load(key?.ToString()) is T t ? t : default);
+    }
+}
+
+namespace UnityEngine.AddressableAssets.ResourceLocators
+{
+    public class IResourceLocator : Il2CppSystem.Object
+    {
+        public IResourceLocator(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    public enum AsyncOperationStatus { None, Succeeded, Failed }
+
+    /// <summary>A finished load: its result is what was found, or nothing.</summary>
+    public class AsyncOperationHandle : Il2CppSystem.ValueType
+    {
+        public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
+    {
+        public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
+        internal AsyncOperationHandle(TObject result) : base() { Result = result; }
+
+        public TObject Result { get; }
+        public bool IsDone => true;
+        public TObject WaitForCompletion() => Result;
+        public AsyncOperationStatus Status => Result != null ? AsyncOperationStatus.Succeeded : AsyncOperationStatus.Failed;
+    }
+}
+
+namespace UnityEngine.ResourceManagement.ResourceLocations
+{
+    public class IResourceLocation : Il2CppSystem.Object
+    {
+        public IResourceLocation(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.ResourceManagement.ResourceProviders
+{
+    public class SceneInstance : Il2CppSystem.ValueType
+    {
+        public SceneInstance(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.ResourceManagement.Exceptions
+{
+    public class InvalidKeyException : Il2CppSystem.Object
+    {
+        public InvalidKeyException(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.U2D
+{
+    public class SpriteAtlas : Object
+    {
+        public SpriteAtlas(IntPtr pointer) : base(pointer) { }
+        public SpriteAtlas() : base() { }
+
+        internal readonly List<Sprite> sprites = new List<Sprite>();
+
+        public Sprite GetSprite(string name) => sprites.Find(s => s.name == name);
+    }
+}

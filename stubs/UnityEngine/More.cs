@@ -1,0 +1,271 @@
+// Stand-in for more of the Unity engine's core module as the files name it: attributes the
+// serializer reads, curves and gradients that really evaluate, colliders, render targets, web cam
+// textures, fonts and the blittable structs that proxies read by value (Resolution,
+// AnimatorStateInfo, UIVertex, RaycastHit).
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class HideInInspector : Attribute { }
+
+    public abstract class PropertyAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public class HeaderAttribute : PropertyAttribute
+    {
+        public readonly string header;
+        public HeaderAttribute(string header) { this.header = header; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class RequireComponent : Attribute
+    {
+        public RequireComponent(System.Type requiredComponent) { }
+    }
+
+    public enum KeyCode { None = 0 }
+
+    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+
+    public enum FilterMode { Point, Bilinear, Trilinear }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Keyframe
+    {
+        public float time, value, inTangent, outTangent;
+
+        public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = outTangent = 0; }
+        public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+    }
+
+    /// <summary>A curve through its keys, evaluated as Hermite segments between them.</summary>
+    public class AnimationCurve : Il2CppSystem.Object
+    {
+        public AnimationCurve(IntPtr pointer) : base(pointer) { }
+        public AnimationCurve(params Keyframe[] keys) : base() { this.keys = keys; }
+
+        public Keyframe[] keys { get; set; } = new Keyframe[0];
+
+        public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
+        {
+            float tangent = timeEnd == timeStart ? 0 : (valueEnd - valueStart) / (timeEnd - timeStart);
+            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0));
+        }
+
+        public float Evaluate(float time)
+        {
+            if (keys.Length == 0) return 0;
+            if (time <= keys[0].time) return keys[0].value;
+            for (int i = 1; i < keys.Length; i++)
+            {
+                Keyframe a = keys[i - 1], b = keys[i];
+                if (time > b.time) continue;
+                float dt = b.time - a.time, t = dt == 0 ? 0 : (time - a.time) / dt, t2 = t * t, t3 = t2 * t;
+                return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * dt * a.outTangent + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * dt * b.inTangent;
+            }
+            return keys[keys.Length - 1].value;
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct GradientColorKey
+    {
+        public Color color;
+        public float time;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct GradientAlphaKey
+    {
+        public float alpha, time;
+    }
+
+    public class Gradient : Il2CppSystem.Object
+    {
+        public Gradient(IntPtr pointer) : base(pointer) { }
+        public Gradient() : base() { }
+    }
+
+    public sealed class CanvasGroup : Behaviour
+    {
+        public CanvasGroup(IntPtr pointer) : base(pointer) { }
+        public CanvasGroup() : base() { }
+
+        public float alpha { get; set; } = 1;
+        public bool interactable { get; set; } = true;
+        public bool blocksRaycasts { get; set; } = true;
+    }
+
+    public sealed class CanvasRenderer : Component
+    {
+        public CanvasRenderer(IntPtr pointer) : base(pointer) { }
+        public CanvasRenderer() : base() { }
+    }
+
+    public sealed class MeshFilter : Component
+    {
+        public MeshFilter(IntPtr pointer) : base(pointer) { }
+        public MeshFilter() : base() { }
+
+        public Mesh mesh { get; set; }
+        public Mesh sharedMesh { get => mesh; set => mesh = value; }
+    }
+
+    public sealed class TextMesh : Component
+    {
+        public TextMesh(IntPtr pointer) : base(pointer) { }
+        public TextMesh() : base() { }
+
+        public string text { get; set; }
+    }
+
+    public class Collider : Component
+    {
+        public Collider(IntPtr pointer) : base(pointer) { }
+        public Collider() : base() { }
+    }
+
+    public class BoxCollider : Collider
+    {
+        public BoxCollider(IntPtr pointer) : base(pointer) { }
+        public BoxCollider() : base() { }
+    }
+
+    public class Collider2D : Behaviour
+    {
+        public Collider2D(IntPtr pointer) : base(pointer) { }
+        public Collider2D() : base() { }
+    }
+
+    public sealed class BoxCollider2D : Collider2D
+    {
+        public BoxCollider2D(IntPtr pointer) : base(pointer) { }
+        public BoxCollider2D() : base() { }
+    }
+
+    public sealed class PolygonCollider2D : Collider2D
+    {
+        public PolygonCollider2D(IntPtr pointer) : base(pointer) { }
+        public PolygonCollider2D() : base() { }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct RaycastHit
+    {
+        Vector3 m_Point, m_Normal;
+        uint m_FaceID;
+        float m_Distance;
+        Vector2 m_UV;
+        int m_Collider;
+    }
+
+    public sealed class Texture3D : Texture
+    {
+        public Texture3D(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class RenderTexture : Texture
+    {
+        public RenderTexture(IntPtr pointer) : base(pointer) { }
+        public RenderTexture(int width, int height, int depth) : base() { this.width = width; this.height = height; }
+    }
+
+    public sealed class WebCamTexture : Texture
+    {
+        public WebCamTexture(IntPtr pointer) : base(pointer) { }
+        public WebCamTexture() : base() { }
+
+        public bool isPlaying { get; private set; }
+        public void Play() { }
+        public void Stop() => isPlaying = false;
+    }
+
+    public sealed class WebCamDevice : Il2CppSystem.ValueType
+    {
+        public WebCamDevice(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class Font : Object
+    {
+        public Font(IntPtr pointer) : base(pointer) { }
+        Font() : base() { }
+
+        public static Font CreateDynamicFontFromOSFont(string fontname, int size) => new Font { name = fontname };
+    }
+
+    public sealed class MaterialPropertyBlock : Il2CppSystem.Object
+    {
+        public MaterialPropertyBlock(IntPtr pointer) : base(pointer) { }
+        public MaterialPropertyBlock() : base() { }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Resolution
+    {
+        int m_Width, m_Height, m_RefreshRate;
+
+        public int width { get => m_Width; set => m_Width = value; }
+        public int height { get => m_Height; set => m_Height = value; }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct AnimatorStateInfo
+    {
+        int m_Name, m_Path, m_FullPath;
+        float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
+        int m_Tag, m_Loop;
+
+        public int shortNameHash => m_Path;
+        public bool IsName(string name) { int h = Animator.StringToHash(name); return h == m_FullPath || h == m_Name || h == m_Path; }
+        public float normalizedTime => m_NormalizedTime;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct UIVertex
+    {
+        public Vector3 position, normal;
+        public Vector4 tangent;
+        public Color32 color;
+        public Vector4 uv0, uv1, uv2, uv3;
+    }
+
+    public sealed class AnimatorControllerParameter : Il2CppSystem.Object
+    {
+        public AnimatorControllerParameter(IntPtr pointer) : base(pointer) { }
+        public AnimatorControllerParameter() : base() { }
+    }
+
+    public class AnimatorOverrideController : Object
+    {
+        public AnimatorOverrideController(IntPtr pointer) : base(pointer) { }
+        public AnimatorOverrideController() : base() { }
+    }
+
+    public abstract class StateMachineBehaviour : ScriptableObject
+    {
+        protected StateMachineBehaviour(IntPtr pointer) : base(pointer) { }
+        protected StateMachineBehaviour() : base() { }
+    }
+
+    public sealed class AnimationEvent : Il2CppSystem.Object
+    {
+        public AnimationEvent(IntPtr pointer) : base(pointer) { }
+        public AnimationEvent() : base() { }
+    }
+
+    public sealed class WWWForm : Il2CppSystem.Object
+    {
+        readonly Dictionary<string, string> fields = new Dictionary<string, string>();
+
+        public WWWForm(IntPtr pointer) : base(pointer) { }
+        public WWWForm() : base() { }
+
+        public void AddField(string fieldName, string value) => fields[fieldName] = value;
+    }
+}
