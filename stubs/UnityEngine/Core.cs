@@ -141,7 +141,6 @@ namespace UnityEngine
         internal static readonly List<GameObject> All = new List<GameObject>();
 
         public static GameObject Find(string name) => All.FirstOrDefault(g => g && g.name == name && g.activeInHierarchy);
-        public static GameObject FindWithTag(string tag) => All.FirstOrDefault(g => g && g.tag == tag && g.activeInHierarchy);
 
         public GameObject(string name) : base()
         {

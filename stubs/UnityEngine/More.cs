@@ -19,8 +19,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public class HeaderAttribute : PropertyAttribute
     {
-        public readonly string header;
-        public HeaderAttribute(string header) { this.header = header; }
+        public HeaderAttribute(string header) { }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -39,37 +38,20 @@ namespace UnityEngine
     public struct Keyframe
     {
         public float time, value, inTangent, outTangent;
-
-        public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = outTangent = 0; }
-        public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
     }
 
-    /// <summary>A curve through its keys, evaluated as Hermite segments between them.</summary>
+    /// <summary>A curve that keeps its keys.</summary>
     public class AnimationCurve : Il2CppSystem.Object
     {
+        Keyframe[] keys;
+
         public AnimationCurve(IntPtr pointer) : base(pointer) { }
         public AnimationCurve(params Keyframe[] keys) : base() { this.keys = keys; }
-
-        public Keyframe[] keys { get; set; } = new Keyframe[0];
 
         public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
         {
             float tangent = timeEnd == timeStart ? 0 : (valueEnd - valueStart) / (timeEnd - timeStart);
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0));
-        }
-
-        public float Evaluate(float time)
-        {
-            if (keys.Length == 0) return 0;
-            if (time <= keys[0].time) return keys[0].value;
-            for (int i = 1; i < keys.Length; i++)
-            {
-                Keyframe a = keys[i - 1], b = keys[i];
-                if (time > b.time) continue;
-                float dt = b.time - a.time, t = dt == 0 ? 0 : (time - a.time) / dt, t2 = t * t, t3 = t2 * t;
-                return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * dt * a.outTangent + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * dt * b.inTangent;
-            }
-            return keys[keys.Length - 1].value;
+            return new AnimationCurve(new Keyframe { time = timeStart, value = valueStart, outTangent = tangent }, new Keyframe { time = timeEnd, value = valueEnd, inTangent = tangent });
         }
     }
 
@@ -113,16 +95,12 @@ namespace UnityEngine
         public MeshFilter(IntPtr pointer) : base(pointer) { }
         public MeshFilter() : base() { }
 
-        public Mesh mesh { get; set; }
-        public Mesh sharedMesh { get => mesh; set => mesh = value; }
     }
 
     public sealed class TextMesh : Component
     {
         public TextMesh(IntPtr pointer) : base(pointer) { }
         public TextMesh() : base() { }
-
-        public string text { get; set; }
     }
 
     public class Collider : Component
@@ -168,22 +146,19 @@ namespace UnityEngine
     public sealed class Texture3D : Texture
     {
         public Texture3D(IntPtr pointer) : base(pointer) { }
+        public Texture3D() : base() { }
     }
 
     public class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer) { }
-        public RenderTexture(int width, int height, int depth) : base() { this.width = width; this.height = height; }
+        public RenderTexture() : base() { }
     }
 
     public sealed class WebCamTexture : Texture
     {
         public WebCamTexture(IntPtr pointer) : base(pointer) { }
         public WebCamTexture() : base() { }
-
-        public bool isPlaying { get; private set; }
-        public void Play() { }
-        public void Stop() => isPlaying = false;
     }
 
     public sealed class WebCamDevice : Il2CppSystem.ValueType
@@ -194,7 +169,7 @@ namespace UnityEngine
     public sealed class Font : Object
     {
         public Font(IntPtr pointer) : base(pointer) { }
-        Font() : base() { }
+        public Font() : base() { }
 
         public static Font CreateDynamicFontFromOSFont(string fontname, int size) => new Font { name = fontname };
     }
@@ -210,8 +185,6 @@ namespace UnityEngine
     {
         int m_Width, m_Height, m_RefreshRate;
 
-        public int width { get => m_Width; set => m_Width = value; }
-        public int height { get => m_Height; set => m_Height = value; }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -221,9 +194,7 @@ namespace UnityEngine
         float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
         int m_Tag, m_Loop;
 
-        public int shortNameHash => m_Path;
-        public bool IsName(string name) { int h = Animator.StringToHash(name); return h == m_FullPath || h == m_Name || h == m_Path; }
-        public float normalizedTime => m_NormalizedTime;
+        public bool IsName(string name) { int h = Animator.Hash(name); return h == m_FullPath || h == m_Name || h == m_Path; }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -261,11 +232,7 @@ namespace UnityEngine
 
     public sealed class WWWForm : Il2CppSystem.Object
     {
-        readonly Dictionary<string, string> fields = new Dictionary<string, string>();
-
         public WWWForm(IntPtr pointer) : base(pointer) { }
         public WWWForm() : base() { }
-
-        public void AddField(string fieldName, string value) => fields[fieldName] = value;
     }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the Unity engine's assets and components (Sprite, Texture, Material, Shader, Mesh,
-// RectTransform, renderers, Camera, Animator, AudioSource, ScriptableObject, TextAsset): host
-// objects that keep what is set on them. Nothing is drawn or played on a device.
+// RectTransform, renderers, Camera, Animator, ScriptableObject, TextAsset): host objects that keep
+// what is set on them. Nothing is drawn on a device.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -16,9 +17,6 @@ namespace UnityEngine
     {
         public TextAsset(IntPtr pointer) : base(pointer) { }
         public TextAsset() : base() { }
-        public TextAsset(string text) : base() { this.text = text; }
-
-        public string text { get; private set; }
     }
 
     public class Texture : Object
@@ -33,61 +31,31 @@ namespace UnityEngine
     public sealed class Texture2D : Texture
     {
         public Texture2D(IntPtr pointer) : base(pointer) { }
-        public Texture2D(int width, int height) : base() { this.width = width; this.height = height; }
+        public Texture2D() : base() { }
     }
 
     public sealed class Sprite : Object
     {
         public Sprite(IntPtr pointer) : base(pointer) { }
         public Sprite() : base() { }
-
-        public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect, pivot = pivot };
     }
 
     public sealed class Shader : Object
     {
-        static readonly Dictionary<string, Shader> Named = new Dictionary<string, Shader>();
-        static readonly Dictionary<string, int> Ids = new Dictionary<string, int>();
-
         public Shader(IntPtr pointer) : base(pointer) { }
-        Shader() : base() { }
-
-        public static Shader Find(string name)
-        {
-            if (!Named.TryGetValue(name, out Shader s)) Named[name] = s = new Shader { name = name };
-            return s;
-        }
-
-        public static int PropertyToID(string name)
-        {
-            if (!Ids.TryGetValue(name, out int id)) Ids[name] = id = Ids.Count + 1;
-            return id;
-        }
+        public Shader() : base() { }
     }
 
     public class Material : Object
     {
-        readonly Dictionary<int, object> values = new Dictionary<int, object>();
+        readonly Dictionary<string, float> floats = new Dictionary<string, float>();
 
         public Material(IntPtr pointer) : base(pointer) { }
-        public Material(Shader shader) : base() { this.shader = shader; }
-        public Material(Material source) : base() { shader = source.shader; foreach (var kv in source.values) values[kv.Key] = kv.Value; }
+        public Material() : base() { }
 
-        public Shader shader { get; set; }
-        public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-
-        T Get<T>(int id) => values.TryGetValue(id, out object v) && v is T t ? t : default;
-        public void SetFloat(string name, float value) => values[Shader.PropertyToID(name)] = value;
-        public void SetFloat(int id, float value) => values[id] = value;
-        public float GetFloat(string name) => Get<float>(Shader.PropertyToID(name));
-        public void SetColor(string name, Color value) => values[Shader.PropertyToID(name)] = value;
-        public Color GetColor(string name) => Get<Color>(Shader.PropertyToID(name));
-        public void SetTexture(string name, Texture value) => values[Shader.PropertyToID(name)] = value;
-        public Texture GetTexture(string name) => Get<Texture>(Shader.PropertyToID(name));
+        public Color color { get; set; } = Color.white;
+        public void SetFloat(string name, float value) => floats[name] = value;
+        public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0;
     }
 
     public sealed class Mesh : Object
@@ -98,25 +66,35 @@ namespace UnityEngine
 
     public sealed class RectTransform : Transform
     {
+        readonly Vector2 pivot = new Vector2(0.5f, 0.5f);
+
         public RectTransform(IntPtr pointer) : base(pointer) { }
         public RectTransform() : base() { }
 
         public Vector2 anchoredPosition { get; set; }
         public Vector2 sizeDelta { get; set; }
-        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 offsetMin { get => anchoredPosition - Vector2.Scale(sizeDelta, pivot); set { Vector2 d = value - offsetMin; sizeDelta -= d; anchoredPosition += Vector2.Scale(d, Vector2.one - pivot); } }
-        public Vector2 offsetMax { get => anchoredPosition + Vector2.Scale(sizeDelta, Vector2.one - pivot); set { Vector2 d = value - offsetMax; sizeDelta += d; anchoredPosition += Vector2.Scale(d, pivot); } }
 
-        /// <summary>The size: sizeDelta plus the stretch between the anchors across the parent's rect.</summary>
-        public Rect rect
+        /// <summary>The lower left corner relative to the anchors; setting it keeps the upper right corner.</summary>
+        public Vector2 offsetMin
         {
-            get
+            get => new Vector2(anchoredPosition.x - sizeDelta.x * pivot.x, anchoredPosition.y - sizeDelta.y * pivot.y);
+            set
             {
-                Vector2 parentSize = parent is RectTransform p ? p.rect.size : Vector2.zero;
-                Vector2 size = sizeDelta + Vector2.Scale(anchorMax - anchorMin, parentSize);
-                return new Rect(-pivot.x * size.x, -pivot.y * size.y, size.x, size.y);
+                Vector2 max = offsetMax;
+                sizeDelta = new Vector2(max.x - value.x, max.y - value.y);
+                anchoredPosition = new Vector2(value.x + sizeDelta.x * pivot.x, value.y + sizeDelta.y * pivot.y);
+            }
+        }
+
+        /// <summary>The upper right corner relative to the anchors; setting it keeps the lower left corner.</summary>
+        public Vector2 offsetMax
+        {
+            get => new Vector2(anchoredPosition.x + sizeDelta.x * (1 - pivot.x), anchoredPosition.y + sizeDelta.y * (1 - pivot.y));
+            set
+            {
+                Vector2 min = offsetMin;
+                sizeDelta = new Vector2(value.x - min.x, value.y - min.y);
+                anchoredPosition = new Vector2(min.x + sizeDelta.x * pivot.x, min.y + sizeDelta.y * pivot.y);
             }
         }
     }
@@ -126,11 +104,7 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
         public Renderer() : base() { }
 
-        Material[] materials = new Material[0];
-        public bool enabled { get; set; } = true;
-        public int sortingOrder { get; set; }
-        public Material material { get => materials.Length > 0 ? materials[0] : null; set => materials = new[] { value }; }
-        public Material sharedMaterial { get => material; set => material = value; }
+        public Material material { get; set; }
     }
 
     public sealed class SpriteRenderer : Renderer
@@ -139,9 +113,7 @@ namespace UnityEngine
         public SpriteRenderer() : base() { }
 
         public Sprite sprite { get; set; }
-        public Color color { get; set; } = Color.white;
         public bool flipX { get; set; }
-        public bool flipY { get; set; }
     }
 
     public sealed class MeshRenderer : Renderer
@@ -150,67 +122,38 @@ namespace UnityEngine
         public MeshRenderer() : base() { }
     }
 
+    /// <summary>An orthographic camera over a 1920x1080 screen.</summary>
     public sealed class Camera : Behaviour
     {
+        const float PixelWidth = 1920, PixelHeight = 1080;
+
         public Camera(IntPtr pointer) : base(pointer) { }
         public Camera() : base() { }
 
-        public static Camera main => GameObject.FindWithTag("MainCamera")?.GetComponent<Camera>();
+        /// <summary>The first enabled camera tagged MainCamera.</summary>
+        public static Camera main => GameObject.All.Where(g => g && g.activeInHierarchy && g.tag == "MainCamera").Select(g => g.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.enabled);
         public float orthographicSize { get; set; } = 5;
-        public Color backgroundColor { get; set; }
-        public int cullingMask { get; set; } = -1;
         public float depth { get; set; }
         public RenderTexture targetTexture { get; set; }
+
+        public Vector3 WorldToScreenPoint(Vector3 p)
+        {
+            Vector3 local = transform.InverseTransformPoint(p);
+            float unitsPerPixel = 2 * orthographicSize / PixelHeight;
+            return new Vector3(local.x / unitsPerPixel + PixelWidth / 2, local.y / unitsPerPixel + PixelHeight / 2, local.z);
+        }
     }
 
     public class Animator : Behaviour
     {
-        readonly Dictionary<int, object> parameters = new Dictionary<int, object>();
+        readonly Dictionary<string, bool> flags = new Dictionary<string, bool>();
 
         public Animator(IntPtr pointer) : base(pointer) { }
         public Animator() : base() { }
 
-        public float speed { get; set; } = 1;
+        public void SetBool(string name, bool value) => flags[name] = value;
+        public void SetTrigger(string name) => flags[name] = true;
 
-        public static int StringToHash(string name) => Shader.PropertyToID(name);
-        T Get<T>(int id) => parameters.TryGetValue(id, out object v) && v is T t ? t : default;
-        public void SetBool(string name, bool value) => parameters[StringToHash(name)] = value;
-        public bool GetBool(string name) => Get<bool>(StringToHash(name));
-        public void SetInteger(string name, int value) => parameters[StringToHash(name)] = value;
-        public int GetInteger(string name) => Get<int>(StringToHash(name));
-        public void SetFloat(string name, float value) => parameters[StringToHash(name)] = value;
-        public float GetFloat(string name) => Get<float>(StringToHash(name));
-        public void SetTrigger(string name) => parameters[StringToHash(name)] = true;
-        public void ResetTrigger(string name) => parameters.Remove(StringToHash(name));
-        public void Play(string stateName) => Play(stateName, -1, 0);
-        public void Play(string stateName, int layer, float normalizedTime) => state = StringToHash(stateName);
-
-        internal int state;
-    }
-
-    public sealed class AudioClip : Object
-    {
-        public AudioClip(IntPtr pointer) : base(pointer) { }
-        AudioClip() : base() { }
-
-        public float length { get; private set; }
-    }
-
-    public sealed class AudioSource : Behaviour
-    {
-        public AudioSource(IntPtr pointer) : base(pointer) { }
-        public AudioSource() : base() { }
-
-        public AudioClip clip { get; set; }
-        public float volume { get; set; } = 1;
-        public float pitch { get; set; } = 1;
-        public bool loop { get; set; }
-        public bool isPlaying { get; private set; }
-        public float time { get; set; }
-
-        public void Play() => isPlaying = clip != null;
-        public void Stop() => isPlaying = false;
-        public void Pause() => isPlaying = false;
-        public void PlayOneShot(AudioClip c) { }
+        internal static int Hash(string name) => name.GetHashCode();
     }
 }

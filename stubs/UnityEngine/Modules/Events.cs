@@ -23,15 +23,7 @@ namespace UnityEngine.Events
         public static implicit operator UnityAction<T0>(Action<T0> d) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(d);
     }
 
-    public abstract class UnityEventBase : Il2CppSystem.Object
-    {
-        protected UnityEventBase(IntPtr pointer) : base(pointer) { }
-        protected UnityEventBase() : base() { }
-
-        public abstract void RemoveAllListeners();
-    }
-
-    public class UnityEvent : UnityEventBase
+    public class UnityEvent : Il2CppSystem.Object
     {
         readonly List<UnityAction> listeners = new List<UnityAction>();
 
@@ -39,12 +31,10 @@ namespace UnityEngine.Events
         public UnityEvent() : base() { }
 
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public override void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (UnityAction a in listeners.ToArray()) a?.Invoke(); }
     }
 
-    public class UnityEvent<T0> : UnityEventBase
+    public class UnityEvent<T0> : Il2CppSystem.Object
     {
         readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
 
@@ -52,8 +42,6 @@ namespace UnityEngine.Events
         public UnityEvent() : base() { }
 
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public override void RemoveAllListeners() => listeners.Clear();
         public void Invoke(T0 arg0) { foreach (UnityAction<T0> a in listeners.ToArray()) a?.Invoke(arg0); }
     }
 }

@@ -3,7 +3,6 @@
 // Nothing is stored in bundles here: a load of a key that nobody put in Resources.Assets ends with
 // no result.
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
@@ -20,7 +19,7 @@ namespace UnityEngine.AddressableAssets
 {
     public static class Addressables
     {
-        public static AsyncOperationHandle<T> LoadAssetAsync<T>(object key) => new AsyncOperationHandle<T>(Resources.Load(key?.ToString()) is T t ? t : default);
+        public static AsyncOperationHandle<T> LoadAssetAsync<T>(object key) => new AsyncOperationHandle<T>(key != null && Resources.Assets.TryGetValue(key.ToString(), out Object o) && o is T t ? t : default);
     }
 }
 
@@ -34,8 +33,6 @@ namespace UnityEngine.AddressableAssets.ResourceLocators
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
 {
-    public enum AsyncOperationStatus { None, Succeeded, Failed }
-
     /// <summary>A finished load: its result is what was found, or nothing.</summary>
     public class AsyncOperationHandle : Il2CppSystem.ValueType
     {
@@ -45,12 +42,10 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType
     {
         public AsyncOperationHandle(IntPtr pointer) : base(pointer) { }
-        internal AsyncOperationHandle(TObject result) : base() { Result = result; }
+        internal AsyncOperationHandle(TObject result) : base() { this.result = result; }
 
-        public TObject Result { get; }
-        public bool IsDone => true;
-        public TObject WaitForCompletion() => Result;
-        public AsyncOperationStatus Status => Result != null ? AsyncOperationStatus.Succeeded : AsyncOperationStatus.Failed;
+        readonly TObject result;
+        public TObject WaitForCompletion() => result;
     }
 }
 
@@ -85,8 +80,5 @@ namespace UnityEngine.U2D
         public SpriteAtlas(IntPtr pointer) : base(pointer) { }
         public SpriteAtlas() : base() { }
 
-        internal readonly List<Sprite> sprites = new List<Sprite>();
-
-        public Sprite GetSprite(string name) => sprites.Find(s => s.name == name);
     }
 }

@@ -70,7 +70,6 @@ namespace UnityEngine.Scripting.APIUpdating
     [AttributeUsage(AttributeTargets.All)]
     public class MovedFromAttribute : Attribute
     {
-        public MovedFromAttribute(string sourceNamespace) { }
     }
 }
 
@@ -79,7 +78,6 @@ namespace UnityEngine.Serialization
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public class FormerlySerializedAsAttribute : Attribute
     {
-        public FormerlySerializedAsAttribute(string oldName) { }
     }
 }
 
@@ -87,7 +85,6 @@ namespace UnityEngine.Assertions
 {
     public static class Assert
     {
-        public static void IsTrue(bool condition) { if (!condition) throw new Exception("Assertion failed"); }
     }
 }
 
@@ -96,7 +93,6 @@ namespace UnityEngine.Android
     public struct Permission
     {
         public const string Camera = "android.permission.CAMERA";
-        public static bool HasUserAuthorizedPermission(string permission) => false;
         public static void RequestUserPermission(string permission) { }
     }
 }
@@ -143,7 +139,6 @@ namespace UnityEngine.Device
 {
     public static class SystemInfo
     {
-        public static string deviceModel => "";
     }
 }
 
@@ -156,8 +151,6 @@ namespace UnityEngine.Profiling
 {
     public static class Profiler
     {
-        public static void BeginSample(string name) { }
-        public static void EndSample() { }
     }
 }
 
@@ -178,6 +171,5 @@ namespace UnityEngine.XR
 {
     public static class XRSettings
     {
-        public static bool enabled => false;
     }
 }
