@@ -49,7 +49,15 @@ namespace UnityEngine
         /// <summary>A new host object with the same host fields and managed fields; lists and dictionaries are copied.</summary>
         internal static T Copy<T>(T original) where T : Object
         {
-            T copy = Il2CppObjectPool.Get<T>(Host.CopyObject(original.Pointer));
+            System.Type type = original.GetType();
+            T copy;
+            if (type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null) != null)
+                copy = Il2CppObjectPool.Get<T>(Host.CopyObject(original.Pointer));
+            else
+            {
+                copy = (T)Activator.CreateInstance(type, true);
+                Host.CopyFields(original.Pointer, copy.Pointer);
+            }
             for (System.Type t = original.GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
@@ -197,21 +205,40 @@ namespace UnityEngine
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
 
+        /// <summary>A copy of this object and its children; references between them point into the copy, as the engine does.</summary>
         internal GameObject Copy(Transform parent, bool worldPositionStays)
         {
+            var map = new Dictionary<Object, Object>();
+            GameObject copy = CopyTree(null, false, map);
+            var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
+            foreach (Object o in map.Values)
+            {
+                Host.RemapReferences(o.Pointer, pointers);
+                for (System.Type t = o.GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (f.GetValue(o) is Object r && map.TryGetValue(r, out Object to)) f.SetValue(o, to);
+            }
+            if (parent is not null) copy.transform.SetParent(parent, worldPositionStays);
+            foreach (Object o in map.Values) if (o is Component c) EngineLoop.Added(c);
+            return copy;
+        }
+
+        GameObject CopyTree(Transform parent, bool worldPositionStays, Dictionary<Object, Object> map)
+        {
             GameObject copy = Copy(this);
+            map[this] = copy;
             All.Add(copy);
             copy.components.Clear();
             foreach (Component c in components)
             {
                 Component cc = Copy(c);
+                map[c] = cc;
                 cc.owner = copy;
                 if (cc is Transform t) { t.children.Clear(); t.parentTransform = null; }
                 copy.components.Add(cc);
             }
             if (parent is not null) copy.transform.SetParent(parent, worldPositionStays);
-            foreach (Transform child in transform.children) child.gameObject.Copy(copy.transform, false);
-            foreach (Component cc in copy.components) EngineLoop.Added(cc);
+            foreach (Transform child in transform.children) child.gameObject.CopyTree(copy.transform, false, map);
             return copy;
         }
 

@@ -90,6 +90,12 @@ namespace UnityEngine
         public CanvasRenderer() : base() { }
     }
 
+    public sealed class ParticleSystemRenderer : Renderer
+    {
+        public ParticleSystemRenderer(IntPtr pointer) : base(pointer) { }
+        public ParticleSystemRenderer() : base() { }
+    }
+
     public sealed class MeshFilter : Component
     {
         public MeshFilter(IntPtr pointer) : base(pointer) { }
