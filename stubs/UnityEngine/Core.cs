@@ -29,6 +29,8 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj) => Destroy(obj);
         public static void DontDestroyOnLoad(Object target) { }
 
+        public static T FindObjectOfType<T>() where T : Object => GameObject.All.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).FirstOrDefault();
+
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
 
@@ -47,7 +49,15 @@ namespace UnityEngine
         /// <summary>A new host object with the same host fields and managed fields; lists and dictionaries are copied.</summary>
         internal static T Copy<T>(T original) where T : Object
         {
-            T copy = Il2CppObjectPool.Get<T>(Host.CopyObject(original.Pointer));
+            System.Type type = original.GetType();
+            T copy;
+            if (type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null) != null)
+                copy = Il2CppObjectPool.Get<T>(Host.CopyObject(original.Pointer));
+            else
+            {
+                copy = (T)Activator.CreateInstance(type, true);
+                Host.CopyFields(original.Pointer, copy.Pointer);
+            }
             for (System.Type t = original.GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
@@ -106,9 +116,10 @@ namespace UnityEngine
         public MonoBehaviour() : base() { }
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.Start(this, routine);
-        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Start(this, EngineLoop.Managed(routine));
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Start(this, EngineLoop.Managed(routine), routine);
         public void StopCoroutine(Coroutine routine) => EngineLoop.Stop(routine);
         public void StopCoroutine(IEnumerator routine) => EngineLoop.Stop(routine);
+        public void StopCoroutine(Il2CppSystem.Collections.IEnumerator routine) => EngineLoop.Stop(routine);
         public void StopAllCoroutines() => EngineLoop.StopAll(this);
         public void Invoke(string methodName, float time) => EngineLoop.CallLater(this, methodName, time);
         public void CancelInvoke() => EngineLoop.CancelCalls(this);
@@ -118,6 +129,7 @@ namespace UnityEngine
     public sealed class Coroutine : Il2CppSystem.Object
     {
         internal IEnumerator routine;
+        internal object source;
         internal MonoBehaviour owner;
         internal bool done;
 
@@ -128,7 +140,7 @@ namespace UnityEngine
     public class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        bool active = true;
+        bool isActive = true;
         string objectTag = "Untagged";
 
         public GameObject(IntPtr pointer) : base(pointer) { }
@@ -137,7 +149,6 @@ namespace UnityEngine
         internal static readonly List<GameObject> All = new List<GameObject>();
 
         public static GameObject Find(string name) => All.FirstOrDefault(g => g && g.name == name && g.activeInHierarchy);
-        public static GameObject FindWithTag(string tag) => All.FirstOrDefault(g => g && g.tag == tag && g.activeInHierarchy);
 
         public GameObject(string name) : base()
         {
@@ -155,13 +166,14 @@ namespace UnityEngine
         public GameObject gameObject => this;
         public string tag { get => objectTag; set => objectTag = value; }
         public int layer { get; set; }
-        public bool activeSelf => active;
-        public bool activeInHierarchy => active && (transform?.parent is null || transform.parent.gameObject.activeInHierarchy);
+        public bool activeSelf => isActive;
+        public bool active { get => activeSelf; set => SetActive(value); }
+        public bool activeInHierarchy => isActive && (transform?.parent is null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
         {
             bool was = activeInHierarchy;
-            active = value;
+            isActive = value;
             if (!was && activeInHierarchy) EngineLoop.Activated(this);
         }
 
@@ -193,21 +205,40 @@ namespace UnityEngine
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
 
+        /// <summary>A copy of this object and its children; references between them point into the copy, as the engine does.</summary>
         internal GameObject Copy(Transform parent, bool worldPositionStays)
         {
+            var map = new Dictionary<Object, Object>();
+            GameObject copy = CopyTree(null, false, map);
+            var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
+            foreach (Object o in map.Values)
+            {
+                Host.RemapReferences(o.Pointer, pointers);
+                for (System.Type t = o.GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (f.GetValue(o) is Object r && map.TryGetValue(r, out Object to)) f.SetValue(o, to);
+            }
+            if (parent is not null) copy.transform.SetParent(parent, worldPositionStays);
+            foreach (Object o in map.Values) if (o is Component c) EngineLoop.Added(c);
+            return copy;
+        }
+
+        GameObject CopyTree(Transform parent, bool worldPositionStays, Dictionary<Object, Object> map)
+        {
             GameObject copy = Copy(this);
+            map[this] = copy;
             All.Add(copy);
             copy.components.Clear();
             foreach (Component c in components)
             {
                 Component cc = Copy(c);
+                map[c] = cc;
                 cc.owner = copy;
                 if (cc is Transform t) { t.children.Clear(); t.parentTransform = null; }
                 copy.components.Add(cc);
             }
             if (parent is not null) copy.transform.SetParent(parent, worldPositionStays);
-            foreach (Transform child in transform.children) child.gameObject.Copy(copy.transform, false);
-            foreach (Component cc in copy.components) EngineLoop.Added(cc);
+            foreach (Transform child in transform.children) child.gameObject.CopyTree(copy.transform, false, map);
             return copy;
         }
 
@@ -299,6 +330,7 @@ namespace UnityEngine
 
     public static class Debug
     {
+        public static void Assert(bool condition) { if (!condition) Console.WriteLine("Assertion failed"); }
         public static void Log(object message) => Console.WriteLine(message);
         public static void Log(object message, Object context) => Console.WriteLine(message);
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
@@ -378,10 +410,10 @@ namespace UnityEngine
             if (!r.routine.MoveNext()) r.done = true;
         }
 
-        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object source = null)
         {
             if (routine == null) return null;
-            var c = new Coroutine { routine = routine, owner = owner };
+            var c = new Coroutine { routine = routine, owner = owner, source = source ?? routine };
             if (!routine.MoveNext()) c.done = true;
             else Routines.Add(c);
             return c;
@@ -393,7 +425,7 @@ namespace UnityEngine
         }
 
         internal static void Stop(Coroutine routine) { if (routine != null) routine.done = true; }
-        internal static void Stop(IEnumerator routine) { foreach (Coroutine c in Routines) if (c.routine == routine) c.done = true; }
+        internal static void Stop(object routine) { foreach (Coroutine c in Routines) if (c.source == routine) c.done = true; }
         internal static void StopAll(MonoBehaviour owner) { foreach (Coroutine c in Routines) if (c.owner == owner) c.done = true; }
         internal static void CallLater(MonoBehaviour owner, string method, float time) => Pending.Add((owner, method, Now + time));
         internal static void CancelCalls(MonoBehaviour owner) => Pending.RemoveAll(p => p.owner == owner);
