@@ -9,6 +9,8 @@ namespace UnityEngine.UI
         public Graphic(IntPtr pointer) : base(pointer) { }
         public Graphic() : base() { }
 
+        public Color color { get; set; } = Color.white;
+
         public virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 
@@ -16,6 +18,8 @@ namespace UnityEngine.UI
     {
         public Image(IntPtr pointer) : base(pointer) { }
         public Image() : base() { }
+
+        public Sprite sprite { get; set; }
     }
 
     public class RawImage : Graphic
