@@ -128,6 +128,7 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 		NativeMethodInfoPtr__IsPaused_b__38_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680357);
 		NativeMethodInfoPtr__IsPlaying_b__40_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680358);
 		NativeMethodInfoPtr__IsPlaying_b__41_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680359);
+		NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioManager>.NativeClassPtr, "position");
 	}
 
 	/// <summary>

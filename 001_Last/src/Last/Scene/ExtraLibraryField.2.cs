@@ -102,6 +102,8 @@ namespace Last.Scene
 			ExtraLibraryField.NativeMethodInfoPtr_GotoInfo_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669783);
 			ExtraLibraryField.NativeMethodInfoPtr_GotoMenu_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669784);
 			ExtraLibraryField.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669785);
+			NativeFieldInfoPtr__isLoading_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, "_isLoading_5__3");
+			NativeFieldInfoPtr__mapPointList_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, "_mapPointList_5__2");
 		}
 
 		/// <summary>

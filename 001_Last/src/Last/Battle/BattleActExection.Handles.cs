@@ -1,0 +1,10 @@
+using System;
+
+namespace Last.Battle;
+
+public partial class BattleActExection
+{
+	private static readonly IntPtr NativeFieldInfoPtr_battleUnitData;
+	private static readonly IntPtr NativeMethodInfoPtr__SetDefaultActSelect_b__0_Internal_Boolean_ConditionType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetDefaultActSelect_b__1_Internal_Boolean_MonsterActSealNotApplicableList_0;
+}

@@ -1,0 +1,116 @@
+// Binds the handles that the other pieces of BattleController use and no piece bound.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Last.Battle;
+
+public partial class BattleController
+{
+	private static readonly IntPtr NativeFieldInfoPtr_NoPauseArray;
+	private static readonly IntPtr NativeFieldInfoPtr_afterGameOverScene;
+	private static readonly IntPtr NativeFieldInfoPtr_atTheStartPlayGrobalTime;
+	private static readonly IntPtr NativeFieldInfoPtr_atTheStartPlayTime;
+	private static readonly IntPtr NativeFieldInfoPtr_battlePlayController;
+	private static readonly IntPtr NativeFieldInfoPtr_effectController;
+	private static readonly IntPtr NativeFieldInfoPtr_enemyPartyTransform;
+	private static readonly IntPtr NativeFieldInfoPtr_entityList;
+	private static readonly IntPtr NativeFieldInfoPtr_entityTransform;
+	private static readonly IntPtr NativeFieldInfoPtr_escapedMessageViewTime;
+	private static readonly IntPtr NativeFieldInfoPtr_isArBattle;
+	private static readonly IntPtr NativeFieldInfoPtr_isBattleStart;
+	private static readonly IntPtr NativeFieldInfoPtr_magicLampCount;
+	private static readonly IntPtr NativeFieldInfoPtr_monstarPartyId;
+	private static readonly IntPtr NativeFieldInfoPtr_nowTime;
+	private static readonly IntPtr NativeFieldInfoPtr_playerPartyTransform;
+	private static readonly IntPtr NativeFieldInfoPtr_startBackGroundId;
+	private static readonly IntPtr NativeFieldInfoPtr_startGill;
+	private static readonly IntPtr NativeFieldInfoPtr_startMonsterPartyId;
+	private static readonly IntPtr NativeFieldInfoPtr_startWonderWandIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_stateMachine;
+	private static readonly IntPtr NativeFieldInfoPtr_unitCenterTransform;
+	private static readonly IntPtr NativeFieldInfoPtr_unitLeftTransform;
+	private static readonly IntPtr NativeFieldInfoPtr_unitRightTransform;
+	private static readonly IntPtr NativeMethodInfoPtr_ActionLoseWinodw_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndEscapeFadeOut_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndFadeOutCallback_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndGameOverFadeIn_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndLoseFadeOutCallback_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndWinFadeOutCallback_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBattleJugment_Public_ResultType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsBattleEnabled_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsBattleEnd_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsBattlePlay_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RestartBattleUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RestartBattleWaitUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SaveParameter_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SaveRecoveryCondition_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartEscape_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartForcedOnSave_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartGameOverEnd_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartGameOverFadeIn_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartGameOverPopup_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartLoseFadeOut_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartLoseResult_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartPrepareGameOver_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartRestartBattle_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartWinFadeOut_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateEscape_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLoseResult_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLoseWait_Private_Void_0;
+
+	static BattleController()
+	{
+		Il2CppClassPointerStore<BattleController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.Battle", "BattleController");
+		NativeFieldInfoPtr_NoPauseArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "NoPauseArray");
+		NativeFieldInfoPtr_afterGameOverScene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "afterGameOverScene");
+		NativeFieldInfoPtr_atTheStartPlayGrobalTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "atTheStartPlayGrobalTime");
+		NativeFieldInfoPtr_atTheStartPlayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "atTheStartPlayTime");
+		NativeFieldInfoPtr_battlePlayController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "battlePlayController");
+		NativeFieldInfoPtr_effectController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "effectController");
+		NativeFieldInfoPtr_enemyPartyTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "enemyPartyTransform");
+		NativeFieldInfoPtr_entityList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "entityList");
+		NativeFieldInfoPtr_entityTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "entityTransform");
+		NativeFieldInfoPtr_escapedMessageViewTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "escapedMessageViewTime");
+		NativeFieldInfoPtr_isArBattle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "isArBattle");
+		NativeFieldInfoPtr_isBattleStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "isBattleStart");
+		NativeFieldInfoPtr_magicLampCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "magicLampCount");
+		NativeFieldInfoPtr_monstarPartyId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "monstarPartyId");
+		NativeFieldInfoPtr_nowTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "nowTime");
+		NativeFieldInfoPtr_playerPartyTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "playerPartyTransform");
+		NativeFieldInfoPtr_startBackGroundId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "startBackGroundId");
+		NativeFieldInfoPtr_startGill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "startGill");
+		NativeFieldInfoPtr_startMonsterPartyId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "startMonsterPartyId");
+		NativeFieldInfoPtr_startWonderWandIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "startWonderWandIndex");
+		NativeFieldInfoPtr_stateMachine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "stateMachine");
+		NativeFieldInfoPtr_unitCenterTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "unitCenterTransform");
+		NativeFieldInfoPtr_unitLeftTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "unitLeftTransform");
+		NativeFieldInfoPtr_unitRightTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "unitRightTransform");
+		NativeMethodInfoPtr_ActionLoseWinodw_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "ActionLoseWinodw", 0);
+		NativeMethodInfoPtr_EndEscapeFadeOut_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "EndEscapeFadeOut", 0);
+		NativeMethodInfoPtr_EndFadeOutCallback_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "EndFadeOutCallback", 0);
+		NativeMethodInfoPtr_EndGameOverFadeIn_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "EndGameOverFadeIn", 0);
+		NativeMethodInfoPtr_EndLoseFadeOutCallback_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "EndLoseFadeOutCallback", 0);
+		NativeMethodInfoPtr_EndWinFadeOutCallback_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "EndWinFadeOutCallback", 0);
+		NativeMethodInfoPtr_GetBattleJugment_Public_ResultType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "GetBattleJugment", 0);
+		NativeMethodInfoPtr_IsBattleEnabled_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "IsBattleEnabled", 0);
+		NativeMethodInfoPtr_IsBattleEnd_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "IsBattleEnd", 0);
+		NativeMethodInfoPtr_IsBattlePlay_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "IsBattlePlay", 0);
+		NativeMethodInfoPtr_RestartBattleUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "RestartBattleUpdate", 0);
+		NativeMethodInfoPtr_RestartBattleWaitUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "RestartBattleWaitUpdate", 0);
+		NativeMethodInfoPtr_SaveParameter_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "SaveParameter", 0);
+		NativeMethodInfoPtr_SaveRecoveryCondition_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "SaveRecoveryCondition", 0);
+		NativeMethodInfoPtr_StartEscape_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartEscape", 0);
+		NativeMethodInfoPtr_StartForcedOnSave_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartForcedOnSave", 0);
+		NativeMethodInfoPtr_StartGameOverEnd_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartGameOverEnd", 0);
+		NativeMethodInfoPtr_StartGameOverFadeIn_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartGameOverFadeIn", 0);
+		NativeMethodInfoPtr_StartGameOverPopup_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartGameOverPopup", 0);
+		NativeMethodInfoPtr_StartLoseFadeOut_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartLoseFadeOut", 0);
+		NativeMethodInfoPtr_StartLoseResult_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartLoseResult", 0);
+		NativeMethodInfoPtr_StartPrepareGameOver_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartPrepareGameOver", 0);
+		NativeMethodInfoPtr_StartRestartBattle_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartRestartBattle", 0);
+		NativeMethodInfoPtr_StartWinFadeOut_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "StartWinFadeOut", 0);
+		NativeMethodInfoPtr_UpdateEscape_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "UpdateEscape", 0);
+		NativeMethodInfoPtr_UpdateLoseResult_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "UpdateLoseResult", 0);
+		NativeMethodInfoPtr_UpdateLoseWait_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleController>.NativeClassPtr, "UpdateLoseWait", 0);
+	}
+}

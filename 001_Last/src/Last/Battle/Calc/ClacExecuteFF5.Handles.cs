@@ -1,0 +1,20 @@
+using System;
+
+namespace Last.Battle.Calc;
+
+public partial class ClacExecuteFF5
+{
+	private static readonly IntPtr NativeFieldInfoPtr_abilityConditionDic;
+	private static readonly IntPtr NativeFieldInfoPtr_abilityId;
+	private static readonly IntPtr NativeFieldInfoPtr_abilityMs;
+	private static readonly IntPtr NativeFieldInfoPtr_mainWeapon;
+	private static readonly IntPtr NativeFieldInfoPtr_target;
+	private static readonly IntPtr NativeFieldInfoPtr_user;
+	private static readonly IntPtr NativeMethodInfoPtr__CheckMagicSwordForAddCondition_b__0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__14_Internal_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__16_Internal_Boolean_BattlePlayerData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__25_Internal_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__31_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__33_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SpCalc_b__36_Internal_Boolean_KeyValuePair_2_Int32_Int32_0;
+}

@@ -1,0 +1,115 @@
+// Binds the handles that the other pieces of EventCommand use and no piece bound.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Last.Battle;
+
+public partial class EventCommand
+{
+	private static readonly IntPtr NativeFieldInfoPtr_ownedCharacterData;
+	private static readonly IntPtr NativeMethodInfoPtr__InBattlePlayer_b__0_Internal_Boolean_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InBattlePlayer_b__3_Internal_Void_0;
+
+	static EventCommand()
+	{
+		Il2CppClassPointerStore<EventCommand>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.Battle", "EventCommand");
+		NativeFieldInfoPtr__EnemyTransform_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_EnemyTransform_k__BackingField");
+		NativeFieldInfoPtr__PlayerTransform_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_PlayerTransform_k__BackingField");
+		NativeFieldInfoPtr__effectTargets_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_effectTargets_k__BackingField");
+		NativeFieldInfoPtr__isBattlePlay_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_isBattlePlay_k__BackingField");
+		NativeFieldInfoPtr__playEffectList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_playEffectList_k__BackingField");
+		NativeFieldInfoPtr__prevEnabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_prevEnabled_k__BackingField");
+		NativeFieldInfoPtr__prevEnemyNonAct_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_prevEnemyNonAct_k__BackingField");
+		NativeFieldInfoPtr__prevPlayerNonAct_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_prevPlayerNonAct_k__BackingField");
+		NativeFieldInfoPtr__prevProgressEnabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_prevProgressEnabled_k__BackingField");
+		NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "callback");
+		NativeFieldInfoPtr_endAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "endAction");
+		NativeFieldInfoPtr_enemyData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "enemyData");
+		NativeFieldInfoPtr_iBattleControllerScriptAcessor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "iBattleControllerScriptAcessor");
+		NativeFieldInfoPtr_resultType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "resultType");
+		NativeMethodInfoPtr_AddConditionByEnemy_Public_Virtual_Final_New_Void_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "AddConditionByEnemy", 0);
+		NativeMethodInfoPtr_AddConditionByPlayer_Public_Virtual_Final_New_Void_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "AddConditionByPlayer", 0);
+		NativeMethodInfoPtr_AddConditionEnemy_Public_Virtual_Final_New_Void_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "AddConditionEnemy", 0);
+		NativeMethodInfoPtr_CreateActData_Private_Void_BattleUnitData_Il2CppReferenceArray_1_BattleUnitData_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "CreateActData", 0);
+		NativeMethodInfoPtr_CreateNpcEntity_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "CreateNpcEntity", 0);
+		NativeMethodInfoPtr_EndLoadCreateEnemy_Private_Void_Monster_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "EndLoadCreateEnemy", 0);
+		NativeMethodInfoPtr_EndLoadCreatePlayer_Private_Void_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "EndLoadCreatePlayer", 1);
+		NativeMethodInfoPtr_EnemyAttackToEnemy_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "EnemyAttackToEnemy", 0);
+		NativeMethodInfoPtr_EnemyAttackToPlayer_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "EnemyAttackToPlayer", 0);
+		NativeMethodInfoPtr_ForceOnSave_Public_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "ForceOnSave", 0);
+		NativeMethodInfoPtr_Force_Public_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "Force", 0);
+		NativeMethodInfoPtr_GetATBGaugeByPlayer_Public_Virtual_Final_New_Single_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetATBGaugeByPlayer", 0);
+		NativeMethodInfoPtr_GetActCounter_Public_Virtual_Final_New_Int32_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetActCounter", 1);
+		NativeMethodInfoPtr_GetActSelectEnemy_Public_Virtual_Final_New_IActSelectEnemy_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetActSelectEnemy", 0);
+		NativeMethodInfoPtr_GetEnemyAIScript_Public_Virtual_Final_New_TextAsset_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyAIScript", 0);
+		NativeMethodInfoPtr_GetEnemyDataByUnique_Private_Il2CppReferenceArray_1_BattleEnemyData_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyDataByUnique", 0);
+		NativeMethodInfoPtr_GetEnemyData_Public_Virtual_Final_New_BattleEnemyData_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyData", 0);
+		NativeMethodInfoPtr_GetEnemyData_Public_Virtual_Final_New_Il2CppReferenceArray_1_BattleEnemyData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyData", 0);
+		NativeMethodInfoPtr_GetEnemyEntity_Public_Virtual_Final_New_BattleSpriteEntity_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyEntity", 0);
+		NativeMethodInfoPtr_GetEnemyParameter_Public_Virtual_Final_New_CharacterParameterBase_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetEnemyParameter", 0);
+		NativeMethodInfoPtr_GetNpcEntity_Public_Virtual_Final_New_BattleSpriteEntity_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetNpcEntity", 0);
+		NativeMethodInfoPtr_GetPlayerDataByCharacterId_Private_Il2CppReferenceArray_1_BattlePlayerData_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPlayerDataByCharacterId", 0);
+		NativeMethodInfoPtr_GetPlayerData_Public_Virtual_Final_New_BattlePlayerData_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPlayerData", 0);
+		NativeMethodInfoPtr_GetPlayerData_Public_Virtual_Final_New_Il2CppReferenceArray_1_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPlayerData", 0);
+		NativeMethodInfoPtr_GetPlayerEntity_Public_Virtual_Final_New_BattleSpriteEntity_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPlayerEntity", 0);
+		NativeMethodInfoPtr_GetPlayerParameter_Public_Virtual_Final_New_CharacterParameterBase_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPlayerParameter", 0);
+		NativeMethodInfoPtr_GetPrevBattleEndType_Public_Virtual_Final_New_ResultType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "GetPrevBattleEndType", 0);
+		NativeMethodInfoPtr_InBattleActionIsOver_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "InBattleActionIsOver", 0);
+		NativeMethodInfoPtr_InBattleEnemy_Public_Virtual_Final_New_Void_Int32_Int32_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "InBattleEnemy", 0);
+		NativeMethodInfoPtr_InBattlePlayer_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "InBattlePlayer", 0);
+		NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "Init", 0);
+		NativeMethodInfoPtr_IsBattleEnd_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsBattleEnd", 0);
+		NativeMethodInfoPtr_IsBattlePlay_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsBattlePlay", 0);
+		NativeMethodInfoPtr_IsEndAct_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsEndAct", 0);
+		NativeMethodInfoPtr_IsEndDownAnimation_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsEndDownAnimation", 0);
+		NativeMethodInfoPtr_IsEndEffect_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsEndEffect", 0);
+		NativeMethodInfoPtr_IsEndInBattleAnimation_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsEndInBattleAnimation", 0);
+		NativeMethodInfoPtr_IsNowAttackStaging_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsNowAttackStaging", 0);
+		NativeMethodInfoPtr_IsPlayEndEffect_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsPlayEndEffect", 0);
+		NativeMethodInfoPtr_IsRedrawing_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsRedrawing", 0);
+		NativeMethodInfoPtr_IsStagingTurn_Public_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "IsStagingTurn", 0);
+		NativeMethodInfoPtr_MyPlayEffect_Public_Void_Il2CppStructArray_1_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "MyPlayEffect", 0);
+		NativeMethodInfoPtr_PlayEffectToEnemy_Public_Virtual_Final_New_Void_Il2CppStructArray_1_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "PlayEffectToEnemy", 0);
+		NativeMethodInfoPtr_PlayEffectToPlayer_Public_Virtual_Final_New_Void_Il2CppStructArray_1_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "PlayEffectToPlayer", 0);
+		NativeMethodInfoPtr_PlayerAttackToEnemy_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "PlayerAttackToEnemy", 0);
+		NativeMethodInfoPtr_PlayerAttackToPlayer_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "PlayerAttackToPlayer", 0);
+		NativeMethodInfoPtr_RecoveryConditionEnemy_Public_Virtual_Final_New_Void_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "RecoveryConditionEnemy", 0);
+		NativeMethodInfoPtr_RecoveryConditionPlayer_Public_Virtual_Final_New_Void_Int32_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "RecoveryConditionPlayer", 0);
+		NativeMethodInfoPtr_RemoveNpcEntity_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "RemoveNpcEntity", 0);
+		NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "Reset", 0);
+		NativeMethodInfoPtr_SetATBGaugeByPlayer_Public_Virtual_Final_New_Void_Int32_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetATBGaugeByPlayer", 0);
+		NativeMethodInfoPtr_SetActEventDelegate_Public_Virtual_Final_New_Void_ActEndEventDelegate_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetActEventDelegate", 1);
+		NativeMethodInfoPtr_SetBattleUpdateEnabled_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetBattleUpdateEnabled", 0);
+		NativeMethodInfoPtr_SetEndEnable_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetEndEnable", 0);
+		NativeMethodInfoPtr_SetInBattleCallBack_Public_Virtual_Final_New_Void_Action_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetInBattleCallBack", 1);
+		NativeMethodInfoPtr_SetIsBattlePlay_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetIsBattlePlay", 0);
+		NativeMethodInfoPtr_SetNoActEnemy_Public_Virtual_Final_New_Boolean_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetNoActEnemy", 0);
+		NativeMethodInfoPtr_SetNoActPlayer_Public_Virtual_Final_New_Boolean_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetNoActPlayer", 0);
+		NativeMethodInfoPtr_SetNoCalcParameterByEnemy_Private_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetNoCalcParameterByEnemy", 0);
+		NativeMethodInfoPtr_SetNoCalcParameter_Private_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetNoCalcParameter", 0);
+		NativeMethodInfoPtr_SetPrevBattleEndType_Public_Void_ResultType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetPrevBattleEndType", 0);
+		NativeMethodInfoPtr_SetScriptAcessor_Public_Void_IBattleControllerScriptAcessor_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SetScriptAcessor", 0);
+		NativeMethodInfoPtr_SwitchingAnim_Public_Virtual_Final_New_Void_Int32_SpriteEntityState_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "SwitchingAnim", 0);
+		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "Update", 0);
+		NativeMethodInfoPtr__GetEnemyDataByUnique_b__1_Internal_Boolean_BattleEnemyData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_GetEnemyDataByUnique_b__1", 1);
+		NativeMethodInfoPtr__GetPlayerData_b__0_Internal_Boolean_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "_GetPlayerData_b__0", 1);
+		NativeMethodInfoPtr_get_EnemyTransform_Private_get_Transform_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_EnemyTransform", 0);
+		NativeMethodInfoPtr_get_PlayerTransform_Private_get_Transform_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_PlayerTransform", 0);
+		NativeMethodInfoPtr_get_effectTargets_Private_get_Il2CppReferenceArray_1_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_effectTargets", 0);
+		NativeMethodInfoPtr_get_isBattlePlay_Public_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_isBattlePlay", 0);
+		NativeMethodInfoPtr_get_playEffectList_Private_get_List_1_PlayEffect_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_playEffectList", 0);
+		NativeMethodInfoPtr_get_prevEnabled_Private_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_prevEnabled", 0);
+		NativeMethodInfoPtr_get_prevEnemyNonAct_Public_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_prevEnemyNonAct", 0);
+		NativeMethodInfoPtr_get_prevPlayerNonAct_Public_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_prevPlayerNonAct", 0);
+		NativeMethodInfoPtr_get_prevProgressEnabled_Private_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "get_prevProgressEnabled", 0);
+		NativeMethodInfoPtr_set_EnemyTransform_Public_set_Void_Transform_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_EnemyTransform", 1);
+		NativeMethodInfoPtr_set_PlayerTransform_Public_set_Void_Transform_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_PlayerTransform", 1);
+		NativeMethodInfoPtr_set_effectTargets_Private_set_Void_Il2CppReferenceArray_1_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_effectTargets", 1);
+		NativeMethodInfoPtr_set_isBattlePlay_Private_set_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_isBattlePlay", 1);
+		NativeMethodInfoPtr_set_playEffectList_Private_set_Void_List_1_PlayEffect_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_playEffectList", 1);
+		NativeMethodInfoPtr_set_prevEnabled_Private_set_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_prevEnabled", 1);
+		NativeMethodInfoPtr_set_prevEnemyNonAct_Private_set_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_prevEnemyNonAct", 1);
+		NativeMethodInfoPtr_set_prevPlayerNonAct_Private_set_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_prevPlayerNonAct", 1);
+		NativeMethodInfoPtr_set_prevProgressEnabled_Private_set_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<EventCommand>.NativeClassPtr, "set_prevProgressEnabled", 1);
+	}
+}

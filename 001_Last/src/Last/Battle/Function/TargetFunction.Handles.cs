@@ -1,0 +1,59 @@
+using System;
+
+namespace Last.Battle.Function;
+
+public partial class TargetFunction
+{
+	private static readonly IntPtr NativeFieldInfoPtr___9;
+	private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__12_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__12_3;
+	private static readonly IntPtr NativeFieldInfoPtr___9__12_5;
+	private static readonly IntPtr NativeFieldInfoPtr___9__13_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__13_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__13_3;
+	private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__14_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__16_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__17_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__17_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__17_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__17_3;
+	private static readonly IntPtr NativeFieldInfoPtr___9__17_4;
+	private static readonly IntPtr NativeFieldInfoPtr___9__18_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__18_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__18_4;
+	private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__4_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__4_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__5_1;
+	private static readonly IntPtr NativeFieldInfoPtr___9__5_2;
+	private static readonly IntPtr NativeFieldInfoPtr___9__8_0;
+	private static readonly IntPtr NativeFieldInfoPtr___9__9_0;
+	private static readonly IntPtr NativeFieldInfoPtr_isCheckMineralization;
+	private static readonly IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_0_Internal_Boolean_BattlePlayerData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_1_Internal_Job_BattlePlayerData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_2_Internal_Il2CppStructArray_1_Int32_Job_0;
+	private static readonly IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_3_Internal_Boolean_Il2CppStructArray_1_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_4_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__IsTargetUnits_b__0_Internal_Boolean_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_0_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_10_Internal_Int32_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_15_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_16_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_1_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_4_Internal_Boolean_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_5_Internal_Boolean_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_6_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_7_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_8_Internal_Boolean_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_9_Internal_Boolean_BattleUnitData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_0_Internal_Boolean_Condition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_1_Internal_Boolean_BattlePlayerData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_2_Internal_Boolean_BattlePlayerData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_3_Internal_Boolean_Condition_0;
+}

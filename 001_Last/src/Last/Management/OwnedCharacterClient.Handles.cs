@@ -1,0 +1,14 @@
+using System;
+
+namespace Last.Management;
+
+public partial class OwnedCharacterClient
+{
+	private static readonly IntPtr NativeMethodInfoPtr__AddCommand_b__0_Internal_Boolean_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__AddCommand_b__1_Internal_Boolean_Command_0;
+	private static readonly IntPtr NativeMethodInfoPtr__AddCommand_b__2_Internal_Boolean_KeyValuePair_2_Int32_Command_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ChangeChracterStatusId_b__0_Internal_Boolean_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetSlotAbility_b__0_Internal_Boolean_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetSlotAbility_b__1_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetSlotAbility_b__3_Internal_Boolean_OwnedAbilitySlotData_0;
+}
