@@ -8,8 +8,12 @@ using Last.Map;
 
 namespace Last.Battle
 {
-	public partial class ActEffectData
+	public partial class ActEffectData : Il2CppSystem.Object
 	{
+		public ActEffectData(IntPtr pointer) : base(pointer) { }
+
+		public ActEffectData() : base() { }
+
 		private Last.Data.EffectAssetLoader ChantingBeforeEffectAsset { get; set; }
 
 		private Last.Data.EffectAssetLoader ChantingEffectAsset { get; set; }

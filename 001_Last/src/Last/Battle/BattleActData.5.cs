@@ -66,7 +66,14 @@ public partial class BattleActData : Il2CppSystem.Object
 		All,
 		Self,
 		RandomEnemy,
-		Other
+		Other,
+		Auto,
+		Manual,
+		CounterPartner,
+		EquipRandom,
+		FarSide,
+		PhysicalReflection,
+		EnemyAll
 	}
 
 	public enum UseType

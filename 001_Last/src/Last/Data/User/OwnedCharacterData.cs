@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Last.Data.User;
 
-public class OwnedCharacterData
+public class OwnedCharacterData : Il2CppSystem.Object
 {
     public int Id { get; set; }
 
@@ -190,6 +190,10 @@ public class OwnedCharacterData
     public BattleCommvelbeVelory BattleCommvelbeVelory;
 
     public OwnedCharacterData()
+    {
+    }
+
+    public OwnedCharacterData(IntPtr pointer) : base(pointer)
     {
     }
 
