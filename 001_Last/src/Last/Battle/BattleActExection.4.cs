@@ -7,7 +7,7 @@ public partial class BattleActExection : Il2CppSystem.Object
 {
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606811, XrefRangeEnd = 606815, MetadataInitTokenRva = 26372260L, MetadataInitFlagRva = 34643553L)]
-    public unsafe bool IsMessageWaitNothingAction(Last.Data.BattleActData battleActData)
+    public unsafe bool IsMessageWaitNothingAction(Last.Battle.BattleActData battleActData)
     {
         // Throws if this wrapper has no native object, so a disposed or unbacked instance fails
         // here before any native call is made.
@@ -30,7 +30,7 @@ public partial class BattleActExection : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 606867, RefRangeEnd = 606869, XrefRangeStart = 606845, XrefRangeEnd = 606867, MetadataInitTokenRva = 26372280L, MetadataInitFlagRva = 34643555L)]
-    public unsafe bool IsPermissionMonsterCounetr(Last.Data.BattleActData actData)
+    public unsafe bool IsPermissionMonsterCounetr(Last.Battle.BattleActData actData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
@@ -46,7 +46,7 @@ public partial class BattleActExection : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606869, XrefRangeEnd = 606870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool _InitPrepareState_b__59_0(Last.Data.BattleActData v)
+    public unsafe bool _InitPrepareState_b__59_0(Last.Battle.BattleActData v)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
@@ -62,7 +62,7 @@ public partial class BattleActExection : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool _InitPrepareState_b__59_1(Last.Data.BattleActData v)
+    public unsafe bool _InitPrepareState_b__59_1(Last.Battle.BattleActData v)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;

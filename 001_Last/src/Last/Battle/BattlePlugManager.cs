@@ -961,7 +961,7 @@ namespace Last.Battle
         /// Returns an enum value unboxed from the native result.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe Last.Data.Master.MonsterPartyNotEscapeType GetMonsterPartyNotEscapeType()
+        public unsafe global::MonsterPartyNotEscapeType GetMonsterPartyNotEscapeType()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -970,7 +970,7 @@ namespace Last.Battle
             Il2CppException.RaiseExceptionIfNecessary(tmpException);
             // Reinterprets the boxed payload as the managed enum. The managed enum must have the
             // same underlying size as the native one for this read to be correct.
-            return *(Last.Data.Master.MonsterPartyNotEscapeType*) IL2CPP.il2cpp_object_unbox(__result);
+            return *(global::MonsterPartyNotEscapeType*) IL2CPP.il2cpp_object_unbox(__result);
         }
 
         /// <summary>
@@ -1060,7 +1060,7 @@ namespace Last.Battle
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 121238, RefRangeEnd = 121239, XrefRangeStart = 121238, XrefRangeEnd = 121239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public virtual unsafe void SetDebugController(Last.Battle.DebugLogController debugLogController)
+        public virtual unsafe void SetDebugController(global::DebugLogController debugLogController)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -1532,13 +1532,13 @@ namespace Last.Battle
         }
 
         // escapeType
-        public unsafe Last.Data.Master.MonsterPartyNotEscapeType escapeType
+        public unsafe global::MonsterPartyNotEscapeType escapeType
         {
             // The enum is stored inline. Its managed size must equal the native field size, or the
             // read takes the wrong bytes.
-            get => *(Last.Data.Master.MonsterPartyNotEscapeType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escapeType));
+            get => *(global::MonsterPartyNotEscapeType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escapeType));
             // In-place enum write. No barrier is needed because no reference is stored.
-            set => *(Last.Data.Master.MonsterPartyNotEscapeType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escapeType)) = value;
+            set => *(global::MonsterPartyNotEscapeType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escapeType)) = value;
         }
 
         // ColosseumBetItemId
@@ -1550,13 +1550,13 @@ namespace Last.Battle
         }
 
         // debugLogController
-        public unsafe Last.Battle.DebugLogController debugLogController
+        public unsafe global::DebugLogController debugLogController
         {
             // Direct read of the logger reference that SetDebugController targets natively.
             get
             {
                 var __fieldValue = *(System.IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debugLogController));
-                return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Last.Battle.DebugLogController>(__fieldValue);
+                return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DebugLogController>(__fieldValue);
             }
             set
             {

@@ -13,9 +13,9 @@ public partial class EventCommand
 
 
 
-	private Action endAction;
+	private System.Action endAction;
 
-	private Action callback;
+	private System.Action callback;
 
 	private IBattleControllerScriptAcessor iBattleControllerScriptAcessor;
 

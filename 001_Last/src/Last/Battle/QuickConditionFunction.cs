@@ -49,7 +49,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 625174UL, XrefRangeEnd = 625188UL, MetadataInitTokenRva = 26424956UL, MetadataInitFlagRva = 34625392UL)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 625174L, XrefRangeEnd = 625188L, MetadataInitTokenRva = 26424956L, MetadataInitFlagRva = 34625392L)]
 		public unsafe override void Start()
 		{
 			IntPtr il2cppMethodInfoPtr_Start_Protected_Virtual_Void_ = QuickConditionFunction.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
@@ -64,7 +64,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(11834)]
-		[CachedScanResults(RefRangeStart = 24UL, RefRangeEnd = 11858UL, XrefRangeStart = 24UL, XrefRangeEnd = 11858UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+		[CachedScanResults(RefRangeStart = 24L, RefRangeEnd = 11858L, XrefRangeStart = 24L, XrefRangeEnd = 11858L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void Update()
 		{
 			IntPtr il2cppMethodInfoPtr_Update_Protected_Virtual_Void_ = QuickConditionFunction.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
@@ -75,7 +75,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 625188UL, XrefRangeEnd = 625189UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 625188L, XrefRangeEnd = 625189L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void NaturalRecovery()
 		{
 			IntPtr il2cppMethodInfoPtr_NaturalRecovery_Protected_Virtual_Void_ = QuickConditionFunction.NativeMethodInfoPtr_NaturalRecovery_Protected_Virtual_Void_0;
@@ -86,7 +86,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 0UL, XrefRangeEnd = 0UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override void Remove()
 		{
 			IntPtr il2cppMethodInfoPtr_Remove_Public_Virtual_Void_ = QuickConditionFunction.NativeMethodInfoPtr_Remove_Public_Virtual_Void_0;
@@ -97,7 +97,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 625196UL, RefRangeEnd = 625198UL, XrefRangeStart = 625189UL, XrefRangeEnd = 625196UL, MetadataInitTokenRva = 26424924UL, MetadataInitFlagRva = 34625393UL)]
+		[CachedScanResults(RefRangeStart = 625196L, RefRangeEnd = 625198L, XrefRangeStart = 625189L, XrefRangeEnd = 625196L, MetadataInitTokenRva = 26424924L, MetadataInitFlagRva = 34625393L)]
 		public unsafe void ExitQuick()
 		{
 			IntPtr il2cppMethodInfoPtr_ExitQuick_Private_Void_ = QuickConditionFunction.NativeMethodInfoPtr_ExitQuick_Private_Void_0;
@@ -110,7 +110,7 @@ namespace Last.Battle
 		}
 
 		[CallerCount(6)]
-		[CachedScanResults(RefRangeStart = 621184UL, RefRangeEnd = 621190UL, XrefRangeStart = 621184UL, XrefRangeEnd = 621190UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+		[CachedScanResults(RefRangeStart = 621184L, RefRangeEnd = 621190L, XrefRangeStart = 621184L, XrefRangeEnd = 621190L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe QuickConditionFunction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickConditionFunction>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);

@@ -10,7 +10,7 @@ namespace Last.Camera
     /// match the enum values, because each accessor casts the enum straight to an index. A shorter
     /// array throws IndexOutOfRangeException.
     /// </summary>
-    public class CommonCamera : SingletonMonoBehaviour<CommonCamera>
+    public class CommonCamera : Il2CppSystem.SingletonMonoBehaviour<CommonCamera>
     {
         /// <summary>
         /// The numeric values are array slots. Reordering or inserting entries shifts every camera

@@ -6,7 +6,6 @@ using Last.Management;
 using Last.UI;
 using UnityEngine;
 using UnityEngine.UI;
-using Character = Last.Data.Master.Character;
 using Learning = Last.Data.Master.Learning;
 
 namespace Last.Debugs;
@@ -66,7 +65,7 @@ public partial class SkillDebugController : BaseDebugController
 	/// magicLevelAcquisitionTableLists.
 	/// </summary>
 	[IgnoreMember]
-	private Instantiator<MagicLevelAcquisitionTableList> MagicLevelAcquisitionTableListInstantiator;
+	private Instantiator<Misc.MiscAssetDesc.MagicLevelAcquisitionTableList> MagicLevelAcquisitionTableListInstantiator;
 
 	[SerializeField]
 	[Header("タメ魔法保持ボード編集用")]
@@ -95,7 +94,7 @@ public partial class SkillDebugController : BaseDebugController
 	private int currentIndex;
 
 	[IgnoreMember]
-	private List<MagicLevelAcquisitionTableList> magicLevelAcquisitionTableLists;
+	private List<Misc.MiscAssetDesc.MagicLevelAcquisitionTableList> magicLevelAcquisitionTableLists;
 
 	[IgnoreMember]
 	private List<OwnedAbilityList> ownedAbilityLists;

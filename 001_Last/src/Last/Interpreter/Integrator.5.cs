@@ -16,7 +16,7 @@ using UnityEngine.UI.Extensions;
 using VitalRouter;
 namespace Last.Interpreter
 {
-	public partial class Integrator : SingletonMonoBehaviour<Integrator>
+	public partial class Integrator : Il2CppSystem.SingletonMonoBehaviour<Integrator>
 	{
 		public partial class HookedProcess
 		{

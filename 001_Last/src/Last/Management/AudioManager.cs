@@ -172,19 +172,19 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 	/// <summary>
 	/// Per-instance category list, read and written in place inside the native object.
 	/// </summary>
-	public unsafe SeadCategoryList seadCategory {
+	public unsafe Il2CppAssemblies.SeadCategoryList seadCategory {
 		get {
 			// The field lives at the object base plus the runtime-reported offset; this throws if
 			// the wrapper has no native object behind it.
 			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seadCategory));
 			nint num = *(nint*)intPtr;
-			SeadCategoryList result;
+			Il2CppAssemblies.SeadCategoryList result;
 			// Zero maps to null, as with the static table.
 			if (num == 0) {
 				result = null;
 			}
 			else {
-				result = Il2CppObjectPool.Get<SeadCategoryList>(num);
+				result = Il2CppObjectPool.Get<Il2CppAssemblies.SeadCategoryList>(num);
 			}
 			return result;
 		}

@@ -545,21 +545,21 @@ public class ChangeNameUIManager : Il2CppSystem.SingletonMonoBehaviour<ChangeNam
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402553, XrefRangeEnd = 402576, MetadataInitTokenRva = 25856588L, MetadataInitFlagRva = 34624542L)]
 	[CallerCount(0)]
-	public unsafe ChangeNameController _CreateChangeNameMenu_b__14_0()
+	public unsafe Last.UI.Touch.ChangeNameController _CreateChangeNameMenu_b__14_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateChangeNameMenu_b__14_0_Private_ChangeNameController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
-		ChangeNameController result;
+		Last.UI.Touch.ChangeNameController result;
 		if (intPtr == IntPtr.Zero)
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<ChangeNameController>(intPtr2);
+			result = Il2CppObjectPool.Get<Last.UI.Touch.ChangeNameController>(intPtr2);
 		}
 		return result;
 	}
@@ -691,19 +691,19 @@ public class ChangeNameUIManager : Il2CppSystem.SingletonMonoBehaviour<ChangeNam
 	/// The controller is held lazily, so the ChangeNameController is created only on first use of
 	/// the Lazy value, not when the manager is built.
 	/// </summary>
-	public unsafe Il2CppSystem.Lazy<ChangeNameController> controller
+	public unsafe Il2CppSystem.Lazy<Last.UI.Touch.ChangeNameController> controller
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller));
-			Il2CppSystem.Lazy<ChangeNameController> result;
+			Il2CppSystem.Lazy<Last.UI.Touch.ChangeNameController> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Lazy<ChangeNameController>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Lazy<Last.UI.Touch.ChangeNameController>>(intPtr);
 			}
 			return result;
 		}

@@ -78,20 +78,20 @@ public class ExpandMinimapUIManager : Il2CppSystem.SingletonMonoBehaviour<Expand
 	
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_controller;
 	
-	public unsafe global::Last.UI.KeyInput.ExpandMinimapController controller
+	public unsafe global::Last.UI.Touch.ExpandMinimapController controller
 	{
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(ExpandMinimapUIManager.NativeFieldInfoPtr_controller));
-			global::Last.UI.KeyInput.ExpandMinimapController result;
+			global::Last.UI.Touch.ExpandMinimapController result;
 			if (intPtr2 == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Last.UI.KeyInput.ExpandMinimapController>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Last.UI.Touch.ExpandMinimapController>(intPtr2);
 			}
 			return result;
 		}

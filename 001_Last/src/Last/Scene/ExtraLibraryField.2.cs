@@ -6,6 +6,7 @@ using Last.Management;
 using Last.Map;
 using Last.OutGame.Library;
 using Last.Systems;
+using FieldController = Last.OutGame.Library.FieldController;
 
 namespace Last.Scene
 {

@@ -11,6 +11,7 @@ using Last.OutGame.Library;
 using UnityEngine;
 using UnityEngine.Playables;
 using static Il2CppInterop.Runtime.IL2CPP;
+using MonsterData = Last.OutGame.Library.MonsterData;
 
 namespace Last.Scene;
 

@@ -140,7 +140,7 @@ public class ExtraSoundUi : SubSceneBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 294168, XrefRangeEnd = 294179, MetadataInitTokenRva = 26289972L, MetadataInitFlagRva = 34620850L)]
-	public unsafe void Setup(SoundResourceLoader loader)
+	public unsafe void Setup(global::Last.OutGame.ExtraSound.SoundResourceLoader loader)
 	{
 		IntPtr exc;
 		// Runtime invoke takes an array of argument pointers; one stack slot holds the single

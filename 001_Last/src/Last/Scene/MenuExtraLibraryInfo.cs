@@ -11,6 +11,7 @@ using Last.OutGame.Library;
 using Last.Systems;
 using UnityEngine;
 using UnityEngine.UI;
+using MonsterData = Last.OutGame.Library.MonsterData;
 
 namespace Last.Scene
 {

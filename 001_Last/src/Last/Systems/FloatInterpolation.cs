@@ -35,5 +35,14 @@ namespace Last.Systems
         public FloatInterpolation(global::System.IntPtr pointer) : base(pointer)
         {
         }
+
+        public override unsafe void OnUpdate(float normalizedTime)
+        {
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            args[0] = (global::System.IntPtr)(&normalizedTime);
+            global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_Single_0), self, (void**)args, out global::System.IntPtr exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }

@@ -5,8 +5,12 @@ using UnityEngine;
 namespace Last.Systems;
 
 [Serializable]
-public abstract class SimpleInterpolation<T>
+public abstract class SimpleInterpolation<T> : Il2CppSystem.Object
 {
+	protected SimpleInterpolation() : base() { }
+
+	protected SimpleInterpolation(IntPtr pointer) : base(pointer) { }
+
 	protected T StartValue { get; set; }
 	protected T EndValue { get; set; }
 	protected float StartTime { get; set; }

@@ -108,4 +108,13 @@ public class Vector3Interpolation : SimpleInterpolation<Vector3>
 		// Rethrows any native exception from the constructor as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	public override unsafe void OnUpdate(float normalizedTime)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&normalizedTime);
+		IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_Single_0), self, (void**)args, out IntPtr exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }

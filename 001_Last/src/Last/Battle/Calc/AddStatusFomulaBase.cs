@@ -1,7 +1,11 @@
 namespace Last.Battle.Calc
 {
-	public class AddStatusFomulaBase
+	public class AddStatusFomulaBase : Il2CppSystem.Object
 	{
+		public AddStatusFomulaBase() : base() { }
+
+		public AddStatusFomulaBase(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Subclasses override this with the actual formula; the base version always returns null,
 		/// so callers must handle a null result.

@@ -16,7 +16,7 @@ namespace Last.Battle.Effect
 			this.BgColor(this.agent.material);
 		}
 
-		protected override void StartReaction(Material matrial)
+		public override void StartReaction(Material matrial)
 		{
 			// Reads from the agent's material, not the one passed in, so both scroll offsets and
 			// the start time come from the shared agent material.
@@ -30,7 +30,7 @@ namespace Last.Battle.Effect
 			base.EndReactionTransform(target);
 		}
 
-		protected override void EndReaction(Material matrial)
+		public override void EndReaction(Material matrial)
 		{
 			base.EndReaction(matrial);
 		}
@@ -55,13 +55,13 @@ namespace Last.Battle.Effect
 			base.transform.GetChild(0).localScale = new Vector3(2f, 2f, 2f);
 		}
 
-		protected override void StartReaction(Material material)
+		public override void StartReaction(Material material)
 		{
 			material.SetFloat("_DissolveValue", 1f);
 			this.animator.SetBool("IsWork", true);
 		}
 
-		protected override void EndReaction(Material material)
+		public override void EndReaction(Material material)
 		{
 			this.SetDissolveValue(0f);
 

@@ -310,7 +310,7 @@ public partial class BattleFunction70 : BattleBaseFunction
 		}
 	}
 
-	public unsafe global::Last.UI.BattleHUD.ViewDamageEntity viewDamageEntity
+	public unsafe global::Last.Battle.ViewDamageEntity viewDamageEntity
 	{
 		get
 		{
@@ -320,7 +320,7 @@ public partial class BattleFunction70 : BattleBaseFunction
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<global::Last.UI.BattleHUD.ViewDamageEntity>(value);
+			return Il2CppObjectPool.Get<global::Last.Battle.ViewDamageEntity>(value);
 		}
 		set
 		{

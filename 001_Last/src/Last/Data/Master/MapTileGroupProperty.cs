@@ -719,7 +719,7 @@ public class MapTileGroupProperty : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 364773, RefRangeEnd = 364774, XrefRangeStart = 364753, XrefRangeEnd = 364773, MetadataInitTokenRva = 26315080L, MetadataInitFlagRva = 34667278L)]
-	public unsafe MapTileGroupProperty(Il2CppReferenceArray<TileMapCustomPropertyData> properties)
+	public unsafe MapTileGroupProperty(Il2CppReferenceArray<Il2Cpp.TileMapCustomPropertyData> properties)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapTileGroupProperty>.NativeClassPtr))
 	{
 		// One argument slot for the single array parameter.

@@ -71,7 +71,7 @@ namespace Last.Data.Master
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 364883, RefRangeEnd = 364884, XrefRangeStart = 364833, XrefRangeEnd = 364883, MetadataInitTokenRva = 26317680L, MetadataInitFlagRva = 34667279L)]
-		public unsafe MapWaterGroupProperty(Il2CppReferenceArray<TileMapCustomPropertyData> properties) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapWaterGroupProperty>.NativeClassPtr))
+		public unsafe MapWaterGroupProperty(Il2CppReferenceArray<Il2Cpp.TileMapCustomPropertyData> properties) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapWaterGroupProperty>.NativeClassPtr))
 		{
 			IntPtr exc;
 			var args = stackalloc IntPtr[1];

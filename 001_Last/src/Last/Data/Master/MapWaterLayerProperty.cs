@@ -672,7 +672,7 @@ public class MapWaterLayerProperty : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 364774, XrefRangeEnd = 364777, MetadataInitTokenRva = 26317716L, MetadataInitFlagRva = 34667280L)]
-	public unsafe void LoadProperties(Il2CppReferenceArray<TileMapCustomPropertyData> properties, string substr = null)
+	public unsafe void LoadProperties(Il2CppReferenceArray<Il2Cpp.TileMapCustomPropertyData> properties, string substr = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[2];

@@ -32,11 +32,11 @@ namespace Last.Defaine.Condition
             NativeFieldInfoPtr_MonsterAssetKeyFromCondition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConditionDefine>.NativeClassPtr, "MonsterAssetKeyFromCondition");
         }
         
-        public static unsafe Il2CppStructArray<global::Last.Defaine.Condition.ConditionType> ImageChangeConditions
+        public static unsafe Il2CppStructArray<global::Last.Defaine.ConditionType> ImageChangeConditions
         {
             // A zero native pointer maps to null. Otherwise the pooled wrapper is returned, and it
             // points at the same native array, so edits to its elements change the game's table.
-            get { IntPtr ret; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ImageChangeConditions, &ret); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<global::Last.Defaine.Condition.ConditionType>>(ret); } 
+            get { IntPtr ret; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ImageChangeConditions, &ret); return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<global::Last.Defaine.ConditionType>>(ret); } 
             // Replaces the whole native reference. Assigning null clears the table for every
             // native reader.
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ImageChangeConditions, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -509,7 +509,7 @@ public unsafe partial class FieldPlayer : Last.Entity.Field.FieldCharaEntity
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 304879, RefRangeEnd = 304883, XrefRangeStart = 304872, XrefRangeEnd = 304879, MetadataInitTokenRva = 26322564, MetadataInitFlagRva = 34656112)]
-    public unsafe void TakeAction(global::Last.Entity.IInteractiveEntity destEntity)
+    public unsafe void TakeAction(global::Last.Entity.Field.IInteractiveEntity destEntity)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr __exception;

@@ -294,7 +294,7 @@ public unsafe class Advertisement(nint pointer) : MonoBehaviour(pointer)
         Advertisement.NativeMethodInfoPtr_UpdateCallback_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100681818);
     }
 
-    public Camera mainCamera
+    public UnityEngine.Camera mainCamera
     {
         get
         {
@@ -305,7 +305,7 @@ public unsafe class Advertisement(nint pointer) : MonoBehaviour(pointer)
             nint num = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) offset);
             // The object pool hands back a managed wrapper for the native pointer, so repeated
             // reads do not each build unrelated proxies.
-            return num != 0 ? Il2CppObjectPool.Get<Camera>(num) : (Camera) null;
+            return num != 0 ? Il2CppObjectPool.Get<UnityEngine.Camera>(num) : (UnityEngine.Camera) null;
         }
         set
         {
@@ -812,13 +812,13 @@ public unsafe class Advertisement(nint pointer) : MonoBehaviour(pointer)
     /// Counts how long the title has sat idle. StopIdleTimer acts on it from outside, which holds
     /// off the demo.
     /// </summary>
-    public Timer idleTimer
+    public Il2CppSystem.FunctionCurves.Timer idleTimer
     {
         get
         {
             uint offset = IL2CPP.il2cpp_field_get_offset(Advertisement.NativeFieldInfoPtr_idleTimer);
             nint num = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) offset);
-            return num != 0 ? Il2CppObjectPool.Get<Timer>(num) : (Timer) null;
+            return num != 0 ? Il2CppObjectPool.Get<Il2CppSystem.FunctionCurves.Timer>(num) : (Il2CppSystem.FunctionCurves.Timer) null;
         }
         set
         {
@@ -947,13 +947,13 @@ public unsafe class Advertisement(nint pointer) : MonoBehaviour(pointer)
         }
     }
 
-    public Timer logoTimer
+    public Il2CppSystem.FunctionCurves.Timer logoTimer
     {
         get
         {
             uint offset = IL2CPP.il2cpp_field_get_offset(Advertisement.NativeFieldInfoPtr_logoTimer);
             nint num = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) offset);
-            return num != 0 ? Il2CppObjectPool.Get<Timer>(num) : (Timer) null;
+            return num != 0 ? Il2CppObjectPool.Get<Il2CppSystem.FunctionCurves.Timer>(num) : (Il2CppSystem.FunctionCurves.Timer) null;
         }
         set
         {
@@ -1165,13 +1165,13 @@ public unsafe class Advertisement(nint pointer) : MonoBehaviour(pointer)
         }
     }
 
-    public Timer runningTimer
+    public Il2CppSystem.FunctionCurves.Timer runningTimer
     {
         get
         {
             uint offset = IL2CPP.il2cpp_field_get_offset(Advertisement.NativeFieldInfoPtr_runningTimer);
             nint num = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) offset);
-            return num != 0 ? Il2CppObjectPool.Get<Timer>(num) : (Timer) null;
+            return num != 0 ? Il2CppObjectPool.Get<Il2CppSystem.FunctionCurves.Timer>(num) : (Il2CppSystem.FunctionCurves.Timer) null;
         }
         set
         {

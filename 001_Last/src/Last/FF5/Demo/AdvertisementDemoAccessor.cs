@@ -11,7 +11,7 @@ namespace Last.FF5.Demo;
 /// Wrapper over the native demo accessor; every member forwards to the native object this instance
 /// points at.
 /// </summary>
-public class AdvertisementDemoAccessor : MiscAssetDescAccessor.AdverteisementDemo
+public class AdvertisementDemoAccessor : Misc.MiscAssetDescAccessor.AdverteisementDemo
 {
 	private static readonly nint NativeFieldInfoPtr_kAssetGroup;
 

@@ -143,13 +143,13 @@ namespace Last.Interpreter.Instructions
                 }
             }
 
-            public static unsafe WindowAnchor s_default_selection_anchor
+            public static unsafe MessageSelectClient.WindowAnchor s_default_selection_anchor
             {
                 get
                 {
                     // WindowAnchor is read by value, so its managed layout must match the native
                     // one.
-                    WindowAnchor value;
+                    MessageSelectClient.WindowAnchor value;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_default_selection_anchor, &value);
                     return value;
                 }
@@ -224,13 +224,13 @@ namespace Last.Interpreter.Instructions
             /// Native array of window anchors. The getter returns null when the field is unset.
             /// Otherwise the returned wrapper refers to the native array itself.
             /// </summary>
-            public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<WindowAnchor> selectionAnchor
+            public static unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<MessageSelectClient.WindowAnchor> selectionAnchor
             {
                 get
                 {
                     nint value;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_selectionAnchor, &value);
-                    return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<WindowAnchor>>(value);
+                    return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<MessageSelectClient.WindowAnchor>>(value);
                 }
                 set
                 {

@@ -23,7 +23,7 @@ public abstract partial class Misc : Il2CppSystem.Object {
             set => *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass30_0.NativeFieldInfoPtr_renderTextureDrawRectScale)) = value;
         }
 
-        public unsafe global::Last.Main.MainCore mc
+        public unsafe global::Last.Interpreter.MainCore mc
         {
             get
             {
@@ -34,7 +34,7 @@ public abstract partial class Misc : Il2CppSystem.Object {
                     return null;
                 // The object pool returns the managed wrapper for this native pointer, so repeated
                 // reads can share one wrapper.
-                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Main.MainCore>(ptr);
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Interpreter.MainCore>(ptr);
             }
             set
             {

@@ -27,14 +27,14 @@ public abstract partial class Misc : Il2CppSystem.Object {
         /// <summary>
         /// Same null mapping as the other reference fields: a zero pointer reads back as null.
         /// </summary>
-        public unsafe global::Last.Main.MainCore mc
+        public unsafe global::Last.Interpreter.MainCore mc
         {
             get
             {
                 var ptr = *(IntPtr*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass39_0.NativeFieldInfoPtr_mc));
                 if (ptr == IntPtr.Zero)
                     return null;
-                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Main.MainCore>(ptr);
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Interpreter.MainCore>(ptr);
             }
             set
             {

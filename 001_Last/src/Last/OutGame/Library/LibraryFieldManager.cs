@@ -121,7 +121,7 @@ namespace Last.OutGame.Library
             }
         }
         
-        public Last.UI.KeyInput.LibraryFieldController controller
+        public Last.UI.Touch.LibraryFieldController controller
         {
             get
             {
@@ -129,10 +129,10 @@ namespace Last.OutGame.Library
                 unsafe
                 {
                     IntPtr __fieldPtr = (IntPtr)(void*)((byte*)__thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LibraryFieldManager.NativeFieldInfoPtr_controller));
-                    Last.UI.KeyInput.LibraryFieldController __retVal;
+                    Last.UI.Touch.LibraryFieldController __retVal;
                     IntPtr ptr = *(IntPtr*)__fieldPtr;
                     if (ptr == IntPtr.Zero) __retVal = null;
-                    else __retVal = Il2CppObjectPool.Get<Last.UI.KeyInput.LibraryFieldController>(ptr);
+                    else __retVal = Il2CppObjectPool.Get<Last.UI.Touch.LibraryFieldController>(ptr);
                     return __retVal;
                 }
             }

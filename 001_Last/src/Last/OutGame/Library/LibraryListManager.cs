@@ -22,7 +22,7 @@ namespace Last.OutGame.Library
 		public void Initialize()
 		{
 		}
-		public void Setup(LibraryResourceLoader assetLoader, Action<MonsterData> onSelectAction, Action<MonsterData, int> onModeChange, Action onCancelButton)
+		public void Setup(LibraryResourceLoader assetLoader, Action<MonsterData> onSelectAction, Action<MonsterData, int> onModeChange, System.Action onCancelButton)
 		{
 		}
 		public void SetHabitatData(List<MonsterData> habitatDataList)

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.Management;
-using LastBattleAbilityRangeDataTable = Last.Data.Master.BattleAbilityRangeDataTable;
 using Last.UI.KeyInput;
 using Last.Map;
 using Last.Message;

@@ -101,7 +101,7 @@ namespace Last.Interpreter.Instructions.SystemCall
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            public unsafe Il2CppSystem.Nullable<FootInformation> footInfo
+            public unsafe Il2CppSystem.Nullable<Last.Map.FootInformation> footInfo
             {
                 get
                 {
@@ -109,7 +109,7 @@ namespace Last.Interpreter.Instructions.SystemCall
                     // Boxing copies those bytes into a new native Nullable, so changes to the
                     // returned value never reach the field.
                     System.IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Current.__c__DisplayClass403_0.NativeFieldInfoPtr_footInfo));
-                    return new Il2CppSystem.Nullable<FootInformation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Last.Map.FootInformation>>.NativeClassPtr, value));
+                    return new Il2CppSystem.Nullable<Last.Map.FootInformation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Last.Map.FootInformation>>.NativeClassPtr, value));
                 }
             }
 
