@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Last.Audio;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
@@ -14,7 +13,6 @@ namespace Last.UI.KeyInput;
 
 public partial class OptionController : MonoBehaviour
 {
-    [Serializable]
     [ObfuscatedName("Last.UI.KeyInput.OptionController/<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
