@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
+using Il2CppAssemblies;
 
 /// <summary>
 /// Managed proxy over a native object; every member reads or writes native memory through the

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over a native TileMapLayerGroupData instance; every property reads or writes the

@@ -11,6 +11,7 @@ using Last.Entity.Field;
 using Last.UI;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Serial.Template.Map;
 
 #nullable disable
 namespace Last.Map

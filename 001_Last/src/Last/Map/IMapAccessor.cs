@@ -15,6 +15,7 @@ using Last.Map.Filter;
 using static LayerSetting;
 using State;
 using UnityEngine;
+using Last.Systems;
 
 namespace Last.Map;
 

@@ -1,6 +1,4 @@
 using Cysharp.Threading.Tasks;
-using ZalvoTix.Utility;
-using ZalvoTix.Environment;
 
 
 namespace Last.Map

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Last.Data.Master;
 using Last.Management;
 using UnityEngine;
+using Il2Cpp;
 using Debug = UnityEngine.Debug;
 
 namespace Last.Map

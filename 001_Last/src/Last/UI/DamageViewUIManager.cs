@@ -19,7 +19,7 @@ namespace Last.UI
     /// method and field handles resolved in the static constructor, so native names and tokens must
     /// stay in step with the loaded assembly.
     /// </summary>
-    public class DamageViewUIManager : SingletonMonoBehaviour<DamageViewUIManager>
+    public class DamageViewUIManager : Il2CppSystem.SingletonMonoBehaviour<DamageViewUIManager>
     {
         private static readonly nint NativeFieldInfoPtr_keyParent;
         private static readonly nint NativeFieldInfoPtr_touchParent;

@@ -188,7 +188,7 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
     /// </summary>
     public bool IsDissolve
     {
-        [Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
         get
         {
             bool _unboxed;
@@ -279,8 +279,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         }
     }
 
-    [Attributes.CallerCount(3)]
-    [Attributes.CachedScanResults(RefRangeStart = 452997, RefRangeEnd = 453000, XrefRangeStart = 452965, XrefRangeEnd = 452997, MetadataInitTokenRva = 25855748, MetadataInitFlagRva = 34637970)]
+    [Il2CppInterop.Common.Attributes.CallerCount(3)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 452997, RefRangeEnd = 453000, XrefRangeStart = 452965, XrefRangeEnd = 452997, MetadataInitTokenRva = 25855748, MetadataInitFlagRva = 34637970)]
     public void Initialize()
     {
         unsafe
@@ -295,8 +295,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453000, XrefRangeEnd = 453014, MetadataInitTokenRva = 25855428, MetadataInitFlagRva = 34637961)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453000, XrefRangeEnd = 453014, MetadataInitTokenRva = 25855428, MetadataInitFlagRva = 34637961)]
     public void CreateState()
     {
         unsafe
@@ -311,8 +311,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(2)]
-    [Attributes.CachedScanResults(RefRangeStart = 453027, RefRangeEnd = 453029, XrefRangeStart = 453014, XrefRangeEnd = 453027, MetadataInitTokenRva = 25855556, MetadataInitFlagRva = 34637962)]
+    [Il2CppInterop.Common.Attributes.CallerCount(2)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 453027, RefRangeEnd = 453029, XrefRangeStart = 453014, XrefRangeEnd = 453027, MetadataInitTokenRva = 25855556, MetadataInitFlagRva = 34637962)]
     public void UpdateController()
     {
         unsafe
@@ -327,8 +327,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453029, XrefRangeEnd = 453039, MetadataInitTokenRva = 25855584, MetadataInitFlagRva = 34637963)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453029, XrefRangeEnd = 453039, MetadataInitTokenRva = 25855584, MetadataInitFlagRva = 34637963)]
     public void UpdateDissolve()
     {
         unsafe
@@ -343,8 +343,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453039, XrefRangeEnd = 453047, MetadataInitTokenRva = 25855516, MetadataInitFlagRva = 34637964)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453039, XrefRangeEnd = 453047, MetadataInitTokenRva = 25855516, MetadataInitFlagRva = 34637964)]
     public void SetTime(string time)
     {
         unsafe
@@ -362,8 +362,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 453061, RefRangeEnd = 453062, XrefRangeStart = 453047, XrefRangeEnd = 453061, MetadataInitTokenRva = 25855452, MetadataInitFlagRva = 34637965)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 453061, RefRangeEnd = 453062, XrefRangeStart = 453047, XrefRangeEnd = 453061, MetadataInitTokenRva = 25855452, MetadataInitFlagRva = 34637965)]
     public void ReflectTimer()
     {
         unsafe
@@ -378,8 +378,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453085, XrefRangeEnd = 453096, MetadataInitTokenRva = 25855616, MetadataInitFlagRva = 34637968)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453085, XrefRangeEnd = 453096, MetadataInitTokenRva = 25855616, MetadataInitFlagRva = 34637968)]
     public ScreenTimerController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ScreenTimerController>.NativeClassPtr))
     {
         unsafe
@@ -395,8 +395,8 @@ public class ScreenTimerController(IntPtr pointer) : MonoBehaviour(pointer)
         ;
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453096, XrefRangeEnd = 453100, MetadataInitTokenRva = 25855536, MetadataInitFlagRva = 34637969)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453096, XrefRangeEnd = 453100, MetadataInitTokenRva = 25855536, MetadataInitFlagRva = 34637969)]
     public void _UpdateController_b__15_0()
     {
         unsafe

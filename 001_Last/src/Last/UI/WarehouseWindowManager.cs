@@ -13,7 +13,7 @@ using Doozy.Runtime.UIManager.Containers;
 
 namespace Last.UI
 {
-	public class WarehouseWindowManager : SingletonMonoBehaviour<WarehouseWindowManager>
+	public class WarehouseWindowManager : Il2CppSystem.SingletonMonoBehaviour<WarehouseWindowManager>
 	{
         public int BlurScale;
         public string AssetGroupName;

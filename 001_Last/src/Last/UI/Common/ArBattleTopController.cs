@@ -12,6 +12,7 @@ using Last.Management;
 using Last.Map;
 using Last.Defaine;
 using Last.Data.Master;
+using Last.Data.User;
 namespace Last.UI.Common
 {
     /// <summary>

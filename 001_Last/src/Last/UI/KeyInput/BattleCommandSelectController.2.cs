@@ -1,6 +1,7 @@
 using Last.Data;
 using Last.Data.Master;
 using UnityEngine;
+using Last.Battle;
 
 namespace Last.UI.KeyInput;
 

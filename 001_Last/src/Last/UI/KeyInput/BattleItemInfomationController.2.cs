@@ -4,6 +4,7 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Systems;
 using UnityEngine;
+using Last.Battle;
 
 namespace Last.UI.KeyInput;
 

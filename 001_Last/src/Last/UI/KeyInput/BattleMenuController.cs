@@ -10,6 +10,7 @@ using Il2CppSystem.Collections.Generic;
 using Last.Data.User;
 using Last.Defaine;
 using Last.Systems;
+using Last.Battle;
 
 namespace Last.UI.KeyInput
 {

@@ -7,6 +7,7 @@ using Last.Data.Master;
 using Last.Data.User;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Battle;
 
 namespace Last.UI.KeyInput
 {

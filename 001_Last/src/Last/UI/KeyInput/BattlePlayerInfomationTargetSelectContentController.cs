@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
 using UnityEngine;
+using Last.Battle;
 
 namespace Last.UI.KeyInput;
 

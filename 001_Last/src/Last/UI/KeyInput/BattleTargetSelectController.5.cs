@@ -7,6 +7,7 @@ using UnityEngine.UI;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.UI;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.UI.Touch;
 namespace Last.UI.KeyInput
 {
 	/// <summary>

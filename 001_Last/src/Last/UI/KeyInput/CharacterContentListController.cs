@@ -6,6 +6,7 @@ using Last.Data;
 using Last.Data.Master;
 using Last.Defaine.UI;
 using UnityEngine;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

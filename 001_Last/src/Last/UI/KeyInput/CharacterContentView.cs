@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput;
 

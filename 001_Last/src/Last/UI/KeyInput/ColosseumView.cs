@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Management;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput;
 

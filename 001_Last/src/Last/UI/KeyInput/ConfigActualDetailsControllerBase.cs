@@ -64,8 +64,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
 
     private static readonly IntPtr NativeMethodInfoPtr__SwitchPopupAfterProcess_b__139_2_Private_Void_0;
 
-    [Attributes.CallerCount(3)]
-    [Attributes.CachedScanResults(RefRangeStart = 555447, RefRangeEnd = 555450, XrefRangeStart = 555431, XrefRangeEnd = 555447, MetadataInitTokenRva = 26318100, MetadataInitFlagRva = 34637826)]
+    [Il2CppInterop.Common.Attributes.CallerCount(3)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555447, RefRangeEnd = 555450, XrefRangeStart = 555431, XrefRangeEnd = 555447, MetadataInitTokenRva = 26318100, MetadataInitFlagRva = 34637826)]
     public unsafe bool IsConnectingGamePad()
     {
         // This throws at once if the managed wrapper no longer points at a native object, so
@@ -84,8 +84,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    [Attributes.CallerCount(2)]
-    [Attributes.CachedScanResults(RefRangeStart = 555496, RefRangeEnd = 555498, XrefRangeStart = 555495, XrefRangeEnd = 555496, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(2)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555496, RefRangeEnd = 555498, XrefRangeStart = 555495, XrefRangeEnd = 555496, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetDefaultSelect()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -95,8 +95,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(4)]
-    [Attributes.CachedScanResults(RefRangeStart = 555523, RefRangeEnd = 555527, XrefRangeStart = 555498, XrefRangeEnd = 555523, MetadataInitTokenRva = 26319800, MetadataInitFlagRva = 34637830)]
+    [Il2CppInterop.Common.Attributes.CallerCount(4)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555523, RefRangeEnd = 555527, XrefRangeStart = 555498, XrefRangeEnd = 555523, MetadataInitTokenRva = 26319800, MetadataInitFlagRva = 34637830)]
     public unsafe void SetSwitchFontDefaultSelect()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -106,8 +106,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555550, XrefRangeEnd = 555551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555550, XrefRangeEnd = 555551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool IsNotSelectableCommand(ConfigCommandController command)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -127,8 +127,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// The caller count recorded here is far larger than for any other method in this class. A
     /// change to how this wrapper marshals its argument therefore affects many call sites.
     /// </summary>
-    [Attributes.CallerCount(11834)]
-    [Attributes.CachedScanResults(RefRangeStart = 24, RefRangeEnd = 11858, XrefRangeStart = 24, XrefRangeEnd = 11858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(11834)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 24, RefRangeEnd = 11858, XrefRangeStart = 24, XrefRangeEnd = 11858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SwitchConfigProcess(ConfigCommandController controller)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -141,8 +141,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555570, RefRangeEnd = 555571, XrefRangeStart = 555551, XrefRangeEnd = 555570, MetadataInitTokenRva = 26319832, MetadataInitFlagRva = 34637832)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555570, RefRangeEnd = 555571, XrefRangeStart = 555551, XrefRangeEnd = 555570, MetadataInitTokenRva = 26319832, MetadataInitFlagRva = 34637832)]
     public unsafe void SetUsableToolClick(ConfigCommandController selectedCommand)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -155,8 +155,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(2)]
-    [Attributes.CachedScanResults(RefRangeStart = 555588, RefRangeEnd = 555590, XrefRangeStart = 555575, XrefRangeEnd = 555588, MetadataInitTokenRva = 26317908, MetadataInitFlagRva = 34637833)]
+    [Il2CppInterop.Common.Attributes.CallerCount(2)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555588, RefRangeEnd = 555590, XrefRangeStart = 555575, XrefRangeEnd = 555588, MetadataInitTokenRva = 26317908, MetadataInitFlagRva = 34637833)]
     public unsafe void InitializeCommandList()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -166,8 +166,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555631, RefRangeEnd = 555632, XrefRangeStart = 555590, XrefRangeEnd = 555631, MetadataInitTokenRva = 26319852, MetadataInitFlagRva = 34637834)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555631, RefRangeEnd = 555632, XrefRangeStart = 555590, XrefRangeEnd = 555631, MetadataInitTokenRva = 26319852, MetadataInitFlagRva = 34637834)]
     public unsafe void SettingClicks()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -177,8 +177,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555673, RefRangeEnd = 555674, XrefRangeStart = 555647, XrefRangeEnd = 555673, MetadataInitTokenRva = 26320540, MetadataInitFlagRva = 34637836)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555673, RefRangeEnd = 555674, XrefRangeStart = 555647, XrefRangeEnd = 555673, MetadataInitTokenRva = 26320540, MetadataInitFlagRva = 34637836)]
     public unsafe void UpdateArrow()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -188,8 +188,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555674, XrefRangeEnd = 555677, MetadataInitTokenRva = 26318172, MetadataInitFlagRva = 34637837)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555674, XrefRangeEnd = 555677, MetadataInitTokenRva = 26318172, MetadataInitFlagRva = 34637837)]
     public unsafe bool IsNotUsableCommand(ConfigCommandController command)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -203,8 +203,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555678, RefRangeEnd = 555679, XrefRangeStart = 555677, XrefRangeEnd = 555678, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555678, RefRangeEnd = 555679, XrefRangeStart = 555677, XrefRangeEnd = 555678, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetDescriptionText(string text)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -221,8 +221,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// This wrapper takes no arguments and returns nothing. Its effect depends only on the
     /// instance's current native state.
     /// </summary>
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555679, XrefRangeEnd = 555680, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555679, XrefRangeEnd = 555680, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UpdatePopup()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -232,8 +232,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555680, XrefRangeEnd = 555684, MetadataInitTokenRva = 26318144, MetadataInitFlagRva = 34637838)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 555680, XrefRangeEnd = 555684, MetadataInitTokenRva = 26318144, MetadataInitFlagRva = 34637838)]
     public unsafe bool IsEnablePopup()
     {
         // The same pattern as IsConnectingGamePad: check the instance, invoke with no arguments,
@@ -246,8 +246,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    [Attributes.CallerCount(3)]
-    [Attributes.CachedScanResults(RefRangeStart = 555690, RefRangeEnd = 555693, XrefRangeStart = 555684, XrefRangeEnd = 555690, MetadataInitTokenRva = 26318248, MetadataInitFlagRva = 34637839)]
+    [Il2CppInterop.Common.Attributes.CallerCount(3)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555690, RefRangeEnd = 555693, XrefRangeStart = 555684, XrefRangeEnd = 555690, MetadataInitTokenRva = 26318248, MetadataInitFlagRva = 34637839)]
     public unsafe void ResetCursor()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -257,8 +257,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(2)]
-    [Attributes.CachedScanResults(RefRangeStart = 555822, RefRangeEnd = 555824, XrefRangeStart = 555815, XrefRangeEnd = 555822, MetadataInitTokenRva = 26319872, MetadataInitFlagRva = 34637843)]
+    [Il2CppInterop.Common.Attributes.CallerCount(2)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555822, RefRangeEnd = 555824, XrefRangeStart = 555815, XrefRangeEnd = 555822, MetadataInitTokenRva = 26319872, MetadataInitFlagRva = 34637843)]
     public unsafe Il2CppSystem.Collections.IEnumerator ShowInfomationPopup(string title, string message)
     {
         // Both strings are converted in parameter order. Slot 0 holds the title and slot 1 the
@@ -279,8 +279,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555830, RefRangeEnd = 555831, XrefRangeStart = 555824, XrefRangeEnd = 555830, MetadataInitTokenRva = 26317712, MetadataInitFlagRva = 34637844)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555830, RefRangeEnd = 555831, XrefRangeStart = 555824, XrefRangeEnd = 555830, MetadataInitTokenRva = 26317712, MetadataInitFlagRva = 34637844)]
     public unsafe void CloseInfomationPopup()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -290,8 +290,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 555883, RefRangeEnd = 555884, XrefRangeStart = 555863, XrefRangeEnd = 555883, MetadataInitTokenRva = 26318152, MetadataInitFlagRva = 34637847)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555883, RefRangeEnd = 555884, XrefRangeStart = 555863, XrefRangeEnd = 555883, MetadataInitTokenRva = 26318152, MetadataInitFlagRva = 34637847)]
     public unsafe bool IsInputLeftOrRightArrowFontSetting()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -305,8 +305,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// <summary>
     /// Five callers depend on this result. Its meaning is decided entirely on the native side.
     /// </summary>
-    [Attributes.CallerCount(5)]
-    [Attributes.CachedScanResults(RefRangeStart = 555985, RefRangeEnd = 555990, XrefRangeStart = 555964, XrefRangeEnd = 555985, MetadataInitTokenRva = 26317824, MetadataInitFlagRva = 34637857)]
+    [Il2CppInterop.Common.Attributes.CallerCount(5)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 555985, RefRangeEnd = 555990, XrefRangeStart = 555964, XrefRangeEnd = 555985, MetadataInitTokenRva = 26317824, MetadataInitFlagRva = 34637857)]
     public unsafe bool GetAllDecisionSelectable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -317,8 +317,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 556012, RefRangeEnd = 556013, XrefRangeStart = 555990, XrefRangeEnd = 556012, MetadataInitTokenRva = 26318592, MetadataInitFlagRva = 34637858)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 556012, RefRangeEnd = 556013, XrefRangeStart = 555990, XrefRangeEnd = 556012, MetadataInitTokenRva = 26318592, MetadataInitFlagRva = 34637858)]
     public unsafe void SetBrightnessImage(UnityEngine.Sprite sprite)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -335,8 +335,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// The result reflects the native side's comparison of the settings. Nothing is cached on the
     /// managed side, so each call asks again.
     /// </summary>
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 556171, RefRangeEnd = 556172, XrefRangeStart = 556087, XrefRangeEnd = 556171, MetadataInitTokenRva = 26318076, MetadataInitFlagRva = 34637862)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 556171, RefRangeEnd = 556172, XrefRangeStart = 556087, XrefRangeEnd = 556171, MetadataInitTokenRva = 26318076, MetadataInitFlagRva = 34637862)]
     public unsafe bool IsChangedConfigSetting()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -351,8 +351,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// The chained constructor allocates the native object first. The native constructor below then
     /// runs on that fresh object, so the order of these two steps cannot be reversed.
     /// </summary>
-    [Attributes.CallerCount(1)]
-    [Attributes.CachedScanResults(RefRangeStart = 556198, RefRangeEnd = 556199, XrefRangeStart = 556172, XrefRangeEnd = 556198, MetadataInitTokenRva = 26320620, MetadataInitFlagRva = 34637863)]
+    [Il2CppInterop.Common.Attributes.CallerCount(1)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 556198, RefRangeEnd = 556199, XrefRangeStart = 556172, XrefRangeEnd = 556198, MetadataInitTokenRva = 26320620, MetadataInitFlagRva = 34637863)]
     public unsafe ConfigActualDetailsControllerBase()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr))
     {
@@ -366,8 +366,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556199, XrefRangeEnd = 556200, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556199, XrefRangeEnd = 556200, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _SwitchPopupAfterProcess_b__139_0()
     {
         // These helpers take no arguments and return nothing. They are invoked only through their
@@ -382,8 +382,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
     /// <summary>
     /// The recorded scan ranges for this helper are all zero.
     /// </summary>
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _SwitchPopupAfterProcess_b__139_1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -393,8 +393,8 @@ public partial class ConfigActualDetailsControllerBase : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [Attributes.CallerCount(0)]
-    [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556200, XrefRangeEnd = 556213, MetadataInitTokenRva = 26320472, MetadataInitFlagRva = 34637864)]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556200, XrefRangeEnd = 556213, MetadataInitTokenRva = 26320472, MetadataInitFlagRva = 34637864)]
     public unsafe void _SwitchPopupAfterProcess_b__139_2()
     {
         // Same invoke pattern as the other void, argument-free wrappers.

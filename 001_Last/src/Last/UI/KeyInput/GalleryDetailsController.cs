@@ -7,6 +7,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Last.UI.KeyInput;
 using UnityEngine;
+using Last.Management;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Last.Management;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput;
 

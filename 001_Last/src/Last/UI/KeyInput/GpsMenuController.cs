@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
+using Last.Management;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

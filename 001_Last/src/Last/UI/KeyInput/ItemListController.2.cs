@@ -3,11 +3,11 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnitySystem.Localization;
 using Last.Management;
 using Last.Data.Master;
 using Cysharp.Threading.Tasks;
 using Last.Defaine;
+using Last.Defaine.Content;
 
 #nullable enable
 

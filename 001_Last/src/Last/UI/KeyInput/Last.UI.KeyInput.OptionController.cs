@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Last.Management;
 
 namespace Last.UI.KeyInput;
 

@@ -6,6 +6,7 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.Management;
 namespace Last.UI.KeyInput;
 
 /// <summary>

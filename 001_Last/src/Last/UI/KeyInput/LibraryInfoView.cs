@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.UI;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Management;
 
 #nullable enable
 namespace Last.UI.KeyInput;

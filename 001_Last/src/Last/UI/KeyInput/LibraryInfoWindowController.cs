@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.OutGame.Library;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Management;
 
 namespace Last.UI.KeyInput;
 

@@ -1,3 +1,5 @@
+using Last.Management;
+using Last.UI.Touch;
 namespace Last.UI.KeyInput;
 
 /// <summary>

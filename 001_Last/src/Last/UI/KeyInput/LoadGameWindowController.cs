@@ -7,6 +7,7 @@ using Last.Data.Master;
 using Last.Systems;
 using Last.Management;
 using Last.UI.KeyInput;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

@@ -5,6 +5,8 @@ using Last.Management;
 using Last.Systems;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Defaine;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Last.Data;
 using Last.Defaine;
 using Last.Systems;
+using Last.Management;
 
 namespace Last.UI.KeyInput;
 public partial class MainMenuController : MonoBehaviour

@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Message;
 using Last.Systems;
 using UnityEngine;
+using Last.Management;
 
 namespace Last.UI.KeyInput
 {

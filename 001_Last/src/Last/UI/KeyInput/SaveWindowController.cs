@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Systems;
 using UnityEngine;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput;
 

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Serial.Template.UI.KeyInput;
+using Serial.Template.UI;
 
 namespace Last.UI.KeyInput;
 

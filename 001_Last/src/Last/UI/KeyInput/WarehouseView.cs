@@ -3,6 +3,7 @@ using Last.UI;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using Last.Management;
 
 namespace Last.UI.KeyInput
 {

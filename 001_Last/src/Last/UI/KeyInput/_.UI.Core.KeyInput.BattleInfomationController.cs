@@ -10,6 +10,7 @@ using Last.Battle;
 using Last.Data.User;
 using Last.Systems;
 using UnityEngine;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {

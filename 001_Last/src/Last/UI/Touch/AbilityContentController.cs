@@ -17,6 +17,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

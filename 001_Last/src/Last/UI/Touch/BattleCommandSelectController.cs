@@ -4,6 +4,7 @@ using Battle;
 using Last.Battle;
 using Last.Management;
 using UnityEngine;
+using Last.Data.Master;
 
 namespace Last.UI.Touch
 {

@@ -1,6 +1,8 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.Battle;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Battle;
+using Last.UI.KeyInput;
 namespace Last.UI.Touch;
 
 public partial class BattleInfomationController : MonoBehaviour

@@ -12,6 +12,8 @@ using Last.Message;
 using Last.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Battle;
+using Last.Defaine;
 
 namespace Last.UI.Touch
 {

@@ -9,6 +9,7 @@ using UnityEngine.Assertions;
 using Last.Data.User;
 using Last.Management;
 using Last.UI;
+using Last.Battle;
 
 namespace Last.UI.Touch
 {

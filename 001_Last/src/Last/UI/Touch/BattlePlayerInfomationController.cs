@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Battle;
 
 namespace Last.UI.Touch
 {

@@ -8,6 +8,7 @@ using Last.UI.Touch;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
+using Last.Battle;
 
 namespace Last.UI.Touch
 {

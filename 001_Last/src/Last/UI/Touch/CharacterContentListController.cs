@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
 using Last.Data.Master;
 using Last.Defaine.UI;
+using Last.UI.KeyInput;
 
 #nullable disable
 namespace Last.UI.Touch

@@ -1,3 +1,4 @@
+using Last.UI.KeyInput;
 namespace Last.UI.Touch;
 
 /// <summary>

@@ -4,6 +4,7 @@ using Last.OutGame.ExtraSound;
 using Last.Systems;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {
@@ -11,7 +12,7 @@ namespace Last.UI.Touch
   {
     public RectTransform PlayerRectTransform { get; set; }
 
-    public ExtraSoundCharacterData CharaData { get; set; }
+    public Last.OutGame.ExtraSound.ExtraSoundCharacterData CharaData { get; set; }
 
     public StateMachine<ExtraSoundCharaViewPlayerCharaController.AnimationType> AnimationState { get; set; }
 

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

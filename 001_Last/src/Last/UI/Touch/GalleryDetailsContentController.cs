@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.UI;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Management;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 using Action = Il2CppSystem.Action;
 using Color = UnityEngine.Color;
 using Object = UnityEngine.Object;

@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Systems;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

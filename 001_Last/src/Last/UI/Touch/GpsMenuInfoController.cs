@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Internal;
 using UnityEngine.SceneManagement;
+using Last.UI.KeyInput;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
 namespace Last.UI.Touch

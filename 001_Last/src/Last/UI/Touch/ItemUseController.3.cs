@@ -1,3 +1,4 @@
+using Last.UI.KeyInput;
 namespace Last.UI.Touch
 {
     public partial class ItemUseController : UnityEngine.MonoBehaviour

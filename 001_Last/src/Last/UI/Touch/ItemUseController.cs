@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Last.Data.User;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

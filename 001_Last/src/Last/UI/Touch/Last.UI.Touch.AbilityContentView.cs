@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Last.UI.KeyInput;
 using Attributes = Il2CppInterop.Common.Attributes;
 
 namespace Last.UI.Touch;

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.UI;
 using Last.UI.Touch;
 using UnityEngine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

@@ -10,6 +10,7 @@ using Last.Management;
 using Last.Systems;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 using Object = UnityEngine.Object;
 
 namespace Last.UI.Touch;

@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Last.Management;
 using Last.UI;
+using Last.UI.KeyInput;
 namespace Last.UI.Touch;
 
 /// <summary>

@@ -11,6 +11,7 @@ using Last.Data;
 using Last.Management;
 using Last.Systems;
 using Last.Defaine;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

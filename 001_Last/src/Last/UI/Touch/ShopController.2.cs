@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

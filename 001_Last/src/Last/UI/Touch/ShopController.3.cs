@@ -2,6 +2,7 @@ using UnityEngine;
 using Last.Systems;
 using Last.Data.User;
 using Last.Defaine.Content;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

@@ -12,6 +12,9 @@ using Last.Message;
 using Unity.Linq;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Defaine;
+using Last.Defaine.Content;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch
 {

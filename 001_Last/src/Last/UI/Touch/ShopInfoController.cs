@@ -8,6 +8,7 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

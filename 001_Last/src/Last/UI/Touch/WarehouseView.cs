@@ -10,6 +10,7 @@ using UnityEngine.UI;
 using Last.UI;
 using Last.UI.Touch;
 using Il2CppSystem.Collections.Generic;
+using Last.UI.KeyInput;
 namespace Last.UI.Touch;
 
 public class WarehouseView : MonoBehaviour

@@ -4,6 +4,7 @@ using Last.Management;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
+using Last.UI.KeyInput;
 
 namespace Last.UI.Touch;
 

@@ -11,6 +11,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.Management;
+using Last.UI.Touch;
 
 namespace Last.UI.Save.KeyInput;
 

@@ -1,6 +1,7 @@
 using Last.UI.Touch;
 using UnityEngine;
 using UnityEngine.UI;
+using Last.UI.KeyInput;
 
 #nullable enable
 namespace Last.UI.Save.Touch;

@@ -9,6 +9,7 @@ using Last.UI.KeyInput;
 using Serial.Template.UI;
 using Serial.Template.UI.KeyInput;
 using UnityEngine;
+using Serial.FF5.UI.Touch;
 
 namespace Serial.FF5.UI.KeyInput;
 

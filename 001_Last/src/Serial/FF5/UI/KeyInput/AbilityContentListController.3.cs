@@ -221,20 +221,20 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe Action OnSelected
+    public unsafe Il2CppSystem.Action OnSelected
     {
         get
         {
             nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnSelected));
             nint num2 = *(nint*)num;
-            Action result;
+            Il2CppSystem.Action result;
             if (num2 == (nint)0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Action>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Action>(num2);
             }
             return result;
         }
@@ -245,20 +245,20 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
         }
     }
 
-    public unsafe Action OnCancel
+    public unsafe Il2CppSystem.Action OnCancel
     {
         get
         {
             nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCancel));
             nint num2 = *(nint*)num;
-            Action result;
+            Il2CppSystem.Action result;
             if (num2 == (nint)0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Action>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Action>(num2);
             }
             return result;
         }

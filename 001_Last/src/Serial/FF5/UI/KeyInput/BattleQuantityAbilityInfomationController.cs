@@ -8,6 +8,7 @@ using Last.UI;
 using Last.UI.KeyInput;
 using Serial.Template.UI.KeyInput;
 using UnityEngine;
+using Last.Battle;
 using Cursor = Last.UI.Cursor;
 
 namespace Serial.FF5.UI.KeyInput;

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data.User;
 using Serial.Template.UI.KeyInput;
 using UnityEngine;
+using Serial.Template.UI;
 
 namespace Serial.FF5.UI.KeyInput;
 

@@ -8,6 +8,7 @@ using Last.Data.Master;
 using Last.Data.User;
 using Il2CppSystem.Collections.Generic;
 using Last.UI.Touch;
+using Last.UI.KeyInput;
 
 namespace Serial.FF5.UI.Touch
 {

@@ -15,6 +15,7 @@ using Last;
 using Cursor = Last.UI.Cursor;
 
 using Serial.FF5.UI.Touch;
+using Last.UI.KeyInput;
 
 namespace Serial.FF5.UI.Touch
 {

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Last.Data.Master;
 using Last.Systems;
+using Last.Battle;
 
 namespace Serial.Template.UI.KeyInput
 {

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
+using Last.Battle;
 
 namespace Serial.Template.UI.Touch;
 
