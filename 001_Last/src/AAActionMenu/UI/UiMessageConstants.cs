@@ -4,7 +4,6 @@ using Il2Cpp;
 using Il2CppCriMana;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using G = GlobalDataManager;
 
 namespace AAActionMenu.UI
 {

@@ -1,8 +1,6 @@
 using System;
 using Last.Management;
 using Last.Defaine;
-using ProgramState = Last.Management.Program.State;
-using GameSceneType = Last.Management.Scene.Type;
 using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
@@ -11,7 +9,6 @@ using Last.Map;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Lively=Last.Defaine.State.Lively;
 using Comment=Last.Data.Master.Comment;
 using Cysharp.Threading.Tasks;
 using static Last.Systems.MasterDataManager;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Last.Management;
 using Last.Defaine;
-using ProgramState = Last.Management.Program.State;
-using GameSceneType = Last.Management.Scene.Type;
 using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
@@ -12,7 +10,6 @@ using Last.Map;
 
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Lively=Last.Defaine.State.Lively;
 using Comment=Last.Data.Master.Comment;
 using Cysharp.Threading.Tasks;
 using static Last.Systems.MasterDataManager;

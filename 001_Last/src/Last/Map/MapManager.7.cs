@@ -12,8 +12,6 @@ using Last.Entity;
 using Last.Entity.Field;
 using Last.UI;
 using Last.UI.KeyInput;
-using Lime;
-using LowerUI;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;

@@ -1,4 +1,3 @@
-using Arad;
 using Cinemachine;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;

@@ -13,7 +13,6 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Defaine;
 using Last.Entity.Field;
-using Module.Weather;
 using Last.UI;
 using Last.UI.KeyInput;
 using Last.UI.Gps;

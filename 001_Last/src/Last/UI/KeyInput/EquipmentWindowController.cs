@@ -14,8 +14,6 @@ using Last.Entity.Field;
 using Last.Management;
 using Last.Map;
 using Last.Systems;
-using LastMemory;
-using LastMemory.MP;
 using UnityEngine;
 using UnityEngine.UI;
 

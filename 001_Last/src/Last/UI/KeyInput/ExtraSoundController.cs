@@ -1,4 +1,3 @@
-using Contents;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,6 @@ using Il2CppSystem.Text;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.UI.KeyInput;
-using PortraitGenerating;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;

@@ -12,7 +12,6 @@ using Last.Management;
 using Last.Message;
 using Last.OutGame;
 using Last.UI;
-using MasterDataCache;
 using UniRx;
 using UnityEngine.Serialization;
 namespace Last.UI.KeyInput;

@@ -1,6 +1,5 @@
 #nullable disable
 using System.Runtime.CompilerServices;
-using Battle;
 using Last.Battle;
 using Last.Management;
 using UnityEngine;

@@ -2,7 +2,6 @@ using UnityEngine.UI;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using global::System;
-using totalCharacter;
 using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes;

@@ -6,7 +6,6 @@ using Last.Data;
 using Last.Data.User;
 using Last.Management;
 using ModestTree;
-using PG.Scenaria;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
