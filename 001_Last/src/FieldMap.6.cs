@@ -35,6 +35,19 @@ public partial class FieldMap : SubSceneBase
 
     public sealed partial class _MapCompleted_d__70 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of _MapCompleted_d__70 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr___1__state;
+        internal static IntPtr NativeFieldInfoPtr___2__current;
+        internal static IntPtr NativeFieldInfoPtr___4__this;
+
+        static _MapCompleted_d__70()
+        {
+            Il2CppClassPointerStore<FieldMap._MapCompleted_d__70>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FieldMap>.NativeClassPtr, "<MapCompleted>d__70");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._MapCompleted_d__70>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._MapCompleted_d__70>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._MapCompleted_d__70>.NativeClassPtr, "<>4__this");
+        }
+
         public unsafe int __1__state
         {
             get

@@ -10,6 +10,52 @@ using Last.Systems.Indicator;
 
 public unsafe partial class MainGame : MainSceneBase
 {
+    // Handles that the other pieces of MainGame use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr__DataHolder_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__FieldReady_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SubScenesReady_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr_eventProcedure;
+    internal static IntPtr NativeFieldInfoPtr_fieldResource;
+    internal static IntPtr NativeFieldInfoPtr_initCompleteFlag;
+    internal static IntPtr NativeFieldInfoPtr_kLoadProgressCheckPoint;
+    internal static IntPtr NativeFieldInfoPtr_loadProgress;
+    internal static IntPtr NativeFieldInfoPtr_s_freeze_shader_states;
+    internal static IntPtr NativeMethodInfoPtr_ChangeState_Public_Void_State_Arguments_0;
+    internal static IntPtr NativeMethodInfoPtr_CheckInitCompleted_Private_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_CheckOpenDungeonPoint_Private_Boolean_Int32_0;
+    internal static IntPtr NativeMethodInfoPtr_ClearAllAssets_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateInstance_Public_Virtual_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateOpenMapAsset_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreatePictureBookList_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateWorldPoint_Private_Void_byref_Dictionary_2_Int32_PointCategory_MonsterData_0;
+    internal static IntPtr NativeMethodInfoPtr_CurrentState_Public_Virtual_Final_New_T_0;
+    internal static IntPtr NativeMethodInfoPtr_DeactivateHiddenSubScenes_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_DebugSettings_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_FinishSetupSubScenes_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_GetEventProcedureHandle_Public_Virtual_Final_New_IEventAccessor_0;
+    internal static IntPtr NativeMethodInfoPtr_GotoSceneTask_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_GotoTitle_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitCompleted_Public_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr_Last_Management_ISceneParentAccessor_ChangeState_Private_Virtual_Final_New_Void_T_Arguments_0;
+    internal static IntPtr NativeMethodInfoPtr_Last_Management_ISceneParentAccessor_IsPlayable_Private_Virtual_Final_New_Boolean_State_0;
+    internal static IntPtr NativeMethodInfoPtr_LateLoadSubScenes_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadSubScene_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadingIsAlmostDone_Public_Virtual_Final_New_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_PreviousState_Public_T_0;
+    internal static IntPtr NativeMethodInfoPtr_RequestTask_Public_Virtual_Final_New_Void_ITask_0;
+    internal static IntPtr NativeMethodInfoPtr_SetShaderTime_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_SubSceneLoadingWait_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_get_DataHolder_Public_get_PointDataHolder_0;
+    internal static IntPtr NativeMethodInfoPtr_get_FieldReady_Public_get_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_get_SubScenesReady_Public_get_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_set_DataHolder_Private_set_Void_PointDataHolder_0;
+    internal static IntPtr NativeMethodInfoPtr_set_FieldReady_Public_set_Void_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_set_SubScenesReady_Private_set_Void_Boolean_0;
+
     /// <summary>
     /// The static constructor binds this proxy to the native MainGame class and caches its field
     /// and method handles. Every member below depends on these handles being resolved first.

@@ -1,7 +1,72 @@
+using System;
 namespace BrileTro;
 
 public partial class MapPreview : Last.Management.MainSceneBase
 {
+    // Handles that the other pieces of MapPreview use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr_AssetDirectoryName;
+    internal static IntPtr NativeFieldInfoPtr_MasterExtension;
+    internal static IntPtr NativeFieldInfoPtr_MasterPath;
+    internal static IntPtr NativeFieldInfoPtr_MessagePath;
+    internal static IntPtr NativeFieldInfoPtr_PathFileName;
+    internal static IntPtr NativeFieldInfoPtr_inputField;
+    internal static IntPtr NativeFieldInfoPtr_logText;
+    internal static IntPtr NativeFieldInfoPtr_logTextList;
+    internal static IntPtr NativeFieldInfoPtr_mainTask;
+    internal static IntPtr NativeFieldInfoPtr_mapDataList;
+    internal static IntPtr NativeFieldInfoPtr_mapIdField;
+    internal static IntPtr NativeFieldInfoPtr_mapListDropDown;
+    internal static IntPtr NativeFieldInfoPtr_mapNameField;
+    internal static IntPtr NativeFieldInfoPtr_mapSelectPanelObject;
+    internal static IntPtr NativeFieldInfoPtr_opningToggle;
+    internal static IntPtr NativeFieldInfoPtr_pathButton;
+    internal static IntPtr NativeFieldInfoPtr_pointInField;
+    internal static IntPtr NativeFieldInfoPtr_screenHeight;
+    internal static IntPtr NativeFieldInfoPtr_screenWidth;
+    internal static IntPtr NativeFieldInfoPtr_startButton;
+    internal static IntPtr NativeMethodInfoPtr_ClearLog_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateCorps_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateInstance_Public_Virtual_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateUserData_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_DebugLogError_Private_Static_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr_DebugLog_Private_Static_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_DropdownValueChanged_Private_Void_Dropdown_0;
+    internal static IntPtr NativeMethodInfoPtr_FadeInWait_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_GetPathFilePath_Private_String_0;
+    internal static IntPtr NativeMethodInfoPtr_GetResourceDirectoryPath_Private_String_0;
+    internal static IntPtr NativeMethodInfoPtr_GetResourceMasterPath_Private_String_0;
+    internal static IntPtr NativeMethodInfoPtr_GetResourceMessagePath_Private_String_0;
+    internal static IntPtr NativeMethodInfoPtr_InitializeUserData_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InputeFieldMapIdEndEdit_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InputeFieldMapNameEndEdit_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadOverrideMaster_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadOverrideMessage_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadPathFile_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadSceneWait_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_LoadTextFile_Private_String_String_0;
+    internal static IntPtr NativeMethodInfoPtr_OnPathCreateButton_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_OnStartButton_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_OverrideMasterAll_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_OverrideMaster_Private_Void_String_String_0;
+    internal static IntPtr NativeMethodInfoPtr_OverrideMessageAll_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_RequestLoadOverrideMasterAll_Private_List_1_IAssetLoadTask_0;
+    internal static IntPtr NativeMethodInfoPtr_RequestLoadOverrideMessageAll_Private_List_1_IAssetLoadTask_0;
+    internal static IntPtr NativeMethodInfoPtr_SetDefaultMap_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_SetLogText_Private_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr_SetupInputMapField_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_SetupMapListDropDown_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_SetupOptimizedMasterData_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_SetupStartButtonEnable_Private_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateDefaultNameTag_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_WritePathFile_Private_IEnumerator_String_String_0;
+    internal static IntPtr NativeMethodInfoPtr_WriteTextFile_Private_Void_String_String_0;
+    internal static IntPtr NativeMethodInfoPtr__SetupInputMapField_b__37_0_Private_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr__SetupInputMapField_b__37_1_Private_Void_String_0;
+    internal static IntPtr NativeMethodInfoPtr__SetupMapListDropDown_b__35_0_Private_Void_Int32_0;
+    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Static constructor binds this managed wrapper to the native class and caches every field and
     /// method handle once, before any instance member is used; each accessor below reads its handle

@@ -26,6 +26,16 @@ namespace BrileTro
     {
         public sealed partial class _FadeInWait_d__28 : global::Il2CppSystem.Object
         {
+            // Handles that the other pieces of _FadeInWait_d__28 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___1__state;
+            internal static IntPtr NativeFieldInfoPtr___2__current;
+            internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             /// <summary>
             /// This wraps a native object that already exists, given by its pointer. It does not
             /// allocate anything in the game runtime.

@@ -7,6 +7,93 @@ namespace Il2Cpp;
 
 public partial class UiMessageConstants : Il2CppSystem.Object
 {
+	// Handles that the other pieces of UiMessageConstants use; bound by name where no piece binds them.
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_18;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_19;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_23;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_10;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_11;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_12;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_13;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_14;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_15;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_16;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_17;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_18;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_19;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_20;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_4;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_5;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_6;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_7;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_8;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_9;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_16;
+	internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DETAIL_OPTION_16;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NAME_CHANGE_INITIALIZATION;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NAME_CHANGE_NAME_CHANGE;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_INPUT_ENTRUST;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_JOB;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_NAME_CHANGEABLE;
+	internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_OCCUPATION_CHANGEABLE;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_LEFT_HANDED;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_RIGHT_HANDED;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_AX;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_BOW;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_GLOV;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_NIF;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SHIELD;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SPR;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SRD;
+	internal static IntPtr NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_WND;
+	internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_LICENSE;
+
+	static UiMessageConstants()
+	{
+		Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Il2Cpp", "UiMessageConstants");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_18");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_19");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_23");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_10");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_11");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_12");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_13");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_14");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_15");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_16");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_17");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_18");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_19");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_20");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_4");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_5");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_6");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_7");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_8");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_ASSIGNING_DESCRIPTION_9");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_16");
+		NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DETAIL_OPTION_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DETAIL_OPTION_16");
+		NativeFieldInfoPtr_MENU_NAME_CHANGE_INITIALIZATION = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NAME_CHANGE_INITIALIZATION");
+		NativeFieldInfoPtr_MENU_NAME_CHANGE_NAME_CHANGE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NAME_CHANGE_NAME_CHANGE");
+		NativeFieldInfoPtr_MENU_NEW_GAME_INPUT_ENTRUST = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_INPUT_ENTRUST");
+		NativeFieldInfoPtr_MENU_NEW_GAME_JOB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_JOB");
+		NativeFieldInfoPtr_MENU_NEW_GAME_NAME_CHANGEABLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_NAME_CHANGEABLE");
+		NativeFieldInfoPtr_MENU_NEW_GAME_OCCUPATION_CHANGEABLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_OCCUPATION_CHANGEABLE");
+		NativeFieldInfoPtr_MENU_PARAMETER_LEFT_HANDED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_LEFT_HANDED");
+		NativeFieldInfoPtr_MENU_PARAMETER_RIGHT_HANDED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_RIGHT_HANDED");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_AX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_AX");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_BOW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_BOW");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_GLOV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_GLOV");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_NIF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_NIF");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SHIELD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_SHIELD");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SPR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_SPR");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_SRD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_SRD");
+		NativeFieldInfoPtr_MENU_PARAMETER_SKILL_LEVEL_WND = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_PARAMETER_SKILL_LEVEL_WND");
+		NativeFieldInfoPtr_MENU_TITLE_LICENSE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_LICENSE");
+	}
+
 	/// <summary>
 	/// Each property is a view over a static string field in the native runtime, not a managed
 	/// field. Nothing is cached: every get reads the native field again and every set replaces it

@@ -9,6 +9,99 @@ namespace AAActionMenu.UI
 {
     public partial class UiMessageConstants : Il2CppSystem.Object
     {
+        // Handles that the other pieces of UiMessageConstants use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_AT_STARTUP_AUTHENTICATION_ERROR;
+        internal static IntPtr NativeFieldInfoPtr_AT_STARTUP_LICENSE_ERROR;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_10;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_11;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_12;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_13;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_14;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_15;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_26;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_27;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_28;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_29;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_30;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_6;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_7;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_8;
+        internal static IntPtr NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_9;
+        internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_DECIDE_OCCUPATION;
+        internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_DECIDE_OCCUPATION_AND_NAME;
+        internal static IntPtr NativeFieldInfoPtr_MENU_NEW_GAME_NO_NAME;
+        internal static IntPtr NativeFieldInfoPtr_MENU_REST_COMPLETED;
+        internal static IntPtr NativeFieldInfoPtr_MENU_REST_CONFIRMATION_SENTENCE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_AUTO_SAVE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_COMPLETED;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_CONFIRMATION_SENTENCE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_DATA;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_EMPTY;
+        internal static IntPtr NativeFieldInfoPtr_MENU_SAVE_REST_SAVE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_BRIDGE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_COPYRIGHT;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_EXTRA;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_EXTRA_DUNGEON;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_FF_PORTAL;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_GALLERY;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_GUIDE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_JOHN_DOE;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_LOAD_GAME;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_NEW_GAME;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_OPTION;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_PRESS_TEXT;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_PRIVACY_POLICY;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_SOUND_PLAYER;
+        internal static IntPtr NativeFieldInfoPtr_MENU_TITLE_TAP_TEXT;
+
+        static UiMessageConstants()
+        {
+            Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AAActionMenu.UI", "UiMessageConstants");
+            NativeFieldInfoPtr_AT_STARTUP_AUTHENTICATION_ERROR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "AT_STARTUP_AUTHENTICATION_ERROR");
+            NativeFieldInfoPtr_AT_STARTUP_LICENSE_ERROR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "AT_STARTUP_LICENSE_ERROR");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_10");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_11");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_12");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_13");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_14");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_15");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_26");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_27");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_28");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_29");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_30");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_6");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_7");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_8");
+            NativeFieldInfoPtr_MENU_CONFIG_ITEMS_DESCRIPTION_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_CONFIG_ITEMS_DESCRIPTION_9");
+            NativeFieldInfoPtr_MENU_NEW_GAME_DECIDE_OCCUPATION = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_DECIDE_OCCUPATION");
+            NativeFieldInfoPtr_MENU_NEW_GAME_DECIDE_OCCUPATION_AND_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_DECIDE_OCCUPATION_AND_NAME");
+            NativeFieldInfoPtr_MENU_NEW_GAME_NO_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_NEW_GAME_NO_NAME");
+            NativeFieldInfoPtr_MENU_REST_COMPLETED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_REST_COMPLETED");
+            NativeFieldInfoPtr_MENU_REST_CONFIRMATION_SENTENCE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_REST_CONFIRMATION_SENTENCE");
+            NativeFieldInfoPtr_MENU_SAVE_AUTO_SAVE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_AUTO_SAVE");
+            NativeFieldInfoPtr_MENU_SAVE_COMPLETED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_COMPLETED");
+            NativeFieldInfoPtr_MENU_SAVE_CONFIRMATION_SENTENCE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_CONFIRMATION_SENTENCE");
+            NativeFieldInfoPtr_MENU_SAVE_DATA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_DATA");
+            NativeFieldInfoPtr_MENU_SAVE_EMPTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_EMPTY");
+            NativeFieldInfoPtr_MENU_SAVE_REST_SAVE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_SAVE_REST_SAVE");
+            NativeFieldInfoPtr_MENU_TITLE_BRIDGE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_BRIDGE");
+            NativeFieldInfoPtr_MENU_TITLE_COPYRIGHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_COPYRIGHT");
+            NativeFieldInfoPtr_MENU_TITLE_EXTRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_EXTRA");
+            NativeFieldInfoPtr_MENU_TITLE_EXTRA_DUNGEON = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_EXTRA_DUNGEON");
+            NativeFieldInfoPtr_MENU_TITLE_FF_PORTAL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_FF_PORTAL");
+            NativeFieldInfoPtr_MENU_TITLE_GALLERY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_GALLERY");
+            NativeFieldInfoPtr_MENU_TITLE_GUIDE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_GUIDE");
+            NativeFieldInfoPtr_MENU_TITLE_JOHN_DOE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_JOHN_DOE");
+            NativeFieldInfoPtr_MENU_TITLE_LOAD_GAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_LOAD_GAME");
+            NativeFieldInfoPtr_MENU_TITLE_NEW_GAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_NEW_GAME");
+            NativeFieldInfoPtr_MENU_TITLE_OPTION = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_OPTION");
+            NativeFieldInfoPtr_MENU_TITLE_PRESS_TEXT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_PRESS_TEXT");
+            NativeFieldInfoPtr_MENU_TITLE_PRIVACY_POLICY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_PRIVACY_POLICY");
+            NativeFieldInfoPtr_MENU_TITLE_SOUND_PLAYER = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_SOUND_PLAYER");
+            NativeFieldInfoPtr_MENU_TITLE_TAP_TEXT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UiMessageConstants>.NativeClassPtr, "MENU_TITLE_TAP_TEXT");
+        }
+
         /// <summary>
         /// Settings-menu description text stored in a static string field of the game's native
         /// runtime. Nothing is cached on the managed side, so each get reads the live field and

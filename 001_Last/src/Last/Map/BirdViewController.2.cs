@@ -17,6 +17,118 @@ namespace Last.Map
 {
   public partial class BirdViewController : MonoBehaviour
   {
+      // Handles that the other pieces of BirdViewController use; bound by name where no piece binds them.
+      internal static IntPtr NativeFieldInfoPtr_birdPuppetEasingFunc;
+      internal static IntPtr NativeFieldInfoPtr_footAttributeStage;
+      internal static IntPtr NativeFieldInfoPtr_heightNormalize;
+      internal static IntPtr NativeFieldInfoPtr_kCrossFadeSecondaryTextureSuffix;
+      internal static IntPtr NativeFieldInfoPtr_kShaderParamBlendRatio;
+      internal static IntPtr NativeFieldInfoPtr_lerpLeftFlightAltitudeRatio;
+      internal static IntPtr NativeFieldInfoPtr_lerpLeftFov;
+      internal static IntPtr NativeFieldInfoPtr_lerpRightFlightAltitudeRatio;
+      internal static IntPtr NativeFieldInfoPtr_lerpRightFov;
+      internal static IntPtr NativeFieldInfoPtr_mainBackgroundColor;
+      internal static IntPtr NativeFieldInfoPtr_secondaryBackgroundColor;
+      internal static IntPtr NativeMethodInfoPtr_AddEffectPerspectiveTransformEntityAll_Public_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_AddPerspectiveTransformEntity_Public_Void_FieldSpriteEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_AddSkyboxSpriteResources_Public_Void_String_SkyboxSpriteResources_0;
+      internal static IntPtr NativeMethodInfoPtr_AirShipFollowingEntity_Private_Void_FieldEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_BuildingSetup_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_CalcDistanceFromToMap_Public_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_DestroyAtachedTextureEntities_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_EndMode_Public_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_ExitEvent_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_ExitTransportation_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_GetCurrentMode_Public_ViewMode_0;
+      internal static IntPtr NativeMethodInfoPtr_HideChildren_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitEvent_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitNone_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitSkybox_Public_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportationLanding_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportationLowerAltitude_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportationOperation_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportationTakeoffSkip_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportationTakeoff_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitTransportation_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_InitiTransportationGround_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_RemoveMoveCallback_Public_Void_FieldPlayer_0;
+      internal static IntPtr NativeMethodInfoPtr_RemovePerspectiveTransformEntityAll_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_RemovePerspectiveTransformEntity_Public_Void_FieldSpriteEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_SetAirShipResource_Public_Void_FieldEntityAssetStructure_0;
+      internal static IntPtr NativeMethodInfoPtr_SetAirshipPuppet_Public_Void_FieldSpriteEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_SetCharacterAsset_Public_Void_ITransportation_FieldSpriteEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_SetMoveCallback_Public_Void_FieldPlayer_0;
+      internal static IntPtr NativeMethodInfoPtr_SetParentScreenEffect_Public_Void_ScreenEffectEntity_0;
+      internal static IntPtr NativeMethodInfoPtr_SetSkyboxMaterial_Public_Void_Material_0;
+      internal static IntPtr NativeMethodInfoPtr_ShowChildren_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_StartSkyboxCrossFade_Public_Void_Il2CppStructArray_1_KeyFrame_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateController_Public_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateEvent_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateRotateView_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateSkyboxBlendRatio_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateSkyboxRotateScroll_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateSkyboxScale_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateTransportationLowerAltitude_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr_UpdateTransportation_Private_Void_0;
+      internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      static BirdViewController()
+      {
+          Il2CppClassPointerStore<BirdViewController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.Map", "BirdViewController");
+          NativeFieldInfoPtr_birdPuppetEasingFunc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "birdPuppetEasingFunc");
+          NativeFieldInfoPtr_footAttributeStage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "footAttributeStage");
+          NativeFieldInfoPtr_heightNormalize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "heightNormalize");
+          NativeFieldInfoPtr_kCrossFadeSecondaryTextureSuffix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "kCrossFadeSecondaryTextureSuffix");
+          NativeFieldInfoPtr_kShaderParamBlendRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "kShaderParamBlendRatio");
+          NativeFieldInfoPtr_lerpLeftFlightAltitudeRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "lerpLeftFlightAltitudeRatio");
+          NativeFieldInfoPtr_lerpLeftFov = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "lerpLeftFov");
+          NativeFieldInfoPtr_lerpRightFlightAltitudeRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "lerpRightFlightAltitudeRatio");
+          NativeFieldInfoPtr_lerpRightFov = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "lerpRightFov");
+          NativeFieldInfoPtr_mainBackgroundColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "mainBackgroundColor");
+          NativeFieldInfoPtr_secondaryBackgroundColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "secondaryBackgroundColor");
+          NativeMethodInfoPtr_AddEffectPerspectiveTransformEntityAll_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "AddEffectPerspectiveTransformEntityAll", 0);
+          NativeMethodInfoPtr_AddPerspectiveTransformEntity_Public_Void_FieldSpriteEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "AddPerspectiveTransformEntity", 1);
+          NativeMethodInfoPtr_AddSkyboxSpriteResources_Public_Void_String_SkyboxSpriteResources_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "AddSkyboxSpriteResources", 2);
+          NativeMethodInfoPtr_AirShipFollowingEntity_Private_Void_FieldEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "AirShipFollowingEntity", 1);
+          NativeMethodInfoPtr_BuildingSetup_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "BuildingSetup", 0);
+          NativeMethodInfoPtr_CalcDistanceFromToMap_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "CalcDistanceFromToMap", 0);
+          NativeMethodInfoPtr_DestroyAtachedTextureEntities_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "DestroyAtachedTextureEntities", 0);
+          NativeMethodInfoPtr_EndMode_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "EndMode", 0);
+          NativeMethodInfoPtr_ExitEvent_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "ExitEvent", 0);
+          NativeMethodInfoPtr_ExitTransportation_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "ExitTransportation", 0);
+          NativeMethodInfoPtr_GetCurrentMode_Public_ViewMode_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "GetCurrentMode", 0);
+          NativeMethodInfoPtr_HideChildren_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "HideChildren", 0);
+          NativeMethodInfoPtr_InitEvent_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitEvent", 0);
+          NativeMethodInfoPtr_InitNone_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitNone", 0);
+          NativeMethodInfoPtr_InitSkybox_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitSkybox", 0);
+          NativeMethodInfoPtr_InitTransportationLanding_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportationLanding", 0);
+          NativeMethodInfoPtr_InitTransportationLowerAltitude_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportationLowerAltitude", 0);
+          NativeMethodInfoPtr_InitTransportationOperation_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportationOperation", 0);
+          NativeMethodInfoPtr_InitTransportationTakeoffSkip_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportationTakeoffSkip", 0);
+          NativeMethodInfoPtr_InitTransportationTakeoff_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportationTakeoff", 0);
+          NativeMethodInfoPtr_InitTransportation_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitTransportation", 0);
+          NativeMethodInfoPtr_InitiTransportationGround_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "InitiTransportationGround", 0);
+          NativeMethodInfoPtr_RemoveMoveCallback_Public_Void_FieldPlayer_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "RemoveMoveCallback", 1);
+          NativeMethodInfoPtr_RemovePerspectiveTransformEntityAll_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "RemovePerspectiveTransformEntityAll", 0);
+          NativeMethodInfoPtr_RemovePerspectiveTransformEntity_Public_Void_FieldSpriteEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "RemovePerspectiveTransformEntity", 1);
+          NativeMethodInfoPtr_SetAirShipResource_Public_Void_FieldEntityAssetStructure_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetAirShipResource", 1);
+          NativeMethodInfoPtr_SetAirshipPuppet_Public_Void_FieldSpriteEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetAirshipPuppet", 1);
+          NativeMethodInfoPtr_SetCharacterAsset_Public_Void_ITransportation_FieldSpriteEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetCharacterAsset", 2);
+          NativeMethodInfoPtr_SetMoveCallback_Public_Void_FieldPlayer_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetMoveCallback", 1);
+          NativeMethodInfoPtr_SetParentScreenEffect_Public_Void_ScreenEffectEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetParentScreenEffect", 1);
+          NativeMethodInfoPtr_SetSkyboxMaterial_Public_Void_Material_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "SetSkyboxMaterial", 1);
+          NativeMethodInfoPtr_ShowChildren_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "ShowChildren", 0);
+          NativeMethodInfoPtr_StartSkyboxCrossFade_Public_Void_Il2CppStructArray_1_KeyFrame_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "StartSkyboxCrossFade", 1);
+          NativeMethodInfoPtr_UpdateController_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateController", 0);
+          NativeMethodInfoPtr_UpdateEvent_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateEvent", 0);
+          NativeMethodInfoPtr_UpdateRotateView_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateRotateView", 0);
+          NativeMethodInfoPtr_UpdateSkyboxBlendRatio_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateSkyboxBlendRatio", 0);
+          NativeMethodInfoPtr_UpdateSkyboxRotateScroll_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateSkyboxRotateScroll", 0);
+          NativeMethodInfoPtr_UpdateSkyboxScale_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateSkyboxScale", 0);
+          NativeMethodInfoPtr_UpdateTransportationLowerAltitude_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateTransportationLowerAltitude", 0);
+          NativeMethodInfoPtr_UpdateTransportation_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BirdViewController>.NativeClassPtr, "UpdateTransportation", 0);
+      }
+
     [CallerCount(4)]
     [CachedScanResults(RefRangeStart = 344603, RefRangeEnd = 344607, XrefRangeStart = 344578, XrefRangeEnd = 344603, MetadataInitTokenRva = 26418084, MetadataInitFlagRva = 34639125)]
     public unsafe void CalcDistanceFromToMap()

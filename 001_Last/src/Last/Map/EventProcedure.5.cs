@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Runtime = Il2CppInterop.Runtime.Runtime;
@@ -8,6 +9,19 @@ public partial class EventProcedure : Il2CppSystem.Object
 {
 	public sealed partial class _EventTalkTask_d__44 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of _EventTalkTask_d__44 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___1__state;
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr_isClose;
+		internal static IntPtr NativeFieldInfoPtr_messageId;
+		internal static IntPtr NativeFieldInfoPtr_worldPos;
+		internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		public unsafe int __1__state
 		{
 			get

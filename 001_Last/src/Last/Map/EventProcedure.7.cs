@@ -15,6 +15,17 @@ namespace Last.Map
 
         public sealed partial class _EventShowChangeNameTask_d__72 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of _EventShowChangeNameTask_d__72 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___1__state;
+            internal static IntPtr NativeFieldInfoPtr___2__current;
+            internal static IntPtr NativeFieldInfoPtr___4__this;
+            internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             static _EventShowChangeNameTask_d__72()
             {
                 // The nested native type is found by its compiler-generated name on the owning

@@ -12,6 +12,11 @@ namespace Last.Map
 		#region FieldController.__c__321`1
 		public sealed partial class __c__321<T> : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__321 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___9;
+			internal static IntPtr NativeFieldInfoPtr___9__321_0;
+			internal static IntPtr NativeMethodInfoPtr__SwitchPlayerController_b__321_0_Internal_Boolean_FieldPlayerController_0;
+
 			// Constructors
 			#region .ctor
 			[CallerCount(10)]

@@ -16,6 +16,12 @@ namespace Last.Map
 
 		public sealed partial class __c__DisplayClass269_0 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass269_0 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr_data;
+			internal static IntPtr NativeFieldInfoPtr_typeId;
+			internal static IntPtr NativeMethodInfoPtr__SetTransportationKeyHelp_b__0_Internal_Boolean_TransPortationMessageKey_0;
+			internal static IntPtr NativeMethodInfoPtr__SetTransportationKeyHelp_b__1_Internal_Boolean_Key_0;
+
 			/// <summary>
 			/// Allocates a native object first, then runs the native constructor on it; a native
 			/// exception is rethrown as a managed one and the object is not usable.

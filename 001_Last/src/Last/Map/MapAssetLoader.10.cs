@@ -129,6 +129,11 @@ namespace Last.Map
 
 		public sealed partial class __c__DisplayClass63_1 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass63_1 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass63_0_0;
+			internal static IntPtr NativeFieldInfoPtr_targetElement;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			static __c__DisplayClass63_1()
 			{
 				Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass63_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapAssetLoader>.NativeClassPtr, "<>c__DisplayClass63_1");

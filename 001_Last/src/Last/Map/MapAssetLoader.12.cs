@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -10,6 +11,20 @@ public partial class MapAssetLoader : MapLoader
 {
 	public sealed partial class _DamageFloorTask_d__68 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of _DamageFloorTask_d__68 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___1__state;
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr__task_5__2;
+		internal static IntPtr NativeFieldInfoPtr_assetName;
+		internal static IntPtr NativeFieldInfoPtr_groupName;
+		internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// Holds the native state machine's resume position; writing it moves where the next
 		/// MoveNext continues, so it should match a state the native code defines.

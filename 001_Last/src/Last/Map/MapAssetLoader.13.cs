@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -8,6 +9,23 @@ public partial class MapAssetLoader : MapLoader
 {
 	public sealed partial class _RouteInstructionTask_d__82 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of _RouteInstructionTask_d__82 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___1__state;
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr__task_5__2;
+		internal static IntPtr NativeFieldInfoPtr_assetName;
+		internal static IntPtr NativeFieldInfoPtr_groupName;
+
+		static _RouteInstructionTask_d__82()
+		{
+			Il2CppClassPointerStore<MapAssetLoader._RouteInstructionTask_d__82>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapAssetLoader>.NativeClassPtr, "<RouteInstructionTask>d__82");
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader._RouteInstructionTask_d__82>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader._RouteInstructionTask_d__82>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr__task_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader._RouteInstructionTask_d__82>.NativeClassPtr, "<task>5__2");
+			NativeFieldInfoPtr_groupName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader._RouteInstructionTask_d__82>.NativeClassPtr, "groupName");
+		}
+
 		/// <summary>
 		/// Reads the raw int at this field's native offset; the offset is asked of the runtime on
 		/// every access, so a layout change in the native class needs no edit here.

@@ -9,6 +9,22 @@ namespace Last.Map
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___9;
+            internal static IntPtr NativeFieldInfoPtr___9__28_0;
+            internal static IntPtr NativeFieldInfoPtr___9__35_0;
+            internal static IntPtr NativeFieldInfoPtr___9__37_0;
+            internal static IntPtr NativeFieldInfoPtr___9__37_1;
+            internal static IntPtr NativeFieldInfoPtr___9__38_0;
+            internal static IntPtr NativeFieldInfoPtr___9__38_1;
+            internal static IntPtr NativeMethodInfoPtr__EntityAssetLoad_b__28_0_Internal_String_Int32_0;
+            internal static IntPtr NativeMethodInfoPtr__EntityLoadingCompleteStep_b__38_0_Internal_Boolean_IAssetLoadTask_0;
+            internal static IntPtr NativeMethodInfoPtr__EntityLoadingCompleteStep_b__38_1_Internal_Boolean_KeyValuePair_2_String_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr__LoadingCompleteStep_b__37_0_Internal_Boolean_IAssetLoadTask_0;
+            internal static IntPtr NativeMethodInfoPtr__LoadingCompleteStep_b__37_1_Internal_Boolean_KeyValuePair_2_String_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr__SetupTask_b__35_0_Internal_Boolean_KeyValuePair_2_String_Boolean_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c()
             {
                 // Resolves the nested native class by its runtime name "<>c". This must run before

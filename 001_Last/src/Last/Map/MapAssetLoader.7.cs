@@ -9,6 +9,14 @@ namespace Last.Map
 	{
 		public sealed partial class _TileMapAsyncTask_d__43 : Il2CppSystem.ValueType
 		{
+			// Handles that the other pieces of _TileMapAsyncTask_d__43 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___1__state;
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr___t__builder;
+			internal static IntPtr NativeFieldInfoPtr___u__1;
+			internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			public unsafe int __1__state
 			{
 				get

@@ -10,6 +10,20 @@ public partial class MapAssetLoader : MapLoader
 {
 	public sealed partial class _AttributeTask_d__52 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of _AttributeTask_d__52 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___1__state;
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr__task_5__2;
+		internal static IntPtr NativeFieldInfoPtr_assetName;
+		internal static IntPtr NativeFieldInfoPtr_groupName;
+		internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// This is the coroutine's state number, read and written in place at its native offset.
 		/// Setting it changes which step the native MoveNext resumes at.

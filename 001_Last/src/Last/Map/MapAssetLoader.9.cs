@@ -9,6 +9,18 @@ namespace Last.Map
 	{
 		public sealed partial class __c__DisplayClass60_0 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass60_0 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr_context;
+			internal static IntPtr NativeFieldInfoPtr_infoText;
+
+			static __c__DisplayClass60_0()
+			{
+				Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass60_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapAssetLoader>.NativeClassPtr, "<>c__DisplayClass60_0");
+				NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass60_0>.NativeClassPtr, "context");
+				NativeFieldInfoPtr_infoText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass60_0>.NativeClassPtr, "infoText");
+			}
+
 			public unsafe string infoText
 			{
 				get

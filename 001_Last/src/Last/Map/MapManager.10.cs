@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -8,6 +9,15 @@ namespace Last.Map
         #region Nested Classes
         public sealed partial class __c__DisplayClass171_0 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass171_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr_searchObjId;
+
+            static __c__DisplayClass171_0()
+            {
+                Il2CppClassPointerStore<MapManager.__c__DisplayClass171_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapManager>.NativeClassPtr, "<>c__DisplayClass171_0");
+                NativeFieldInfoPtr_searchObjId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapManager.__c__DisplayClass171_0>.NativeClassPtr, "searchObjId");
+            }
+
             /// <summary>
             /// Captured id read by the search lambda; writes go straight into the native object so
             /// the closure sees them.

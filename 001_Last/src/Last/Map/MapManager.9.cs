@@ -12,6 +12,20 @@ namespace Last.Map
 	{
 		public sealed partial class _MapCreateTask_d__115 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of _MapCreateTask_d__115 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___1__state;
+			internal static IntPtr NativeFieldInfoPtr___2__current;
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr__model_5__2;
+			internal static IntPtr NativeFieldInfoPtr__threadTaskList_5__3;
+			internal static IntPtr NativeFieldInfoPtr_loadMapData;
+			internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			public _MapCreateTask_d__115(IntPtr pointer) : base(pointer)
 			{
 			}

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -19,6 +20,14 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 	{
 		public sealed partial class __CheckLoadTitleAssetsUniTask_b__22_2_d : Il2CppSystem.ValueType
 		{
+			// Handles that the other pieces of __CheckLoadTitleAssetsUniTask_b__22_2_d use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___1__state;
+			internal static IntPtr NativeFieldInfoPtr___t__builder;
+			internal static IntPtr NativeFieldInfoPtr___u__1;
+			internal static IntPtr NativeFieldInfoPtr_pair;
+			internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			public unsafe int __1__state
 			{
 				get

@@ -14,6 +14,9 @@ public partial class Transportation : Il2CppSystem.Object
 	[ObfuscatedName("Last.Map.Event.Transportation/<EventSwitchViewNormalToBird>d__37")]
 	public sealed partial class _EventSwitchViewNormalToBird_d__37 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of _EventSwitchViewNormalToBird_d__37 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+
 		/// <summary>
 		/// Owning Transportation instance, stored as a reference field on the native object.
 		/// </summary>

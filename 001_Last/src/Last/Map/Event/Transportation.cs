@@ -20,6 +20,16 @@ public partial class Transportation : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass27_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr_entity;
+		internal static IntPtr NativeFieldInfoPtr_gotoMapAction;
+
+		static __c__DisplayClass27_0()
+		{
+			Il2CppClassPointerStore<Transportation.__c__DisplayClass27_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Transportation>.NativeClassPtr, "<>c__DisplayClass27_0");
+			NativeFieldInfoPtr_gotoMapAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transportation.__c__DisplayClass27_0>.NativeClassPtr, "gotoMapAction");
+		}
+
 		/// <summary>
 		/// Entity captured by the closure class; reads and writes go straight to the native
 		/// object's field, with no managed copy kept.

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using static Last.Battle.BattleExtraDesc;
 using Last.Data.Master;
@@ -9,6 +10,15 @@ namespace Last.UI.Common
     {
         public sealed partial class _Initialize_d__46 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of _Initialize_d__46 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr_callbackComplete;
+
+            static _Initialize_d__46()
+            {
+                Il2CppClassPointerStore<ArBattleTopController._Initialize_d__46>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ArBattleTopController>.NativeClassPtr, "<Initialize>d__46");
+                NativeFieldInfoPtr_callbackComplete = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArBattleTopController._Initialize_d__46>.NativeClassPtr, "callbackComplete");
+            }
+
             /// <summary>
             /// Completion callback of the setup step, read and written directly in the native
             /// object's memory.

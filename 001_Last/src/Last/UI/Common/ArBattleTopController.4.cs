@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 #pragma warning disable
 using System;
 using UnityEngine;
@@ -6,8 +7,28 @@ namespace Last.UI.Common;
 
 public partial class ArBattleTopController : MonoBehaviour
 {
+    // Handles that the other pieces of ArBattleTopController use; bound by name where no piece binds them.
+    internal static IntPtr NativeMethodInfoPtr_Load_Private_Void_String_String_String_0;
+
+    static ArBattleTopController()
+    {
+        Il2CppClassPointerStore<ArBattleTopController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.Common", "ArBattleTopController");
+        NativeMethodInfoPtr_Load_Private_Void_String_String_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ArBattleTopController>.NativeClassPtr, "Load", 3);
+    }
+
     public sealed partial class _CreateEnemy_d__57 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of _CreateEnemy_d__57 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr___2__current;
+        internal static IntPtr NativeFieldInfoPtr___4__this;
+
+        static _CreateEnemy_d__57()
+        {
+            Il2CppClassPointerStore<ArBattleTopController._CreateEnemy_d__57>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ArBattleTopController>.NativeClassPtr, "<CreateEnemy>d__57");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArBattleTopController._CreateEnemy_d__57>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArBattleTopController._CreateEnemy_d__57>.NativeClassPtr, "<>4__this");
+        }
+
         /// <summary>
         /// Exposes the item the enemy-creation step currently yields, stored in native memory.
         /// </summary>

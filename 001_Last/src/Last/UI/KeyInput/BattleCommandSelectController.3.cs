@@ -7,6 +7,84 @@ namespace Last.UI.KeyInput;
 
 public partial class BattleCommandSelectController : UnityEngine.MonoBehaviour
 {
+	// Handles that the other pieces of BattleCommandSelectController use; bound by name where no piece binds them.
+	internal static IntPtr NativeFieldInfoPtr__isManipulate_k__BackingField;
+	internal static IntPtr NativeFieldInfoPtr_changeList;
+	internal static IntPtr NativeFieldInfoPtr_commandSelectCallback;
+	internal static IntPtr NativeFieldInfoPtr_contentList;
+	internal static IntPtr NativeFieldInfoPtr_defenceList;
+	internal static IntPtr NativeFieldInfoPtr_inputAction;
+	internal static IntPtr NativeFieldInfoPtr_inputWait;
+	internal static IntPtr NativeFieldInfoPtr_items;
+	internal static IntPtr NativeFieldInfoPtr_manipulateList;
+	internal static IntPtr NativeFieldInfoPtr_manipulateTargetUnitData;
+	internal static IntPtr NativeFieldInfoPtr_memberData;
+	internal static IntPtr NativeFieldInfoPtr_normalList;
+	internal static IntPtr NativeFieldInfoPtr_onAction;
+	internal static IntPtr NativeFieldInfoPtr_selectCursor;
+	internal static IntPtr NativeFieldInfoPtr_stateMachine;
+	internal static IntPtr NativeFieldInfoPtr_targetData;
+	internal static IntPtr NativeMethodInfoPtr_ChangeExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ChangeInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ChangeUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_CheckManipulateInvalidConditon_Public_Boolean_List_1_ConditionType_0;
+	internal static IntPtr NativeMethodInfoPtr_CreateContent_Private_BattleCommandSelectContentController_0;
+	internal static IntPtr NativeMethodInfoPtr_DefenceExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_DefenceInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_DefenceUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ManipulateExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ManipulateInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ManipulateUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NormalExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NormalInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NormalUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ChangeInit_b__55_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__DefenceInit_b__58_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ManipulateUpdate_b__62_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__NormalInit_b__52_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static BattleCommandSelectController()
+	{
+		Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "BattleCommandSelectController");
+		NativeFieldInfoPtr__isManipulate_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<isManipulate>k__BackingField");
+		NativeFieldInfoPtr_changeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "changeList");
+		NativeFieldInfoPtr_commandSelectCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "commandSelectCallback");
+		NativeFieldInfoPtr_contentList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "contentList");
+		NativeFieldInfoPtr_defenceList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "defenceList");
+		NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "inputAction");
+		NativeFieldInfoPtr_inputWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "inputWait");
+		NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "items");
+		NativeFieldInfoPtr_manipulateList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "manipulateList");
+		NativeFieldInfoPtr_manipulateTargetUnitData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "manipulateTargetUnitData");
+		NativeFieldInfoPtr_memberData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "memberData");
+		NativeFieldInfoPtr_normalList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "normalList");
+		NativeFieldInfoPtr_onAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "onAction");
+		NativeFieldInfoPtr_selectCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "selectCursor");
+		NativeFieldInfoPtr_stateMachine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "stateMachine");
+		NativeFieldInfoPtr_targetData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "targetData");
+		NativeMethodInfoPtr_ChangeExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ChangeExit", 0);
+		NativeMethodInfoPtr_ChangeInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ChangeInit", 0);
+		NativeMethodInfoPtr_ChangeUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ChangeUpdate", 0);
+		NativeMethodInfoPtr_CheckManipulateInvalidConditon_Public_Boolean_List_1_ConditionType_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "CheckManipulateInvalidConditon", 1);
+		NativeMethodInfoPtr_CreateContent_Private_BattleCommandSelectContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "CreateContent", 0);
+		NativeMethodInfoPtr_DefenceExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "DefenceExit", 0);
+		NativeMethodInfoPtr_DefenceInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "DefenceInit", 0);
+		NativeMethodInfoPtr_DefenceUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "DefenceUpdate", 0);
+		NativeMethodInfoPtr_ManipulateExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ManipulateExit", 0);
+		NativeMethodInfoPtr_ManipulateInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ManipulateInit", 0);
+		NativeMethodInfoPtr_ManipulateUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "ManipulateUpdate", 0);
+		NativeMethodInfoPtr_NormalExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "NormalExit", 0);
+		NativeMethodInfoPtr_NormalInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "NormalInit", 0);
+		NativeMethodInfoPtr_NormalUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "NormalUpdate", 0);
+		NativeMethodInfoPtr__ChangeInit_b__55_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<ChangeInit>b__55_0", 0);
+		NativeMethodInfoPtr__DefenceInit_b__58_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<DefenceInit>b__58_0", 0);
+		NativeMethodInfoPtr__ManipulateUpdate_b__62_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<ManipulateUpdate>b__62_1", 0);
+		NativeMethodInfoPtr__NormalInit_b__52_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<NormalInit>b__52_0", 0);
+		NativeMethodInfoPtr__UpdateByState_b__66_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<UpdateByState>b__66_0", 0);
+	}
+
 	public unsafe Il2CppSystem.Collections.Generic.List<BattleCommandSelectContentController> contentList
 	{
 		get

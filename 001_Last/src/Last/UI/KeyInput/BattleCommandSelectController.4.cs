@@ -22,6 +22,9 @@ public partial class BattleCommandSelectController : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass62_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass62_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr_ability;
+
 		public unsafe Ability ability
 		{
 			get

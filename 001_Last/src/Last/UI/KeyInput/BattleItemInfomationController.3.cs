@@ -11,6 +11,41 @@ namespace Last.UI.KeyInput;
 
 public partial class BattleItemInfomationController : MonoBehaviour
 {
+	// Handles that the other pieces of BattleItemInfomationController use; bound by name where no piece binds them.
+	internal static IntPtr NativeFieldInfoPtr_canPlayBeepSe;
+	internal static IntPtr NativeFieldInfoPtr_currentMessageLines;
+	internal static IntPtr NativeFieldInfoPtr_displayDataList;
+	internal static IntPtr NativeFieldInfoPtr_inputAction;
+	internal static IntPtr NativeFieldInfoPtr_inputWait;
+	internal static IntPtr NativeFieldInfoPtr_isContentActive;
+	internal static IntPtr NativeFieldInfoPtr_isMachineState;
+	internal static IntPtr NativeFieldInfoPtr_isUpdate;
+	internal static IntPtr NativeFieldInfoPtr_messageColutine;
+	internal static IntPtr NativeFieldInfoPtr_messageIndex;
+	internal static IntPtr NativeFieldInfoPtr_nextState;
+	internal static IntPtr NativeFieldInfoPtr_selectCursor;
+	internal static IntPtr NativeFieldInfoPtr_throwExclusiveWeaponContentId;
+	internal static IntPtr NativeFieldInfoPtr_throwexclusiveItemContentId;
+
+	static BattleItemInfomationController()
+	{
+		Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "BattleItemInfomationController");
+		NativeFieldInfoPtr_canPlayBeepSe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "canPlayBeepSe");
+		NativeFieldInfoPtr_currentMessageLines = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "currentMessageLines");
+		NativeFieldInfoPtr_displayDataList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "displayDataList");
+		NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "inputAction");
+		NativeFieldInfoPtr_inputWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "inputWait");
+		NativeFieldInfoPtr_isContentActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "isContentActive");
+		NativeFieldInfoPtr_isMachineState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "isMachineState");
+		NativeFieldInfoPtr_isUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "isUpdate");
+		NativeFieldInfoPtr_messageColutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "messageColutine");
+		NativeFieldInfoPtr_messageIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "messageIndex");
+		NativeFieldInfoPtr_nextState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "nextState");
+		NativeFieldInfoPtr_selectCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "selectCursor");
+		NativeFieldInfoPtr_throwExclusiveWeaponContentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "throwExclusiveWeaponContentId");
+		NativeFieldInfoPtr_throwexclusiveItemContentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "throwexclusiveItemContentId");
+	}
+
 	[ObfuscatedName("Last.UI.KeyInput.BattleItemInfomationController/<>c__DisplayClass59_0")]
 	public sealed class __c__DisplayClass59_0 : Il2CppSystem.Object
 	{

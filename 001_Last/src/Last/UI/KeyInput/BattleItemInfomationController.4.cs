@@ -267,6 +267,18 @@ namespace Last.UI.KeyInput
 
 		public sealed partial class _UpdateDescription_d__66 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of _UpdateDescription_d__66 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___1__state;
+			internal static IntPtr NativeFieldInfoPtr___2__current;
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr__length_5__2;
+			internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 530985, XrefRangeEnd = 530991, MetadataInitTokenRva = 26292788L, MetadataInitFlagRva = 34621934L)]
 			public unsafe void System_Collections_IEnumerator_Reset()

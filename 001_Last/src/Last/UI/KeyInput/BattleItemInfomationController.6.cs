@@ -14,6 +14,27 @@ public partial class BattleItemInfomationController : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass78_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass78_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___9__12;
+		internal static IntPtr NativeFieldInfoPtr___9__13;
+		internal static IntPtr NativeFieldInfoPtr___9__3;
+		internal static IntPtr NativeFieldInfoPtr___9__5;
+		internal static IntPtr NativeFieldInfoPtr_pageSkipCount;
+		internal static IntPtr NativeFieldInfoPtr_skipCount;
+		internal static IntPtr NativeFieldInfoPtr_targetList;
+
+		static __c__DisplayClass78_0()
+		{
+			Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleItemInfomationController>.NativeClassPtr, "<>c__DisplayClass78_0");
+			NativeFieldInfoPtr___9__12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "<>9__12");
+			NativeFieldInfoPtr___9__13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "<>9__13");
+			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "<>9__3");
+			NativeFieldInfoPtr___9__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "<>9__5");
+			NativeFieldInfoPtr_pageSkipCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "pageSkipCount");
+			NativeFieldInfoPtr_skipCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "skipCount");
+			NativeFieldInfoPtr_targetList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleItemInfomationController.__c__DisplayClass78_0>.NativeClassPtr, "targetList");
+		}
+
 		/// <summary>
 		/// The list of content controllers shared with the closures built in UseSelectUpdate; the
 		/// getter returns null when the native field is empty.

@@ -15,6 +15,19 @@ public partial class BattleTargetSelectController : MonoBehaviour
 {
 	public sealed partial class __c__99<T> : Il2CppSystem.Object where T : BattleEnemyData
 	{
+		// Handles that the other pieces of __c__99 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___9;
+		internal static IntPtr NativeFieldInfoPtr___9__99_0;
+		internal static IntPtr NativeFieldInfoPtr___9__99_1;
+		internal static IntPtr NativeFieldInfoPtr___9__99_2;
+		internal static IntPtr NativeFieldInfoPtr___9__99_3;
+		internal static IntPtr NativeFieldInfoPtr___9__99_4;
+		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_0_Internal_Boolean_T_0;
+		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_1_Internal_Boolean_T_0;
+		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_2_Internal_Boolean_T_0;
+		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_3_Internal_Boolean_T_0;
+		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_4_Internal_Boolean_Condition_0;
+
 		/// <summary>
 		/// Reads the shared instance that owns the cached filter delegates. A zero native pointer
 		/// comes back as null. Any other pointer is wrapped through Il2CppObjectPool.

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -12,6 +13,10 @@ public partial class BattleTargetSelectController : UnityEngine.MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass113_1 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass113_1 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr_nextIndex;
+		internal static IntPtr NativeMethodInfoPtr__GetPrevEnemyIndex_b__1_Internal_Boolean_BattleEnemyData_0;
+
 		/// <summary>
 		/// Reads and writes go straight to the native object's memory at the offset the runtime
 		/// reports for the field, so the value is never cached on the managed side.

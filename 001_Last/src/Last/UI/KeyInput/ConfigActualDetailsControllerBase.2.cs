@@ -9,6 +9,105 @@ namespace Last.UI.KeyInput;
 
 public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 {
+    // Handles that the other pieces of ConfigActualDetailsControllerBase use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr_OnAction;
+    internal static IntPtr NativeFieldInfoPtr_OnAfterDecisionAction;
+    internal static IntPtr NativeFieldInfoPtr_OnAllDecision;
+    internal static IntPtr NativeFieldInfoPtr_OnCancelAction;
+    internal static IntPtr NativeFieldInfoPtr_OnClickBackState;
+    internal static IntPtr NativeFieldInfoPtr_OnCloseInfoPopup;
+    internal static IntPtr NativeFieldInfoPtr_OnDecisionAction;
+    internal static IntPtr NativeFieldInfoPtr_OnDropDownCommandAction;
+    internal static IntPtr NativeFieldInfoPtr_OnFontChangeCallBack;
+    internal static IntPtr NativeFieldInfoPtr_OnGameBoosterDecision;
+    internal static IntPtr NativeFieldInfoPtr_OnPopupAction;
+    internal static IntPtr NativeFieldInfoPtr_OnToLanguageSettingDecision;
+    internal static IntPtr NativeFieldInfoPtr_OnToResolutionSettingDecision;
+    internal static IntPtr NativeFieldInfoPtr_OnToScreenModeSettingDecision;
+    internal static IntPtr NativeFieldInfoPtr_OnToScreenSettingDecision;
+    internal static IntPtr NativeFieldInfoPtr__IsSetting_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedCommand_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedContentIndexList_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedContentIndex_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedContentNameList_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedContentName_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedFontTypeIndex_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__SelectedFontTypeName_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__isSelectedMonsterLibrary_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr_allDecisionController;
+    internal static IntPtr NativeFieldInfoPtr_commandList;
+    internal static IntPtr NativeFieldInfoPtr_cursorParent;
+    internal static IntPtr NativeFieldInfoPtr_customScrollView;
+    internal static IntPtr NativeFieldInfoPtr_descriptionText;
+    internal static IntPtr NativeFieldInfoPtr_infoPopup;
+    internal static IntPtr NativeFieldInfoPtr_inputAction;
+    internal static IntPtr NativeFieldInfoPtr_insertIndex;
+    internal static IntPtr NativeFieldInfoPtr_isStopUpdateController;
+    internal static IntPtr NativeFieldInfoPtr_keysSettingController;
+    internal static IntPtr NativeFieldInfoPtr_popup;
+    internal static IntPtr NativeFieldInfoPtr_rate;
+    internal static IntPtr NativeFieldInfoPtr_resolutionList;
+    internal static IntPtr NativeFieldInfoPtr_selectCursor;
+    internal static IntPtr NativeFieldInfoPtr_settingRoot;
+    internal static IntPtr NativeFieldInfoPtr_skipCount;
+    internal static IntPtr NativeFieldInfoPtr_switchFontCommand;
+    internal static IntPtr NativeFieldInfoPtr_topRoot;
+    internal static IntPtr NativeFieldInfoPtr_underArrowAnimator;
+    internal static IntPtr NativeFieldInfoPtr_upperArrowAnimator;
+    internal static IntPtr NativeFieldInfoPtr_volume;
+    internal static IntPtr NativeFieldInfoPtr_watcher;
+
+    static ConfigActualDetailsControllerBase()
+    {
+        Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "ConfigActualDetailsControllerBase");
+        NativeFieldInfoPtr_OnAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnAction");
+        NativeFieldInfoPtr_OnAfterDecisionAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnAfterDecisionAction");
+        NativeFieldInfoPtr_OnAllDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnAllDecision");
+        NativeFieldInfoPtr_OnCancelAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnCancelAction");
+        NativeFieldInfoPtr_OnClickBackState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnClickBackState");
+        NativeFieldInfoPtr_OnCloseInfoPopup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnCloseInfoPopup");
+        NativeFieldInfoPtr_OnDecisionAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnDecisionAction");
+        NativeFieldInfoPtr_OnDropDownCommandAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnDropDownCommandAction");
+        NativeFieldInfoPtr_OnFontChangeCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnFontChangeCallBack");
+        NativeFieldInfoPtr_OnGameBoosterDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnGameBoosterDecision");
+        NativeFieldInfoPtr_OnPopupAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnPopupAction");
+        NativeFieldInfoPtr_OnToLanguageSettingDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnToLanguageSettingDecision");
+        NativeFieldInfoPtr_OnToResolutionSettingDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnToResolutionSettingDecision");
+        NativeFieldInfoPtr_OnToScreenModeSettingDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnToScreenModeSettingDecision");
+        NativeFieldInfoPtr_OnToScreenSettingDecision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "OnToScreenSettingDecision");
+        NativeFieldInfoPtr__IsSetting_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<IsSetting>k__BackingField");
+        NativeFieldInfoPtr__SelectedCommand_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedCommand>k__BackingField");
+        NativeFieldInfoPtr__SelectedContentIndexList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedContentIndexList>k__BackingField");
+        NativeFieldInfoPtr__SelectedContentIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedContentIndex>k__BackingField");
+        NativeFieldInfoPtr__SelectedContentNameList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedContentNameList>k__BackingField");
+        NativeFieldInfoPtr__SelectedContentName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedContentName>k__BackingField");
+        NativeFieldInfoPtr__SelectedFontTypeIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedFontTypeIndex>k__BackingField");
+        NativeFieldInfoPtr__SelectedFontTypeName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<SelectedFontTypeName>k__BackingField");
+        NativeFieldInfoPtr__isSelectedMonsterLibrary_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "<isSelectedMonsterLibrary>k__BackingField");
+        NativeFieldInfoPtr_allDecisionController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "allDecisionController");
+        NativeFieldInfoPtr_commandList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "commandList");
+        NativeFieldInfoPtr_cursorParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "cursorParent");
+        NativeFieldInfoPtr_customScrollView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "customScrollView");
+        NativeFieldInfoPtr_descriptionText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "descriptionText");
+        NativeFieldInfoPtr_infoPopup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "infoPopup");
+        NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "inputAction");
+        NativeFieldInfoPtr_insertIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "insertIndex");
+        NativeFieldInfoPtr_isStopUpdateController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "isStopUpdateController");
+        NativeFieldInfoPtr_keysSettingController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "keysSettingController");
+        NativeFieldInfoPtr_popup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "popup");
+        NativeFieldInfoPtr_rate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "rate");
+        NativeFieldInfoPtr_resolutionList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "resolutionList");
+        NativeFieldInfoPtr_selectCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "selectCursor");
+        NativeFieldInfoPtr_settingRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "settingRoot");
+        NativeFieldInfoPtr_skipCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "skipCount");
+        NativeFieldInfoPtr_switchFontCommand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "switchFontCommand");
+        NativeFieldInfoPtr_topRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "topRoot");
+        NativeFieldInfoPtr_underArrowAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "underArrowAnimator");
+        NativeFieldInfoPtr_upperArrowAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "upperArrowAnimator");
+        NativeFieldInfoPtr_volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "volume");
+        NativeFieldInfoPtr_watcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "watcher");
+    }
+
     /// <summary>
     /// Wraps the native object field; the getter maps a zero pointer to null and otherwise returns
     /// the managed wrapper from Il2CppObjectPool, so repeated reads of the same native object share

@@ -8,6 +8,20 @@ namespace Last.UI.KeyInput
 	{
 		public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass28_0 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr___9__10;
+			internal static IntPtr NativeFieldInfoPtr___9__11;
+			internal static IntPtr NativeFieldInfoPtr_endCcount;
+			internal static IntPtr NativeFieldInfoPtr_item;
+			internal static IntPtr NativeFieldInfoPtr_startCount;
+			internal static IntPtr NativeFieldInfoPtr_udm;
+			internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__10_Internal_Void_0;
+			internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__11_Internal_Boolean_OwnedItemData_0;
+			internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__1_Internal_Boolean_OwnedItemData_0;
+			internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__3_Internal_Boolean_OwnedItemData_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			public unsafe ItemUseController __4__this
 			{
 				get

@@ -20,6 +20,15 @@ namespace Last.UI.KeyInput
 	{
 		public sealed partial class _SetAllActive_d__42 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of _SetAllActive_d__42 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___7__wrap1;
+
+			static _SetAllActive_d__42()
+			{
+				Il2CppClassPointerStore<ItemUseController._SetAllActive_d__42>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ItemUseController>.NativeClassPtr, "<SetAllActive>d__42");
+				NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemUseController._SetAllActive_d__42>.NativeClassPtr, "<>7__wrap1");
+			}
+
 			public unsafe Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator __7__wrap1
 			{
 				get

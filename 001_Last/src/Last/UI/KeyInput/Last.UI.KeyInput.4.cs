@@ -12,6 +12,13 @@ public partial class ItemWindowController : MonoBehaviour
 {
     public sealed partial class __c__DisplayClass59_1 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of __c__DisplayClass59_1 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass59_0_0;
+        internal static IntPtr NativeFieldInfoPtr_functionGroup;
+        internal static IntPtr NativeMethodInfoPtr__OnCliclUseItem_b__1_Internal_Void_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr__OnCliclUseItem_b__2_Internal_Void_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe Last.Data.Master.FunctionGroup functionGroup
         {
             get

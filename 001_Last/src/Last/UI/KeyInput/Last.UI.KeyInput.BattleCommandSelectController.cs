@@ -15,6 +15,41 @@ namespace Last.UI.KeyInput
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c use; bound by name where no piece binds them.
+            internal static IntPtr NativeMethodInfoPtr__GetManipulateCommand_b__65_1_Internal_CommandGroup_KeyValuePair_2_Int32_CommandGroup_0;
+            internal static IntPtr NativeMethodInfoPtr__ManipulateUpdate_b__62_18_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__ManipulateUpdate_b__62_19_Internal_Ability_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__ManipulateUpdate_b__62_21_Internal_Command_KeyValuePair_2_Int32_Command_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_10_Internal_Command_KeyValuePair_2_Int32_Command_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_11_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_12_Internal_Ability_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_14_Internal_Command_KeyValuePair_2_Int32_Command_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_2_Internal_Boolean_BattleCommandSelectContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_4_Internal_Boolean_BattleCommandSelectContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_5_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_6_Internal_Ability_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_7_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateByState_b__66_8_Internal_Ability_KeyValuePair_2_Int32_Ability_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<>c");
+                NativeMethodInfoPtr__GetManipulateCommand_b__65_1_Internal_CommandGroup_KeyValuePair_2_Int32_CommandGroup_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<GetManipulateCommand>b__65_1", 1);
+                NativeMethodInfoPtr__ManipulateUpdate_b__62_18_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<ManipulateUpdate>b__62_18", 1);
+                NativeMethodInfoPtr__ManipulateUpdate_b__62_19_Internal_Ability_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<ManipulateUpdate>b__62_19", 1);
+                NativeMethodInfoPtr__ManipulateUpdate_b__62_21_Internal_Command_KeyValuePair_2_Int32_Command_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<ManipulateUpdate>b__62_21", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_10_Internal_Command_KeyValuePair_2_Int32_Command_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_10", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_11_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_11", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_12_Internal_Ability_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_12", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_14_Internal_Command_KeyValuePair_2_Int32_Command_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_14", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_2_Internal_Boolean_BattleCommandSelectContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_2", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_4_Internal_Boolean_BattleCommandSelectContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_4", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_5_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_5", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_6_Internal_Ability_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_6", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_7_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_7", 1);
+                NativeMethodInfoPtr__UpdateByState_b__66_8_Internal_Ability_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleCommandSelectController.__c>.NativeClassPtr, "<UpdateByState>b__66_8", 1);
+            }
+
             /// <summary>
             /// Forwards to the compiled boolean test on an (int, Ability) pair. The managed side
             /// adds nothing to the test itself.

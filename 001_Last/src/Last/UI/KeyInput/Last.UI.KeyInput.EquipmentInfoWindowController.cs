@@ -10,6 +10,17 @@ public partial class EquipmentInfoWindowController : MonoBehaviour
 {
 	public sealed partial class _StartInRight_d__34 : Object
 	{
+		// Handles that the other pieces of _StartInRight_d__34 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___1__state;
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// Both the generic and non-generic Current properties are exposed because each forwards to
 		/// its own native method.

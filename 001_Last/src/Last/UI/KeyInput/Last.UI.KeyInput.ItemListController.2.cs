@@ -10,6 +10,12 @@ namespace Last.UI.KeyInput
     {
         public sealed partial class __c__DisplayClass69_0 : global::Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass69_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___4__this;
+            internal static IntPtr NativeFieldInfoPtr_content;
+            internal static IntPtr NativeFieldInfoPtr_index;
+            internal static IntPtr NativeMethodInfoPtr__OrganizeSelectInit_b__10_Internal_Void_0;
+
             static __c__DisplayClass69_0()
             {
                 // The nested type is looked up by its native name under the outer class, so the

@@ -13,6 +13,12 @@ public partial class ShopListMainContentController : MonoBehaviour
 {
     public sealed partial class __c__DisplayClass31_1 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of __c__DisplayClass31_1 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass31_0_0;
+        internal static IntPtr NativeFieldInfoPtr_i;
+        internal static IntPtr NativeMethodInfoPtr__UpdateView_b__4_Internal_Boolean_OwnedItemData_0;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c__DisplayClass31_1()
         {
             // The class is found as a nested type of the outer controller, so the outer class

@@ -17,6 +17,53 @@ namespace Last.UI.KeyInput
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c use; bound by name where no piece binds them.
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_15_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_16_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_17_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_18_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_19_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectInit_b__27_22_Internal_Int32___f__AnonymousType0_2_Int32_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectUpdate_b__28_0_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectUpdate_b__28_1_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SelectUpdate_b__28_2_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortInit_b__36_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortInit_b__36_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortSourceSelectInit_b__30_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortSourceSelectInit_b__30_10_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortSourceSelectInit_b__30_9_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortSourceSelectUpdate_b__31_0_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortSourceSelectUpdate_b__31_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__33_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__33_1_Internal_Boolean_StatusWindowContentControllerBase_0;
+            internal static IntPtr NativeMethodInfoPtr__SortTargetSelectUpdate_b__34_0_Internal_Boolean_StatusWindowContentController_0;
+            internal static IntPtr NativeMethodInfoPtr__SortTargetSelectUpdate_b__34_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StatusWindowController>.NativeClassPtr, "<>c");
+                NativeMethodInfoPtr__SelectInit_b__27_15_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_15", 1);
+                NativeMethodInfoPtr__SelectInit_b__27_16_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_16", 1);
+                NativeMethodInfoPtr__SelectInit_b__27_17_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_17", 1);
+                NativeMethodInfoPtr__SelectInit_b__27_18_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_18", 1);
+                NativeMethodInfoPtr__SelectInit_b__27_19_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_19", 1);
+                NativeMethodInfoPtr__SelectInit_b__27_22_Internal_Int32___f__AnonymousType0_2_Int32_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectInit>b__27_22", 5);
+                NativeMethodInfoPtr__SelectUpdate_b__28_0_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectUpdate>b__28_0", 1);
+                NativeMethodInfoPtr__SelectUpdate_b__28_1_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectUpdate>b__28_1", 1);
+                NativeMethodInfoPtr__SelectUpdate_b__28_2_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SelectUpdate>b__28_2", 1);
+                NativeMethodInfoPtr__SortInit_b__36_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortInit>b__36_0", 1);
+                NativeMethodInfoPtr__SortInit_b__36_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortInit>b__36_1", 1);
+                NativeMethodInfoPtr__SortSourceSelectInit_b__30_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortSourceSelectInit>b__30_0", 1);
+                NativeMethodInfoPtr__SortSourceSelectInit_b__30_10_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortSourceSelectInit>b__30_10", 1);
+                NativeMethodInfoPtr__SortSourceSelectInit_b__30_9_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortSourceSelectInit>b__30_9", 1);
+                NativeMethodInfoPtr__SortSourceSelectUpdate_b__31_0_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortSourceSelectUpdate>b__31_0", 1);
+                NativeMethodInfoPtr__SortSourceSelectUpdate_b__31_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortSourceSelectUpdate>b__31_1", 1);
+                NativeMethodInfoPtr__SortTargetSelectInit_b__33_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortTargetSelectInit>b__33_0", 1);
+                NativeMethodInfoPtr__SortTargetSelectInit_b__33_1_Internal_Boolean_StatusWindowContentControllerBase_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortTargetSelectInit>b__33_1", 1);
+                NativeMethodInfoPtr__SortTargetSelectUpdate_b__34_0_Internal_Boolean_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortTargetSelectUpdate>b__34_0", 1);
+                NativeMethodInfoPtr__SortTargetSelectUpdate_b__34_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowController.__c>.NativeClassPtr, "<SortTargetSelectUpdate>b__34_1", 1);
+            }
+
             [CallerCount(0)]
             public unsafe bool _SelectInit_b__27_15(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
             {

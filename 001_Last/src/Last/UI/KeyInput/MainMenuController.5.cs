@@ -21,6 +21,12 @@ public partial class MainMenuController : MonoBehaviour
 {
     public sealed partial class __c__DisplayClass81_2 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of __c__DisplayClass81_2 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass81_0_0;
+        internal static IntPtr NativeFieldInfoPtr_subMenu;
+        internal static IntPtr NativeMethodInfoPtr__CreateSubMenus_b__19_Internal_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__CreateSubMenus_b__20_Internal_Void_0;
+
         /// <summary>
         /// This is the sub-menu captured by a closure inside sub-menu creation. A null value writes
         /// a zero pointer into the native field.

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -8,6 +9,17 @@ public partial class SecretWordController : SecretWordControllerBase
 {
 	public sealed partial class __c__DisplayClass37_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass37_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr_content;
+
+		static __c__DisplayClass37_0()
+		{
+			Il2CppClassPointerStore<SecretWordController.__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<>c__DisplayClass37_0");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SecretWordController.__c__DisplayClass37_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_content = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SecretWordController.__c__DisplayClass37_0>.NativeClassPtr, "content");
+		}
+
 		public unsafe CommonCommandContentController content
 		{
 			get

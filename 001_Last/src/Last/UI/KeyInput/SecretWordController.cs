@@ -17,6 +17,41 @@ namespace Last.UI.KeyInput;
 
 public partial class SecretWordController : SecretWordControllerBase
 {
+	// Handles that the other pieces of SecretWordController use; bound by name where no piece binds them.
+	internal static IntPtr NativeMethodInfoPtr_CommandClickSetting_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_CreateCursor_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_EndInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_EndWaitInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_EndWaitUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NewWordViewingExit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NewWordViewingUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SetCommandContents_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__CommandSelectingInit_b__20_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ItemSelectingInit_b__26_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__NewWordViewInit_b__28_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__NewWordViewingInit_b__29_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__WordSelectingInit_b__23_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static SecretWordController()
+	{
+		Il2CppClassPointerStore<SecretWordController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "SecretWordController");
+		NativeMethodInfoPtr_CommandClickSetting_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "CommandClickSetting", 0);
+		NativeMethodInfoPtr_CreateCursor_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "CreateCursor", 0);
+		NativeMethodInfoPtr_EndInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "EndInit", 0);
+		NativeMethodInfoPtr_EndWaitInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "EndWaitInit", 0);
+		NativeMethodInfoPtr_EndWaitUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "EndWaitUpdate", 0);
+		NativeMethodInfoPtr_NewWordViewingExit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "NewWordViewingExit", 0);
+		NativeMethodInfoPtr_NewWordViewingUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "NewWordViewingUpdate", 0);
+		NativeMethodInfoPtr_SetCommandContents_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "SetCommandContents", 0);
+		NativeMethodInfoPtr__CommandSelectingInit_b__20_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<CommandSelectingInit>b__20_1", 0);
+		NativeMethodInfoPtr__ItemSelectingInit_b__26_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<ItemSelectingInit>b__26_1", 0);
+		NativeMethodInfoPtr__NewWordViewInit_b__28_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<NewWordViewInit>b__28_0", 0);
+		NativeMethodInfoPtr__NewWordViewingInit_b__29_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<NewWordViewingInit>b__29_1", 0);
+		NativeMethodInfoPtr__WordSelectingInit_b__23_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, "<WordSelectingInit>b__23_1", 0);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SecretWordController>.NativeClassPtr, ".ctor", 0);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 584962, XrefRangeEnd = 584980, MetadataInitTokenRva = 26290292L, MetadataInitFlagRva = 34623861L)]
 	public unsafe override void NewWordViewingUpdate()

@@ -14,6 +14,23 @@ namespace Last.UI.KeyInput
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___9__53_1;
+            internal static IntPtr NativeFieldInfoPtr___9__53_2;
+            internal static IntPtr NativeFieldInfoPtr___9__55_1;
+            internal static IntPtr NativeFieldInfoPtr___9__55_2;
+            internal static IntPtr NativeFieldInfoPtr___9__57_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShopController>.NativeClassPtr, "<>c");
+                NativeFieldInfoPtr___9__53_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr, "<>9__53_1");
+                NativeFieldInfoPtr___9__53_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr, "<>9__53_2");
+                NativeFieldInfoPtr___9__55_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr, "<>9__55_1");
+                NativeFieldInfoPtr___9__55_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr, "<>9__55_2");
+                NativeFieldInfoPtr___9__57_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopController.__c>.NativeClassPtr, "<>9__57_0");
+            }
+
             public unsafe static Il2CppSystem.Func<OwnedItemData, bool> __9__53_1
             {
                 get

@@ -5,6 +5,35 @@ namespace Last.UI.KeyInput
 {
     public unsafe partial class ShopListMainContentController : UnityEngine.MonoBehaviour
     {
+        // Handles that the other pieces of ShopListMainContentController use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_OnKeyAction;
+        internal static IntPtr NativeFieldInfoPtr_OnKeyCancel;
+        internal static IntPtr NativeFieldInfoPtr_OnKeyShortcut;
+        internal static IntPtr NativeFieldInfoPtr_OnSelected;
+        internal static IntPtr NativeFieldInfoPtr__IsUpdate_k__BackingField;
+        internal static IntPtr NativeFieldInfoPtr_characterContentList;
+        internal static IntPtr NativeFieldInfoPtr_isClose;
+        internal static IntPtr NativeFieldInfoPtr_isParamterDescription;
+        internal static IntPtr NativeFieldInfoPtr_partyContent;
+        internal static IntPtr NativeFieldInfoPtr_productContentList;
+        internal static IntPtr NativeFieldInfoPtr_targetType;
+
+        static ShopListMainContentController()
+        {
+            Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "ShopListMainContentController");
+            NativeFieldInfoPtr_OnKeyAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "OnKeyAction");
+            NativeFieldInfoPtr_OnKeyCancel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "OnKeyCancel");
+            NativeFieldInfoPtr_OnKeyShortcut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "OnKeyShortcut");
+            NativeFieldInfoPtr_OnSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "OnSelected");
+            NativeFieldInfoPtr__IsUpdate_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "<IsUpdate>k__BackingField");
+            NativeFieldInfoPtr_characterContentList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "characterContentList");
+            NativeFieldInfoPtr_isClose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "isClose");
+            NativeFieldInfoPtr_isParamterDescription = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "isParamterDescription");
+            NativeFieldInfoPtr_partyContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "partyContent");
+            NativeFieldInfoPtr_productContentList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "productContentList");
+            NativeFieldInfoPtr_targetType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShopListMainContentController>.NativeClassPtr, "targetType");
+        }
+
         private nint FieldAddress(nint fieldInfo)
         {
             // The field offset comes from the runtime's field info and is added to this object's

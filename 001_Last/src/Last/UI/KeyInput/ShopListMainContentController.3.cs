@@ -13,6 +13,11 @@ public partial class ShopListMainContentController : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass40_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass40_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr_ability;
+		internal static IntPtr NativeMethodInfoPtr__SelectedUpdateCharacter_b__2_Internal_Boolean_KeyValuePair_2_Int32_Content_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Holds the ability the character filter compares against. Assigning null stores a zero
 		/// pointer, so the filter then reads no ability.

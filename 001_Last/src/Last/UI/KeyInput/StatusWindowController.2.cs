@@ -9,6 +9,57 @@ namespace Last.UI.KeyInput
 {
     public partial class StatusWindowController : StatusWindowControllerBase
     {
+        // Handles that the other pieces of StatusWindowController use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr_OnCancel;
+        internal static IntPtr NativeFieldInfoPtr_OnNextMenu;
+        internal static IntPtr NativeFieldInfoPtr_OnPrevMenu;
+        internal static IntPtr NativeFieldInfoPtr_contentList;
+        internal static IntPtr NativeFieldInfoPtr_lastSelectCursorIndex;
+        internal static IntPtr NativeFieldInfoPtr_lastTargetSelectCursorIndex;
+        internal static IntPtr NativeFieldInfoPtr_view;
+        internal static IntPtr NativeMethodInfoPtr_ContentsUpdate_Protected_Virtual_Void_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr_CreateContent_Private_StatusWindowContentController_GameObject_String_0;
+        internal static IntPtr NativeMethodInfoPtr_CreateStatusContentList_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_MainMenuController_0;
+        internal static IntPtr NativeMethodInfoPtr_ListExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_ListInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_ListUpdate_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_NonExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_NonInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_ResetContentInfoPosAndAlpha_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_ResetController_Public_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SelectContent_Protected_Virtual_Void_List_1_StatusWindowContentControllerBase_Int32_Cursor_0;
+        internal static IntPtr NativeMethodInfoPtr_SelectExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SelectInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SelectUpdate_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SetActive_Public_Virtual_Void_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr_SetCommonKeyHelp_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SetDefaultKeyHelp_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SetEnableArrowImage_Private_Void_Int32_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr_SetKeyHelp_Public_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SetSortKeyHelp_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortSourceSelectExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortSourceSelectFunc_Private_Void_IEnumerable_1_StatusWindowContentControllerBase_Cursor_0;
+        internal static IntPtr NativeMethodInfoPtr_SortSourceSelectInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortSourceSelectUpdate_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortTargetSelectExit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortTargetSelectInit_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortTargetSelectUpdate_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SortUpdate_Protected_Virtual_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_SwitchCorps_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__Initialize_b__13_1_Private_Void_Int32_0;
+        internal static IntPtr NativeMethodInfoPtr__SortInit_b__36_2_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__SortInit_b__36_3_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_add_OnCancel_Public_Virtual_add_Void_Action_0;
+        internal static IntPtr NativeMethodInfoPtr_add_OnNextMenu_Public_Virtual_add_Void_Action_1_ISubMenuArgument_0;
+        internal static IntPtr NativeMethodInfoPtr_add_OnPrevMenu_Public_Virtual_add_Void_Action_1_ISubMenuArgument_0;
+        internal static IntPtr NativeMethodInfoPtr_remove_OnCancel_Public_Virtual_rem_Void_Action_0;
+        internal static IntPtr NativeMethodInfoPtr_remove_OnNextMenu_Public_Virtual_rem_Void_Action_1_ISubMenuArgument_0;
+        internal static IntPtr NativeMethodInfoPtr_remove_OnPrevMenu_Public_Virtual_rem_Void_Action_1_ISubMenuArgument_0;
+
         static StatusWindowController()
         {
             // Every field and method pointer below is resolved against this class pointer, so it

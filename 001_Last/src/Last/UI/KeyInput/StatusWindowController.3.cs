@@ -10,6 +10,15 @@ public partial class StatusWindowController : Serial.Template.UI.KeyInput.Status
 {
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass33_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr_contents;
+		internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__2_Internal_Void_Int32_0;
+		internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__3_Internal_Void_Int32_0;
+		internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__4_Internal_Void_Int32_0;
+		internal static IntPtr NativeMethodInfoPtr__SortTargetSelectInit_b__5_Internal_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Bound to the native field "&lt;&gt;4__this", the controller instance this closure state
 		/// belongs to; a null native pointer comes back as null.

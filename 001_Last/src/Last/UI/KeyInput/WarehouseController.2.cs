@@ -157,6 +157,9 @@ public partial class WarehouseController : WarehouseControlleBase
 
     public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of __c__DisplayClass9_0 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr___4__this;
+
         public unsafe WarehouseController __4__this
         {
             get

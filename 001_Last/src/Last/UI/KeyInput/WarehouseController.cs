@@ -6,6 +6,40 @@ namespace Last.UI.KeyInput;
 
 public partial class WarehouseController : WarehouseControlleBase
 {
+	// Handles that the other pieces of WarehouseController use; bound by name where no piece binds them.
+	internal static IntPtr NativeMethodInfoPtr_SelectEntrustCountInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectWithdrawCountInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectWithdrawTargetInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingEntrustCountInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingEntrustCountUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingEntrustTargetUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingWithdrawCountInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingWithdrawCountUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingWithdrawTargetInit_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SelectingWithdrawTargetUpdate_Protected_Virtual_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SelectingCommandInit_b__27_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SelectingEntrustTargetInit_b__30_2_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SelectingWithdrawTargetInit_b__33_2_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static WarehouseController()
+	{
+		Il2CppClassPointerStore<WarehouseController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.KeyInput", "WarehouseController");
+		NativeMethodInfoPtr_SelectEntrustCountInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectEntrustCountInit", 0);
+		NativeMethodInfoPtr_SelectWithdrawCountInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectWithdrawCountInit", 0);
+		NativeMethodInfoPtr_SelectWithdrawTargetInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectWithdrawTargetInit", 0);
+		NativeMethodInfoPtr_SelectingEntrustCountInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingEntrustCountInit", 0);
+		NativeMethodInfoPtr_SelectingEntrustCountUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingEntrustCountUpdate", 0);
+		NativeMethodInfoPtr_SelectingEntrustTargetUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingEntrustTargetUpdate", 0);
+		NativeMethodInfoPtr_SelectingWithdrawCountInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingWithdrawCountInit", 0);
+		NativeMethodInfoPtr_SelectingWithdrawCountUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingWithdrawCountUpdate", 0);
+		NativeMethodInfoPtr_SelectingWithdrawTargetInit_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingWithdrawTargetInit", 0);
+		NativeMethodInfoPtr_SelectingWithdrawTargetUpdate_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "SelectingWithdrawTargetUpdate", 0);
+		NativeMethodInfoPtr__SelectingCommandInit_b__27_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "<SelectingCommandInit>b__27_1", 0);
+		NativeMethodInfoPtr__SelectingEntrustTargetInit_b__30_2_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "<SelectingEntrustTargetInit>b__30_2", 0);
+		NativeMethodInfoPtr__SelectingWithdrawTargetInit_b__33_2_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WarehouseController>.NativeClassPtr, "<SelectingWithdrawTargetInit>b__33_2", 0);
+	}
+
 	/// <summary>
 	/// This runs the native SelectingEntrustTargetUpdate on this object. The later overrides follow
 	/// the same steps with their own method info pointer.

@@ -1,9 +1,13 @@
+using System;
 namespace Last.UI.Touch
 {
     public partial class BattleCommandSelectController : global::UnityEngine.MonoBehaviour
     {
         public sealed partial class __c__DisplayClass59_0 : global::Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass59_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr_c;
+
             public unsafe global::Last.UI.Touch.BattleCommandSelectContentController c
             {
                 get

@@ -14,6 +14,16 @@ namespace Last.UI.Touch
 	{
 		public sealed partial class __c__DisplayClass76_0 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass76_0 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___4__this;
+			internal static IntPtr NativeFieldInfoPtr_command;
+
+			static __c__DisplayClass76_0()
+			{
+				Il2CppClassPointerStore<BattleInfomationController.__c__DisplayClass76_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleInfomationController>.NativeClassPtr, "<>c__DisplayClass76_0");
+				NativeFieldInfoPtr_command = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleInfomationController.__c__DisplayClass76_0>.NativeClassPtr, "command");
+			}
+
 			public unsafe BattleInfomationController __4__this
 			{
 				get

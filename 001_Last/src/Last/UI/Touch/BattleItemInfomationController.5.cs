@@ -13,6 +13,11 @@ namespace Last.UI.Touch
 	{
 		public sealed partial class __c__DisplayClass83_2 : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c__DisplayClass83_2 use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr_data;
+			internal static IntPtr NativeMethodInfoPtr__ThrowContentSort_b__2_Internal_Boolean_OwnedItemData_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			[CallerCount(1561)]
 			[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass83_2()

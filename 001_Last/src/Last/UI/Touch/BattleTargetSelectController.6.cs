@@ -19,6 +19,17 @@ public partial class BattleTargetSelectController : MonoBehaviour
 {
 	public sealed partial class __c__103<T> : Il2CppSystem.Object where T : BattlePlayerData
 	{
+		// Handles that the other pieces of __c__103 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___9__103_3;
+		internal static IntPtr NativeFieldInfoPtr___9__103_5;
+
+		static __c__103()
+		{
+			Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleTargetSelectController>.NativeClassPtr, "__c__103");
+			NativeFieldInfoPtr___9__103_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr, "<>9__103_3");
+			NativeFieldInfoPtr___9__103_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr, "<>9__103_5");
+		}
+
 		/// <summary>
 		/// Cached delegate for a Condition predicate used by the player-target filter; it stays
 		/// null until the native code first builds it.

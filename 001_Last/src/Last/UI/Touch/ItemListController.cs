@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -10,6 +11,64 @@ namespace Last.UI.Touch;
 
 public partial class ItemListController : MonoBehaviour
 {
+	// Handles that the other pieces of ItemListController use; bound by name where no piece binds them.
+	internal static IntPtr NativeMethodInfoPtr_CreateContentData_Private_ItemListContentData_ItemListContentData_0;
+	internal static IntPtr NativeMethodInfoPtr_ImportantSelectExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ImportantSelectInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_ImportantSelectUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_InitalizeCursor_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_InitializeButton_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_NonInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_OrganizeSelectExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_OrganizeSelectInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_OrganizeSelectUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SetCurrentContentDescription_Public_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SortSelectExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SortSelectInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SortSelectUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_SortWaitingInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_UpdateNormalItemList_Public_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_UseSelectExit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_UseSelectInit_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr_UseSelectUpdate_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__InitializeButton_b__72_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__InitializeButton_b__72_1_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__OrganizeSelectInit_b__64_5_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SortSelectInit_b__67_2_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SortSelectInit_b__67_3_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__SortWaitingInit_b__70_0_Private_Void_0;
+	internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static ItemListController()
+	{
+		Il2CppClassPointerStore<ItemListController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.Touch", "ItemListController");
+		NativeMethodInfoPtr_CreateContentData_Private_ItemListContentData_ItemListContentData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "CreateContentData", 1);
+		NativeMethodInfoPtr_ImportantSelectExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "ImportantSelectExit", 0);
+		NativeMethodInfoPtr_ImportantSelectInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "ImportantSelectInit", 0);
+		NativeMethodInfoPtr_ImportantSelectUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "ImportantSelectUpdate", 0);
+		NativeMethodInfoPtr_InitalizeCursor_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "InitalizeCursor", 0);
+		NativeMethodInfoPtr_InitializeButton_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "InitializeButton", 0);
+		NativeMethodInfoPtr_NonInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "NonInit", 0);
+		NativeMethodInfoPtr_OrganizeSelectExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "OrganizeSelectExit", 0);
+		NativeMethodInfoPtr_OrganizeSelectInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "OrganizeSelectInit", 0);
+		NativeMethodInfoPtr_OrganizeSelectUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "OrganizeSelectUpdate", 0);
+		NativeMethodInfoPtr_SetCurrentContentDescription_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "SetCurrentContentDescription", 0);
+		NativeMethodInfoPtr_SortSelectExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "SortSelectExit", 0);
+		NativeMethodInfoPtr_SortSelectInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "SortSelectInit", 0);
+		NativeMethodInfoPtr_SortSelectUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "SortSelectUpdate", 0);
+		NativeMethodInfoPtr_SortWaitingInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "SortWaitingInit", 0);
+		NativeMethodInfoPtr_UpdateNormalItemList_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "UpdateNormalItemList", 0);
+		NativeMethodInfoPtr_UseSelectExit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "UseSelectExit", 0);
+		NativeMethodInfoPtr_UseSelectInit_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "UseSelectInit", 0);
+		NativeMethodInfoPtr_UseSelectUpdate_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "UseSelectUpdate", 0);
+		NativeMethodInfoPtr__InitializeButton_b__72_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<InitializeButton>b__72_0", 0);
+		NativeMethodInfoPtr__InitializeButton_b__72_1_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<InitializeButton>b__72_1", 0);
+		NativeMethodInfoPtr__OrganizeSelectInit_b__64_5_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<OrganizeSelectInit>b__64_5", 0);
+		NativeMethodInfoPtr__SortSelectInit_b__67_2_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<SortSelectInit>b__67_2", 0);
+		NativeMethodInfoPtr__SortSelectInit_b__67_3_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<SortSelectInit>b__67_3", 0);
+		NativeMethodInfoPtr__SortWaitingInit_b__70_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ItemListController>.NativeClassPtr, "<SortWaitingInit>b__70_0", 0);
+	}
+
 	/// <summary>
 	/// Every method below has the same shape: it invokes one native method on this instance,
 	/// passing no arguments, and then rethrows any native exception.

@@ -12,6 +12,14 @@ namespace Last.UI.Touch
     {
         public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass34_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr___4__this;
+            internal static IntPtr NativeFieldInfoPtr___9__1;
+            internal static IntPtr NativeFieldInfoPtr_sourceList;
+            internal static IntPtr NativeMethodInfoPtr__UpdateList_b__0_Internal_Void_ItemListContentData_GameObject_0;
+            internal static IntPtr NativeMethodInfoPtr__UpdateList_b__1_Internal_Void_ItemListContentData_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             // Constructors
             static __c__DisplayClass34_0()
             {

@@ -1,3 +1,4 @@
+using System;
 using Last.UI.KeyInput;
 namespace Last.UI.Touch
 {
@@ -302,6 +303,11 @@ namespace Last.UI.Touch
 
         public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass30_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr_content;
+            internal static IntPtr NativeMethodInfoPtr__PlayUseAnimation_b__0_Internal_Boolean_OwnedCharacterData_0;
+            internal static IntPtr NativeMethodInfoPtr__PlayUseAnimation_b__1_Internal_Boolean_OwnedCharacterData_0;
+
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _PlayUseAnimation_b__1(Last.Data.User.OwnedCharacterData v)

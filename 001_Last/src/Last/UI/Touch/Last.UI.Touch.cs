@@ -12,6 +12,53 @@ namespace Last.UI.Touch;
 
 public partial class BattleCommandSelectController : UnityEngine.MonoBehaviour
 {
+    // Handles that the other pieces of BattleCommandSelectController use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr__SelectedCommand_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__isManipulate_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr_characterTapCallback;
+    internal static IntPtr NativeFieldInfoPtr_commandSelectCallback;
+    internal static IntPtr NativeFieldInfoPtr_contentList;
+    internal static IntPtr NativeFieldInfoPtr_extraList;
+    internal static IntPtr NativeFieldInfoPtr_inputAction;
+    internal static IntPtr NativeFieldInfoPtr_isConditionFiarst;
+    internal static IntPtr NativeFieldInfoPtr_items;
+    internal static IntPtr NativeFieldInfoPtr_manipulateExtraList;
+    internal static IntPtr NativeFieldInfoPtr_manipulateList;
+    internal static IntPtr NativeFieldInfoPtr_manipulateTargetUnitData;
+    internal static IntPtr NativeFieldInfoPtr_memberData;
+    internal static IntPtr NativeFieldInfoPtr_normalList;
+    internal static IntPtr NativeFieldInfoPtr_onClickScreen;
+    internal static IntPtr NativeFieldInfoPtr_playerClickContents;
+    internal static IntPtr NativeFieldInfoPtr_selectCursor;
+    internal static IntPtr NativeFieldInfoPtr_stateMachine;
+    internal static IntPtr NativeFieldInfoPtr_targetData;
+    internal static IntPtr NativeFieldInfoPtr_view;
+
+    static BattleCommandSelectController()
+    {
+        Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.UI.Touch", "BattleCommandSelectController");
+        NativeFieldInfoPtr__SelectedCommand_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<SelectedCommand>k__BackingField");
+        NativeFieldInfoPtr__isManipulate_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "<isManipulate>k__BackingField");
+        NativeFieldInfoPtr_characterTapCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "characterTapCallback");
+        NativeFieldInfoPtr_commandSelectCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "commandSelectCallback");
+        NativeFieldInfoPtr_contentList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "contentList");
+        NativeFieldInfoPtr_extraList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "extraList");
+        NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "inputAction");
+        NativeFieldInfoPtr_isConditionFiarst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "isConditionFiarst");
+        NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "items");
+        NativeFieldInfoPtr_manipulateExtraList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "manipulateExtraList");
+        NativeFieldInfoPtr_manipulateList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "manipulateList");
+        NativeFieldInfoPtr_manipulateTargetUnitData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "manipulateTargetUnitData");
+        NativeFieldInfoPtr_memberData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "memberData");
+        NativeFieldInfoPtr_normalList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "normalList");
+        NativeFieldInfoPtr_onClickScreen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "onClickScreen");
+        NativeFieldInfoPtr_playerClickContents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "playerClickContents");
+        NativeFieldInfoPtr_selectCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "selectCursor");
+        NativeFieldInfoPtr_stateMachine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "stateMachine");
+        NativeFieldInfoPtr_targetData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "targetData");
+        NativeFieldInfoPtr_view = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleCommandSelectController>.NativeClassPtr, "view");
+    }
+
     [ObfuscatedName("Last.UI.Touch.BattleCommandSelectController/<>c__DisplayClass36_0")]
     public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
     {

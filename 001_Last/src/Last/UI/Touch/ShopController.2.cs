@@ -8,6 +8,87 @@ namespace Last.UI.Touch;
 
 public partial class ShopController : MonoBehaviour
 {
+    // Handles that the other pieces of ShopController use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr__IsEquipWaintg_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr__IsOpne_k__BackingField;
+    internal static IntPtr NativeFieldInfoPtr_characterList;
+    internal static IntPtr NativeFieldInfoPtr_infoController;
+    internal static IntPtr NativeFieldInfoPtr_isInit;
+    internal static IntPtr NativeFieldInfoPtr_listController;
+    internal static IntPtr NativeFieldInfoPtr_magicForgetPopup;
+    internal static IntPtr NativeFieldInfoPtr_magicTargetSelectController;
+    internal static IntPtr NativeFieldInfoPtr_magicTradePopup;
+    internal static IntPtr NativeFieldInfoPtr_nextState;
+    internal static IntPtr NativeFieldInfoPtr_overrideOnClose;
+    internal static IntPtr NativeFieldInfoPtr_partyController;
+    internal static IntPtr NativeFieldInfoPtr_partyControllerList;
+    internal static IntPtr NativeFieldInfoPtr_prevState;
+    internal static IntPtr NativeFieldInfoPtr_productDataList;
+    internal static IntPtr NativeFieldInfoPtr_selectedContentId;
+    internal static IntPtr NativeFieldInfoPtr_shopContentType;
+    internal static IntPtr NativeFieldInfoPtr_shopListControllerList;
+    internal static IntPtr NativeFieldInfoPtr_shopName;
+    internal static IntPtr NativeFieldInfoPtr_stateMachine;
+    internal static IntPtr NativeFieldInfoPtr_tradePopup;
+    internal static IntPtr NativeFieldInfoPtr_view;
+    internal static IntPtr NativeMethodInfoPtr_ChangeListWindow_Private_Void_ContentType_0;
+    internal static IntPtr NativeMethodInfoPtr_ChangePartyListWindow_Private_Void_ContentType_0;
+    internal static IntPtr NativeMethodInfoPtr_Close_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateInfoWindow_Private_ShopInfoController_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateListWindow_Private_Void_ContentType_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateList_Private_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateMagiTargetSelect_Private_ShopMagicTargetSelectController_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateMagicForgetPopup_Private_ShopMagicTradeWindowController_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateMagicTradePopup_Private_ShopTradeWindowController_0;
+    internal static IntPtr NativeMethodInfoPtr_CreatePartyController_Private_Void_GameObject_ContentType_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateParty_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateSellListWindow_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateState_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateTradePopup_Private_ShopTradeWindowController_0;
+    internal static IntPtr NativeMethodInfoPtr_EquipmentOnPrevMenu_Private_Void_ISubMenuArgument_0;
+    internal static IntPtr NativeMethodInfoPtr_ExitConfirmationBuyMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_ExitConfirmationForgetMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_ExitSelectAbilityTarget_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_ExitSelectEquipment_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_GetTargetList_Private_List_1_OwnedCharacterData_0;
+    internal static IntPtr NativeMethodInfoPtr_InitConfirmationBuyItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitConfirmationBuyMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitConfirmationForgetMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitConfirmationSellItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitNone_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitSelectAbilityTarget_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitSelectEquipment_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitSelectProduct_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InitSelectSellItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_Initialize_Public_IEnumerator_0;
+    internal static IntPtr NativeMethodInfoPtr_OnCommandSelected_Private_Void_ShopCommandId_0;
+    internal static IntPtr NativeMethodInfoPtr_SetCloseButton_Private_Void_String_Action_0;
+    internal static IntPtr NativeMethodInfoPtr_SetNextState_Private_Void_State_0;
+    internal static IntPtr NativeMethodInfoPtr_Show_Public_Void_String_List_1_ShopProductData_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateConfirmationBuyItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateConfirmationBuyMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateConfirmationForgetMagic_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateConfirmationSellItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateController_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateSelectAbilityTarget_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateSelectEquipment_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateSelectProduct_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateSelectSellItem_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__CreateInfoWindow_b__64_0_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitConfirmationForgetMagic_b__50_0_Private_Boolean_ShopProductData_0;
+    internal static IntPtr NativeMethodInfoPtr__InitConfirmationForgetMagic_b__50_1_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitConfirmationForgetMagic_b__50_2_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitSelectAbilityTarget_b__43_0_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitSelectAbilityTarget_b__43_1_Private_Boolean_ShopProductData_0;
+    internal static IntPtr NativeMethodInfoPtr__InitSelectAbilityTarget_b__43_2_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitSelectAbilityTarget_b__43_3_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__InitSelectEquipment_b__46_0_Private_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_get_IsEquipWaintg_Public_get_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_get_IsOpne_Public_get_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_set_IsEquipWaintg_Private_set_Void_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_set_IsOpne_Private_set_Void_Boolean_0;
+
     /// <summary>
     /// Binds the managed type to the native class and caches every field and method handle once,
     /// before any instance member can run.

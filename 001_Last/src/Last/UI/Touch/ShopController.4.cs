@@ -1,7 +1,17 @@
+using System;
 namespace Last.UI.Touch;
 
 public partial class ShopController : UnityEngine.MonoBehaviour {
     public sealed partial class __c__DisplayClass55_0 : global::Il2CppSystem.Object {
+        // Handles that the other pieces of __c__DisplayClass55_0 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr___4__this;
+        internal static IntPtr NativeFieldInfoPtr_targetProduct;
+        internal static IntPtr NativeMethodInfoPtr__InitConfirmationBuyMagic_b__0_Internal_Boolean_ShopProductData_0;
+        internal static IntPtr NativeMethodInfoPtr__InitConfirmationBuyMagic_b__3_Internal_Boolean_OwnedItemData_0;
+        internal static IntPtr NativeMethodInfoPtr__InitConfirmationBuyMagic_b__4_Internal_Void_Int32_0;
+        internal static IntPtr NativeMethodInfoPtr__InitConfirmationBuyMagic_b__5_Internal_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public __c__DisplayClass55_0(nint pointer) : base(pointer) { }
         public unsafe ShopController __4__this {
             get {

@@ -12,6 +12,15 @@ namespace Last.UI.Touch
 	{
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			// Handles that the other pieces of __c use; bound by name where no piece binds them.
+			internal static IntPtr NativeFieldInfoPtr___9__39_1;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<TitleWindowController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TitleWindowController>.NativeClassPtr, "<>c");
+				NativeFieldInfoPtr___9__39_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TitleWindowController.__c>.NativeClassPtr, "<>9__39_1");
+			}
+
 			/// <summary>
 			/// Static cache for a delegate held in native memory; every read and write goes
 			/// straight to the native static field, so the value is shared with native code.

@@ -13,6 +13,22 @@ public partial class MainMenuController : MonoBehaviour
 {
     public sealed partial class _CreateSubMenus_d__77 : Il2CppSystem.Object
     {
+        // Handles that the other pieces of _CreateSubMenus_d__77 use; bound by name where no piece binds them.
+        internal static IntPtr NativeFieldInfoPtr___1__state;
+        internal static IntPtr NativeFieldInfoPtr___2__current;
+        internal static IntPtr NativeFieldInfoPtr___4__this;
+        internal static IntPtr NativeFieldInfoPtr___7__wrap2;
+        internal static IntPtr NativeFieldInfoPtr__content_5__4;
+        internal static IntPtr NativeFieldInfoPtr__statusWindow_5__2;
+        internal static IntPtr NativeFieldInfoPtr__subMenu_5__5;
+        internal static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        internal static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        internal static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        internal static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        internal static IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(3)]

@@ -12,6 +12,19 @@ public partial class ItemUseController : UnityEngine.MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass29_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr___9__10;
+		internal static IntPtr NativeFieldInfoPtr___9__9;
+		internal static IntPtr NativeFieldInfoPtr_endCcount;
+		internal static IntPtr NativeFieldInfoPtr_item;
+		internal static IntPtr NativeFieldInfoPtr_startCount;
+		internal static IntPtr NativeFieldInfoPtr_udm;
+		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__0_Internal_Boolean_OwnedItemData_0;
+		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__10_Internal_Boolean_OwnedItemData_0;
+		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__2_Internal_Boolean_OwnedItemData_0;
+		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__9_Internal_Void_0;
+
 		static __c__DisplayClass29_0()
 		{
 			// The nested native class must be resolved from the outer class pointer before any

@@ -12,6 +12,10 @@ namespace Serial.FF5.Management
     {
         public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
         {
+            // Handles that the other pieces of __c__DisplayClass24_0 use; bound by name where no piece binds them.
+            internal static IntPtr NativeFieldInfoPtr_currentJobId;
+            internal static IntPtr NativeMethodInfoPtr__RemovePassive_b__0_Internal_Boolean_KeyValuePair_2_Int32_List_1_Int32_0;
+
             /// <summary>
             /// Resolves the nested native class by its runtime name and caches the field and method
             /// handles once per type; every accessor and call below depends on these handles being

@@ -12,6 +12,35 @@ public partial class AbilityContentListController : MonoBehaviour
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___9__55_10;
+		internal static IntPtr NativeFieldInfoPtr___9__55_12;
+		internal static IntPtr NativeFieldInfoPtr___9__55_13;
+		internal static IntPtr NativeFieldInfoPtr___9__55_15;
+		internal static IntPtr NativeFieldInfoPtr___9__55_16;
+		internal static IntPtr NativeFieldInfoPtr___9__55_4;
+		internal static IntPtr NativeFieldInfoPtr___9__55_5;
+		internal static IntPtr NativeFieldInfoPtr___9__55_7;
+		internal static IntPtr NativeFieldInfoPtr___9__55_8;
+		internal static IntPtr NativeFieldInfoPtr___9__56_0;
+		internal static IntPtr NativeFieldInfoPtr___9__68_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AbilityContentListController>.NativeClassPtr, "<>c");
+			NativeFieldInfoPtr___9__55_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_10");
+			NativeFieldInfoPtr___9__55_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_12");
+			NativeFieldInfoPtr___9__55_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_13");
+			NativeFieldInfoPtr___9__55_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_15");
+			NativeFieldInfoPtr___9__55_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_16");
+			NativeFieldInfoPtr___9__55_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_4");
+			NativeFieldInfoPtr___9__55_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_5");
+			NativeFieldInfoPtr___9__55_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_7");
+			NativeFieldInfoPtr___9__55_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__55_8");
+			NativeFieldInfoPtr___9__56_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__56_0");
+			NativeFieldInfoPtr___9__68_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityContentListController.__c>.NativeClassPtr, "<>9__68_0");
+		}
+
 		public static unsafe Il2CppSystem.Func<BattleAbilityInfomationContentController, bool> __9__55_4
 		{
 			get

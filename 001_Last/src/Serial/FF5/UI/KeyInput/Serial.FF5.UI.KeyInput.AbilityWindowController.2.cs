@@ -15,6 +15,15 @@ public partial class AbilityWindowController : AbilityWindowControllerBase
 {
 	public sealed partial class __c__DisplayClass53_0 : Il2CppSystem.Object
 	{
+		// Handles that the other pieces of __c__DisplayClass53_0 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr_target;
+		internal static IntPtr NativeMethodInfoPtr__UseListInit_b__0_Internal_Void_Int32_0;
+		internal static IntPtr NativeMethodInfoPtr__UseListInit_b__1_Internal_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__UseListInit_b__2_Internal_Void_0;
+		internal static IntPtr NativeMethodInfoPtr__UseListInit_b__3_Internal_Void_Int32_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the nested closure class from the outer controller's native class, so
 		/// AbilityWindowController's class pointer must be set before this runs.

@@ -17,6 +17,25 @@ namespace Serial.Template.UI.KeyInput;
 #pragma warning disable CS0109
 public partial class StatusWindowControllerBase : Serial.Template.UI.StatusWindowControllerBase {
 	public sealed partial class _InPerformance_d__38 : Object {
+		// Handles that the other pieces of _InPerformance_d__38 use; bound by name where no piece binds them.
+		internal static IntPtr NativeFieldInfoPtr___2__current;
+		internal static IntPtr NativeFieldInfoPtr___4__this;
+		internal static IntPtr NativeFieldInfoPtr___8__1;
+		internal static IntPtr NativeFieldInfoPtr_contents;
+		internal static IntPtr NativeFieldInfoPtr_index1;
+		internal static IntPtr NativeFieldInfoPtr_index2;
+
+		static _InPerformance_d__38()
+		{
+			Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StatusWindowControllerBase>.NativeClassPtr, "<InPerformance>d__38");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr_contents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "contents");
+			NativeFieldInfoPtr_index1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "index1");
+			NativeFieldInfoPtr_index2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatusWindowControllerBase._InPerformance_d__38>.NativeClassPtr, "index2");
+		}
+
 		/// <summary>
 		/// Reads the native reference slot at its runtime field offset; a zero slot maps to null,
 		/// otherwise the pooled managed wrapper for that pointer is returned.

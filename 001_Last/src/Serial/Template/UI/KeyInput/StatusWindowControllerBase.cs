@@ -1,7 +1,53 @@
+using System;
 namespace Serial.Template.UI.KeyInput;
 
 public partial class StatusWindowControllerBase : Serial.Template.UI.StatusWindowControllerBase
 {
+    // Handles that the other pieces of StatusWindowControllerBase use; bound by name where no piece binds them.
+    internal static IntPtr NativeFieldInfoPtr_IsFiarst;
+    internal static IntPtr NativeFieldInfoPtr_inputAction;
+    internal static IntPtr NativeFieldInfoPtr_isFinishCharaChange;
+    internal static IntPtr NativeFieldInfoPtr_onCancel;
+    internal static IntPtr NativeFieldInfoPtr_onChangeLeft;
+    internal static IntPtr NativeFieldInfoPtr_onChangeRight;
+    internal static IntPtr NativeFieldInfoPtr_onContentClick;
+    internal static IntPtr NativeFieldInfoPtr_onSelect;
+    internal static IntPtr NativeFieldInfoPtr_onSelectLeft;
+    internal static IntPtr NativeFieldInfoPtr_onSelectRight;
+    internal static IntPtr NativeFieldInfoPtr_onSelected;
+    internal static IntPtr NativeFieldInfoPtr_parentController;
+    internal static IntPtr NativeFieldInfoPtr_selectCursor;
+    internal static IntPtr NativeFieldInfoPtr_targetSelectCursor;
+    internal static IntPtr NativeMethodInfoPtr_ContentsUpdate_Protected_Abstract_Virtual_New_Void_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_CreateStatusContentList_Protected_Abstract_Virtual_New_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_InPerformance_Private_IEnumerator_List_1_StatusWindowContentControllerBase_Int32_Int32_0;
+    internal static IntPtr NativeMethodInfoPtr_InitializeClick_Protected_Void_List_1_StatusWindowContentControllerBase_Action_1_Int32_0;
+    internal static IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_MainMenuController_0;
+    internal static IntPtr NativeMethodInfoPtr_IsClose_Public_Virtual_New_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_OutPerformance_Private_IEnumerator_List_1_StatusWindowContentControllerBase_Int32_Int32_0;
+    internal static IntPtr NativeMethodInfoPtr_ResetCursor_Protected_Void_IEnumerable_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_SelectContent_Protected_Abstract_Virtual_New_Void_List_1_StatusWindowContentControllerBase_Int32_Cursor_0;
+    internal static IntPtr NativeMethodInfoPtr_SelectFunc_Protected_Void_IEnumerable_1_StatusWindowContentControllerBase_Cursor_0;
+    internal static IntPtr NativeMethodInfoPtr_SetActive_Public_Virtual_Void_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_SetArgument_Public_Virtual_Void_ISubMenuArgument_0;
+    internal static IntPtr NativeMethodInfoPtr_SetCursorPostion_Protected_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_SetCursor_Protected_Void_GameObject_GameObject_Cursor_Boolean_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_SetDefaultFrame_Protected_Void_List_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_SetEnableClick_Protected_Void_List_1_StatusWindowContentControllerBase_Boolean_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_SetFocusCursor_Protected_Void_Cursor_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_SetKeyHelp_Public_Abstract_Virtual_New_Void_0;
+    internal static IntPtr NativeMethodInfoPtr_SetLeaderCharacterContent_Protected_Void_List_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_SetMenuCommandId_Public_Virtual_Void_MenuCommandId_0;
+    internal static IntPtr NativeMethodInfoPtr_ShiftDownCharacterCorpId_Protected_Void_List_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_ShiftUpCharacterCorpsId_Protected_Void_List_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_SortPerformance_Protected_IEnumerator_List_1_StatusWindowContentControllerBase_Action_Int32_Int32_Action_Boolean_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateContentFrame_Protected_Void_List_1_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr_UpdateView_Public_Virtual_Void_0;
+    internal static IntPtr NativeMethodInfoPtr__UpdateContentFrame_b__31_0_Private_Boolean_Corps_0;
+    internal static IntPtr NativeMethodInfoPtr__UpdateContentFrame_b__31_1_Private_Boolean_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr__UpdateContentFrame_b__31_3_Private_Boolean___f__AnonymousType0_2_Int32_StatusWindowContentControllerBase_0;
+    internal static IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286960, XrefRangeEnd = 286961, MetadataInitTokenRva = 26326912, MetadataInitFlagRva = 34624061)]
     public unsafe bool _UpdateContentFrame_b__31_3(__f__AnonymousType0<int, StatusWindowContentControllerBase> v)
