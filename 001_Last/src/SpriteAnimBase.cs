@@ -70,7 +70,7 @@ public class SpriteAnimBase
     /// <summary>
     /// アニメーションを適用させたいスプライトレンダラー
     /// </summary>
-    public SpriteRenderer SpriteRenderer { protected get => spriteRenderer; private set => spriteRenderer = value; }
+    protected SpriteRenderer SpriteRenderer { get => spriteRenderer; private set => spriteRenderer = value; }
     /// <summary>
     /// 初期化処理
     /// </summary>
@@ -184,14 +184,14 @@ public class SpriteAnimBase
     /// <summary>
     /// スプライトをセットする
     /// </summary>
-    protected virtual void SetSprite()
+    public virtual void SetSprite()
     {
         spriteRenderer.sprite = animList[selectedKey][GetSpriteIndex()];
     }
     /// <summary>
     /// スプライトをセットする
     /// </summary>
-    protected virtual void SetSprite(Sprite sprite)
+    public virtual void SetSprite(Sprite sprite)
     {
         spriteRenderer.sprite = sprite;
     }

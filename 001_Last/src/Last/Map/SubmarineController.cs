@@ -49,11 +49,11 @@ namespace Last.Map
         private static readonly IntPtr NativeMethodInfoPtr_InitPlaySurfaceAnimation_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_UpdatePlaySurfaceAnimation_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        public bool IsFinished
+        public unsafe bool IsFinished
         {
             [CachedScanResults(RefRangeStart = 346181, RefRangeEnd = 346183, XrefRangeStart = 346178, XrefRangeEnd = 346181, MetadataInitTokenRva = 26352712, MetadataInitFlagRva = 34642354)]
             [CallerCount(2)]
-            unsafe get
+            get
             {
                 // The first call only checks the instance. It throws if this wrapper has no native
                 // object behind it, so nothing is sent to the runtime with a null instance. Its
@@ -72,11 +72,11 @@ namespace Last.Map
             }
         }
 
-        public bool IsWaitDiving
+        public unsafe bool IsWaitDiving
         {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 346183, XrefRangeEnd = 346186, MetadataInitTokenRva = 26352736, MetadataInitFlagRva = 34642355)]
             [CallerCount(0)]
-            unsafe get
+            get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
@@ -86,11 +86,11 @@ namespace Last.Map
             }
         }
 
-        public bool IsWaitSurface
+        public unsafe bool IsWaitSurface
         {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 346186, XrefRangeEnd = 346189, MetadataInitTokenRva = 26352764, MetadataInitFlagRva = 34642356)]
             [CallerCount(0)]
-            unsafe get
+            get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
@@ -100,10 +100,10 @@ namespace Last.Map
             }
         }
 
-        public float ElapsedRatio
+        public unsafe float ElapsedRatio
         {
             [CallerCount(0)]
-            unsafe get
+            get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;

@@ -28,7 +28,7 @@ namespace Last.UI
 
         public Func<bool> ClientUpdateSkipCheck { private get; set; } = null;
 
-        protected override void Awake()
+        public override void Awake()
         {
             Debug.Log("[WarehouseWindowManager] Awake nanjing?");
 

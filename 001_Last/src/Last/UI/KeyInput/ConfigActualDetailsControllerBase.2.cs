@@ -106,6 +106,31 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
         NativeFieldInfoPtr_upperArrowAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "upperArrowAnimator");
         NativeFieldInfoPtr_volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "volume");
         NativeFieldInfoPtr_watcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "watcher");
+        NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "Initialize", 0);
+        NativeMethodInfoPtr_InitializeGamepadConfigValues_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "InitializeGamepadConfigValues", 0);
+        NativeMethodInfoPtr_InitializeKeyboardConfigValues_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "InitializeKeyboardConfigValues", 0);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeGamepadConfigValues_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeKeyboardConfigValues_Public_Virtual_Void_0;
+    // The steps that the series' config details override, bound by name.
+    public virtual unsafe void Initialize()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void InitializeGamepadConfigValues()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_InitializeGamepadConfigValues_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void InitializeKeyboardConfigValues()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_InitializeKeyboardConfigValues_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -682,6 +682,53 @@ public class StatusWindowContentControllerBase : MonoBehaviour
 		NativeMethodInfoPtr_ToInRight_Public_Abstract_Virtual_New_IEnumerator_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, 100668287);
 		NativeMethodInfoPtr_SmoothInOutObject_Protected_IEnumerator_GameObject_CanvasGroup_Vector3_Vector3_Boolean_Single_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, 100668288);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, 100668289);
+		NativeMethodInfoPtr_DefaultCursorParent_Public_Virtual_GameObject_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, "DefaultCursorParent", 0);
+		NativeMethodInfoPtr_FocusCursorParent_Public_Virtual_GameObject_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, "FocusCursorParent", 0);
+		NativeMethodInfoPtr_Initalize_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, "Initalize", 0);
+		NativeMethodInfoPtr_SetData_Public_Virtual_Void_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, "SetData", 1);
+		NativeMethodInfoPtr_SettingCondition_Public_Virtual_Void_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<StatusWindowContentControllerBase>.NativeClassPtr, "SettingCondition", 1);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_DefaultCursorParent_Public_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FocusCursorParent_Public_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Initalize_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetData_Public_Virtual_Void_OwnedCharacterData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SettingCondition_Public_Virtual_Void_OwnedCharacterData_0;
+	// The steps that the series' status window contents override, bound by name.
+	public virtual unsafe UnityEngine.GameObject DefaultCursorParent()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DefaultCursorParent_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
+	}
+
+	public virtual unsafe UnityEngine.GameObject FocusCursorParent()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FocusCursorParent_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
+	}
+
+	public virtual unsafe void Initalize()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Initalize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void SetData(Last.Data.User.OwnedCharacterData data)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetData_Public_Virtual_Void_OwnedCharacterData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void SettingCondition(Last.Data.User.OwnedCharacterData data)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SettingCondition_Public_Virtual_Void_OwnedCharacterData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

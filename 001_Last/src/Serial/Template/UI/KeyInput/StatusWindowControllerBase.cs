@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 namespace Serial.Template.UI.KeyInput;
 
 public partial class StatusWindowControllerBase : Serial.Template.UI.StatusWindowControllerBase
@@ -141,6 +142,20 @@ public partial class StatusWindowControllerBase : Serial.Template.UI.StatusWindo
         global::Serial.Template.UI.KeyInput.StatusWindowControllerBase.NativeMethodInfoPtr__UpdateContentFrame_b__31_0_Private_Boolean_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.StatusWindowControllerBase>.NativeClassPtr, 100668825);
         global::Serial.Template.UI.KeyInput.StatusWindowControllerBase.NativeMethodInfoPtr__UpdateContentFrame_b__31_1_Private_Boolean_StatusWindowContentControllerBase_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.StatusWindowControllerBase>.NativeClassPtr, 100668826);
         global::Serial.Template.UI.KeyInput.StatusWindowControllerBase.NativeMethodInfoPtr__UpdateContentFrame_b__31_3_Private_Boolean___f__AnonymousType0_2_Int32_StatusWindowContentControllerBase_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Serial.Template.UI.KeyInput.StatusWindowControllerBase>.NativeClassPtr, 100668827);
+    }
+
+
+    // The steps that StatusWindowController overrides.
+    public virtual unsafe void SetKeyHelp()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetKeyHelp_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void CreateStatusContentList()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_CreateStatusContentList_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
