@@ -3,7 +3,6 @@ using Last.Entity.Field;
 using Last.Management;
 using Last.UI.Common;
 using Last.UI.KeyInput;
-using LastGrantMenu;
 using UnityEngine;
 using UnityEngine.Rendering;
 

@@ -6,7 +6,6 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using UnityEngine.Profiling;
 using UnityStandardAssets.ImageEffects;
-using PazzleImageEffect;
 using Last.Map;
 using Last.Entity.Field;
 using Last.Data.User;

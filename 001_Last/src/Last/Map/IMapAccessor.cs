@@ -13,7 +13,6 @@ using Last.Data.Master;
 using Last.Entity.Field;
 using Last.Map.Filter;
 using static LayerSetting;
-using State;
 using UnityEngine;
 using Last.Systems;
 

@@ -98,7 +98,7 @@ namespace Last.Map.Renderer
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 350360, XrefRangeEnd = 350370, MetadataInitTokenRva = 26336248, MetadataInitFlagRva = 34642304)]
-        public override unsafe void Setup(MapModel mapModel, Background.FactoryMapBackground factoryMapBackground, Last.Map.Custom.MapCustomProperties customProperties = null)
+        public override unsafe void Setup(MapModel mapModel, Last.Map.FactoryMapBackground factoryMapBackground, Last.Map.Custom.MapCustomProperties customProperties = null)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

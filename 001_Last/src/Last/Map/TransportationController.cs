@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.Map;
+
+public class TransportationController : UnityEngine.MonoBehaviour
+{
+	public TransportationController(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI;
+
+public class BattleEnemyInfomationController : UnityEngine.MonoBehaviour
+{
+	public BattleEnemyInfomationController(IntPtr pointer) : base(pointer) { }
+}

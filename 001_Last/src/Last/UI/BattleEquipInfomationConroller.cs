@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI;
+
+public class BattleEquipInfomationConroller : UnityEngine.MonoBehaviour
+{
+	public BattleEquipInfomationConroller(IntPtr pointer) : base(pointer) { }
+}

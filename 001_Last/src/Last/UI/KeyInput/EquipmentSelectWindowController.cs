@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI.KeyInput;
+
+public class EquipmentSelectWindowController : UnityEngine.MonoBehaviour
+{
+	public EquipmentSelectWindowController(IntPtr pointer) : base(pointer) { }
+}

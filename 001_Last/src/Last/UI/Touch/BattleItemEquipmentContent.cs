@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI.Touch;
+
+public class BattleItemEquipmentContent : UnityEngine.MonoBehaviour
+{
+	public BattleItemEquipmentContent(IntPtr pointer) : base(pointer) { }
+}

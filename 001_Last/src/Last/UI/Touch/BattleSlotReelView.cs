@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI.Touch;
+
+public class BattleSlotReelView : UnityEngine.MonoBehaviour
+{
+	public BattleSlotReelView(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI.Touch;
+
+public class CommonTabMainContentController : UnityEngine.MonoBehaviour
+{
+	public CommonTabMainContentController(IntPtr pointer) : base(pointer) { }
+}

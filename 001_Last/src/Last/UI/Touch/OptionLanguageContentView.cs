@@ -1,0 +1,8 @@
+using System;
+
+namespace Last.UI.Touch;
+
+public class OptionLanguageContentView : UnityEngine.MonoBehaviour
+{
+	public OptionLanguageContentView(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Serial.FF5.UI.KeyInput;
+
+public class ResultCharacterListController : UnityEngine.MonoBehaviour
+{
+	public ResultCharacterListController(IntPtr pointer) : base(pointer) { }
+}
