@@ -1,7 +1,6 @@
 using System;
 using Last.Management;
 using Last.Defaine;
-using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
 using Last.Map;
@@ -9,7 +8,6 @@ using Last.Map;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Comment=Last.Data.Master.Comment;
 using Cysharp.Threading.Tasks;
 using static Last.Systems.MasterDataManager;
 using static Last.Systems.MasterDataManager.Define.Dif;

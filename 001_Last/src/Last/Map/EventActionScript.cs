@@ -3,14 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using Last.Management;
 using Last.Defaine;
-using RoomScnenType = Last.Defaine.Scene;
 using UnityEngine.EventSystems;
 using Last.Interpreter;
 using Last.Map;
 
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Comment=Last.Data.Master.Comment;
 using Cysharp.Threading.Tasks;
 using static Last.Systems.MasterDataManager;
 using static Last.Systems.MasterDataManager.Define.Dif;

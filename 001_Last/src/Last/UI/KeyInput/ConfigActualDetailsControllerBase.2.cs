@@ -109,6 +109,38 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
         NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "Initialize", 0);
         NativeMethodInfoPtr_InitializeGamepadConfigValues_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "InitializeGamepadConfigValues", 0);
         NativeMethodInfoPtr_InitializeKeyboardConfigValues_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "InitializeKeyboardConfigValues", 0);
+        NativeMethodInfoPtr_SetCommandUseType_Public_Virtual_Void_ConfigCommandController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "SetCommandUseType", 1);
+        NativeMethodInfoPtr_SetCommandNameList_Public_Virtual_Void_ConfigCommandController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "SetCommandNameList", 1);
+        NativeMethodInfoPtr_SwitchArrowSelectTypeProcess_Public_Virtual_Void_ConfigCommandController_Key_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConfigActualDetailsControllerBase>.NativeClassPtr, "SwitchArrowSelectTypeProcess", 2);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetCommandUseType_Public_Virtual_Void_ConfigCommandController_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetCommandNameList_Public_Virtual_Void_ConfigCommandController_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SwitchArrowSelectTypeProcess_Public_Virtual_Void_ConfigCommandController_Key_0;
+    // More steps that the series' config details override, bound by name.
+    public virtual unsafe void SetCommandUseType(ConfigCommandController controller)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetCommandUseType_Public_Virtual_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void SetCommandNameList(ConfigCommandController controller)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetCommandNameList_Public_Virtual_Void_ConfigCommandController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void SwitchArrowSelectTypeProcess(ConfigCommandController controller, Il2CppSystem.Input.Key key)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+        args[1] = (IntPtr)(&key);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SwitchArrowSelectTypeProcess_Public_Virtual_Void_ConfigCommandController_Key_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;

@@ -12,6 +12,12 @@ namespace Last.UI.KeyInput;
 /// </summary>
 public class ShopListController : MonoBehaviour
 {
+	// The close-override callback that the Touch shop keeps; only named as a type.
+	public sealed class IsOverrideOnClose : Il2CppSystem.Object
+	{
+		public IsOverrideOnClose(IntPtr pointer) : base(pointer) { }
+	}
+
 	/// <summary>
 	/// Wrapper for the native coroutine state machine behind AsyncSelected. Its fields and methods
 	/// are reached only through the native pointers resolved in the static constructor.
