@@ -34,6 +34,7 @@ namespace UnityEngine.UI
         public Text() : base() { }
 
         public string text { get; set; } = "";
+        public TextAnchor alignment { get; set; }
     }
 
     public sealed class VertexHelper : Il2CppSystem.Object
