@@ -1,7 +1,7 @@
-// Stand-in for the IL2CPP corlib's reflection, threading, task, async-builder, diagnostics, IO, text
+// Stand-in for the IL2CPP corlib's reflection, threading, task, async-builder, diagnostics, IO, regex
 // and LINQ proxies (Il2CppSystem.Reflection, Threading, Threading.Tasks, Runtime.CompilerServices,
-// Runtime.InteropServices, Diagnostics, IO, Text, Text.RegularExpressions, Linq): host objects with
-// the members that the files call.
+// Runtime.InteropServices, Diagnostics, IO, Text.RegularExpressions, Linq): host objects with the
+// members that the files call, and the corlib namespaces that the files import and take nothing from.
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
