@@ -128,6 +128,7 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 		NativeMethodInfoPtr__IsPaused_b__38_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680357);
 		NativeMethodInfoPtr__IsPlaying_b__40_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680358);
 		NativeMethodInfoPtr__IsPlaying_b__41_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680359);
+		NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioManager>.NativeClassPtr, "position");
 	}
 
 	/// <summary>
@@ -171,19 +172,19 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 	/// <summary>
 	/// Per-instance category list, read and written in place inside the native object.
 	/// </summary>
-	public unsafe SeadCategoryList seadCategory {
+	public unsafe Il2CppAssemblies.SeadCategoryList seadCategory {
 		get {
 			// The field lives at the object base plus the runtime-reported offset; this throws if
 			// the wrapper has no native object behind it.
 			nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seadCategory));
 			nint num = *(nint*)intPtr;
-			SeadCategoryList result;
+			Il2CppAssemblies.SeadCategoryList result;
 			// Zero maps to null, as with the static table.
 			if (num == 0) {
 				result = null;
 			}
 			else {
-				result = Il2CppObjectPool.Get<SeadCategoryList>(num);
+				result = Il2CppObjectPool.Get<Il2CppAssemblies.SeadCategoryList>(num);
 			}
 			return result;
 		}
