@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's core objects (UnityEngine.Object, GameObject, Component, Behaviour,
-// MonoBehaviour, Transform, Canvas, Debug). They are host objects like the proxies' and do the
-// plain thing: a GameObject keeps its components, children and active flag, and the frame loop in
-// EngineLoop runs Awake, Start, Update and coroutines where the engine would.
+// MonoBehaviour, Transform, Canvas, Debug, the coroutine waits). They are host objects like the
+// proxies' and do the plain thing: a GameObject keeps its components, children and active flag,
+// Instantiate copies, and the frame loop in EngineLoop runs Awake, Start, Update and coroutines
+// (with their waits) where the engine would.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,6 +31,7 @@ namespace UnityEngine
         public static void DontDestroyOnLoad(Object target) { }
 
         public static T FindObjectOfType<T>() where T : Object => GameObject.All.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).FirstOrDefault();
+        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
 
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
@@ -132,9 +134,47 @@ namespace UnityEngine
         internal object source;
         internal MonoBehaviour owner;
         internal bool done;
+        internal float resumeAt;
 
         public Coroutine(IntPtr pointer) : base(pointer) { }
         internal Coroutine() : base() { }
+    }
+
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+        public YieldInstruction() : base() { }
+    }
+
+    /// <summary>Holds a coroutine for a time; EngineLoop counts it from when it is yielded.</summary>
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float seconds;
+
+        public WaitForSeconds(IntPtr pointer) : base(pointer) { }
+        public WaitForSeconds(float seconds) : base() { this.seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction
+    {
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+        public WaitForEndOfFrame() : base() { }
+    }
+
+    public sealed class WaitUntil : Il2CppSystem.Object
+    {
+        internal readonly Func<bool> predicate;
+
+        public WaitUntil(IntPtr pointer) : base(pointer) { }
+        public WaitUntil(Func<bool> predicate) : base() { this.predicate = predicate; }
+    }
+
+    public sealed class WaitWhile : Il2CppSystem.Object
+    {
+        internal readonly Func<bool> predicate;
+
+        public WaitWhile(IntPtr pointer) : base(pointer) { }
+        public WaitWhile(Func<bool> predicate) : base() { this.predicate = predicate; }
     }
 
     public class GameObject : Object
@@ -400,22 +440,33 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.</summary>
         static void Step(Coroutine r)
         {
             if (r.done) return;
-            if (r.routine.Current is IEnumerator inner && !(inner is Coroutine))
+            switch (r.routine.Current)
             {
-                if (inner.MoveNext()) return;
+                case WaitForSeconds when Now < r.resumeAt: return;
+                case WaitUntil u when !u.predicate(): return;
+                case WaitWhile w when w.predicate(): return;
+                case Coroutine c when !c.done: return;
+                case IEnumerator inner when inner.MoveNext(): return;
             }
+            Advance(r);
+        }
+
+        static void Advance(Coroutine r)
+        {
             if (!r.routine.MoveNext()) r.done = true;
+            else if (r.routine.Current is WaitForSeconds w) r.resumeAt = Now + w.seconds;
         }
 
         internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object source = null)
         {
             if (routine == null) return null;
             var c = new Coroutine { routine = routine, owner = owner, source = source ?? routine };
-            if (!routine.MoveNext()) c.done = true;
-            else Routines.Add(c);
+            Advance(c);
+            if (!c.done) Routines.Add(c);
             return c;
         }
 

@@ -236,6 +236,35 @@ namespace UnityEngine
         public AnimationEvent() : base() { }
     }
 
+    /// <summary>The immediate mode GUI: nothing is drawn.</summary>
+    public static class GUI
+    {
+        public static GUISkin skin { get; } = new GUISkin();
+        public static int depth { get; set; }
+        public static void Label(Rect position, string text) { }
+    }
+
+    public sealed class GUISkin : ScriptableObject
+    {
+        public GUISkin(IntPtr pointer) : base(pointer) { }
+        public GUISkin() : base() { }
+
+        public GUIStyle label { get; } = new GUIStyle();
+    }
+
+    public sealed class GUIStyle : Il2CppSystem.Object
+    {
+        public GUIStyle(IntPtr pointer) : base(pointer) { }
+        public GUIStyle() : base() { }
+
+        public int fontSize { get; set; }
+    }
+
+    public static class GUIUtility
+    {
+        public static string systemCopyBuffer { get; set; } = "";
+    }
+
     public sealed class WWWForm : Il2CppSystem.Object
     {
         public WWWForm(IntPtr pointer) : base(pointer) { }
