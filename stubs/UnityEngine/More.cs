@@ -165,6 +165,8 @@ namespace UnityEngine
     {
         public WebCamTexture(IntPtr pointer) : base(pointer) { }
         public WebCamTexture() : base() { }
+
+        public void Stop() { }
     }
 
     public sealed class WebCamDevice : Il2CppSystem.ValueType

@@ -105,6 +105,7 @@ namespace UnityEngine
         public Renderer() : base() { }
 
         public Material material { get; set; }
+        public bool enabled { get; set; } = true;
     }
 
     public sealed class SpriteRenderer : Renderer
