@@ -25,7 +25,8 @@ namespace UnityEngine
 
         public virtual string name { get => objectName; set => objectName = value; }
 
-        public static void Destroy(Object obj) { if (obj is not null) obj.OnDestroyed(); }
+        /// <summary>The object reads as null at once; the engine takes it out of the scene at the end of the frame.</summary>
+        public static void Destroy(Object obj) { if (obj is not null && !obj.destroyed) EngineLoop.Destroy(obj); }
         public static void Destroy(Object obj, float t) => Destroy(obj);
         public static void DestroyImmediate(Object obj) => Destroy(obj);
         public static void DontDestroyOnLoad(Object target) { }
@@ -407,6 +408,30 @@ namespace UnityEngine
             if (r is IEnumerator routine && c is MonoBehaviour mb) Start(mb, routine);
         }
 
+        static readonly List<Object> Dying = new List<Object>();
+
+        internal static void Destroy(Object o)
+        {
+            o.OnDestroyed();
+            Dying.Add(o);
+        }
+
+        /// <summary>End of frame: OnDestroy runs, and what was destroyed leaves its parent, its object and the scene.</summary>
+        static void Bury()
+        {
+            foreach (Object o in Dying.ToArray())
+                if (o is GameObject g) g.transform.parent?.children.Remove(g.transform);
+                else if (o is Component c && c.gameObject is not null) c.gameObject.components.Remove(c);
+            Dying.Clear();
+            foreach (Component c in Live.Where(c => c.destroyed).ToArray())
+            {
+                Live.Remove(c);
+                Started.Remove(c);
+                Call(c, "OnDestroy");
+            }
+            GameObject.All.RemoveAll(g => g.destroyed);
+        }
+
         internal static void Added(Component c)
         {
             Live.Add(c);
@@ -435,6 +460,7 @@ namespace UnityEngine
                     if (p.due <= Now) { Pending.Remove(p); Call(p.owner, p.method); }
                 foreach (Component c in Live.ToArray())
                     if (Runs(c)) Call(c, "LateUpdate");
+                Bury();
                 FrameCount++;
                 Now += DeltaTime;
             }
