@@ -7,10 +7,7 @@ using UnityEngine.Events;
 #if UNITY_ANDROID
 using UnityEngine.Android;
 #endif
-using Last.Effect;
-using Last.ExtraSystem;
 using Last.Message;
-using Last.Serialize;
 using Last.Management;
 using Last.Map;
 using Last.Defaine;
@@ -118,11 +115,11 @@ namespace Last.UI.Common
         /// <summary>
         /// Prefab生成に使用するInstantiateManager
         /// </summary>
-        Last.Management.InstantiateManager instantiateManager = default;
+        Last.Battle.InstantiateManager instantiateManager = default;
         /// <summary>
         /// 汎用的なダイアログ用
         /// </summary>
-        Last.UI.CommonPopup commonPopup;
+        Last.UI.KeyInput.CommonPopup commonPopup;
 
         /// <summary>
         /// 戦闘背景テクスチャの元情報
