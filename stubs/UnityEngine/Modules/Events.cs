@@ -7,19 +7,32 @@ using NativeHost;
 
 namespace UnityEngine.Events
 {
-    public sealed class UnityAction : Il2CppSystem.Object
+    public sealed class UnityAction : Il2CppSystem.MulticastDelegate
     {
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
-        public void Invoke() => Host.GetDelegate(Pointer)?.DynamicInvoke();
-        public static implicit operator UnityAction(Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
+        public unsafe void Invoke()
+        {
+            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(ObjectClass, "Invoke", 0);
+            IL2CPP.il2cpp_runtime_invoke(method, Pointer, null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
-    public sealed class UnityAction<T0> : Il2CppSystem.Object
+    public sealed class UnityAction<T0> : Il2CppSystem.MulticastDelegate
     {
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
-        public void Invoke(T0 arg0) => Host.GetDelegate(Pointer)?.DynamicInvoke(arg0);
+        public unsafe void Invoke(T0 arg0)
+        {
+            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(ObjectClass, "Invoke", 1);
+            IntPtr value = DelegateSupport.ToHost(arg0);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = typeof(T0).IsValueType ? value + Host.HeaderSize : value;
+            IL2CPP.il2cpp_runtime_invoke(method, Pointer, (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public static implicit operator UnityAction<T0>(Action<T0> d) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(d);
     }
 
