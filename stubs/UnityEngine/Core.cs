@@ -214,6 +214,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             bool was = activeInHierarchy;
+            if (was && !value) EngineLoop.Deactivating(this);
             isActive = value;
             if (!was && activeInHierarchy) EngineLoop.Activated(this);
         }
@@ -389,6 +390,7 @@ namespace UnityEngine
     {
         static readonly List<Component> Live = new List<Component>();
         static readonly HashSet<Component> Started = new HashSet<Component>();
+        static readonly HashSet<Component> Awoken = new HashSet<Component>();
         static readonly List<Coroutine> Routines = new List<Coroutine>();
         static readonly List<(MonoBehaviour owner, string method, float due)> Pending = new List<(MonoBehaviour, string, float)>();
 
@@ -412,6 +414,8 @@ namespace UnityEngine
 
         internal static void Destroy(Object o)
         {
+            if (o is GameObject g && g.activeInHierarchy) Deactivating(g);
+            if (o is Component c && c.gameObject is { activeInHierarchy: true } && Awoken.Contains(c) && (c is not Behaviour b || b.enabled)) Call(c, "OnDisable");
             o.OnDestroyed();
             Dying.Add(o);
         }
@@ -427,7 +431,7 @@ namespace UnityEngine
             {
                 Live.Remove(c);
                 Started.Remove(c);
-                Call(c, "OnDestroy");
+                if (Awoken.Remove(c)) Call(c, "OnDestroy");
             }
             GameObject.All.RemoveAll(g => g.destroyed);
         }
@@ -435,12 +439,25 @@ namespace UnityEngine
         internal static void Added(Component c)
         {
             Live.Add(c);
-            if (c.gameObject.activeInHierarchy) { Call(c, "Awake"); Call(c, "OnEnable"); }
+            if (c.gameObject.activeInHierarchy) Wake(c);
+        }
+
+        /// <summary>Awake the first time a component's object is active, then OnEnable each time.</summary>
+        static void Wake(Component c)
+        {
+            if (Awoken.Add(c)) Call(c, "Awake");
+            if (c is not Behaviour b || b.enabled) Call(c, "OnEnable");
         }
 
         internal static void Activated(GameObject g)
         {
-            foreach (Component c in g.GetComponentsInChildren<Component>()) Call(c, "OnEnable");
+            foreach (Component c in g.GetComponentsInChildren<Component>()) Wake(c);
+        }
+
+        internal static void Deactivating(GameObject g)
+        {
+            foreach (Component c in g.GetComponentsInChildren<Component>())
+                if (Awoken.Contains(c) && (c is not Behaviour b || b.enabled)) Call(c, "OnDisable");
         }
 
         static bool Runs(Component c) => !c.destroyed && c.gameObject is not null && c.gameObject.activeInHierarchy && (c is not Behaviour b || b.enabled);
