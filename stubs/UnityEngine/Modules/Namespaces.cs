@@ -30,6 +30,7 @@ namespace UnityEngine.Networking
     public class UnityWebRequest : Il2CppSystem.Object
     {
         public UnityWebRequest(IntPtr pointer) : base(pointer) { }
+        public UnityWebRequest() : base() { }
     }
 }
 
@@ -56,6 +57,7 @@ namespace UnityEngine.Audio
     public class AudioMixer : Object
     {
         public AudioMixer(IntPtr pointer) : base(pointer) { }
+        public AudioMixer() : base() { }
     }
 }
 
@@ -164,6 +166,7 @@ namespace UnityEngine.UIElements
     public class VisualElement : Il2CppSystem.Object
     {
         public VisualElement(IntPtr pointer) : base(pointer) { }
+        public VisualElement() : base() { }
     }
 }
 
