@@ -49,7 +49,7 @@ namespace UnityEngine
             return Copy(original);
         }
 
-        /// <summary>A new host object with the same host fields and managed fields; lists and dictionaries are copied.</summary>
+        /// <summary>A new host object with the same host fields and managed fields; arrays, lists and dictionaries are copied.</summary>
         internal static T Copy<T>(T original) where T : Object
         {
             System.Type type = original.GetType();
@@ -65,7 +65,9 @@ namespace UnityEngine
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     object v = f.GetValue(original);
-                    if (v is IList or IDictionary) v = Activator.CreateInstance(v.GetType(), v);
+                    if (v is Array a) v = a.Clone();
+                    else if (v?.GetType() is { IsGenericType: true } g && (g.GetGenericTypeDefinition() == typeof(List<>) || g.GetGenericTypeDefinition() == typeof(Dictionary<,>)))
+                        v = Activator.CreateInstance(g, v);
                     f.SetValue(copy, v);
                 }
             return copy;
