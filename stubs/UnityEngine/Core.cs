@@ -254,6 +254,7 @@ namespace UnityEngine
         {
             var map = new Dictionary<Object, Object>();
             GameObject copy = CopyTree(null, false, map);
+            copy.name = name + "(Clone)";
             var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
             foreach (Object o in map.Values)
             {
