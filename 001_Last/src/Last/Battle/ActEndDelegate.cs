@@ -315,6 +315,14 @@ public partial class BattleActExection : Il2CppSystem.Object
 
 	public sealed partial class ActEndUpdateUIDelegate : Il2CppSystem.MulticastDelegate
 	{
+		static ActEndUpdateUIDelegate()
+		{
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActExection.ActEndUpdateUIDelegate>.NativeClassPtr, "BeginInvoke", 2);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActExection.ActEndUpdateUIDelegate>.NativeClassPtr, "EndInvoke", 1);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActExection.ActEndUpdateUIDelegate>.NativeClassPtr, "Invoke", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActExection.ActEndUpdateUIDelegate>.NativeClassPtr, ".ctor", 2);
+		}
+
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;

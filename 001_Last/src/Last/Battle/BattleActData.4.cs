@@ -192,15 +192,5 @@ public partial class BattleActData : Il2CppSystem.Object
 		// methods in all. A native method added or removed inside that range would shift the
 		// tokens, so each number must be checked against the native metadata.
 		NativeMethodInfoPtr_SetImpersonationBaseActData_Public_Void_BattleActData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Last.Battle.BattleActData>.NativeClassPtr, 100696674);
-		NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__9");
-		NativeFieldInfoPtr___9__118_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__9__118_0");
-		NativeFieldInfoPtr___9__141_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__9__141_0");
-		NativeFieldInfoPtr___9__144_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__9__144_0");
-		NativeFieldInfoPtr___9__144_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__9__144_1");
-		NativeMethodInfoPtr__GetTargetType_b__144_0_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "_GetTargetType_b__144_0", 0);
-		NativeMethodInfoPtr__GetTargetType_b__144_1_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "_GetTargetType_b__144_1", 0);
-		NativeMethodInfoPtr__IsTargetUnits_b__141_0_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "_IsTargetUnits_b__141_0", 0);
-		NativeMethodInfoPtr___ctor_b__118_0_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, "__ctor_b__118_0", 0);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleActData>.NativeClassPtr, ".ctor", 0);
 	}
 }

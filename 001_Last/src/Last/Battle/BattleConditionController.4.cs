@@ -4,6 +4,10 @@ public partial class BattleConditionController : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_battleConditionFunction;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__Add_b__0_Internal_Boolean_BattleConditionFunction_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Wrapper for the native closure object the controller builds when adding a condition
         /// function; it carries the captured battleConditionFunction that _Add_b__0 tests

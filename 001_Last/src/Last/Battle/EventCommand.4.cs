@@ -296,6 +296,13 @@ namespace Last.Battle
 
 		public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
 		{
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr_characterId;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr_ownedCharacterData;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__InBattlePlayer_b__0_Internal_Boolean_OwnedCharacterData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__InBattlePlayer_b__3_Internal_Void_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			/// <summary>
 			/// Value field read and written straight at its native offset; an int needs no write
 			/// barrier, unlike the reference fields below.

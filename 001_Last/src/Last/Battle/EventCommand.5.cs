@@ -401,6 +401,13 @@ public partial class EventCommand : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Last.Battle.EventCommand/<>c__DisplayClass52_0")]
     public sealed partial class __c__DisplayClass52_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass52_0()
+        {
+            NativeFieldInfoPtr_characterId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass52_0>.NativeClassPtr, "characterId");
+            NativeMethodInfoPtr__GetPlayerData_b__0_Internal_Boolean_BattlePlayerData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass52_0>.NativeClassPtr, "_GetPlayerData_b__0", 1);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass52_0>.NativeClassPtr, ".ctor", 0);
+        }
+
         private static readonly nint NativeFieldInfoPtr_characterId;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

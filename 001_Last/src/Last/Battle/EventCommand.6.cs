@@ -407,6 +407,13 @@ public partial class EventCommand : Il2CppSystem.Object
 	[ObfuscatedName("Last.Battle.EventCommand/<>c__DisplayClass91_0")]
 	public sealed partial class __c__DisplayClass91_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass91_0()
+		{
+			NativeFieldInfoPtr_uniqueId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass91_0>.NativeClassPtr, "uniqueId");
+			NativeMethodInfoPtr__GetEnemyDataByUnique_b__1_Internal_Boolean_BattleEnemyData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass91_0>.NativeClassPtr, "_GetEnemyDataByUnique_b__1", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventCommand.__c__DisplayClass91_0>.NativeClassPtr, ".ctor", 0);
+		}
+
 		private static readonly nint NativeFieldInfoPtr_uniqueId;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -14,6 +14,20 @@ public partial class BattleActData : Il2CppSystem.Object
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Last.Battle.BattleActData/<>c")]
 	public sealed class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__118_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__9__118_0");
+			NativeFieldInfoPtr___9__141_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__9__141_0");
+			NativeFieldInfoPtr___9__144_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__9__144_0");
+			NativeFieldInfoPtr___9__144_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__9__144_1");
+			NativeMethodInfoPtr__GetTargetType_b__144_0_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "_GetTargetType_b__144_0", 1);
+			NativeMethodInfoPtr__GetTargetType_b__144_1_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "_GetTargetType_b__144_1", 1);
+			NativeMethodInfoPtr__IsTargetUnits_b__141_0_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "_IsTargetUnits_b__141_0", 1);
+			NativeMethodInfoPtr___ctor_b__118_0_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, "__ctor_b__118_0", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleActData.__c>.NativeClassPtr, ".ctor", 0);
+		}
+
 		/// <summary>
 		/// Holds the native field handle; the static readonly value must be set before any member
 		/// of this type touches native memory.

@@ -17,6 +17,80 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<La
 	[ObfuscatedName("Last.Management.AchievementManager/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__11_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__11_0");
+			NativeFieldInfoPtr___9__11_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__11_1");
+			NativeFieldInfoPtr___9__11_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__11_2");
+			NativeFieldInfoPtr___9__12_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__12_0");
+			NativeFieldInfoPtr___9__12_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__12_1");
+			NativeFieldInfoPtr___9__12_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__12_2");
+			NativeFieldInfoPtr___9__13_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__13_0");
+			NativeFieldInfoPtr___9__13_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__13_2");
+			NativeFieldInfoPtr___9__13_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__13_3");
+			NativeFieldInfoPtr___9__13_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__13_4");
+			NativeFieldInfoPtr___9__14_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__14_0");
+			NativeFieldInfoPtr___9__15_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__15_0");
+			NativeFieldInfoPtr___9__16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__16_0");
+			NativeFieldInfoPtr___9__16_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__16_1");
+			NativeFieldInfoPtr___9__17_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__17_0");
+			NativeFieldInfoPtr___9__18_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__18_0");
+			NativeFieldInfoPtr___9__19_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__19_0");
+			NativeFieldInfoPtr___9__20_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__20_0");
+			NativeFieldInfoPtr___9__21_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__21_0");
+			NativeFieldInfoPtr___9__22_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__22_0");
+			NativeFieldInfoPtr___9__23_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__23_0");
+			NativeFieldInfoPtr___9__24_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__24_0");
+			NativeFieldInfoPtr___9__25_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__25_0");
+			NativeFieldInfoPtr___9__26_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__26_0");
+			NativeFieldInfoPtr___9__27_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__27_0");
+			NativeFieldInfoPtr___9__28_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__28_0");
+			NativeFieldInfoPtr___9__29_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__29_0");
+			NativeFieldInfoPtr___9__30_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__30_0");
+			NativeFieldInfoPtr___9__30_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__30_1");
+			NativeFieldInfoPtr___9__31_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__31_0");
+			NativeFieldInfoPtr___9__31_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__31_1");
+			NativeFieldInfoPtr___9__31_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__31_2");
+			NativeFieldInfoPtr___9__31_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__31_3");
+			NativeFieldInfoPtr___9__4_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "__9__4_1");
+			NativeMethodInfoPtr__ApplyAchievements_b__13_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_ApplyAchievements_b__13_0", 1);
+			NativeMethodInfoPtr__ApplyAchievements_b__13_2_Internal_Int32_KeyValuePair_2_String_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_ApplyAchievements_b__13_2", 1);
+			NativeMethodInfoPtr__ApplyAchievements_b__13_3_Internal_Boolean_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_ApplyAchievements_b__13_3", 1);
+			NativeMethodInfoPtr__ApplyAchievements_b__13_4_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_ApplyAchievements_b__13_4", 1);
+			NativeMethodInfoPtr__CloudEmptyStatus_b__11_0_Internal_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_CloudEmptyStatus_b__11_0", 1);
+			NativeMethodInfoPtr__CloudEmptyStatus_b__11_1_Internal_AchievmentSaveData_IGrouping_2_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_CloudEmptyStatus_b__11_1", 1);
+			NativeMethodInfoPtr__CloudEmptyStatus_b__11_2_Internal_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_CloudEmptyStatus_b__11_2", 1);
+			NativeMethodInfoPtr__GetStatus_b__12_0_Internal_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_GetStatus_b__12_0", 1);
+			NativeMethodInfoPtr__GetStatus_b__12_1_Internal_AchievmentSaveData_IGrouping_2_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_GetStatus_b__12_1", 1);
+			NativeMethodInfoPtr__GetStatus_b__12_2_Internal_String_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_GetStatus_b__12_2", 1);
+			NativeMethodInfoPtr__Initialize_b__4_1_Internal_Achievement_KeyValuePair_2_Int32_Achievement_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_Initialize_b__4_1", 1);
+			NativeMethodInfoPtr__UpdateAllComplete_b__31_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateAllComplete_b__31_0", 1);
+			NativeMethodInfoPtr__UpdateAllComplete_b__31_1_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateAllComplete_b__31_1", 1);
+			NativeMethodInfoPtr__UpdateAllComplete_b__31_2_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateAllComplete_b__31_2", 1);
+			NativeMethodInfoPtr__UpdateAllComplete_b__31_3_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateAllComplete_b__31_3", 1);
+			NativeMethodInfoPtr__UpdateAllWord_b__21_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateAllWord_b__21_0", 1);
+			NativeMethodInfoPtr__UpdateBaseBook_b__20_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateBaseBook_b__20_0", 1);
+			NativeMethodInfoPtr__UpdateChest_b__17_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateChest_b__17_0", 1);
+			NativeMethodInfoPtr__UpdateChracterStatus_b__15_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateChracterStatus_b__15_0", 1);
+			NativeMethodInfoPtr__UpdateHiddenItems_b__18_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateHiddenItems_b__18_0", 1);
+			NativeMethodInfoPtr__UpdateHiddenSummonAbilities_b__23_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateHiddenSummonAbilities_b__23_0", 1);
+			NativeMethodInfoPtr__UpdateJobLevel_b__24_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateJobLevel_b__24_0", 1);
+			NativeMethodInfoPtr__UpdateJobMaster_b__28_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateJobMaster_b__28_0", 1);
+			NativeMethodInfoPtr__UpdateLearnedBlueMagic_b__30_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateLearnedBlueMagic_b__30_0", 1);
+			NativeMethodInfoPtr__UpdateLearnedBlueMagic_b__30_1_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateLearnedBlueMagic_b__30_1", 1);
+			NativeMethodInfoPtr__UpdateMemberEquipSkillMaster_b__25_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateMemberEquipSkillMaster_b__25_0", 1);
+			NativeMethodInfoPtr__UpdateMemberMagicSkillMaster_b__26_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateMemberMagicSkillMaster_b__26_0", 1);
+			NativeMethodInfoPtr__UpdatePictureBook_b__16_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdatePictureBook_b__16_0", 1);
+			NativeMethodInfoPtr__UpdatePictureBook_b__16_1_Internal_Boolean_PictureBookData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdatePictureBook_b__16_1", 1);
+			NativeMethodInfoPtr__UpdateScenarioStatus_b__14_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateScenarioStatus_b__14_0", 1);
+			NativeMethodInfoPtr__UpdateSpecificItems_b__19_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateSpecificItems_b__19_0", 1);
+			NativeMethodInfoPtr__UpdateSpecificScenarioStatus_b__29_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateSpecificScenarioStatus_b__29_0", 1);
+			NativeMethodInfoPtr__UpdateSummonAbilitiesExcludeHidden_b__22_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateSummonAbilitiesExcludeHidden_b__22_0", 1);
+			NativeMethodInfoPtr__UpdateTotalGil_b__27_0_Internal_Boolean_AchievmentSaveData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, "_UpdateTotalGil_b__27_0", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c>.NativeClassPtr, ".ctor", 0);
+		}
+
 		/// <summary>
 		/// Static field handle for the class's single cached instance. The fields after it hold the
 		/// cached delegates for each lambda, and each is reached through its own handle.
@@ -319,76 +393,6 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<La
 		NativeMethodInfoPtr_CreateSaveData_Private_AchievmentSaveData_Achievement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Last.Management.AchievementManager>.NativeClassPtr, 100680257);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Last.Management.AchievementManager>.NativeClassPtr, 100680258);
 		NativeMethodInfoPtr__Initialize_b__4_0_Private_Boolean_KeyValuePair_2_Int32_Achievement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Last.Management.AchievementManager>.NativeClassPtr, 100680259);
-		NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9");
-		NativeFieldInfoPtr___9__11_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__11_0");
-		NativeFieldInfoPtr___9__11_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__11_1");
-		NativeFieldInfoPtr___9__11_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__11_2");
-		NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__12_0");
-		NativeFieldInfoPtr___9__12_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__12_1");
-		NativeFieldInfoPtr___9__12_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__12_2");
-		NativeFieldInfoPtr___9__13_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__13_0");
-		NativeFieldInfoPtr___9__13_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__13_2");
-		NativeFieldInfoPtr___9__13_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__13_3");
-		NativeFieldInfoPtr___9__13_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__13_4");
-		NativeFieldInfoPtr___9__14_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__14_0");
-		NativeFieldInfoPtr___9__15_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__15_0");
-		NativeFieldInfoPtr___9__16_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__16_0");
-		NativeFieldInfoPtr___9__16_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__16_1");
-		NativeFieldInfoPtr___9__17_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__17_0");
-		NativeFieldInfoPtr___9__18_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__18_0");
-		NativeFieldInfoPtr___9__19_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__19_0");
-		NativeFieldInfoPtr___9__20_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__20_0");
-		NativeFieldInfoPtr___9__21_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__21_0");
-		NativeFieldInfoPtr___9__22_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__22_0");
-		NativeFieldInfoPtr___9__23_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__23_0");
-		NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__24_0");
-		NativeFieldInfoPtr___9__25_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__25_0");
-		NativeFieldInfoPtr___9__26_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__26_0");
-		NativeFieldInfoPtr___9__27_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__27_0");
-		NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__28_0");
-		NativeFieldInfoPtr___9__29_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__29_0");
-		NativeFieldInfoPtr___9__30_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__30_0");
-		NativeFieldInfoPtr___9__30_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__30_1");
-		NativeFieldInfoPtr___9__31_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__31_0");
-		NativeFieldInfoPtr___9__31_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__31_1");
-		NativeFieldInfoPtr___9__31_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__31_2");
-		NativeFieldInfoPtr___9__31_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__31_3");
-		NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "__9__4_1");
-		NativeFieldInfoPtr_targetLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "targetLevel");
-		NativeMethodInfoPtr__ApplyAchievements_b__13_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_ApplyAchievements_b__13_0", 0);
-		NativeMethodInfoPtr__ApplyAchievements_b__13_2_Internal_Int32_KeyValuePair_2_String_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_ApplyAchievements_b__13_2", 0);
-		NativeMethodInfoPtr__ApplyAchievements_b__13_3_Internal_Boolean_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_ApplyAchievements_b__13_3", 0);
-		NativeMethodInfoPtr__ApplyAchievements_b__13_4_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_ApplyAchievements_b__13_4", 0);
-		NativeMethodInfoPtr__CloudEmptyStatus_b__11_0_Internal_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_CloudEmptyStatus_b__11_0", 0);
-		NativeMethodInfoPtr__CloudEmptyStatus_b__11_1_Internal_AchievmentSaveData_IGrouping_2_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_CloudEmptyStatus_b__11_1", 0);
-		NativeMethodInfoPtr__CloudEmptyStatus_b__11_2_Internal_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_CloudEmptyStatus_b__11_2", 0);
-		NativeMethodInfoPtr__GetStatus_b__12_0_Internal_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_GetStatus_b__12_0", 0);
-		NativeMethodInfoPtr__GetStatus_b__12_1_Internal_AchievmentSaveData_IGrouping_2_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_GetStatus_b__12_1", 0);
-		NativeMethodInfoPtr__GetStatus_b__12_2_Internal_String_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_GetStatus_b__12_2", 0);
-		NativeMethodInfoPtr__Initialize_b__4_1_Internal_Achievement_KeyValuePair_2_Int32_Achievement_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_Initialize_b__4_1", 0);
-		NativeMethodInfoPtr__UpdateAllComplete_b__31_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateAllComplete_b__31_0", 0);
-		NativeMethodInfoPtr__UpdateAllComplete_b__31_1_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateAllComplete_b__31_1", 0);
-		NativeMethodInfoPtr__UpdateAllComplete_b__31_2_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateAllComplete_b__31_2", 0);
-		NativeMethodInfoPtr__UpdateAllComplete_b__31_3_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateAllComplete_b__31_3", 0);
-		NativeMethodInfoPtr__UpdateAllWord_b__21_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateAllWord_b__21_0", 0);
-		NativeMethodInfoPtr__UpdateBaseBook_b__20_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateBaseBook_b__20_0", 0);
-		NativeMethodInfoPtr__UpdateChest_b__17_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateChest_b__17_0", 0);
-		NativeMethodInfoPtr__UpdateChracterStatus_b__15_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateChracterStatus_b__15_0", 0);
-		NativeMethodInfoPtr__UpdateHiddenItems_b__18_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateHiddenItems_b__18_0", 0);
-		NativeMethodInfoPtr__UpdateHiddenSummonAbilities_b__23_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateHiddenSummonAbilities_b__23_0", 0);
-		NativeMethodInfoPtr__UpdateJobLevel_b__24_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateJobLevel_b__24_0", 0);
-		NativeMethodInfoPtr__UpdateJobMaster_b__28_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateJobMaster_b__28_0", 0);
-		NativeMethodInfoPtr__UpdateLearnedBlueMagic_b__30_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateLearnedBlueMagic_b__30_0", 0);
-		NativeMethodInfoPtr__UpdateLearnedBlueMagic_b__30_1_Internal_Boolean_KeyValuePair_2_Int32_Ability_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateLearnedBlueMagic_b__30_1", 0);
-		NativeMethodInfoPtr__UpdateMemberEquipSkillMaster_b__25_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateMemberEquipSkillMaster_b__25_0", 0);
-		NativeMethodInfoPtr__UpdateMemberMagicSkillMaster_b__26_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateMemberMagicSkillMaster_b__26_0", 0);
-		NativeMethodInfoPtr__UpdatePictureBook_b__16_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdatePictureBook_b__16_0", 0);
-		NativeMethodInfoPtr__UpdatePictureBook_b__16_1_Internal_Boolean_PictureBookData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdatePictureBook_b__16_1", 0);
-		NativeMethodInfoPtr__UpdateScenarioStatus_b__14_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateScenarioStatus_b__14_0", 0);
-		NativeMethodInfoPtr__UpdateSpecificItems_b__19_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateSpecificItems_b__19_0", 0);
-		NativeMethodInfoPtr__UpdateSpecificScenarioStatus_b__29_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateSpecificScenarioStatus_b__29_0", 0);
-		NativeMethodInfoPtr__UpdateSummonAbilitiesExcludeHidden_b__22_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateSummonAbilitiesExcludeHidden_b__22_0", 0);
-		NativeMethodInfoPtr__UpdateTotalGil_b__27_0_Internal_Boolean_AchievmentSaveData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr, "_UpdateTotalGil_b__27_0", 0);
 	}
 
 	/// <summary>

@@ -56,6 +56,13 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<Ac
 
 	public sealed partial class __c__DisplayClass15_1 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_targetLevel;
+
+		static __c__DisplayClass15_1()
+		{
+			NativeFieldInfoPtr_targetLevel = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AchievementManager.__c__DisplayClass15_1>.NativeClassPtr, "targetLevel");
+		}
+
 		public int targetLevel
 		{
 			get

@@ -10,6 +10,13 @@ namespace Last.Management;
 public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioManager>{
 	public sealed partial class __c__DisplayClass52_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_position;
+
+		static __c__DisplayClass52_0()
+		{
+			NativeFieldInfoPtr_position = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.__c__DisplayClass52_0>.NativeClassPtr, "position");
+		}
+
 		/// <summary>
 		/// This is the captured playback position, read and written in place in the native object.
 		/// </summary>
@@ -436,6 +443,13 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 	[ObfuscatedName("Last.Management.AudioManager/<>c__DisplayClass64_0")]
 	public sealed partial class __c__DisplayClass64_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass64_0()
+		{
+			NativeFieldInfoPtr_fadeTime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.__c__DisplayClass64_0>.NativeClassPtr, "fadeTime");
+			NativeMethodInfoPtr__Resume_b__0_Internal_Boolean_IPlayInstance_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.__c__DisplayClass64_0>.NativeClassPtr, "_Resume_b__0", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.__c__DisplayClass64_0>.NativeClassPtr, ".ctor", 0);
+		}
+
 		/// <summary>
 		/// These handles are static and belong to this class only. They are never shared with the
 		/// other holders.

@@ -20,6 +20,97 @@ namespace Last.Management;
 
 public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioManager>
 {
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_CategoryTable;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_DefaultMasterVolume;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_DefaultVolume;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_TitleBgmId;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_bgmChannel;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_envSeChannel;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_isInitialized;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_muteSeId;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_reverbController;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_savedBgmPitch;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_seChannel;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_seadCategory;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_staticChannels;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_suspendedInstances;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_totalCategoryTable;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AssetIsReady_Public_Boolean_AudioType_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_CreatePlayInstance_Public_PlayInstance_IAssetInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetElapsedTime_Public_Single_BgmChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetElapsedTime_Public_Single_StaticChannelController_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayLength_Public_Single_BgmChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayLength_Public_Single_StaticChannelController_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayingAssetId_Private_Int32_StaticChannelController_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayingBgmId_Private_Int32_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayingBgmId_Public_Int32_BgmChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPlayingEnvSeId_Public_Int32_EnvSeChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSeadCategory_Private_String_SeadCategory_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPaused_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPaused_Private_Boolean_StaticChannelController_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPaused_Public_Boolean_BgmChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPaused_Public_Boolean_EnvSeChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPaused_Public_Boolean_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPlaying_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPlaying_Private_Boolean_StaticChannelController_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPlaying_Public_Boolean_BgmChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPlaying_Public_Boolean_EnvSeChannel_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_IsPlaying_Public_Boolean_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_LoadTitleBgm_Public_Static_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Panning_Public_Void_Int32_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Pitch_Private_Void_StaticChannelController_Int32_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Pitch_Public_Void_BgmChannel_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Pitch_Public_Void_EnvSeChannel_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Pitch_Public_Void_Int32_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayBgm_Public_Int32_Int32_BgmChannel_Single_Single_Single_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayEnvSe_Public_Int32_Int32_EnvSeChannel_Single_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayOnStaticChannel_Private_Int32_AudioType_Int32_Int32_Single_Single_Single_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_PlaySe_Public_Int32_Int32_Single_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayTitleBgm_Public_Static_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Play_Private_PlayInstance_AudioType_Int32_Single_Single_Single_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RemoveBgmAssetInstance_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestLoadAsset_Private_IAssetLoadTask_String_String_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestLoadAssets_Private_IAssetLoadTask_Dictionary_2_String_List_1_String_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestLoadBGMAsset_Public_IAssetLoadTask_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestLoadResidentAsset_Public_IAssetLoadTask_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestLoadSeAsset_Public_IAssetLoadTask_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_ResumeAllSE_Public_Void_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_ResumeAll_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_ResumeDriver_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Resume_Public_Void_BgmChannel_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Resume_Public_Void_EnvSeChannel_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Resume_Public_Void_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Resume_Public_Void_StaticChannelController_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetMuteSe_Public_Void_Il2CppStructArray_1_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetOnFinishedCallback_Public_Void_Int32_Action_1_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetReverbEffect_Public_Int32_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetUpDefaultVolume_Public_Static_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVolumeSe_Public_Void_Int32_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVolume_Public_Boolean_SeadCategory_Single_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_StopAllSuspendedSe_Public_Void_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_StopSeByMasterId_Public_Void_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Stop_Private_Void_StaticChannelController_Int32_Single_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Stop_Public_Void_BgmChannel_Single_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Stop_Public_Void_EnvSeChannel_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Stop_Public_Void_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SuspendAllSE_Public_Void_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SuspendAll_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_SuspendDriver_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Suspend_Public_Void_BgmChannel_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Suspend_Public_Void_EnvSeChannel_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Suspend_Public_Void_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Suspend_Public_Void_StaticChannelController_Int32_Single_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_TitleBgmIsReady_Public_Static_Boolean_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateAssetInstances_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdatePlayInstances_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__IsPaused_b__35_0_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__IsPaused_b__38_0_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__IsPlaying_b__40_0_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__IsPlaying_b__41_0_Private_Boolean_IPlayInstance_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AudioManager()
 	{
 		Il2CppClassPointerStore<AudioManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Last.Management", "AudioManager");
@@ -128,7 +219,6 @@ public partial class AudioManager : Il2CppSystem.SingletonMonoBehaviour<AudioMan
 		NativeMethodInfoPtr__IsPaused_b__38_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680357);
 		NativeMethodInfoPtr__IsPlaying_b__40_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680358);
 		NativeMethodInfoPtr__IsPlaying_b__41_0_Private_Boolean_IPlayInstance_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680359);
-		NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioManager>.NativeClassPtr, "position");
 	}
 
 	/// <summary>

@@ -107,11 +107,6 @@ namespace Last.Management
 			NativeMethodInfoPtr_AddMpCountOfLevel_Private_OwnedCharacterData_OwnedCharacterData_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, 100680071);
 			// The parameterless constructor is resolved last, on token 100680072.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, 100680072);
-			NativeFieldInfoPtr_slot1Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, "slot1Id");
-			NativeFieldInfoPtr_slot2Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, "slot2Id");
-			NativeMethodInfoPtr__SetMagicStone_b__0_Internal_Boolean_OwnedCharacterData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, "_SetMagicStone_b__0", 1);
-			NativeMethodInfoPtr__SetStrongestEquip_b__7_Internal_Boolean_OwnedItemData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, "_SetStrongestEquip_b__7", 0);
-			NativeMethodInfoPtr__SetStrongestEquip_b__8_Internal_Boolean_OwnedItemData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<OwnedCharacterClient>.NativeClassPtr, "_SetStrongestEquip_b__8", 0);
 		}
 
 		/// <summary>

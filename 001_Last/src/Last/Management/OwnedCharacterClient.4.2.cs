@@ -9,6 +9,15 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
     [ObfuscatedName("Last.Management.OwnedCharacterClient/<>c__DisplayClass32_1")]
     public sealed partial class __c__DisplayClass32_1 : Il2CppSystem.Object
     {
+        static __c__DisplayClass32_1()
+        {
+            NativeFieldInfoPtr_slot1Id = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass32_1>.NativeClassPtr, "slot1Id");
+            NativeFieldInfoPtr_slot2Id = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass32_1>.NativeClassPtr, "slot2Id");
+            NativeMethodInfoPtr__SetStrongestEquip_b__7_Internal_Boolean_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass32_1>.NativeClassPtr, "_SetStrongestEquip_b__7", 1);
+            NativeMethodInfoPtr__SetStrongestEquip_b__8_Internal_Boolean_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass32_1>.NativeClassPtr, "_SetStrongestEquip_b__8", 1);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass32_1>.NativeClassPtr, ".ctor", 0);
+        }
+
         /// <summary>
         /// Field handles are resolved once per type, and every access to slot1Id and slot2Id reads
         /// through them.

@@ -17,6 +17,13 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ability;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityId;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_characterId;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SetSlotAbility_b__0_Internal_Boolean_OwnedCharacterData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SetSlotAbility_b__1_Internal_Boolean_KeyValuePair_2_Int32_Ability_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SetSlotAbility_b__3_Internal_Boolean_OwnedAbilitySlotData_0;
+
 
 		public unsafe int characterId
 		{

@@ -8,6 +8,12 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_commandId;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_id;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__AddCommand_b__0_Internal_Boolean_OwnedCharacterData_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__AddCommand_b__1_Internal_Boolean_Command_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__AddCommand_b__2_Internal_Boolean_KeyValuePair_2_Int32_Command_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
         public unsafe bool _AddCommand_b__0(Last.Data.User.OwnedCharacterData v)

@@ -7,6 +7,9 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass56_0 : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_characterId;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ChangeChracterStatusId_b__0_Internal_Boolean_OwnedCharacterData_0;
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(1561)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass56_0()
@@ -320,6 +323,13 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Last.Management.OwnedCharacterClient/<>c__DisplayClass60_0")]
     public sealed partial class __c__DisplayClass60_0 : global::Il2CppSystem.Object
     {
+        static __c__DisplayClass60_0()
+        {
+            NativeFieldInfoPtr_characterId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass60_0>.NativeClassPtr, "characterId");
+            NativeMethodInfoPtr__SetMagicStone_b__0_Internal_Boolean_OwnedCharacterData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass60_0>.NativeClassPtr, "_SetMagicStone_b__0", 1);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedCharacterClient.__c__DisplayClass60_0>.NativeClassPtr, ".ctor", 0);
+        }
+
         private static readonly nint NativeFieldInfoPtr_characterId;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -374,6 +374,13 @@ public partial class OwnedItemClient : Il2CppSystem.Object
     [ObfuscatedName("Last.Management.OwnedItemClient/<>c__DisplayClass30_1")]
     public sealed partial class __c__DisplayClass30_1 : Il2CppSystem.Object
     {
+        static __c__DisplayClass30_1()
+        {
+            NativeFieldInfoPtr_data = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedItemClient.__c__DisplayClass30_1>.NativeClassPtr, "data");
+            NativeMethodInfoPtr__Sort_b__1_Internal_Boolean_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedItemClient.__c__DisplayClass30_1>.NativeClassPtr, "_Sort_b__1", 1);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OwnedItemClient.__c__DisplayClass30_1>.NativeClassPtr, ".ctor", 0);
+        }
+
         private static readonly nint NativeFieldInfoPtr_data;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

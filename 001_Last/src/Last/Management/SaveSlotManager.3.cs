@@ -12,6 +12,19 @@ public partial class SaveSlotManager : Il2CppSystem.Object
 {
     public sealed partial class _CreateSlotList_d__23 : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+
+        static _CreateSlotList_d__23()
+        {
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._CreateSlotList_d__23>.NativeClassPtr, "__1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._CreateSlotList_d__23>.NativeClassPtr, "__2__current");
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._CreateSlotList_d__23>.NativeClassPtr, "__4__this");
+            NativeFieldInfoPtr___8__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._CreateSlotList_d__23>.NativeClassPtr, "__8__1");
+        }
+
         public unsafe int __1__state
         {
             get
@@ -408,6 +421,16 @@ public partial class SaveSlotManager : Il2CppSystem.Object
     [ObfuscatedName("Last.Management.SaveSlotManager/<>c__DisplayClass39_0")]
     public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass39_0()
+        {
+            NativeFieldInfoPtr_callback = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, "callback");
+            NativeFieldInfoPtr_isCompleted = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, "isCompleted");
+            NativeFieldInfoPtr_target = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__LoadAsync_b__0_Internal_Void_SaveSlotData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, "_LoadAsync_b__0", 1);
+            NativeMethodInfoPtr__LoadAsync_b__1_Internal_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, "_LoadAsync_b__1", 0);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager.__c__DisplayClass39_0>.NativeClassPtr, ".ctor", 0);
+        }
+
         private static readonly nint NativeFieldInfoPtr_callback;
 
         private static readonly nint NativeFieldInfoPtr_target;

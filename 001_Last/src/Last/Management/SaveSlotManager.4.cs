@@ -10,6 +10,15 @@ public partial class SaveSlotManager : Object
 {
     public sealed partial class _LoadAsync_d__39 : Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_isExtraLibrary;
+
+        static _LoadAsync_d__39()
+        {
+            NativeFieldInfoPtr___8__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._LoadAsync_d__39>.NativeClassPtr, "__8__1");
+            NativeFieldInfoPtr_isExtraLibrary = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._LoadAsync_d__39>.NativeClassPtr, "isExtraLibrary");
+        }
+
         public unsafe __c__DisplayClass39_0 __8__1
         {
             get

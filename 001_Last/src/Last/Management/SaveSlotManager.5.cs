@@ -10,6 +10,15 @@ namespace Last.Management
 	{
 		public sealed partial class _GotoLoadSaveData_d__50 : Il2CppSystem.ValueType
 		{
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr_saveData;
+
+			static _GotoLoadSaveData_d__50()
+			{
+				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._GotoLoadSaveData_d__50>.NativeClassPtr, "__u__1");
+				NativeFieldInfoPtr_saveData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveSlotManager._GotoLoadSaveData_d__50>.NativeClassPtr, "saveData");
+			}
+
 			public unsafe SaveSlotData saveData
 			{
 				get

@@ -431,11 +431,5 @@ public unsafe partial class SaveSlotManager : Il2CppSystem.Object
         NativeMethodInfoPtr__CreateSlotListUniTask_b__24_0_Private_Void_SaveSlotData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "_CreateSlotListUniTask_b__24_0", 1);
         NativeMethodInfoPtr__CreateSlotListUniTask_b__24_1_Private_Void_SaveSlotData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "_CreateSlotListUniTask_b__24_1", 1);
         NativeMethodInfoPtr__CreateSlotListUniTask_b__24_3_Private_Void_Dictionary_2_Int32_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "_CreateSlotListUniTask_b__24_3", 1);
-        NativeFieldInfoPtr_isCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "isCompleted");
-        NativeFieldInfoPtr_isExtraLibrary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "isExtraLibrary");
-        NativeFieldInfoPtr_saveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "saveData");
-        NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "target");
-        NativeMethodInfoPtr__LoadAsync_b__0_Internal_Void_SaveSlotData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "_LoadAsync_b__0", 1);
-        NativeMethodInfoPtr__LoadAsync_b__1_Internal_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SaveSlotManager>.NativeClassPtr, "_LoadAsync_b__1", 1);
     }
 }

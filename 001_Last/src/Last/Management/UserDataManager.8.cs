@@ -15,6 +15,79 @@ namespace Last.Management
 	{
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetAllMemberData_b__157_0_Internal_Boolean_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetAllMemberData_b__157_1_Internal_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsNextIndex_b__153_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsNextIndex_b__153_3_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsNextIndex_b__153_6_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsNextIndex_b__153_7_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_11_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_5_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_6_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_9_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetEnableCorpsMemberIndexList_b__156_0_Internal_Boolean_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetEnableCorpsMemberIndexList_b__156_1_Internal_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberIndexList_b__155_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberIndexList_b__155_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberNextIndex_b__151_4_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberNextIndex_b__151_7_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberPrevIndex_b__152_0_Internal_Boolean_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberPrevIndex_b__152_10_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberPrevIndex_b__152_1_Internal_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberPrevIndex_b__152_3_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__GetMemberPrevIndex_b__152_6_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__IsExistCharacterInCorps_b__186_0_Internal_Boolean_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__IsExistCharacterInCorps_b__186_1_Internal_Int32_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_0_Internal_String_OwnedCharacterData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_1_Internal_Int32_Job_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_2_Internal_String_Corps_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_3_Internal_String_OwnedItemData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_4_Internal_String_OwnedItemData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_5_Internal_String_OwnedTransportationData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_6_Internal_Boolean_KeyValuePair_2_Int32_Boolean_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_7_Internal_String_OwnedItemData_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ToJSON_b__159_8_Internal_String_Corps_0;
+
+			static __c()
+			{
+				NativeMethodInfoPtr__GetAllMemberData_b__157_0_Internal_Boolean_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetAllMemberData_b__157_0", 1);
+				NativeMethodInfoPtr__GetAllMemberData_b__157_1_Internal_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetAllMemberData_b__157_1", 1);
+				NativeMethodInfoPtr__GetCorpsNextIndex_b__153_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsNextIndex_b__153_1", 5);
+				NativeMethodInfoPtr__GetCorpsNextIndex_b__153_3_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsNextIndex_b__153_3", 5);
+				NativeMethodInfoPtr__GetCorpsNextIndex_b__153_6_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsNextIndex_b__153_6", 5);
+				NativeMethodInfoPtr__GetCorpsNextIndex_b__153_7_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsNextIndex_b__153_7", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_11_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_11", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_1", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_2", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_5_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_5", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_6_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_6", 5);
+				NativeMethodInfoPtr__GetCorpsPrevIndex_b__154_9_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetCorpsPrevIndex_b__154_9", 5);
+				NativeMethodInfoPtr__GetEnableCorpsMemberIndexList_b__156_0_Internal_Boolean_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetEnableCorpsMemberIndexList_b__156_0", 1);
+				NativeMethodInfoPtr__GetEnableCorpsMemberIndexList_b__156_1_Internal_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetEnableCorpsMemberIndexList_b__156_1", 1);
+				NativeMethodInfoPtr__GetMemberIndexList_b__155_1_Internal_Boolean___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberIndexList_b__155_1", 5);
+				NativeMethodInfoPtr__GetMemberIndexList_b__155_2_Internal_Int32___f__AnonymousType0_2_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberIndexList_b__155_2", 5);
+				NativeMethodInfoPtr__GetMemberNextIndex_b__151_4_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberNextIndex_b__151_4", 5);
+				NativeMethodInfoPtr__GetMemberNextIndex_b__151_7_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberNextIndex_b__151_7", 5);
+				NativeMethodInfoPtr__GetMemberPrevIndex_b__152_0_Internal_Boolean_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberPrevIndex_b__152_0", 1);
+				NativeMethodInfoPtr__GetMemberPrevIndex_b__152_10_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberPrevIndex_b__152_10", 5);
+				NativeMethodInfoPtr__GetMemberPrevIndex_b__152_1_Internal_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberPrevIndex_b__152_1", 1);
+				NativeMethodInfoPtr__GetMemberPrevIndex_b__152_3_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberPrevIndex_b__152_3", 5);
+				NativeMethodInfoPtr__GetMemberPrevIndex_b__152_6_Internal_Int32___f__AnonymousType0_2_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_GetMemberPrevIndex_b__152_6", 5);
+				NativeMethodInfoPtr__IsExistCharacterInCorps_b__186_0_Internal_Boolean_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_IsExistCharacterInCorps_b__186_0", 1);
+				NativeMethodInfoPtr__IsExistCharacterInCorps_b__186_1_Internal_Int32_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_IsExistCharacterInCorps_b__186_1", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_0_Internal_String_OwnedCharacterData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_0", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_1_Internal_Int32_Job_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_1", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_2_Internal_String_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_2", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_3_Internal_String_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_3", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_4_Internal_String_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_4", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_5_Internal_String_OwnedTransportationData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_5", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_6_Internal_Boolean_KeyValuePair_2_Int32_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_6", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_7_Internal_String_OwnedItemData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_7", 1);
+				NativeMethodInfoPtr__ToJSON_b__159_8_Internal_String_Corps_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserDataManager.__c>.NativeClassPtr, "_ToJSON_b__159_8", 1);
+			}
+
 			/// <summary>
 			/// Forwards to the native lambda that takes a boxed (int, int) pair and returns an int;
 			/// the managed side adds no logic, so any change in result comes from the game's native

@@ -11,6 +11,15 @@ namespace Last.Management
 	{
 		public sealed partial class _CheckLoadAssetCompleatedUniTask_d__32 : Il2CppSystem.ValueType
 		{
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+
+			static _CheckLoadAssetCompleatedUniTask_d__32()
+			{
+				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MessageManager._CheckLoadAssetCompleatedUniTask_d__32>.NativeClassPtr, "__4__this");
+				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MessageManager._CheckLoadAssetCompleatedUniTask_d__32>.NativeClassPtr, "__u__1");
+			}
+
 			/// <summary>
 			/// Reads and writes the native field at the offset the runtime reports, so the layout
 			/// is never hard-coded here.

@@ -10,6 +10,16 @@ namespace Last.Scene
     {
         public sealed partial class _WaitLoadMonsterAssedt_d__46 : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             [CachedScanResults(RefRangeStart = 30074, RefRangeEnd = 30077, XrefRangeStart = 30074, XrefRangeEnd = 30077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(3)]
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -446,6 +456,19 @@ namespace Last.Scene
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Last.Scene.ExtraLibraryField/<MapCompleted>d__48")]
         public sealed partial class _MapCompleted_d__48 : Il2CppSystem.Object
         {
+            static _MapCompleted_d__48()
+            {
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "__1__state");
+                NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "__2__current");
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "__4__this");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "MoveNext", 0);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "System_Collections_Generic_IEnumerator_System_Object__get_Current", 0);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "System_Collections_IEnumerator_Reset", 0);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "System_Collections_IEnumerator_get_Current", 0);
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, "System_IDisposable_Dispose", 0);
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MapCompleted_d__48>.NativeClassPtr, ".ctor", 1);
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
             private static readonly IntPtr NativeFieldInfoPtr___2__current;

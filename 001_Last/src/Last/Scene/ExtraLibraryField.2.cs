@@ -12,6 +12,71 @@ namespace Last.Scene
 {
 	public partial class ExtraLibraryField : SubSceneBase
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ArgumentsParamAssetGroupId;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ArgumentsParamContent;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_changeSceneArgument;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_defaultMapAssetId;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_effectParent;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_eventProcedure;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_inputDevice;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_isMonsterAssetComplte;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_keyController;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_libraryFiledController;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_mapManager;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_mapRendererParent;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_mapTitle;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_selectTarget;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_stateMachine;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_touchDevice;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ChangeMapMode_Private_Void_IArguments_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ChangeMap_Private_Void_Int32_Int32_Action_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_CheckAssetCompleteTask_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateArgument_Public_Static_Arguments_MonsterData_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateInstance_Public_Virtual_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_DestroyInstance_Public_Virtual_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_GetMapId_Private_Int32_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_GotoDungeon_Private_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_GotoInfo_Private_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_GotoMenu_Private_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitChangeMap_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitDungeon_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitFieldComplete_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitField_Private_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitInfo_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitMenu_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitMonsterLoading_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitSetup_Private_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_InitView_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_IsSelectTarget_Public_Virtual_Final_New_Boolean_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Last_Management_ISceneStateProcess_Last_Management_SubSceneManagerExtraLibrary_State__StateExit_Private_Virtual_Final_New_Void_State_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Last_Management_ISceneStateProcess_Last_Management_SubSceneManagerExtraLibrary_State__StateInit_Private_Virtual_Final_New_Void_State_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Last_Management_ISceneStateProcess_Last_Management_SubSceneManagerExtraLibrary_State__StateUpdate_Private_Virtual_Final_New_Void_State_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_LoadAssetsTask_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_LoadMonsterAsset_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_MapCompleted_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_MapReady_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_MonsterLoading_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_NextMap_Public_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_OnSelectTarget_Private_Void_FieldLibraryObject_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_PreviousMap_Public_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestGotoDungeon_Private_Void_DungeonPointData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestGotoInfo_Private_Void_WorldPointData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestGotoMenu_Public_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestGotoTitle_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_RequestInfo_Public_Virtual_Final_New_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_SetMapReadyTask_Private_Void_TaskMachine_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_StartFadeIn_Private_IEnumerator_Single_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_StartFadeOut_Private_IEnumerator_Single_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_UiClose_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateChangeMap_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateSetup_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateView_Private_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_WaitLoadMonsterAssedt_Private_IEnumerator_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_isMultiWorldRelease_Public_Virtual_Final_New_Boolean_0;
+
 		/// <summary>
 		/// Wraps an existing native object; the pointer is passed to the base wrapper and no native
 		/// constructor is run.
@@ -103,8 +168,6 @@ namespace Last.Scene
 			ExtraLibraryField.NativeMethodInfoPtr_GotoInfo_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669783);
 			ExtraLibraryField.NativeMethodInfoPtr_GotoMenu_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669784);
 			ExtraLibraryField.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, 100669785);
-			NativeFieldInfoPtr__isLoading_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, "_isLoading_5__3");
-			NativeFieldInfoPtr__mapPointList_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExtraLibraryField>.NativeClassPtr, "_mapPointList_5__2");
 		}
 
 		/// <summary>

@@ -271,6 +271,21 @@ public partial class ExtraLibraryField : SubSceneBase
 	[ObfuscatedName("Last.Scene.ExtraLibraryField/<MonsterLoading>d__32")]
 	public sealed partial class _MonsterLoading_d__32 : Il2CppSystem.Object
 	{
+		static _MonsterLoading_d__32()
+		{
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "__1__state");
+			NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "__2__current");
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr__isLoading_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "_isLoading_5__3");
+			NativeFieldInfoPtr__mapPointList_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "_mapPointList_5__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "System_Collections_Generic_IEnumerator_System_Object__get_Current", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "System_Collections_IEnumerator_Reset", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "System_Collections_IEnumerator_get_Current", 0);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, "System_IDisposable_Dispose", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraLibraryField._MonsterLoading_d__32>.NativeClassPtr, ".ctor", 1);
+		}
+
 		/// <summary>
 		/// These handles are filled once by the static initialiser and stay fixed for the life of
 		/// the process.

@@ -22,6 +22,10 @@ public partial class ExtraLibraryField : SubSceneBase
 
 	public sealed partial class __c__DisplayClass52_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_currentMapGroupId;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__PreviousMap_b__1_Internal_Boolean___f__AnonymousType1_2_Int32_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291908, XrefRangeEnd = 291909, MetadataInitTokenRva = 25845104L, MetadataInitFlagRva = 34625817L)]
 		[CallerCount(0)]
 		public unsafe bool _PreviousMap_b__1(__f__AnonymousType1<int, int> v)

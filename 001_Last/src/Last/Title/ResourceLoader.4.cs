@@ -305,6 +305,20 @@ public partial class ResourceLoader : Il2CppSystem.Object
 	[ObfuscatedName("Last.Title.ResourceLoader/<WaitFieldAssets>d__16")]
 	public sealed partial class _WaitFieldAssets_d__16 : Il2CppSystem.Object
 	{
+		static _WaitFieldAssets_d__16()
+		{
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "__1__state");
+			NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "__2__current");
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr__loader_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "_loader_5__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "System_Collections_Generic_IEnumerator_System_Object__get_Current", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "System_Collections_IEnumerator_Reset", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "System_Collections_IEnumerator_get_Current", 0);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, "System_IDisposable_Dispose", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ResourceLoader._WaitFieldAssets_d__16>.NativeClassPtr, ".ctor", 1);
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___2__current;

@@ -14,6 +14,18 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ability;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityMs;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_mainWeapon;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_target;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_user;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__14_Internal_Boolean_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__16_Internal_Boolean_BattlePlayerData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__25_Internal_Boolean_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__31_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__33_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__SpCalc_b__36_Internal_Boolean_KeyValuePair_2_Int32_Int32_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 646064, XrefRangeEnd = 646067, MetadataInitTokenRva = 25837916L, MetadataInitFlagRva = 34624263L)]
 		public unsafe bool _SpCalc_b__31(KeyValuePair<int, Last.Data.Master.SpeciesGroup> s)

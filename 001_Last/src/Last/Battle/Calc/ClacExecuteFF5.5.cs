@@ -10,6 +10,10 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityConditionDic;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityId;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__CheckMagicSwordForAddCondition_b__0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0;
+
 		/// <summary>
 		/// Wraps the native lambda body that captures abilityConditionDic and abilityId; the
 		/// managed side only forwards the call and holds no logic of its own.

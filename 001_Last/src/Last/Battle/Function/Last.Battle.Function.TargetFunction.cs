@@ -9,6 +9,10 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_isCheckMineralization;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsTargetUnits_b__0_Internal_Boolean_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe bool isCheckMineralization
 		{
 			get

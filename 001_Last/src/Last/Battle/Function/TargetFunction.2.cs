@@ -12,6 +12,111 @@ public abstract partial class TargetFunction : Il2CppSystem.Object
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12_3;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__12_5;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__13_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__13_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__13_3;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__14_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__14_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__16_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__17_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__17_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__17_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__17_3;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__17_4;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__18_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__18_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__18_4;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__2_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__4_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__4_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__5_1;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__5_2;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__8_0;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__9_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_0_Internal_Boolean_BattlePlayerData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_1_Internal_Job_BattlePlayerData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_2_Internal_Il2CppStructArray_1_Int32_Job_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_3_Internal_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__IsInitialProtectDying_b__18_4_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_0_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_10_Internal_Int32_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_15_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_16_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_1_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_4_Internal_Boolean_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_5_Internal_Boolean_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_6_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_7_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_8_Internal_Boolean_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectExtractTarget_b__19_9_Internal_Boolean_BattleUnitData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_0_Internal_Boolean_Condition_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_1_Internal_Boolean_BattlePlayerData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_2_Internal_Boolean_BattlePlayerData_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ProtectTarget_b__17_3_Internal_Boolean_Condition_0;
+
+		static __c()
+		{
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__12_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__12_0");
+			NativeFieldInfoPtr___9__12_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__12_1");
+			NativeFieldInfoPtr___9__12_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__12_2");
+			NativeFieldInfoPtr___9__12_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__12_3");
+			NativeFieldInfoPtr___9__12_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__12_5");
+			NativeFieldInfoPtr___9__13_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__13_1");
+			NativeFieldInfoPtr___9__13_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__13_2");
+			NativeFieldInfoPtr___9__13_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__13_3");
+			NativeFieldInfoPtr___9__14_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__14_0");
+			NativeFieldInfoPtr___9__14_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__14_1");
+			NativeFieldInfoPtr___9__16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__16_0");
+			NativeFieldInfoPtr___9__17_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__17_0");
+			NativeFieldInfoPtr___9__17_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__17_1");
+			NativeFieldInfoPtr___9__17_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__17_2");
+			NativeFieldInfoPtr___9__17_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__17_3");
+			NativeFieldInfoPtr___9__17_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__17_4");
+			NativeFieldInfoPtr___9__18_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__18_0");
+			NativeFieldInfoPtr___9__18_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__18_1");
+			NativeFieldInfoPtr___9__18_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__18_4");
+			NativeFieldInfoPtr___9__2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__2_0");
+			NativeFieldInfoPtr___9__2_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__2_1");
+			NativeFieldInfoPtr___9__2_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__2_2");
+			NativeFieldInfoPtr___9__4_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__4_1");
+			NativeFieldInfoPtr___9__4_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__4_2");
+			NativeFieldInfoPtr___9__5_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__5_0");
+			NativeFieldInfoPtr___9__5_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__5_1");
+			NativeFieldInfoPtr___9__5_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__5_2");
+			NativeFieldInfoPtr___9__8_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__8_0");
+			NativeFieldInfoPtr___9__9_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "__9__9_0");
+			NativeMethodInfoPtr__IsInitialProtectDying_b__18_0_Internal_Boolean_BattlePlayerData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_IsInitialProtectDying_b__18_0", 1);
+			NativeMethodInfoPtr__IsInitialProtectDying_b__18_1_Internal_Job_BattlePlayerData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_IsInitialProtectDying_b__18_1", 1);
+			NativeMethodInfoPtr__IsInitialProtectDying_b__18_2_Internal_Il2CppStructArray_1_Int32_Job_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_IsInitialProtectDying_b__18_2", 1);
+			NativeMethodInfoPtr__IsInitialProtectDying_b__18_3_Internal_Boolean_Il2CppStructArray_1_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_IsInitialProtectDying_b__18_3", 1);
+			NativeMethodInfoPtr__IsInitialProtectDying_b__18_4_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_IsInitialProtectDying_b__18_4", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_0_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_0", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_10_Internal_Int32_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_10", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_15_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_15", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_16_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_16", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_1_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_1", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_4_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_4", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_5_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_5", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_6_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_6", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_7_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_7", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_8_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_8", 1);
+			NativeMethodInfoPtr__ProtectExtractTarget_b__19_9_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectExtractTarget_b__19_9", 1);
+			NativeMethodInfoPtr__ProtectTarget_b__17_0_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectTarget_b__17_0", 1);
+			NativeMethodInfoPtr__ProtectTarget_b__17_1_Internal_Boolean_BattlePlayerData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectTarget_b__17_1", 1);
+			NativeMethodInfoPtr__ProtectTarget_b__17_2_Internal_Boolean_BattlePlayerData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectTarget_b__17_2", 1);
+			NativeMethodInfoPtr__ProtectTarget_b__17_3_Internal_Boolean_Condition_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c>.NativeClassPtr, "_ProtectTarget_b__17_3", 1);
+		}
+
 		/// <summary>
 		/// Wrapper for a compiler-generated lambda inside ProtectTarget that tests a single
 		/// Condition; every step is forwarded to native code and no filtering is done on the

@@ -236,6 +236,14 @@ namespace Last.Battle.Function
         [ObfuscatedName("Last.Battle.Function.TargetFunction/<>c__DisplayClass2_0")]
         public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass2_0()
+            {
+                NativeFieldInfoPtr_charaStatusMaster = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c__DisplayClass2_0>.NativeClassPtr, "charaStatusMaster");
+                NativeFieldInfoPtr_selectGender = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c__DisplayClass2_0>.NativeClassPtr, "selectGender");
+                NativeMethodInfoPtr__ExtractTarget_b__3_Internal_Boolean_BattleUnitData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c__DisplayClass2_0>.NativeClassPtr, "_ExtractTarget_b__3", 1);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TargetFunction.__c__DisplayClass2_0>.NativeClassPtr, ".ctor", 0);
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_charaStatusMaster;
 
             private static readonly IntPtr NativeFieldInfoPtr_selectGender;
@@ -319,59 +327,6 @@ namespace Last.Battle.Function
             NativeMethodInfoPtr_ProtectTarget_Private_Static_BattleActData_BattleActData_Il2CppReferenceArray_1_BattlePlayerData_BattleUnitData_BattleUnitData_BattleUnitData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, 100700477);
             NativeMethodInfoPtr_IsInitialProtectDying_Private_Static_Boolean_Il2CppReferenceArray_1_BattlePlayerData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, 100700478);
             NativeMethodInfoPtr_ProtectExtractTarget_Public_Static_BattleActData_BattleActData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, 100700479);
-            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9");
-            NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__12_0");
-            NativeFieldInfoPtr___9__12_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__12_1");
-            NativeFieldInfoPtr___9__12_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__12_2");
-            NativeFieldInfoPtr___9__12_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__12_3");
-            NativeFieldInfoPtr___9__12_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__12_5");
-            NativeFieldInfoPtr___9__13_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__13_1");
-            NativeFieldInfoPtr___9__13_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__13_2");
-            NativeFieldInfoPtr___9__13_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__13_3");
-            NativeFieldInfoPtr___9__14_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__14_0");
-            NativeFieldInfoPtr___9__14_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__14_1");
-            NativeFieldInfoPtr___9__16_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__16_0");
-            NativeFieldInfoPtr___9__17_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__17_0");
-            NativeFieldInfoPtr___9__17_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__17_1");
-            NativeFieldInfoPtr___9__17_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__17_2");
-            NativeFieldInfoPtr___9__17_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__17_3");
-            NativeFieldInfoPtr___9__17_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__17_4");
-            NativeFieldInfoPtr___9__18_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__18_0");
-            NativeFieldInfoPtr___9__18_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__18_1");
-            NativeFieldInfoPtr___9__18_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__18_4");
-            NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__2_0");
-            NativeFieldInfoPtr___9__2_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__2_1");
-            NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__2_2");
-            NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__4_1");
-            NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__4_2");
-            NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__5_0");
-            NativeFieldInfoPtr___9__5_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__5_1");
-            NativeFieldInfoPtr___9__5_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__5_2");
-            NativeFieldInfoPtr___9__8_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__8_0");
-            NativeFieldInfoPtr___9__9_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "__9__9_0");
-            NativeFieldInfoPtr_charaStatusMaster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "charaStatusMaster");
-            NativeFieldInfoPtr_selectGender = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "selectGender");
-            NativeMethodInfoPtr__ExtractTarget_b__3_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ExtractTarget_b__3", 1);
-            NativeMethodInfoPtr__IsInitialProtectDying_b__18_0_Internal_Boolean_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_IsInitialProtectDying_b__18_0", 1);
-            NativeMethodInfoPtr__IsInitialProtectDying_b__18_1_Internal_Job_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_IsInitialProtectDying_b__18_1", 1);
-            NativeMethodInfoPtr__IsInitialProtectDying_b__18_2_Internal_Il2CppStructArray_1_Int32_Job_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_IsInitialProtectDying_b__18_2", 1);
-            NativeMethodInfoPtr__IsInitialProtectDying_b__18_3_Internal_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_IsInitialProtectDying_b__18_3", 1);
-            NativeMethodInfoPtr__IsInitialProtectDying_b__18_4_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_IsInitialProtectDying_b__18_4", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_0_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_0", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_10_Internal_Int32_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_10", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_15_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_15", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_16_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_16", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_1_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_1", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_4_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_4", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_5_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_5", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_6_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_6", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_7_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_7", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_8_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_8", 1);
-            NativeMethodInfoPtr__ProtectExtractTarget_b__19_9_Internal_Boolean_BattleUnitData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectExtractTarget_b__19_9", 1);
-            NativeMethodInfoPtr__ProtectTarget_b__17_0_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectTarget_b__17_0", 1);
-            NativeMethodInfoPtr__ProtectTarget_b__17_1_Internal_Boolean_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectTarget_b__17_1", 1);
-            NativeMethodInfoPtr__ProtectTarget_b__17_2_Internal_Boolean_BattlePlayerData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectTarget_b__17_2", 1);
-            NativeMethodInfoPtr__ProtectTarget_b__17_3_Internal_Boolean_Condition_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TargetFunction>.NativeClassPtr, "_ProtectTarget_b__17_3", 1);
         }
     }
 }

@@ -131,6 +131,13 @@ public abstract partial class BattleAI : Object
 	[ObfuscatedName("Last.Interpreter.Instructions.BattleAI/<>c__DisplayClass17_0")]
 	public sealed partial class __c__DisplayClass17_0 : Object
 	{
+		static __c__DisplayClass17_0()
+		{
+			NativeFieldInfoPtr_bc = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleAI.__c__DisplayClass17_0>.NativeClassPtr, "bc");
+			NativeMethodInfoPtr__SyncAI_b__0_Internal_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleAI.__c__DisplayClass17_0>.NativeClassPtr, "_SyncAI_b__0", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleAI.__c__DisplayClass17_0>.NativeClassPtr, ".ctor", 0);
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_bc;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -19,6 +19,13 @@ namespace Last.Interpreter.Instructions
         {
             public sealed partial class __c : Il2CppSystem.Object
             {
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___9__3_0;
+                private static readonly global::System.IntPtr NativeFieldInfoPtr___9__3_1;
+                private static readonly global::System.IntPtr NativeMethodInfoPtr__SyncBattleAI_b__3_0_Internal_Boolean_0;
+                private static readonly global::System.IntPtr NativeMethodInfoPtr__SyncBattleAI_b__3_1_Internal_Void_Int32_0;
+                private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
                 /// <summary>
                 /// Allocates a fresh native object of this nested type, then runs its native
                 /// constructor on it. The wrapper is bound to the new pointer first, so the invoke

@@ -423,6 +423,13 @@ namespace Last.Interpreter.Instructions
             [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Last.Interpreter.Instructions.External/Character/<>c__DisplayClass14_0")]
             public sealed partial class __c__DisplayClass14_0 : global::Il2CppSystem.Object
             {
+                static __c__DisplayClass14_0()
+                {
+                    NativeFieldInfoPtr_characterId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<External.Character.__c__DisplayClass14_0>.NativeClassPtr, "characterId");
+                    NativeMethodInfoPtr__AddHpRecoveryUnableFight_b__0_Internal_Boolean_OwnedCharacterData_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<External.Character.__c__DisplayClass14_0>.NativeClassPtr, "_AddHpRecoveryUnableFight_b__0", 1);
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<External.Character.__c__DisplayClass14_0>.NativeClassPtr, ".ctor", 0);
+                }
+
                 /// <summary>
                 /// Capture for AddHpRecoveryUnableFight holds only the character id; no condition
                 /// type is needed to select the fighter.

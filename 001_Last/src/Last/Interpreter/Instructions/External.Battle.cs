@@ -11,6 +11,60 @@ public abstract partial class External : Il2CppSystem.Object
 {
 	public abstract partial class Battle : Il2CppSystem.Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_conditionFuncs;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kATBGaugeMax;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAbilityID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAction;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kActorID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kActorSide;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAddEnemy;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAddFellow;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAddPlayerID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAnimation;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kAnimationID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kBattleEndEnabled;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kBattleEndEnabledFlag;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kBattlePauseFlag;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kCondition;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kConditionFlag;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kDuration;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kEnemySide;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kForceExit;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kForceExitOnSave;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kFriendSide;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kGetEnemyMode;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kInteractive;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kInteractiveFlag;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kMonsterID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kPause;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kPlayBattleEffect;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kPositionID;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kSleepEnemy;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kSleepEnemyFlag;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kStagingAct;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kSyncAction;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kSyncBattleEffect;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_kWaitToBattleStart;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ATBGaugeMax_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Action_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_AddEnemy_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_AddFellow_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Animation_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_BattleEndEnabled_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Condition_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ForceExitOnSave_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_ForceExit_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_GetEnemyMode_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Interactive_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Pause_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayBattleEffect_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_PlayerIsNotTarget_Private_Static_Boolean_Int32_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_SleepEnemy_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_StagingAct_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_SyncAction_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_SyncBattleEffect_Public_Static_Int32_MainCore_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_WaitToBattleStart_Public_Static_Int32_MainCore_0;
+
 		static Battle()
 		{
 			// The nested class can only be resolved through the outer class pointer, so External's

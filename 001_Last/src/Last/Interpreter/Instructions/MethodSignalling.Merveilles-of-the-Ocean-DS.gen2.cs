@@ -448,9 +448,6 @@ namespace Last.Interpreter.Instructions
             // This is the last token in the run (100682183). A new native method would be expected
             // to take the next token, not fill a gap.
             NativeMethodInfoPtr_Log_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682183);
-            NativeFieldInfoPtr_bc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleAI>.NativeClassPtr, "bc");
-            NativeMethodInfoPtr__SyncAI_b__0_Internal_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleAI>.NativeClassPtr, "_SyncAI_b__0", 1);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleAI>.NativeClassPtr, ".ctor", 1);
         }
 
         // Fields

@@ -17,6 +17,10 @@ public abstract partial class External : Il2CppSystem.Object
   {
     public sealed partial class __c__DisplayClass20_1 : Il2CppSystem.Object
     {
+      private static readonly global::System.IntPtr NativeFieldInfoPtr_equip;
+      private static readonly global::System.IntPtr NativeMethodInfoPtr__SetEquipment_b__1_Internal_Boolean_OwnedItemData_0;
+      private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
       /// <summary>
       /// Allocates a native instance first, then runs the native constructor on it, so the managed
       /// wrapper and the native object are paired from the start.

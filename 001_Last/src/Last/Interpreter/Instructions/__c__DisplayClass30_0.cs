@@ -9,6 +9,12 @@ public abstract partial class External : Il2CppSystem.Object {
 public abstract partial class Misc : Il2CppSystem.Object {
     public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_hight;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_mc;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_renderTextureDrawRectScale;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ChangeMapRenderArea_b__0_Internal_Void_RenderTexture_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Wraps an existing native closure instance; no native constructor runs, so the pointer
         /// must already address an object of this class.

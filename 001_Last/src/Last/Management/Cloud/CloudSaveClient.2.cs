@@ -11,6 +11,13 @@ namespace Last.Management.Cloud
     {
         public sealed unsafe partial class _SaveCatalog_d__10 : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__request_5__2;
+
+            static _SaveCatalog_d__10()
+            {
+                NativeFieldInfoPtr__request_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._SaveCatalog_d__10>.NativeClassPtr, "_request_5__2");
+            }
+
             // Properties
             public unsafe ICloudSaveRequest _request_5__2
             {
@@ -271,6 +278,24 @@ namespace Last.Management.Cloud
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Last.Management.Cloud.CloudSaveClient/<>c")]
         public unsafe sealed partial class __c : Il2CppSystem.Object
         {
+            static __c()
+            {
+                NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9__12_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__12_1");
+                NativeFieldInfoPtr___9__12_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__12_2");
+                NativeFieldInfoPtr___9__14_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__14_5");
+                NativeFieldInfoPtr___9__14_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__14_6");
+                NativeFieldInfoPtr___9__16_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__16_3");
+                NativeFieldInfoPtr___9__16_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "__9__16_4");
+                NativeMethodInfoPtr__CleanSaveData_b__12_1_Internal_Boolean_ICloudDeleteRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_CleanSaveData_b__12_1", 1);
+                NativeMethodInfoPtr__CleanSaveData_b__12_2_Internal_Boolean_ICloudDeleteRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_CleanSaveData_b__12_2", 1);
+                NativeMethodInfoPtr__OpenRequest_b__14_5_Internal_Boolean_ICloudReadRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_OpenRequest_b__14_5", 1);
+                NativeMethodInfoPtr__OpenRequest_b__14_6_Internal_Boolean_ICloudReadRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_OpenRequest_b__14_6", 1);
+                NativeMethodInfoPtr__UploadRequest_b__16_3_Internal_Boolean_ICloudSaveRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_UploadRequest_b__16_3", 1);
+                NativeMethodInfoPtr__UploadRequest_b__16_4_Internal_Boolean_ICloudSaveRequest_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, "_UploadRequest_b__16_4", 1);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient.__c>.NativeClassPtr, ".ctor", 0);
+            }
+
             // Constructors
             [Il2CppInterop.Common.Attributes.CallerCount(1561)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -22,6 +22,25 @@ namespace Last.Management.Cloud
     {
         public sealed partial class _UploadRequest_d__16 : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___8__1;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__oldFileSplitCount_5__7;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__oldHash_5__8;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__readStatus_5__6;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__saveRequestList_5__5;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__uploadFileNames_5__4;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__uploadFileSplitCount_5__3;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__uploadList_5__2;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_result;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             /// <summary>
             /// Generic IEnumerator&lt;object&gt;.Current of the native iterator. It runs the native
             /// getter each time, so it returns whatever the state machine last yielded, not a

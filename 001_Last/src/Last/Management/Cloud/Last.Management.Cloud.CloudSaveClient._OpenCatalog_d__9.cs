@@ -13,6 +13,21 @@ public partial class CloudSaveClient
     [ObfuscatedName("Last.Management.Cloud.CloudSaveClient/<OpenCatalog>d__9")]
     public sealed partial class _OpenCatalog_d__9 : Il2CppSystem.Object
     {
+        static _OpenCatalog_d__9()
+        {
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "__1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "__2__current");
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "__4__this");
+            NativeFieldInfoPtr__readRequest_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "_readRequest_5__2");
+            NativeFieldInfoPtr_result = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "result");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "MoveNext", 0);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "System_Collections_Generic_IEnumerator_System_Object__get_Current", 0);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "System_Collections_IEnumerator_Reset", 0);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "System_Collections_IEnumerator_get_Current", 0);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, "System_IDisposable_Dispose", 0);
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CloudSaveClient._OpenCatalog_d__9>.NativeClassPtr, ".ctor", 1);
+        }
+
         /// <summary>
         /// Compiler-generated state machine for the OpenCatalog coroutine; state, current value,
         /// result callback, owning client and the pending read request live in native fields.

@@ -197,21 +197,6 @@ public partial class CloudSaveClient : Il2CppSystem.Object
         NativeMethodInfoPtr_GetAchievementFileName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, 100681603);
         NativeMethodInfoPtr_GetCompileFileName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, 100681604);
         NativeMethodInfoPtr_GetMaxFileDataSize_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, 100681605);
-        NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9");
-        NativeFieldInfoPtr___9__12_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__12_1");
-        NativeFieldInfoPtr___9__12_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__12_2");
-        NativeFieldInfoPtr___9__14_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__14_5");
-        NativeFieldInfoPtr___9__14_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__14_6");
-        NativeFieldInfoPtr___9__16_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__16_3");
-        NativeFieldInfoPtr___9__16_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "__9__16_4");
-        NativeFieldInfoPtr__readRequest_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_readRequest_5__2");
-        NativeFieldInfoPtr__request_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_request_5__2");
-        NativeMethodInfoPtr__CleanSaveData_b__12_1_Internal_Boolean_ICloudDeleteRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_CleanSaveData_b__12_1", 0);
-        NativeMethodInfoPtr__CleanSaveData_b__12_2_Internal_Boolean_ICloudDeleteRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_CleanSaveData_b__12_2", 0);
-        NativeMethodInfoPtr__OpenRequest_b__14_5_Internal_Boolean_ICloudReadRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_OpenRequest_b__14_5", 0);
-        NativeMethodInfoPtr__OpenRequest_b__14_6_Internal_Boolean_ICloudReadRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_OpenRequest_b__14_6", 0);
-        NativeMethodInfoPtr__UploadRequest_b__16_3_Internal_Boolean_ICloudSaveRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_UploadRequest_b__16_3", 0);
-        NativeMethodInfoPtr__UploadRequest_b__16_4_Internal_Boolean_ICloudSaveRequest_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CloudSaveClient>.NativeClassPtr, "_UploadRequest_b__16_4", 0);
     }
 
     /// <summary>

@@ -138,6 +138,9 @@ namespace Last.Systems.Indicator
             ProgressMonitor.NativeMethodInfoPtr_AlmostDone_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, 100683029);
             ProgressMonitor.NativeMethodInfoPtr_get_IsAlmostDone_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, 100683030);
             ProgressMonitor.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, 100683031);
+            NativeFieldInfoPtr_almostDone = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, "almostDone");
+            NativeFieldInfoPtr_checkedTime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, "checkedTime");
+            NativeFieldInfoPtr_startedTime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ProgressMonitor>.NativeClassPtr, "startedTime");
         }
 
         /// <summary>

@@ -85,6 +85,10 @@ namespace Last.Interpreter.Instructions.SystemCall
 
         public sealed partial class __c__DisplayClass403_0 : Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_footInfo;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__EncountGilgameByLot_b__0_Internal_Void_MonsterParty_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426684, XrefRangeEnd = 426692, MetadataInitTokenRva = 25842804L, MetadataInitFlagRva = 34636268L)]
             [CallerCount(0)]
             public unsafe void _EncountGilgameByLot_b__0(MonsterParty partyMaster)
