@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SDev.TweenV2;
 using UnityEngine;
 
 namespace Last.Battle

@@ -7,7 +7,6 @@ using Last.Management;
 using Last.Map;
 using Last.Systems;
 using Last.UI;
-using LowLag.TouchSampling;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.SceneManagement;

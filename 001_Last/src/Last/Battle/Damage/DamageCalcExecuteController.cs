@@ -15,7 +15,6 @@ using Last.Data.Master;
 using Last.Management;
 using Last.UI;
 using Last.UI.KeyInput;
-using Obfuscator;
 using UnityEngine.UI;
 
 namespace Last.Battle.Damage

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Le.Validation;
 using UnityEngine;
 
 

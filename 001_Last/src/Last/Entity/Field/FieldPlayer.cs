@@ -630,7 +630,7 @@ public unsafe partial class FieldPlayer : Last.Entity.Field.FieldCharaEntity
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 305014, XrefRangeEnd = 305015, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void RideOn(global::Last.Entity.Field.FieldRideOnEntity.RideOnEntityAnimationStructure rideCharaAnimation, global::Last.Managers.SpriteAnim.SpriteAnimStructure overlayStructure)
+    public override unsafe void RideOn(global::Last.Entity.Field.FieldRideOnEntity.RideOnEntityAnimationStructure rideCharaAnimation, global::SpriteAnimStructure overlayStructure)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr __exception;

@@ -8,7 +8,6 @@ using Last.Defaine;
 using Last.Message;
 using Last.UI;
 using Last.Entity;
-using Language = Last.Localization.Message.PrologueMessageManager;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using FunctionCurves = Il2CppSystem.FunctionCurves;

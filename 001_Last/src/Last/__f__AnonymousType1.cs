@@ -1,0 +1,10 @@
+// Proxy shape of the compiler-made anonymous type __f__AnonymousType1<,> of the game, which no file of
+// the first commit defines: the lambdas' proxies name it only as a parameter and result type.
+using System;
+
+namespace Last;
+
+public sealed class __f__AnonymousType1<T0, T1> : Il2CppSystem.Object
+{
+	public __f__AnonymousType1(IntPtr pointer) : base(pointer) { }
+}
