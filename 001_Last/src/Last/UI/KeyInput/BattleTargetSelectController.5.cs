@@ -7,6 +7,7 @@ using UnityEngine.UI;
 using Last.Data.Master;
 using Last.Data.User;
 using Last.UI;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {
@@ -24,7 +25,7 @@ namespace Last.UI.KeyInput
         /// <summary>
         /// Used for plain click handling, separate from OnTargetSelect.
         /// </summary>
-        public Action onClickAction;
+        public System.Action onClickAction;
         public BattleTargetSelectView view;
         public BattlePlayerInfomationController playerInfomationController;
         public BattleEnemyInfomationController enemyInfomationController;

@@ -7,6 +7,7 @@ using Last.Data.Master;
 using Last.Systems;
 using Last.Management;
 using Last.UI.KeyInput;
+using Last.UI.Touch;
 
 namespace Last.UI.KeyInput
 {
@@ -40,8 +41,8 @@ namespace Last.UI.KeyInput
 		/// <summary>
 		/// 決定時コールバック
 		/// </summary>
-		public Action OnKeyAction;
-		public Action OnKeyCancel;
+		public System.Action OnKeyAction;
+		public System.Action OnKeyCancel;
 
 		// キーヘルプの親
 		public GameObject keyHelpParent { get; set; }
