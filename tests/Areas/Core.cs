@@ -1,0 +1,26 @@
+using Last.Debugs;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests.Areas
+{
+    /// <summary>The jobs of the core area (issue 4), each from its start.</summary>
+    public class Core
+    {
+        static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
+
+        [Fact]
+        public void FieldDebugViewShowsTheMovementSpeedSet()
+        {
+            var view = new GameObject("debug").AddComponent<FieldDebugView>();
+            var text = new GameObject("speed").AddComponent<Text>();
+            Set(view, "movementSpeedText", text);
+
+            view.SetMovementSpeedText("x1.5");
+
+            Assert.Equal("x1.5", text.text);
+        }
+    }
+}
