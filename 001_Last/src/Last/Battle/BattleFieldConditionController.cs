@@ -19,8 +19,10 @@ namespace Last.Battle
 	/// Holds the active field conditions and their per-condition functions; Init must run before
 	/// any other member, as both collections are null until then.
 	/// </summary>
-	public class BattleFieldConditionController
+	public class BattleFieldConditionController : Il2CppSystem.Object
 	{
+		public BattleFieldConditionController(System.IntPtr pointer) : base(pointer) { }
+
 		public List<FieldConditionType> currentfieldConditionList { get; set; }
 
 		public Dictionary<FieldConditionType, BattleFieldConditionFunction> battleFieldConditionFunction { get; set; }

@@ -6,8 +6,12 @@ using UnityEngine;
 
 namespace Last.Battle
 {
-	public class BattleNpcController
+	public class BattleNpcController : Il2CppSystem.Object
 	{
+		public BattleNpcController() : base() { }
+
+		public BattleNpcController(System.IntPtr pointer) : base(pointer) { }
+
 		public void Init(Transform parentTransform)
 		{
 			this.npcEntityDic = new Dictionary<int, BattleNpcEntity>();

@@ -2,8 +2,12 @@ using Last.Management;
 
 namespace Last.Battle
 {
-	public class BattleOption
+	public class BattleOption : Il2CppSystem.Object
 	{
+		public BattleOption() : base() { }
+
+		public BattleOption(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Stored only; nothing here applies it to Time.timeScale.
 		/// </summary>

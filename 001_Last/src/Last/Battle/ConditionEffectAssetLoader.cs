@@ -6,8 +6,12 @@ using Last.Data.Master;
 
 namespace Last.Battle
 {
-    public class ConditionEffectAssetLoader
+    public class ConditionEffectAssetLoader : Il2CppSystem.Object
     {
+        public ConditionEffectAssetLoader() : base() { }
+
+        public ConditionEffectAssetLoader(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Only this class can set Condition; other code can read it but not replace it.
         /// </summary>

@@ -9,7 +9,7 @@ namespace Last.Interpreter;
 /// <summary>
 /// Managed view over the game's MainCore object; every member forwards to the native instance.
 /// </summary>
-public class MainCore : Core
+public partial class MainCore : Core
 {
     private static readonly nint NativeFieldInfoPtr_kStackSize;
 

@@ -6,8 +6,12 @@ namespace Last.Management
 	/// <summary>
 	/// アチーブメントをセーブデータとして扱う時のクラス
 	/// </summary>
-	public class AchievmentSaveData
+	public class AchievmentSaveData : Il2CppSystem.Object
 	{
+		public AchievmentSaveData() : base() { }
+
+		public AchievmentSaveData(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// 管理用のアチーブメントID
 		/// </summary>

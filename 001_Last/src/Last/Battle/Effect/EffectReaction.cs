@@ -1,7 +1,11 @@
 namespace Last.Battle.Effect;
 
-public class EffectReaction
+public class EffectReaction : UnityEngine.MonoBehaviour
 {
+	public EffectReaction() : base() { }
+
+	public EffectReaction(System.IntPtr pointer) : base(pointer) { }
+
 	public bool isFirst
 	{
 		get;
