@@ -51,7 +51,7 @@ namespace Last.Battle
 				{
 					// The bar anchor is 2 units above the model's local position, then projected
 					// to screen space with the main camera.
-					Vector3 position = Camera.main.WorldToScreenPoint(new Vector3(keyValuePair.Value.gameObject.transform.localPosition.x, keyValuePair.Value.gameObject.transform.localPosition.y + 2.0f, keyValuePair.Value.gameObject.transform.localPosition.z));
+					Vector3 position = UnityEngine.Camera.main.WorldToScreenPoint(new Vector3(keyValuePair.Value.gameObject.transform.localPosition.x, keyValuePair.Value.gameObject.transform.localPosition.y + 2.0f, keyValuePair.Value.gameObject.transform.localPosition.z));
 					keyValuePair.Value.hpBarController.UpdateHpBar(keyValuePair.Value.hp, keyValuePair.Value.maxHp, keyValuePair.Value.id).transform.position = position;
 				}
 			}

@@ -74,7 +74,7 @@ namespace Last.Battle.Effect.Editor
             {
                 timer = FindFirstObjectByType<Timer>();
                 previewController.fixedCamera = false;
-                Camera.main.orthographicSize = 7.5f;
+                UnityEngine.Camera.main.orthographicSize = 7.5f;
                 previewController.waitTime = 3f;
                 previewController.previewAttackPlayer = new PreviewAttackPlayer();
                 ManagerManager.Instance.Init();
@@ -117,7 +117,7 @@ namespace Last.Battle.Effect.Editor
 
         private void SetCameraOffset(float xOffset, float yOffset)
         {
-            foreach (var camera in Camera.main.GetUniversalAdditionalCameraData().cameraStack)
+            foreach (var camera in UnityEngine.Camera.main.GetUniversalAdditionalCameraData().cameraStack)
             {
                 // Maps an offset through /100, /32, then *80/9; e.g. xOffset 360 gives
                 // 360/100/32*80/9 = 1.0. Z is fixed at -100 for every stacked camera.
