@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Field;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -11,6 +10,7 @@ using Last.Entity.Field;
 using Last.UI;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Serial.Template.Map;
 
 #nullable disable
 namespace Last.Map
