@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's class injector and type lookup (Il2CppInterop.Runtime.Injection,
-// Il2CppType), and for the Il2CppInterop namespaces that the files name in using lines only.
+// Il2CppType), its DoNotRename attribute, and the Il2CppInterop namespaces that the files name in
+// using lines only.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 using NativeHost;
@@ -23,12 +24,23 @@ namespace Il2CppInterop.Runtime
     }
 }
 
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class DoNotRenameAttribute : Attribute { }
+}
+
 // Namespaces that the files import and take nothing from.
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class Namespace { } }
 namespace Il2CppInterop.Runtime.Exceptions { internal static class Namespace { } }
 namespace Il2CppInterop.Runtime.Startup { internal static class Namespace { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class Namespace { } }
 namespace Il2CppInterop.Common.Runtime { internal static class Namespace { } }
+namespace Il2CppInterop.Common.Host { internal static class Namespace { } }
+namespace Il2CppInterop.Common.Maps { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.CompilerServices { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Il2CppDataBlobs { internal static class Namespace { } }
+namespace Il2CppInterop.Runtime.Il2CppDataStructures.SingleKey { internal static class Namespace { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly { internal static class Namespace { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class Namespace { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Field { internal static class Namespace { } }
