@@ -28,11 +28,11 @@ namespace UnityEngine
         public RequireComponent(System.Type requiredComponent) { }
     }
 
-    public enum KeyCode { None = 0 }
+    public enum KeyCode { }
 
-    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+    public enum TextAnchor { MiddleCenter = 4 }
 
-    public enum FilterMode { Point, Bilinear, Trilinear }
+    public enum FilterMode { }
 
     [StructLayout(LayoutKind.Sequential)]
     public struct Keyframe
