@@ -49,36 +49,16 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     }
 }
 
-namespace UnityEngine.ResourceManagement.ResourceLocations
-{
-    public class IResourceLocation : Il2CppSystem.Object
-    {
-        public IResourceLocation(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace UnityEngine.ResourceManagement.ResourceProviders
-{
-    public class SceneInstance : Il2CppSystem.ValueType
-    {
-        public SceneInstance(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace UnityEngine.ResourceManagement.Exceptions
-{
-    public class InvalidKeyException : Il2CppSystem.Object
-    {
-        public InvalidKeyException(IntPtr pointer) : base(pointer) { }
-    }
-}
-
 namespace UnityEngine.U2D
 {
     public class SpriteAtlas : Object
     {
         public SpriteAtlas(IntPtr pointer) : base(pointer) { }
         public SpriteAtlas() : base() { }
-
     }
 }
+
+// The files only import these (a using line) and use none of their types: a namespace is all they need.
+namespace UnityEngine.ResourceManagement.ResourceLocations { internal static class Namespace { } }
+namespace UnityEngine.ResourceManagement.ResourceProviders { internal static class Namespace { } }
+namespace UnityEngine.ResourceManagement.Exceptions { internal static class Namespace { } }

@@ -1,8 +1,7 @@
-// Stand-in for the engine's smaller modules that the files name: UnityEngine.Rendering,
-// UnityEngine.Animations, UnityEngine.Networking, UnityEngine.Playables, UnityEngine.Video,
-// UnityEngine.Audio, UnityEngine.Scripting, UnityEngine.Serialization, UnityEngine.Assertions,
-// UnityEngine.Android and the rest. Types that only hold what is set on them; nothing is rendered,
-// fetched over a network or played.
+// Stand-in for the engine's smaller modules that the files name: UnityEngine.Rendering (and its
+// Universal pipeline), UnityEngine.Animations, UnityEngine.Networking, UnityEngine.Scripting,
+// UnityEngine.Android and the namespaces that the files only import. Types that only hold what is set
+// on them; nothing is rendered, fetched over a network or played.
 using System;
 
 namespace UnityEngine.Rendering
@@ -34,60 +33,10 @@ namespace UnityEngine.Networking
     }
 }
 
-namespace UnityEngine.Playables
-{
-    public class PlayableDirector : Behaviour
-    {
-        public PlayableDirector(IntPtr pointer) : base(pointer) { }
-        public PlayableDirector() : base() { }
-    }
-}
-
-namespace UnityEngine.Video
-{
-    public sealed class VideoPlayer : Behaviour
-    {
-        public VideoPlayer(IntPtr pointer) : base(pointer) { }
-        public VideoPlayer() : base() { }
-    }
-}
-
-namespace UnityEngine.Audio
-{
-    public class AudioMixer : Object
-    {
-        public AudioMixer(IntPtr pointer) : base(pointer) { }
-        public AudioMixer() : base() { }
-    }
-}
-
 namespace UnityEngine.Scripting
 {
     [AttributeUsage(AttributeTargets.All)]
     public class PreserveAttribute : Attribute { }
-}
-
-namespace UnityEngine.Scripting.APIUpdating
-{
-    [AttributeUsage(AttributeTargets.All)]
-    public class MovedFromAttribute : Attribute
-    {
-    }
-}
-
-namespace UnityEngine.Serialization
-{
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-    public class FormerlySerializedAsAttribute : Attribute
-    {
-    }
-}
-
-namespace UnityEngine.Assertions
-{
-    public static class Assert
-    {
-    }
 }
 
 namespace UnityEngine.Android
@@ -116,63 +65,19 @@ namespace UnityEngine.Rendering.Universal
     }
 }
 
-namespace UnityEngine.Rendering.PostProcessing
-{
-    public sealed class PostProcessVolume : MonoBehaviour
-    {
-        public PostProcessVolume(IntPtr pointer) : base(pointer) { }
-        public PostProcessVolume() : base() { }
-    }
-}
-
-namespace UnityEngine.Bindings
-{
-    [AttributeUsage(AttributeTargets.All)]
-    public class NativeHeaderAttribute : Attribute { }
-}
-
-namespace UnityEngine.Internal
-{
-    [AttributeUsage(AttributeTargets.All)]
-    public class ExcludeFromDocsAttribute : Attribute { }
-}
-
-namespace UnityEngine.Device
-{
-    public static class SystemInfo
-    {
-    }
-}
-
-namespace UnityEngine.LowLevel
-{
-    public static class PlayerLoop { }
-}
-
-namespace UnityEngine.Profiling
-{
-    public static class Profiler
-    {
-    }
-}
-
-namespace UnityEngine.Jobs
-{
-    public struct TransformAccess { }
-}
-
-namespace UnityEngine.UIElements
-{
-    public class VisualElement : Il2CppSystem.Object
-    {
-        public VisualElement(IntPtr pointer) : base(pointer) { }
-        public VisualElement() : base() { }
-    }
-}
-
-namespace UnityEngine.XR
-{
-    public static class XRSettings
-    {
-    }
-}
+// The files only import these (a using line) and use none of their types: a namespace is all they need.
+namespace UnityEngine.Playables { internal static class Namespace { } }
+namespace UnityEngine.Video { internal static class Namespace { } }
+namespace UnityEngine.Audio { internal static class Namespace { } }
+namespace UnityEngine.Scripting.APIUpdating { internal static class Namespace { } }
+namespace UnityEngine.Serialization { internal static class Namespace { } }
+namespace UnityEngine.Assertions { internal static class Namespace { } }
+namespace UnityEngine.Rendering.PostProcessing { internal static class Namespace { } }
+namespace UnityEngine.Bindings { internal static class Namespace { } }
+namespace UnityEngine.Internal { internal static class Namespace { } }
+namespace UnityEngine.Device { internal static class Namespace { } }
+namespace UnityEngine.LowLevel { internal static class Namespace { } }
+namespace UnityEngine.Profiling { internal static class Namespace { } }
+namespace UnityEngine.Jobs { internal static class Namespace { } }
+namespace UnityEngine.UIElements { internal static class Namespace { } }
+namespace UnityEngine.XR { internal static class Namespace { } }
