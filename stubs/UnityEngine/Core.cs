@@ -360,7 +360,14 @@ namespace UnityEngine
             if (worldPositionStays) { position = world; rotation = worldRotation; }
         }
 
-        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
+        /// <summary>A child by name, or a descendant by a path of names separated by '/'.</summary>
+        public Transform Find(string n)
+        {
+            Transform t = this;
+            foreach (string part in n.Split('/'))
+                if ((t = t.children.FirstOrDefault(c => c.name == part)) is null) return null;
+            return t;
+        }
         public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
         public void SetAsLastSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Add(this); } }
         public void SetAsFirstSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Insert(0, this); } }
