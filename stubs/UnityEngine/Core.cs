@@ -493,9 +493,11 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.</summary>
+        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.
+        /// A routine whose object went inactive or was destroyed ends, as in the engine.</summary>
         static void Step(Coroutine r)
         {
+            if (r.owner is not null && (r.owner.destroyed || r.owner.gameObject is not { activeInHierarchy: true })) r.done = true;
             if (r.done) return;
             switch (r.routine.Current)
             {
