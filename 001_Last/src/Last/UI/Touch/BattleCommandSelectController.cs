@@ -1,9 +1,9 @@
 #nullable disable
 using System.Runtime.CompilerServices;
-using Battle;
 using Last.Battle;
 using Last.Management;
 using UnityEngine;
+using Last.Data.Master;
 
 namespace Last.UI.Touch
 {
