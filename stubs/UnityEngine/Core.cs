@@ -326,7 +326,7 @@ namespace UnityEngine
         public Vector3 localPosition { get; set; }
         public Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Vector3 lossyScale => parentTransform is null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
+        internal Vector3 lossyScale => parentTransform is null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
         public Quaternion rotation
         {
             get => parentTransform is null ? localRotation : parentTransform.rotation * localRotation;
@@ -337,8 +337,8 @@ namespace UnityEngine
             get => parentTransform is null ? localPosition : parentTransform.TransformPoint(localPosition);
             set => localPosition = parentTransform is null ? value : parentTransform.InverseTransformPoint(value);
         }
-        public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-        public Vector3 InverseTransformPoint(Vector3 p)
+        internal Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
+        internal Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 s = lossyScale, d = Quaternion.Inverse(rotation) * (p - position);
             return new Vector3(s.x == 0 ? 0 : d.x / s.x, s.y == 0 ? 0 : d.y / s.y, s.z == 0 ? 0 : d.z / s.z);
@@ -360,7 +360,14 @@ namespace UnityEngine
             if (worldPositionStays) { position = world; rotation = worldRotation; }
         }
 
-        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
+        /// <summary>A child by name, or a descendant by a path of names separated by '/'.</summary>
+        public Transform Find(string n)
+        {
+            Transform t = this;
+            foreach (string part in n.Split('/'))
+                if ((t = t.children.FirstOrDefault(c => c.name == part)) is null) return null;
+            return t;
+        }
         public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
         public void SetAsLastSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Add(this); } }
         public void SetAsFirstSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Insert(0, this); } }
@@ -486,9 +493,11 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.</summary>
+        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.
+        /// A routine whose object went inactive or was destroyed ends, as in the engine.</summary>
         static void Step(Coroutine r)
         {
+            if (r.owner is not null && (r.owner.destroyed || r.owner.gameObject is not { activeInHierarchy: true })) r.done = true;
             if (r.done) return;
             switch (r.routine.Current)
             {
