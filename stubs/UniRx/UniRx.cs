@@ -1,22 +1,40 @@
 // Stand-in for UniRx: a button's clicks as an observable that delivers OnNext to its subscribers.
 using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
 
 namespace UniRx
 {
     public struct Unit { }
 
+    public static class UnityUIComponentExtensions
+    {
+        /// <summary>Each click is an OnNext to every subscriber, until its subscription is disposed.</summary>
+        public static IObservable<Unit> OnClickAsObservable(this Button button) => new ClickObservable(button);
+    }
+
+    sealed class ClickObservable : IObservable<Unit>
+    {
+        readonly Button button;
+
+        internal ClickObservable(Button button) { this.button = button; }
+
+        public IDisposable Subscribe(IObserver<Unit> observer)
+        {
+            var subscription = new Subscription();
+            Action onClick = () => { if (!subscription.disposed) observer.OnNext(default); };
+            button.onClick.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(onClick));
+            return subscription;
+        }
+    }
+
     sealed class Subscription : IDisposable
     {
-        Action dispose;
+        internal bool disposed;
 
-        internal Subscription(Action dispose) { this.dispose = dispose; }
-
-        public void Dispose()
-        {
-            dispose?.Invoke();
-            dispose = null;
-        }
+        public void Dispose() => disposed = true;
     }
 
     sealed class Observer<T> : IObserver<T>
