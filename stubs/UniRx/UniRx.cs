@@ -1,5 +1,7 @@
-// Stand-in for UniRx: a button's clicks as an observable that delivers OnNext to its subscribers.
+// Stand-in for UniRx: a button's clicks as an observable that delivers OnNext to its subscribers;
+// AddTo disposes a subscription when the given component's object is destroyed.
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
@@ -55,8 +57,24 @@ namespace UniRx
 
     public static class DisposableExtensions
     {
-        /// <summary>Ties a subscription to a component; here it lasts as long as its source, which goes with the component's objects.</summary>
-        public static T AddTo<T>(this T disposable, Component gameObjectComponent) where T : IDisposable => disposable;
+        /// <summary>Ties a subscription to a component's object: it is disposed when that object is destroyed.</summary>
+        public static T AddTo<T>(this T disposable, Component gameObjectComponent) where T : IDisposable
+        {
+            GameObject owner = gameObjectComponent.gameObject;
+            (owner.GetComponent<DestroyTrigger>() ?? owner.AddComponent<DestroyTrigger>()).disposables.Add(disposable);
+            return disposable;
+        }
+    }
+
+    sealed class DestroyTrigger : MonoBehaviour
+    {
+        internal readonly List<IDisposable> disposables = new List<IDisposable>();
+
+        void OnDestroy()
+        {
+            foreach (IDisposable d in disposables) d.Dispose();
+            disposables.Clear();
+        }
     }
 }
 
