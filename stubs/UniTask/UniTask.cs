@@ -102,10 +102,12 @@ namespace Cysharp.Threading.Tasks
 
         public static UniTask WaitForEndOfFrame(UnityEngine.MonoBehaviour coroutineRunner) => Promise.AfterFrames(coroutineRunner, () => true);
 
+        /// <summary>Ends once the time of the frames after the call's frame adds up to the delay.</summary>
         public static UniTask Delay(TimeSpan delayTimeSpan)
         {
-            float due = UnityEngine.EngineLoop.Now + (float)delayTimeSpan.TotalSeconds;
-            return Promise.AfterFrames(null, () => UnityEngine.EngineLoop.Now >= due);
+            int frame = UnityEngine.EngineLoop.FrameCount;
+            float elapsed = 0;
+            return Promise.AfterFrames(null, () => UnityEngine.EngineLoop.FrameCount != frame && (elapsed += UnityEngine.Time.deltaTime) >= delayTimeSpan.TotalSeconds);
         }
 
         /// <summary>Runs the task now and gives a coroutine that ends when the task does, raising its error.</summary>
