@@ -1,22 +1,42 @@
-// Stand-in for UniRx: a button's clicks as an observable that delivers OnNext to its subscribers.
+// Stand-in for UniRx: a button's clicks as an observable that delivers OnNext to its subscribers;
+// AddTo disposes a subscription when the given component's object is destroyed.
 using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
 
 namespace UniRx
 {
     public struct Unit { }
 
+    public static class UnityUIComponentExtensions
+    {
+        /// <summary>Each click is an OnNext to every subscriber, until its subscription is disposed.</summary>
+        public static IObservable<Unit> OnClickAsObservable(this Button button) => new ClickObservable(button);
+    }
+
+    sealed class ClickObservable : IObservable<Unit>
+    {
+        readonly Button button;
+
+        internal ClickObservable(Button button) { this.button = button; }
+
+        public IDisposable Subscribe(IObserver<Unit> observer)
+        {
+            var subscription = new Subscription();
+            Action onClick = () => { if (!subscription.disposed) observer.OnNext(default); };
+            button.onClick.AddListener(DelegateSupport.ConvertDelegate<UnityAction>(onClick));
+            return subscription;
+        }
+    }
+
     sealed class Subscription : IDisposable
     {
-        Action dispose;
+        internal bool disposed;
 
-        internal Subscription(Action dispose) { this.dispose = dispose; }
-
-        public void Dispose()
-        {
-            dispose?.Invoke();
-            dispose = null;
-        }
+        public void Dispose() => disposed = true;
     }
 
     sealed class Observer<T> : IObserver<T>
@@ -37,8 +57,24 @@ namespace UniRx
 
     public static class DisposableExtensions
     {
-        /// <summary>Ties a subscription to a component; here it lasts as long as its source, which goes with the component's objects.</summary>
-        public static T AddTo<T>(this T disposable, Component gameObjectComponent) where T : IDisposable => disposable;
+        /// <summary>Ties a subscription to a component's object: it is disposed when that object is destroyed.</summary>
+        public static T AddTo<T>(this T disposable, Component gameObjectComponent) where T : IDisposable
+        {
+            GameObject owner = gameObjectComponent.gameObject;
+            (owner.GetComponent<DestroyTrigger>() ?? owner.AddComponent<DestroyTrigger>()).disposables.Add(disposable);
+            return disposable;
+        }
+    }
+
+    sealed class DestroyTrigger : MonoBehaviour
+    {
+        internal readonly List<IDisposable> disposables = new List<IDisposable>();
+
+        void OnDestroy()
+        {
+            foreach (IDisposable d in disposables) d.Dispose();
+            disposables.Clear();
+        }
     }
 }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's core objects (UnityEngine.Object, GameObject, Component, Behaviour,
-// MonoBehaviour, Transform, Canvas, Debug). They are host objects like the proxies' and do the
-// plain thing: a GameObject keeps its components, children and active flag, and the frame loop in
-// EngineLoop runs Awake, Start, Update and coroutines where the engine would.
+// MonoBehaviour, Transform, Canvas, Debug, the coroutine waits). They are host objects like the
+// proxies' and do the plain thing: a GameObject keeps its components, children and active flag,
+// Instantiate copies, and the frame loop in EngineLoop runs Awake, Start, Update and coroutines
+// (with their waits) where the engine would.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,12 +25,14 @@ namespace UnityEngine
 
         public virtual string name { get => objectName; set => objectName = value; }
 
-        public static void Destroy(Object obj) { if (obj is not null) obj.OnDestroyed(); }
+        /// <summary>The object reads as null at once; the engine takes it out of the scene at the end of the frame.</summary>
+        public static void Destroy(Object obj) { if (obj is not null && !obj.destroyed) EngineLoop.Destroy(obj); }
         public static void Destroy(Object obj, float t) => Destroy(obj);
         public static void DestroyImmediate(Object obj) => Destroy(obj);
         public static void DontDestroyOnLoad(Object target) { }
 
         public static T FindObjectOfType<T>() where T : Object => GameObject.All.Where(g => g && g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).FirstOrDefault();
+        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>();
 
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
@@ -46,7 +49,7 @@ namespace UnityEngine
             return Copy(original);
         }
 
-        /// <summary>A new host object with the same host fields and managed fields; lists and dictionaries are copied.</summary>
+        /// <summary>A new host object with the same host fields and managed fields; arrays, lists and dictionaries are copied.</summary>
         internal static T Copy<T>(T original) where T : Object
         {
             System.Type type = original.GetType();
@@ -62,7 +65,9 @@ namespace UnityEngine
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     object v = f.GetValue(original);
-                    if (v is IList or IDictionary) v = Activator.CreateInstance(v.GetType(), v);
+                    if (v is Array a) v = a.Clone();
+                    else if (v?.GetType() is { IsGenericType: true } g && (g.GetGenericTypeDefinition() == typeof(List<>) || g.GetGenericTypeDefinition() == typeof(Dictionary<,>)))
+                        v = Activator.CreateInstance(g, v);
                     f.SetValue(copy, v);
                 }
             return copy;
@@ -132,9 +137,47 @@ namespace UnityEngine
         internal object source;
         internal MonoBehaviour owner;
         internal bool done;
+        internal float resumeAt;
 
         public Coroutine(IntPtr pointer) : base(pointer) { }
         internal Coroutine() : base() { }
+    }
+
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+        public YieldInstruction() : base() { }
+    }
+
+    /// <summary>Holds a coroutine for a time; EngineLoop counts it from when it is yielded.</summary>
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float seconds;
+
+        public WaitForSeconds(IntPtr pointer) : base(pointer) { }
+        public WaitForSeconds(float seconds) : base() { this.seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction
+    {
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+        public WaitForEndOfFrame() : base() { }
+    }
+
+    public sealed class WaitUntil : Il2CppSystem.Object
+    {
+        internal readonly Func<bool> predicate;
+
+        public WaitUntil(IntPtr pointer) : base(pointer) { }
+        public WaitUntil(Func<bool> predicate) : base() { this.predicate = predicate; }
+    }
+
+    public sealed class WaitWhile : Il2CppSystem.Object
+    {
+        internal readonly Func<bool> predicate;
+
+        public WaitWhile(IntPtr pointer) : base(pointer) { }
+        public WaitWhile(Func<bool> predicate) : base() { this.predicate = predicate; }
     }
 
     public class GameObject : Object
@@ -173,6 +216,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             bool was = activeInHierarchy;
+            if (was && !value) EngineLoop.Deactivating(this);
             isActive = value;
             if (!was && activeInHierarchy) EngineLoop.Activated(this);
         }
@@ -210,6 +254,7 @@ namespace UnityEngine
         {
             var map = new Dictionary<Object, Object>();
             GameObject copy = CopyTree(null, false, map);
+            copy.name = name + "(Clone)";
             var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
             foreach (Object o in map.Values)
             {
@@ -281,7 +326,7 @@ namespace UnityEngine
         public Vector3 localPosition { get; set; }
         public Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Vector3 lossyScale => parentTransform is null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
+        internal Vector3 lossyScale => parentTransform is null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
         public Quaternion rotation
         {
             get => parentTransform is null ? localRotation : parentTransform.rotation * localRotation;
@@ -292,8 +337,8 @@ namespace UnityEngine
             get => parentTransform is null ? localPosition : parentTransform.TransformPoint(localPosition);
             set => localPosition = parentTransform is null ? value : parentTransform.InverseTransformPoint(value);
         }
-        public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-        public Vector3 InverseTransformPoint(Vector3 p)
+        internal Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
+        internal Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 s = lossyScale, d = Quaternion.Inverse(rotation) * (p - position);
             return new Vector3(s.x == 0 ? 0 : d.x / s.x, s.y == 0 ? 0 : d.y / s.y, s.z == 0 ? 0 : d.z / s.z);
@@ -315,7 +360,14 @@ namespace UnityEngine
             if (worldPositionStays) { position = world; rotation = worldRotation; }
         }
 
-        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
+        /// <summary>A child by name, or a descendant by a path of names separated by '/'.</summary>
+        public Transform Find(string n)
+        {
+            Transform t = this;
+            foreach (string part in n.Split('/'))
+                if ((t = t.children.FirstOrDefault(c => c.name == part)) is null) return null;
+            return t;
+        }
         public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
         public void SetAsLastSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Add(this); } }
         public void SetAsFirstSibling() { if (parentTransform is not null) { parentTransform.children.Remove(this); parentTransform.children.Insert(0, this); } }
@@ -348,6 +400,7 @@ namespace UnityEngine
     {
         static readonly List<Component> Live = new List<Component>();
         static readonly HashSet<Component> Started = new HashSet<Component>();
+        static readonly HashSet<Component> Awoken = new HashSet<Component>();
         static readonly List<Coroutine> Routines = new List<Coroutine>();
         static readonly List<(MonoBehaviour owner, string method, float due)> Pending = new List<(MonoBehaviour, string, float)>();
 
@@ -367,15 +420,54 @@ namespace UnityEngine
             if (r is IEnumerator routine && c is MonoBehaviour mb) Start(mb, routine);
         }
 
+        static readonly List<Object> Dying = new List<Object>();
+
+        internal static void Destroy(Object o)
+        {
+            if (o is GameObject g && g.activeInHierarchy) Deactivating(g);
+            if (o is Component c && c.gameObject is { activeInHierarchy: true } && Awoken.Contains(c) && (c is not Behaviour b || b.enabled)) Call(c, "OnDisable");
+            o.OnDestroyed();
+            Dying.Add(o);
+        }
+
+        /// <summary>End of frame: OnDestroy runs, and what was destroyed leaves its parent, its object and the scene.</summary>
+        static void Bury()
+        {
+            foreach (Object o in Dying.ToArray())
+                if (o is GameObject g) g.transform.parent?.children.Remove(g.transform);
+                else if (o is Component c && c.gameObject is not null) c.gameObject.components.Remove(c);
+            Dying.Clear();
+            foreach (Component c in Live.Where(c => c.destroyed).ToArray())
+            {
+                Live.Remove(c);
+                Started.Remove(c);
+                if (Awoken.Remove(c)) Call(c, "OnDestroy");
+            }
+            GameObject.All.RemoveAll(g => g.destroyed);
+        }
+
         internal static void Added(Component c)
         {
             Live.Add(c);
-            if (c.gameObject.activeInHierarchy) { Call(c, "Awake"); Call(c, "OnEnable"); }
+            if (c.gameObject.activeInHierarchy) Wake(c);
+        }
+
+        /// <summary>Awake the first time a component's object is active, then OnEnable each time.</summary>
+        static void Wake(Component c)
+        {
+            if (Awoken.Add(c)) Call(c, "Awake");
+            if (c is not Behaviour b || b.enabled) Call(c, "OnEnable");
         }
 
         internal static void Activated(GameObject g)
         {
-            foreach (Component c in g.GetComponentsInChildren<Component>()) Call(c, "OnEnable");
+            foreach (Component c in g.GetComponentsInChildren<Component>()) Wake(c);
+        }
+
+        internal static void Deactivating(GameObject g)
+        {
+            foreach (Component c in g.GetComponentsInChildren<Component>())
+                if (Awoken.Contains(c) && (c is not Behaviour b || b.enabled)) Call(c, "OnDisable");
         }
 
         static bool Runs(Component c) => !c.destroyed && c.gameObject is not null && c.gameObject.activeInHierarchy && (c is not Behaviour b || b.enabled);
@@ -395,27 +487,41 @@ namespace UnityEngine
                     if (p.due <= Now) { Pending.Remove(p); Call(p.owner, p.method); }
                 foreach (Component c in Live.ToArray())
                     if (Runs(c)) Call(c, "LateUpdate");
+                Bury();
                 FrameCount++;
                 Now += DeltaTime;
             }
         }
 
+        /// <summary>Resumes the routine unless what it yielded still holds it: a wait, another coroutine, a nested routine.
+        /// A routine whose object went inactive or was destroyed ends, as in the engine.</summary>
         static void Step(Coroutine r)
         {
+            if (r.owner is not null && (r.owner.destroyed || r.owner.gameObject is not { activeInHierarchy: true })) r.done = true;
             if (r.done) return;
-            if (r.routine.Current is IEnumerator inner && !(inner is Coroutine))
+            switch (r.routine.Current)
             {
-                if (inner.MoveNext()) return;
+                case WaitForSeconds when Now < r.resumeAt: return;
+                case WaitUntil u when !u.predicate(): return;
+                case WaitWhile w when w.predicate(): return;
+                case Coroutine c when !c.done: return;
+                case IEnumerator inner when inner.MoveNext(): return;
             }
+            Advance(r);
+        }
+
+        static void Advance(Coroutine r)
+        {
             if (!r.routine.MoveNext()) r.done = true;
+            else if (r.routine.Current is WaitForSeconds w) r.resumeAt = Now + w.seconds;
         }
 
         internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object source = null)
         {
             if (routine == null) return null;
             var c = new Coroutine { routine = routine, owner = owner, source = source ?? routine };
-            if (!routine.MoveNext()) c.done = true;
-            else Routines.Add(c);
+            Advance(c);
+            if (!c.done) Routines.Add(c);
             return c;
         }
 

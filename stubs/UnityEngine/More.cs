@@ -28,11 +28,11 @@ namespace UnityEngine
         public RequireComponent(System.Type requiredComponent) { }
     }
 
-    public enum KeyCode { None = 0 }
+    public enum KeyCode { }
 
-    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+    public enum TextAnchor { MiddleCenter = 4 }
 
-    public enum FilterMode { Point, Bilinear, Trilinear }
+    public enum FilterMode { }
 
     [StructLayout(LayoutKind.Sequential)]
     public struct Keyframe
@@ -165,6 +165,8 @@ namespace UnityEngine
     {
         public WebCamTexture(IntPtr pointer) : base(pointer) { }
         public WebCamTexture() : base() { }
+
+        public void Stop() { }
     }
 
     public sealed class WebCamDevice : Il2CppSystem.ValueType
@@ -234,6 +236,35 @@ namespace UnityEngine
     {
         public AnimationEvent(IntPtr pointer) : base(pointer) { }
         public AnimationEvent() : base() { }
+    }
+
+    /// <summary>The immediate mode GUI: nothing is drawn.</summary>
+    public static class GUI
+    {
+        public static GUISkin skin { get; } = new GUISkin();
+        public static int depth { get; set; }
+        public static void Label(Rect position, string text) { }
+    }
+
+    public sealed class GUISkin : ScriptableObject
+    {
+        public GUISkin(IntPtr pointer) : base(pointer) { }
+        public GUISkin() : base() { }
+
+        public GUIStyle label { get; } = new GUIStyle();
+    }
+
+    public sealed class GUIStyle : Il2CppSystem.Object
+    {
+        public GUIStyle(IntPtr pointer) : base(pointer) { }
+        public GUIStyle() : base() { }
+
+        public int fontSize { get; set; }
+    }
+
+    public static class GUIUtility
+    {
+        public static string systemCopyBuffer { get; set; } = "";
     }
 
     public sealed class WWWForm : Il2CppSystem.Object
