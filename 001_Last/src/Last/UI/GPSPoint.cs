@@ -9,8 +9,12 @@ namespace Last.UI
     /// Identity, icon types, traversal flag and contents can only be set inside this class, while
     /// position, facing, message key and visibility flags can be changed by any caller.
     /// </summary>
-    public class GpsPoint
+    public class GpsPoint : Il2CppSystem.Object
     {
+        public GpsPoint(System.IntPtr pointer) : base(pointer) { }
+
+        public GpsPoint() : base() { }
+
         public int Id { get; private set; }
 
         public int AreaId { get; private set; }
