@@ -5,8 +5,12 @@ using static Common.Easing;
 /// <summary>
 /// スプライトアニメーションの基底クラス
 /// </summary>
-public class SpriteAnimBase
+public class SpriteAnimBase : Il2CppSystem.Object
 {
+    public SpriteAnimBase(System.IntPtr pointer) : base(pointer) { }
+
+    public SpriteAnimBase() : base() { }
+
     /// <summary>
     /// アニメーション用のスプライト登録リスト
     /// </summary>

@@ -9,6 +9,8 @@ namespace Last.Map;
 
 public partial class FieldMap : SubSceneBase
 {
+	public FieldMap(System.IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221108, XrefRangeEnd = 221116, MetadataInitTokenRva = 26318272L, MetadataInitFlagRva = 34620063L)]
 	public unsafe void UpdateTransport()

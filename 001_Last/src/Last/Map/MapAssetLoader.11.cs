@@ -399,6 +399,8 @@ public partial class MapAssetLoader : MapLoader
 	[ObfuscatedName("Last.Map.MapAssetLoader/<>c__DisplayClass66_1")]
 	public sealed partial class __c__DisplayClass66_1 : global::Il2CppSystem.Object
 	{
+		public __c__DisplayClass66_1(System.IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(1561)]
 		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass66_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapAssetLoader.__c__DisplayClass66_1>.NativeClassPtr))

@@ -396,6 +396,8 @@ namespace Last.Map
 		[ObfuscatedName("Last.Map.MapAssetLoader/<>c__DisplayClass47_0")]
 		public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass47_0(System.IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// This first allocates the native object, then runs its native constructor explicitly.
 			/// Unlike the allocation-only constructor above, the object is fully constructed when

@@ -12,6 +12,8 @@ namespace Last.UI;
 
 public partial class LanguageContentData : MonoBehaviour
 {
+	public LanguageContentData(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Each NativeFieldInfoPtr_ value is the native handle of the field with the same name after
 	/// the prefix. Code reads and writes that field through this handle, so renaming the suffix

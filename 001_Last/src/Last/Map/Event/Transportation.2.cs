@@ -312,6 +312,8 @@ namespace Last.Map.Event
         [ObfuscatedName("Last.Map.Event.Transportation/<>c__DisplayClass32_0")]
         public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass32_0(System.IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// Allocates a fresh native object and then runs its native constructor, so the wrapper
             /// and the native instance are created together.

@@ -423,6 +423,8 @@ public partial class BattleCommandSelectController : UnityEngine.MonoBehaviour
 	[ObfuscatedName("Last.UI.KeyInput.BattleCommandSelectController/<>c__DisplayClass34_1")]
 	public sealed partial class __c__DisplayClass34_1 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass34_1(System.IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(1561)]
 		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass34_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleCommandSelectController.__c__DisplayClass34_1>.NativeClassPtr))

@@ -2,6 +2,8 @@ namespace Last.UI.KeyInput;
 
 public partial class BattleCommandSelectController : UnityEngine.MonoBehaviour
 {
+    public BattleCommandSelectController(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Builds the normal menu state in compiled code; it pairs with NormalUpdate and NormalExit,
     /// and the three are expected to run in Init, Update, Exit order for each state.

@@ -17,6 +17,8 @@ namespace Last.UI.KeyInput
 		[ObfuscatedName("Last.UI.KeyInput.BattleItemInfomationController/<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			public __c(System.IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// Allocates a fresh native object of this class, then runs the native constructor on
 			/// it; the cached instance used by the callbacks lives in a native static field, not in

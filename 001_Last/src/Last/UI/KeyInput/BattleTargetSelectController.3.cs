@@ -13,6 +13,8 @@ namespace Last.UI.KeyInput
 {
     public partial class BattleTargetSelectController : MonoBehaviour
     {
+        public BattleTargetSelectController(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Sets up the roulette mode that cycles over targets; RouletteOfDeathUpdate and
         /// RouletteOfDeathExit carry on the same mode.

@@ -172,6 +172,8 @@ public partial class ConfigActualDetailsControllerBase : MonoBehaviour
 	[System.Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly nint NativeFieldInfoPtr___9;
 		private static readonly nint NativeFieldInfoPtr___9__92_2;
 		private static readonly nint NativeFieldInfoPtr___9__92_4;

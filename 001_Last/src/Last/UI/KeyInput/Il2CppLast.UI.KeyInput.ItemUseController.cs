@@ -93,6 +93,8 @@ public partial class ItemUseController : UnityEngine.MonoBehaviour
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("Last.UI.KeyInput.ItemUseController/<>c__DisplayClass27_0")]
 	public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass27_0(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr_target;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -156,6 +156,8 @@ public partial class ItemListController : MonoBehaviour
 	[ObfuscatedName("Last.UI.KeyInput.ItemListController/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(System.IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(1561)]
 		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListController.__c>.NativeClassPtr))

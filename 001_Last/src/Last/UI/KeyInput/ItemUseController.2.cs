@@ -438,6 +438,8 @@ namespace Last.UI.KeyInput
 		[ObfuscatedName("Last.UI.KeyInput.ItemUseController/<>c__DisplayClass28_3")]
 		public sealed partial class __c__DisplayClass28_3 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass28_3(System.IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// Handle of the native result field, resolved by name when the type is initialized.
 			/// </summary>

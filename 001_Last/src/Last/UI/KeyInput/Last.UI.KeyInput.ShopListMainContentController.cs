@@ -351,6 +351,8 @@ public partial class ShopListMainContentController : MonoBehaviour
     [ObfuscatedName("Last.UI.KeyInput.ShopListMainContentController/<>c__DisplayClass34_0")]
     public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass34_0(System.IntPtr pointer) : base(pointer) { }
+
         private static readonly IntPtr NativeFieldInfoPtr_action;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -17,6 +17,8 @@ namespace Last.UI.KeyInput;
 
 public partial class SecretWordController : SecretWordControllerBase
 {
+	public SecretWordController(System.IntPtr pointer) : base(pointer) { }
+
 	// Handles that the other pieces of SecretWordController use; bound by name where no piece binds them.
 	internal static IntPtr NativeMethodInfoPtr_CommandClickSetting_Private_Void_0;
 	internal static IntPtr NativeMethodInfoPtr_CreateCursor_Private_Void_0;

@@ -200,6 +200,8 @@ namespace Last.UI.KeyInput
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Last.UI.KeyInput.ShopListMainContentController/<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(System.IntPtr pointer) : base(pointer) { }
+
             private static readonly nint NativeFieldInfoPtr___9;
             private static readonly nint NativeFieldInfoPtr___9__28_0;
             private static readonly nint NativeFieldInfoPtr___9__28_1;

@@ -6,6 +6,8 @@ namespace Last.UI.KeyInput;
 
 public partial class WarehouseController : WarehouseControlleBase
 {
+	public WarehouseController(System.IntPtr pointer) : base(pointer) { }
+
 	// Handles that the other pieces of WarehouseController use; bound by name where no piece binds them.
 	internal static IntPtr NativeMethodInfoPtr_SelectEntrustCountInit_Protected_Virtual_Void_0;
 	internal static IntPtr NativeMethodInfoPtr_SelectWithdrawCountInit_Protected_Virtual_Void_0;

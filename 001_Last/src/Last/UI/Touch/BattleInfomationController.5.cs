@@ -107,6 +107,8 @@ namespace Last.UI.Touch
 		[global::System.Serializable]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
+			public __c(System.IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// These statics hold the native field and method handles this wrapper uses. They must
 			/// be resolved before any member below is called; a zero handle would make each invoke

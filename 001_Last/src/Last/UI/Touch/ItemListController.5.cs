@@ -395,6 +395,8 @@ public partial class ItemListController : MonoBehaviour
 	[ObfuscatedName("Last.UI.Touch.ItemListController/<>c__DisplayClass75_0")]
 	public sealed partial class __c__DisplayClass75_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass75_0(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly nint NativeFieldInfoPtr_index1Wait;
 
 		private static readonly nint NativeFieldInfoPtr_index2Wait;

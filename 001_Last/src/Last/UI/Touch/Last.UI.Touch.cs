@@ -62,6 +62,8 @@ public partial class BattleCommandSelectController : UnityEngine.MonoBehaviour
     [ObfuscatedName("Last.UI.Touch.BattleCommandSelectController/<>c__DisplayClass36_0")]
     public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass36_0(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// This holds the native field handle for prevSelectedCommandId. Field offsets for this
         /// nested type are read through handles like this one.

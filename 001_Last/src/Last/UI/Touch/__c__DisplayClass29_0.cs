@@ -349,6 +349,8 @@ public partial class ItemUseController : UnityEngine.MonoBehaviour
 	[ObfuscatedName("Last.UI.Touch.ItemUseController/<>c__DisplayClass29_3")]
 	public sealed partial class __c__DisplayClass29_3 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass29_3(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr_result;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

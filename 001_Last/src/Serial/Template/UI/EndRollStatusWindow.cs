@@ -7,6 +7,8 @@ namespace Serial.Template.UI
 	/// </summary>
 	public abstract class EndRollStatusWindow : MonoBehaviour
 	{
+		protected EndRollStatusWindow(System.IntPtr pointer) : base(pointer) { }
+
 		public abstract void Initialized();
 
 		public abstract void UpdateController();

@@ -474,6 +474,8 @@ public partial class AbilityContentListController : UnityEngine.MonoBehaviour
     [ObfuscatedName("Serial.FF5.UI.KeyInput.AbilityContentListController/<>c__DisplayClass39_0")]
     public sealed partial class __c__DisplayClass39_0 : Object
     {
+        public __c__DisplayClass39_0(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// This nested class holds the variables captured by the lambdas in ShowUseList. Command is
         /// the captured value, and each _ShowUseList_b__N method wraps one of those lambdas as a

@@ -7,6 +7,10 @@ namespace Serial.Template.UI.KeyInput
     /// </summary>
     public abstract class ResultPointControllerBase : UnityEngine.MonoBehaviour
     {
+        protected ResultPointControllerBase(System.IntPtr pointer) : base(pointer) { }
+
+        protected ResultPointControllerBase() : base() { }
+
         /// <summary>
         /// コントローラーの初期化関数。
         /// </summary>

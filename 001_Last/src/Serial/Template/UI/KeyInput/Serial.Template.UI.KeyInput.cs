@@ -283,6 +283,8 @@ namespace Serial.Template.UI.KeyInput {
 
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Serial.Template.UI.KeyInput.StatusWindowControllerBase/<>c__DisplayClass31_0")]
         public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object {
+            public __c__DisplayClass31_0(System.IntPtr pointer) : base(pointer) { }
+
             // Fields
             private static readonly nint NativeFieldInfoPtr_characterId;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
