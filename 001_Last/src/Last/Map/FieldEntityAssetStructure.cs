@@ -80,7 +80,7 @@ namespace Last.Map
                 global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FieldEntityAssetStructure.NativeMethodInfoPtr_get_SpriteAnimStructure_Public_get_SpriteAnimStructure_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 global::System.IntPtr intPtr3 = intPtr2;
-                global::Last.Map.SpriteAnimStructure result;
+                global::SpriteAnimStructure result;
                 // A zero pointer means the native property holds null, so no wrapper is created.
                 if (intPtr2 == global::System.IntPtr.Zero)
                 {
@@ -90,7 +90,7 @@ namespace Last.Map
                 {
                     // Reuses a pooled wrapper for this native object when one exists, instead of
                     // always allocating a new managed instance.
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Map.SpriteAnimStructure>(intPtr3);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SpriteAnimStructure>(intPtr3);
                 }
                 return result;
             }
@@ -251,14 +251,14 @@ namespace Last.Map
                 // wrapped through the object pool, so repeated reads of the same native object can
                 // hand back the same managed wrapper.
                 IntPtr value = *(IntPtr*)(checked((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldEntityAssetStructure.NativeFieldInfoPtr__SpriteAnimStructure_k__BackingField)));
-                global::Last.Map.SpriteAnimStructure result;
+                global::SpriteAnimStructure result;
                 if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Map.SpriteAnimStructure>(value);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SpriteAnimStructure>(value);
                 }
                 return result;
             }

@@ -460,7 +460,7 @@ public class FieldNonPlayerControllerManager : Il2CppSystem.Object
             var __this_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __pointer = (IntPtr*)((IntPtr)__this_pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entityHandle));
             var __value = *__pointer;
-            var __result = __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.Entity.Field.IEntityAccessor>(__value);
+            var __result = __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.Map.IEntityAccessor>(__value);
             return __result;
         }
         set {

@@ -132,7 +132,7 @@ namespace Last.Map
                     System.IntPtr ___temp_static_field_value = default;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__37_0, &___temp_static_field_value);
                     System.IntPtr __temp_value = ___temp_static_field_value;
-                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Last.Map.IAssetLoadTask, System.Boolean>>(__temp_value) : null;
+                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<global::IAssetLoadTask, System.Boolean>>(__temp_value) : null;
                 }
                 set
                 {
@@ -168,7 +168,7 @@ namespace Last.Map
                     System.IntPtr ___temp_static_field_value = default;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__38_0, &___temp_static_field_value);
                     System.IntPtr __temp_value = ___temp_static_field_value;
-                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Last.Map.IAssetLoadTask, System.Boolean>>(__temp_value) : null;
+                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<global::IAssetLoadTask, System.Boolean>>(__temp_value) : null;
                 }
                 set
                 {
@@ -275,7 +275,7 @@ namespace Last.Map
                 get
                 {
                     System.IntPtr __temp_value = *(System.IntPtr*)((System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_map)));
-                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.Map.AssetMapPackageData>(__temp_value) : null;
+                    return __temp_value != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::AssetMapPackageData>(__temp_value) : null;
                 }
                 set
                 {

@@ -175,7 +175,7 @@ namespace Last.Map
                 // hard-coded, so a change in native layout does not need a change here.
                 var ptr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ObjectMap_k__BackingField));
                 var returnValue = *(IntPtr*) ptr;
-                return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Last.Map.TileMapLayerGroupData>(returnValue);
+                return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::TileMapLayerGroupData>(returnValue);
             }
             set
             {
@@ -197,7 +197,7 @@ namespace Last.Map
             {
                 var ptr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MapObjectGroupDatas_k__BackingField));
                 var returnValue = *(IntPtr*) ptr;
-                return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Last.Map.MapObjectGroupData>>(returnValue);
+                return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::MapObjectGroupData>>(returnValue);
             }
             set
             {

@@ -136,7 +136,7 @@ public class BattlePlayerInfomationTargetSelectContentController : MonoBehaviour
 			BattlePlayerData result;
 			if (value != 0)
 			{
-				result = Il2CppObjectPool.Get<Last.Data.User.BattlePlayerData>(value);
+				result = Il2CppObjectPool.Get<Last.Battle.BattlePlayerData>(value);
 			}
 			else
 			{
@@ -237,7 +237,7 @@ public class BattlePlayerInfomationTargetSelectContentController : MonoBehaviour
 			BattlePlayerData result2;
 			if (value != 0)
 			{
-				result2 = Il2CppObjectPool.Get<Last.Data.User.BattlePlayerData>(value2);
+				result2 = Il2CppObjectPool.Get<Last.Battle.BattlePlayerData>(value2);
 			}
 			else
 			{

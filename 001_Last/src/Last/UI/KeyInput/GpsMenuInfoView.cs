@@ -210,7 +210,7 @@ public class GpsMenuInfoView : MonoBehaviour
 		{
 			IntPtr intPtr = (nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shopIconList);
 			long num = *(nint*)intPtr;
-			global::Il2CppSystem.Collections.Generic.List<global::Last.UI.KeyInput.GpsIconContentView> result;
+			global::Il2CppSystem.Collections.Generic.List<global::Last.UI.GpsIconContentView> result;
 			if (num == 0L)
 			{
 				result = null;
@@ -218,7 +218,7 @@ public class GpsMenuInfoView : MonoBehaviour
 			else
 			{
 				global::System.IntPtr intPtr2 = new System.IntPtr(num);
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Last.UI.KeyInput.GpsIconContentView>>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Last.UI.GpsIconContentView>>(intPtr2);
 			}
 			return result;
 		}

@@ -108,7 +108,7 @@ namespace Last.UI.KeyInput
                 // A zero pointer maps to null; otherwise the pool returns a managed wrapper for
                 // that native object, typed as the base controller even though the argument is the
                 // derived controller.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -155,7 +155,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SelectInit_b__27_19_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out value);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 523853, XrefRangeEnd = 523854, MetadataInitTokenRva = 26435180L, MetadataInitFlagRva = 34633299L)]
@@ -224,7 +224,7 @@ namespace Last.UI.KeyInput
                 IntPtr value2 = intPtr;
                 // Zero becomes null rather than an empty wrapper, so callers must handle a null
                 // controller.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -241,7 +241,7 @@ namespace Last.UI.KeyInput
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
                 // A zero native result yields null here.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_9(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -255,7 +255,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortSourceSelectInit_b__30_9_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out value);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortSourceSelectInit_b__30_10(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -269,7 +269,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortSourceSelectInit_b__30_10_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out value);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -299,7 +299,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortSourceSelectUpdate_b__31_1_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out value);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortTargetSelectInit_b__33_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -314,7 +314,7 @@ namespace Last.UI.KeyInput
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortTargetSelectInit_b__33_0_Internal_StatusWindowContentControllerBase_StatusWindowContentController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out value);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -363,7 +363,7 @@ namespace Last.UI.KeyInput
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
                 // Returns null when the native lambda returns null.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortInit_b__36_0(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -379,7 +379,7 @@ namespace Last.UI.KeyInput
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
                 // Zero maps to null; any other pointer is wrapped through the object pool.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
             [CallerCount(0)]
             public unsafe Serial.Template.UI.StatusWindowContentControllerBase _SortInit_b__36_1(Serial.FF5.UI.KeyInput.StatusWindowContentController v)
@@ -395,7 +395,7 @@ namespace Last.UI.KeyInput
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr value2 = intPtr;
                 // A null result is passed through unchanged as null.
-                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>(value2) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.StatusWindowContentControllerBase>(value2) : null;
             }
         }
     }

@@ -182,7 +182,7 @@ namespace Last.UI.KeyInput
                 // than cached, and the slot is read raw, so a zero pointer is returned as null
                 // instead of being wrapped.
                 var __pointer = *(IntPtr*)((IntPtr)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
-                return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Last.OutGame.Library.LibraryDungeonView>(__pointer);
+                return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Last.UI.KeyInput.LibraryDungeonView>(__pointer);
             }
             set
             {

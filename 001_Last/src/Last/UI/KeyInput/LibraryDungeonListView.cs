@@ -92,7 +92,7 @@ public class LibraryDungeonListView : global::UnityEngine.MonoBehaviour
 			{
 				return null;
 			}
-			return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.KeyInput.InfiniteScrollView>(intPtr3);
+			return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.InfiniteScrollView>(intPtr3);
 		}
 	}
 
@@ -299,7 +299,7 @@ public class LibraryDungeonListView : global::UnityEngine.MonoBehaviour
 			{
 				return null;
 			}
-			return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.KeyInput.InfiniteScrollView>(intPtr);
+			return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.InfiniteScrollView>(intPtr);
 		}
 		set
 		{

@@ -244,7 +244,7 @@ public class LibraryMenuHabitatController : MonoBehaviour
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<Last.UI.KeyInput.LibraryMenuHabitatView>(num);
+			return Il2CppObjectPool.Get<Last.UI.Touch.LibraryMenuHabitatView>(num);
 		}
 		set
 		{

@@ -283,7 +283,7 @@ public partial class OptionController : MonoBehaviour
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitValue));
                 // ConfigLanguage is stored inline as a value, not as an object reference. It is
                 // read straight from the field's bytes, with no null case and no write barrier.
-                return *(Last.Data.Master.ConfigLanguage*)(void*)intPtr;
+                return *(Last.UI.KeyInput.ConfigLanguage*)(void*)intPtr;
             }
             
             set
@@ -292,7 +292,7 @@ public partial class OptionController : MonoBehaviour
                 // Value-type fields hold no managed reference, so a direct store is enough here.
                 // The barrier used for the object fields is not needed.
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitValue));
-                *(Last.Data.Master.ConfigLanguage*)(void*)intPtr = value;
+                *(Last.UI.KeyInput.ConfigLanguage*)(void*)intPtr = value;
             }
         }
 

@@ -59,7 +59,7 @@ public class SelectContentController : SelectContentControllerBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = ret;
 			// Returns null when the native getter gives no controller.
-			return ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Last.UI.KeyInput.GUIClickController>(intPtr) : null);
+			return ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::GUIClickController>(intPtr) : null);
 		}
 	}
 	public unsafe Last.UI.KeyInput.SelectContentView view

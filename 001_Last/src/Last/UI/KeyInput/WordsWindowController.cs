@@ -374,7 +374,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
 
             // The pool returns a wrapper for the native delegate; the delegate itself is not
             // copied.
-            return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument>>(objectPtr);
+            return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.ISubMenuArgument>>(objectPtr);
         }
         set
         {
@@ -398,7 +398,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
                 return null;
             }
 
-            return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument>>(objectPtr);
+            return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.ISubMenuArgument>>(objectPtr);
         }
         set
         {
@@ -642,7 +642,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
                     return null;
                 }
 
-                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument>>(value);
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.ISubMenuArgument>>(value);
             }
             // Storing null here clears the static delegate field.
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__29_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -660,7 +660,7 @@ public unsafe class WordsWindowController : UnityEngine.MonoBehaviour
                     return null;
                 }
 
-                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.KeyInput.ISubMenuArgument>>(value);
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Last.UI.ISubMenuArgument>>(value);
             }
             // Storing null here clears the static delegate field.
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__29_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -97,14 +97,14 @@ public partial class StatusWindowController : global::Serial.Template.UI.KeyInpu
 			{
 				global::System.IntPtr fieldPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents);
 				global::System.IntPtr gcHandle = *(global::System.IntPtr*)fieldPtr;
-				global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase> obj;
+				global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.StatusWindowContentControllerBase> obj;
 				if (gcHandle == global::System.IntPtr.Zero)
 				{
 					obj = null;
 				}
 				else
 				{
-					obj = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>>(gcHandle);
+					obj = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Serial.Template.UI.StatusWindowContentControllerBase>>(gcHandle);
 				}
 				return obj;
 			}

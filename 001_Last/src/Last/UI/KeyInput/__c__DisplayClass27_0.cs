@@ -37,7 +37,7 @@ public partial class StatusWindowController : global::Serial.Template.UI.KeyInpu
 				// The address is the object pointer plus the runtime-reported offset for contents.
 				global::System.IntPtr fieldPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents);
 				global::System.IntPtr gcHandle = *(global::System.IntPtr*)fieldPtr;
-				global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase> obj;
+				global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.StatusWindowContentControllerBase> obj;
 				// A zero slot means no list has been stored, and the getter returns null.
 				if (gcHandle == global::System.IntPtr.Zero)
 				{
@@ -45,7 +45,7 @@ public partial class StatusWindowController : global::Serial.Template.UI.KeyInpu
 				}
 				else
 				{
-					obj = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.KeyInput.StatusWindowContentControllerBase>>(gcHandle);
+					obj = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Serial.Template.UI.StatusWindowContentControllerBase>>(gcHandle);
 				}
 				return obj;
 			}

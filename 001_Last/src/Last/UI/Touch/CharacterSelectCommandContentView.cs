@@ -48,7 +48,7 @@ namespace Last.UI.Touch
                 global::System.IntPtr intPtr;
                 global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterSelectCommandContentView.NativeMethodInfoPtr_get_Data_Public_get_CharacterSelectCommandData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.CharacterSelectCommandData>(intPtr2);
+                return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.CharacterSelectCommandData>(intPtr2);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -223,7 +223,7 @@ namespace Last.UI.Touch
             {
                 IntPtr ptr = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CharacterSelectCommandContentView.NativeFieldInfoPtr_contentButton));
                 IntPtr intPtr = *(IntPtr*)(void*)ptr;
-                return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.SimpleButton>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.SimpleButton>(intPtr);
             }
             set
             {
@@ -265,7 +265,7 @@ namespace Last.UI.Touch
             {
                 IntPtr ptr = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CharacterSelectCommandContentView.NativeFieldInfoPtr__Data_k__BackingField));
                 IntPtr intPtr = *(IntPtr*)(void*)ptr;
-                return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.CharacterSelectCommandData>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.CharacterSelectCommandData>(intPtr);
             }
             set
             {

@@ -33,7 +33,7 @@ public class GpsMenuListView : MonoBehaviour
 			// is read at object base plus that offset. The read bypasses the native getter, so
 			// nothing the game does in ScrollView runs here.
 			global::System.IntPtr intPtr2 = *(global::System.IntPtr*)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Last.UI.Touch.GpsMenuListView.NativeFieldInfoPtr_scrollView));
-			global::Last.UI.Touch.CustomScrollView result;
+			global::Last.UI.CustomScrollView result;
 			// A zero native reference becomes null instead of a wrapper around address zero.
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
@@ -43,7 +43,7 @@ public class GpsMenuListView : MonoBehaviour
 			{
 				// The object pool maps the native pointer to a managed wrapper of the requested
 				// type.
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.CustomScrollView>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.CustomScrollView>(intPtr2);
 			}
 			return result;
 		}
@@ -101,14 +101,14 @@ public class GpsMenuListView : MonoBehaviour
 			// would look like a null result.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			global::System.IntPtr intPtr2 = ptr;
-			global::Last.UI.Touch.CustomScrollView result;
+			global::Last.UI.CustomScrollView result;
 			if (intPtr2 == global::System.IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.CustomScrollView>(intPtr2);
+				result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.CustomScrollView>(intPtr2);
 			}
 			return result;
 		}

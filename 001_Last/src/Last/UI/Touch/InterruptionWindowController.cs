@@ -114,7 +114,7 @@ public class InterruptionWindowController : Serial.Template.UI.Touch.Interruptio
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InterruptionWindowController.NativeFieldInfoPtr_contentList));
 			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			// As with view, a zero field gives null rather than an empty list.
-			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Serial.FF5.UI.Touch.StatusWindowContentController>>(pointer);
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Serial.FF5.UI.KeyInput.StatusWindowContentController>>(pointer);
 		}
 		set
 		{

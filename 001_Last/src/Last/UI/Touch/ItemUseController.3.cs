@@ -211,14 +211,14 @@ namespace Last.UI.Touch
                 {
                     nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ItemUseController._PlayUseAnimation_d__30.NativeFieldInfoPtr_content));
                     nint num2 = *(nint*)num;
-                    Last.UI.Touch.ItemTargetSelectContentController result;
+                    Last.UI.KeyInput.ItemTargetSelectContentController result;
                     if (num2 == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Touch.ItemTargetSelectContentController>(num2);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.KeyInput.ItemTargetSelectContentController>(num2);
                     }
 
                     return result;
@@ -351,14 +351,14 @@ namespace Last.UI.Touch
                 {
                     nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ItemUseController.__c__DisplayClass30_0.NativeFieldInfoPtr_content));
                     nint num2 = *(nint*)num;
-                    Last.UI.Touch.ItemTargetSelectContentController result;
+                    Last.UI.KeyInput.ItemTargetSelectContentController result;
                     if (num2 == 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Touch.ItemTargetSelectContentController>(num2);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.KeyInput.ItemTargetSelectContentController>(num2);
                     }
 
                     return result;

@@ -72,7 +72,7 @@ namespace Last.UI.Touch
                 var myIl2CppException = default(IntPtr);
                 var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollView_Public_get_CustomScrollView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out myIl2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(myIl2CppException);
-                var returnObj = returnValue == (IntPtr)0 ? null : Il2CppObjectPool.Get<Last.UI.Touch.CustomScrollView>(returnValue); 
+                var returnObj = returnValue == (IntPtr)0 ? null : Il2CppObjectPool.Get<Last.UI.CustomScrollView>(returnValue); 
                 return returnObj;
             }
         }
@@ -242,7 +242,7 @@ namespace Last.UI.Touch
             {
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scrollView);
                 var returnValue = *(IntPtr*)__pointer;
-                var returnObj = returnValue == (IntPtr)0 ? null : Il2CppObjectPool.Get<Last.UI.Touch.CustomScrollView>(returnValue); 
+                var returnObj = returnValue == (IntPtr)0 ? null : Il2CppObjectPool.Get<Last.UI.CustomScrollView>(returnValue); 
                 return returnObj;
             }
             set

@@ -183,7 +183,7 @@ public unsafe partial class MainMenuController : UnityEngine.MonoBehaviour
 		get
 		{
 			nint pointer = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MainMenuController.NativeFieldInfoPtr_abilityController));
-			return (pointer == 0) ? null : Il2CppObjectPool.Get<Serial.Template.UI.Touch.AbilityWindowControllerBase>(pointer);
+			return (pointer == 0) ? null : Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.AbilityWindowControllerBase>(pointer);
 		}
 		set
 		{

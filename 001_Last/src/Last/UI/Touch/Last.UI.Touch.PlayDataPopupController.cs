@@ -416,7 +416,7 @@ namespace Last.UI.Touch
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayDataPopupController.NativeFieldInfoPtr_playDataContentList));
                 System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
-                return intPtr2 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Last.UI.Touch.PlayDataContentController>>(intPtr2);
+                return intPtr2 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Last.UI.PlayDataContentController>>(intPtr2);
             }
 
             set

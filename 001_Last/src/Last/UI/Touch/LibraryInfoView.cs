@@ -182,14 +182,14 @@ namespace Last.UI.Touch
                 global::System.IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Last.UI.Touch.LibraryInfoView.NativeMethodInfoPtr_get_BackButton_Public_get_SimpleButton_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 global::System.IntPtr objectPtr = returned;
-                global::Last.UI.Touch.SimpleButton result;
+                global::Last.UI.SimpleButton result;
                 if (returned == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.SimpleButton>(objectPtr);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.SimpleButton>(objectPtr);
                 }
                 return result;
             }
@@ -597,14 +597,14 @@ namespace Last.UI.Touch
             {
                 global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Last.UI.Touch.LibraryInfoView.NativeFieldInfoPtr_backButton));
                 global::System.IntPtr objectPtr = *(global::System.IntPtr*)(void*)fieldAddress;
-                global::Last.UI.Touch.SimpleButton result;
+                global::Last.UI.SimpleButton result;
                 if (objectPtr == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.SimpleButton>(objectPtr);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.SimpleButton>(objectPtr);
                 }
                 return result;
             }

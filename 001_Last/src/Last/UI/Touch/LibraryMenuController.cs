@@ -72,7 +72,7 @@ namespace Last.UI.Touch
 				// address and loading a pointer from there. A zero pointer becomes null rather
 				// than an empty wrapper.
 				System.IntPtr fieldValue = *(System.IntPtr*) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Last.UI.Touch.LibraryMenuController.NativeFieldInfoPtr_view));
-				return fieldValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.LibraryMenuView>(fieldValue);
+				return fieldValue == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.KeyInput.LibraryMenuView>(fieldValue);
 			}
 			// Reference fields are written through the garbage-collector write barrier rather than
 			// as a plain store. A raw store here could let the native collector miss the new

@@ -139,7 +139,7 @@ namespace Last.UI.Touch
 				InfiniteScrollView result;
 				if (!(intPtr2 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InfiniteScrollView>(intPtr2)) as InfiniteScrollView);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InfiniteScrollView>(intPtr2)) as InfiniteScrollView);
 				}
 				else
 				{
@@ -160,7 +160,7 @@ namespace Last.UI.Touch
 				InfiniteScrollView result;
 				if (!(intPtr2 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InfiniteScrollView>(intPtr2)) as InfiniteScrollView);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InfiniteScrollView>(intPtr2)) as InfiniteScrollView);
 				}
 				else
 				{
@@ -204,7 +204,7 @@ namespace Last.UI.Touch
 				CursorRangeWatcher result;
 				if (!(intPtr2 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.CursorRangeWatcher>(intPtr2)) as CursorRangeWatcher);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.CursorRangeWatcher>(intPtr2)) as CursorRangeWatcher);
 				}
 				else
 				{
@@ -225,7 +225,7 @@ namespace Last.UI.Touch
 				InvisibleRaycastTarget result;
 				if (!(intPtr2 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InvisibleRaycastTarget>(intPtr2)) as InvisibleRaycastTarget);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InvisibleRaycastTarget>(intPtr2)) as InvisibleRaycastTarget);
 				}
 				else
 				{
@@ -408,7 +408,7 @@ namespace Last.UI.Touch
 				InfiniteScrollView result;
 				if (!(intPtr3 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InfiniteScrollView>(intPtr3)) as InfiniteScrollView);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InfiniteScrollView>(intPtr3)) as InfiniteScrollView);
 				}
 				else
 				{
@@ -434,7 +434,7 @@ namespace Last.UI.Touch
 				InfiniteScrollView result;
 				if (!(intPtr3 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InfiniteScrollView>(intPtr3)) as InfiniteScrollView);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InfiniteScrollView>(intPtr3)) as InfiniteScrollView);
 				}
 				else
 				{
@@ -487,7 +487,7 @@ namespace Last.UI.Touch
 				CursorRangeWatcher result;
 				if (!(intPtr3 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.CursorRangeWatcher>(intPtr3)) as CursorRangeWatcher);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.CursorRangeWatcher>(intPtr3)) as CursorRangeWatcher);
 				}
 				else
 				{
@@ -512,7 +512,7 @@ namespace Last.UI.Touch
 				InvisibleRaycastTarget result;
 				if (!(intPtr3 == 0))
 				{
-					result = (((object)Il2CppObjectPool.Get<Last.UI.Touch.InvisibleRaycastTarget>(intPtr3)) as InvisibleRaycastTarget);
+					result = (((object)Il2CppObjectPool.Get<Last.UI.InvisibleRaycastTarget>(intPtr3)) as InvisibleRaycastTarget);
 				}
 				else
 				{

@@ -343,7 +343,7 @@ namespace Last.UI.Touch
           get
           {
             IntPtr obj0 = *(IntPtr*) ((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Last.UI.Touch.WordsContentListController.NativeFieldInfoPtr_selectCursor));
-            return obj0 == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Touch.Cursor>(obj0);
+            return obj0 == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.UI.Cursor>(obj0);
           }
           set
           {

@@ -30,7 +30,7 @@ namespace Serial.FF5.UI.KeyInput
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer maps to null; otherwise the pool returns a managed wrapper
 				// for that object.
-				return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Serial.Template.UI.KeyInput.GUIClickController>(result);
+				return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::GUIClickController>(result);
 			}
 		}
 

@@ -916,14 +916,14 @@ public class JobChangeWindowView : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PagerController_Public_get_PagerController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			Last.UI.Touch.PagerController result;
+			Last.UI.KeyInput.PagerController result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Last.UI.Touch.PagerController>(intPtr2);
+				result = Il2CppObjectPool.Get<Last.UI.KeyInput.PagerController>(intPtr2);
 			}
 			return result;
 		}
@@ -2073,14 +2073,14 @@ public class JobChangeWindowView : MonoBehaviour
 		{
 			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pagerController));
 			IntPtr intPtr = *(IntPtr*)(void*)pointer;
-			Last.UI.Touch.PagerController result;
+			Last.UI.KeyInput.PagerController result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Last.UI.Touch.PagerController>(intPtr);
+				result = Il2CppObjectPool.Get<Last.UI.KeyInput.PagerController>(intPtr);
 			}
 			return result;
 		}

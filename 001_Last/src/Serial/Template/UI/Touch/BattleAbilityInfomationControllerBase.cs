@@ -901,7 +901,7 @@ public class BattleAbilityInfomationControllerBase : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contentList));
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Last.UI.Touch.BattleAbilityInfomationContentController>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Last.UI.KeyInput.BattleAbilityInfomationContentController>>(intPtr) : null;
 		}
 		set
 		{

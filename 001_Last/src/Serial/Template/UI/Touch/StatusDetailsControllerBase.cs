@@ -261,7 +261,7 @@ public class StatusDetailsControllerBase : Serial.Template.UI.StatusDetailsContr
 		{
 			nint value = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pager));
 			nint intPtr = *(nint*)value;
-			return (intPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Touch.PagerController>(intPtr);
+			return (intPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.KeyInput.PagerController>(intPtr);
 		}
 		set
 		{
