@@ -1,9 +1,8 @@
-// Stand-in for more of the Unity engine's core module as the files name it: attributes the
-// serializer reads, curves and gradients that really evaluate, colliders, render targets, web cam
-// textures, fonts and the blittable structs that proxies read by value (Resolution,
+// Stand-in for more of the Unity engine's core module as the files name it: the serializer's
+// attributes, curves, colliders, render targets, web cam textures, fonts, the immediate mode GUI
+// (which draws nothing) and the blittable structs that proxies read by value (Resolution,
 // AnimatorStateInfo, UIVertex, RaycastHit).
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace UnityEngine
