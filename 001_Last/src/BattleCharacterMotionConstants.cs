@@ -5,7 +5,6 @@ using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-using global::Il2CppInterop.Runtime.InteropTypes.Fields;
 #nullable disable
 
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Controls;
-using UnityEngine.InputSystem.Layouts;
 using UnityEngine.InputSystem.Utilities;
 
 namespace UnityEngine.InputSystem

@@ -1,9 +1,7 @@
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Controls;
-using UnityEngine.InputSystem.Layouts;
 using System;
 using UnityEngine.InputSystem.Utilities;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 #nullable enable
 namespace UnityEngine.InputSystem
 {

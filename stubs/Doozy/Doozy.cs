@@ -56,6 +56,3 @@ namespace Doozy.Runtime.UIManager
         }
     }
 }
-
-namespace Doozy.Runtime.UIManager.Components { internal static class Namespace { } }
-namespace Doozy.Runtime.UIManager.Containers { internal static class Namespace { } }

@@ -31,22 +31,3 @@ namespace Il2CppInterop.Common.Attributes
 }
 
 // Namespaces that the files import and take nothing from.
-namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Exceptions { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Startup { internal static class Namespace { } }
-namespace Il2CppInterop.Common.XrefScans { internal static class Namespace { } }
-namespace Il2CppInterop.Common.Runtime { internal static class Namespace { } }
-namespace Il2CppInterop.Common.Host { internal static class Namespace { } }
-namespace Il2CppInterop.Common.Maps { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.CompilerServices { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Il2CppDataBlobs { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Il2CppDataStructures.SingleKey { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Field { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.GenericClass { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Pointer { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class Namespace { } }
-namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static class Namespace { } }

@@ -151,8 +151,3 @@ namespace Il2CppSystem.Linq
 }
 
 // Namespaces that the files import and take nothing from.
-namespace Il2CppSystem.Xml { internal static class Namespace { } }
-namespace Il2CppSystem.ComponentModel { internal static class Namespace { } }
-namespace Il2CppSystem.Runtime.Serialization { internal static class Namespace { } }
-namespace Il2CppSystem.Linq.Expressions { internal static class Namespace { } }
-namespace Il2CppSystem.Collections.Concurrent { internal static class Namespace { } }

@@ -126,9 +126,3 @@ namespace UnityEngine.InputSystem.Utilities
 }
 
 // Namespaces that the files name in using lines and use nothing from.
-namespace UnityEngine.InputSystem.HID { internal static class NamedInUsings { } }
-namespace UnityEngine.InputSystem.Interactions { internal static class NamedInUsings { } }
-namespace UnityEngine.InputSystem.Switch { internal static class NamedInUsings { } }
-namespace UnityEngine.InputSystem.UI { internal static class NamedInUsings { } }
-namespace UnityEngine.InputSystem.LowLevel { internal static class NamedInUsings { } }
-namespace UnityEngine.InputSystem.Layouts { internal static class NamedInUsings { } }

@@ -78,8 +78,3 @@ namespace UniRx
     }
 }
 
-namespace UniRx.Addon
-{
-    /// <summary>Keeps the namespace that the files name; nothing in it is called.</summary>
-    internal static class Namespace { }
-}

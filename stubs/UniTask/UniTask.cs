@@ -265,14 +265,4 @@ namespace Cysharp.Threading.Tasks.CompilerServices
     }
 }
 
-namespace Cysharp.Threading.Tasks.Linq
-{
-    /// <summary>Keeps the namespace that the files name; nothing in it is called.</summary>
-    internal static class Namespace { }
-}
 
-namespace Cysharp.Threading.Tasks.Internal
-{
-    /// <summary>Keeps the namespace that the files name; nothing in it is called.</summary>
-    internal static class Namespace { }
-}

@@ -58,7 +58,3 @@ namespace UnityEngine.U2D
     }
 }
 
-// The files only import these (a using line) and use none of their types: a namespace is all they need.
-namespace UnityEngine.ResourceManagement.ResourceLocations { internal static class Namespace { } }
-namespace UnityEngine.ResourceManagement.ResourceProviders { internal static class Namespace { } }
-namespace UnityEngine.ResourceManagement.Exceptions { internal static class Namespace { } }

@@ -65,19 +65,3 @@ namespace UnityEngine.Rendering.Universal
     }
 }
 
-// The files only import these (a using line) and use none of their types: a namespace is all they need.
-namespace UnityEngine.Playables { internal static class Namespace { } }
-namespace UnityEngine.Video { internal static class Namespace { } }
-namespace UnityEngine.Audio { internal static class Namespace { } }
-namespace UnityEngine.Scripting.APIUpdating { internal static class Namespace { } }
-namespace UnityEngine.Serialization { internal static class Namespace { } }
-namespace UnityEngine.Assertions { internal static class Namespace { } }
-namespace UnityEngine.Rendering.PostProcessing { internal static class Namespace { } }
-namespace UnityEngine.Bindings { internal static class Namespace { } }
-namespace UnityEngine.Internal { internal static class Namespace { } }
-namespace UnityEngine.Device { internal static class Namespace { } }
-namespace UnityEngine.LowLevel { internal static class Namespace { } }
-namespace UnityEngine.Profiling { internal static class Namespace { } }
-namespace UnityEngine.Jobs { internal static class Namespace { } }
-namespace UnityEngine.UIElements { internal static class Namespace { } }
-namespace UnityEngine.XR { internal static class Namespace { } }

@@ -1,7 +1,6 @@
 using System;
 
 using Il2Cpp;
-using Il2CppCriMana;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 

@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
-using Il2CppInterop.Runtime.Exceptions;
 using Il2CppSystem.Reflection;
 
 namespace Il2CppSystem.Asset

@@ -10,12 +10,10 @@ using Last.Defaine;
 using Last.Management;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Playables;
 using Last.Data;
 using Last.Data.User;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Last.Battle
 {

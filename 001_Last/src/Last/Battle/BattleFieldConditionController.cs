@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Unity;
 using Last.Defaine;
 using Last.OutGame;
 using UnityEngine.UI;

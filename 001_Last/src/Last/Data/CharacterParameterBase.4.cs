@@ -8,7 +8,6 @@ using Last.Data.Master;
 using Last.Management;
 using Last.UI.KeyInput;
 using UnityEngine;
-using UnityEngine.Jobs;
 using System.Runtime.CompilerServices;
 
 namespace Last.Data

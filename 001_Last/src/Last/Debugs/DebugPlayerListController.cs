@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
-using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Runtime.CompilerServices;
 using System;
 using UnityEngine;

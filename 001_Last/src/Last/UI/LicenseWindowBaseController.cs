@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.ComponentModel;
 using Il2CppCollections = Il2CppSystem.Collections.Generic;
 using Il2CppRendering = UnityEngine.Rendering;
 using Il2CppUI = UnityEngine.UI;

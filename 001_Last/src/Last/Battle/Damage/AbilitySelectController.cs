@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
@@ -15,7 +14,6 @@ using Last.Data.Master;
 using Last.Management;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Playables;
 using UnityEngine.UI;
 
 namespace Last.Battle.Damage

@@ -7,7 +7,6 @@ using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Last.Data.Master

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using UnityEngine.Serialization;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using System.Text.RegularExpressions;

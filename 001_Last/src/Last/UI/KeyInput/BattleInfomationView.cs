@@ -11,7 +11,6 @@ using Last.Data.User;
 using Last.Defaine;
 using Last.Management;
 using UnityEngine;
-using UnityEngine.Device;
 using UnityEngine.UI;
 
 namespace Last.UI.KeyInput;

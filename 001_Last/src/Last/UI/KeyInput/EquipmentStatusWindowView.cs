@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

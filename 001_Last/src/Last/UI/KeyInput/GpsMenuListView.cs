@@ -1,7 +1,6 @@
 using System;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using UnityEngine.Assertions;
 using UnityEngine.Events;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;

@@ -4,7 +4,6 @@ using Last.Management;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common;

@@ -1,7 +1,5 @@
-using Com.LuisPedroFonseca.ProCamera2D;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
@@ -11,7 +9,6 @@ using Last.Entity.Field;
 using Last.Interpreter.Instructions.SystemCall;
 using Last.Management;
 using UnityEngine;
-using UnityEngine.Rendering.PostProcessing;
 using String = Il2CppSystem.String;
 
 namespace Last.Interpreter.Instructions.SystemCall;
