@@ -1,0 +1,21 @@
+using System;
+
+namespace Last.Management
+{
+	public partial class OwnedCharacterClient
+	{
+		public sealed partial class __c__DisplayClass32_1
+		{
+			public __c__DisplayClass32_1(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public sealed partial class __c__DisplayClass60_0
+		{
+			public __c__DisplayClass60_0(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+	}
+}
