@@ -38,5 +38,7 @@ namespace UnityEngine.UI
     {
         public CanvasScaler(IntPtr pointer) : base(pointer) { }
         public CanvasScaler() : base() { }
+        public Vector2 referenceResolution { get; set; } = new Vector2(800, 600);
+        public float scaleFactor { get; set; } = 1;
     }
 }

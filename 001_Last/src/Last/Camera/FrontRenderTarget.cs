@@ -24,7 +24,14 @@ public class FrontRenderTarget : Il2CppSystem.Object
 		kField,
 		kBirdView,
 		kBattle,
-		kBirdViewPreRender
+		kBirdViewPreRender,
+		MAIN_MAP_MINIMAP,
+		MAIN_MAP_WATER,
+		MAIN_MAP_BIRD_VIEW,
+		BIRD_VIEW_MINIMAP,
+		REACH_GOAL,
+		MAIN_MAP_WATER_TRANSPARENT,
+		BIRD_VIEW_MINIMAP_WATER_TRANSPARENT
 	}
 
 	/// <summary>

@@ -8,6 +8,11 @@ namespace Last.Defaine
 		Non,
 		RightHanded,
 		LeftHanded,
-		Ambidextrous
+		Ambidextrous,
+		Right_OneHand,
+		OneHand_Right,
+		Left_OneHand,
+		OneHand_Left,
+		TwoHand
 	}
 }

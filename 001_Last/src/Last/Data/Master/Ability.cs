@@ -10,7 +10,7 @@ namespace Last.Data.Master
 	/// object, and every property call crosses into the runtime rather than reading a managed copy.
 	/// The static members describe the table layout that all rows share.
 	/// </summary>
-	public class Ability : MasterBase
+	public partial class Ability : MasterBase
 	{
 		// Fields
 		private static readonly IntPtr NativeFieldInfoPtr__ID;

@@ -13,7 +13,7 @@ namespace Last.Data.Master;
 /// Managed view of one master record; every field and behaviour lives in the native object, and
 /// these members only forward to it.
 /// </summary>
-public class IntermediateGrowthCurve : MasterBase
+public partial class IntermediateGrowthCurve : MasterBase
 {
 	/// <summary>
 	/// Column order of a record, from the record id through the experience-table group id.

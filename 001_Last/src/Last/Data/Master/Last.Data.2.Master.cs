@@ -9,7 +9,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 
 namespace Last.Data.Master
 {
-	public class MasterManager : Il2CppSystem.SingletonMonoBehaviour<global::Last.Data.Master.MasterManager>
+	public partial class MasterManager : Il2CppSystem.SingletonMonoBehaviour<global::Last.Data.Master.MasterManager>
 	{
 		public MasterAccessCache AccessCache
 		{

@@ -8,7 +8,7 @@ using System;
 
 namespace Last.Data.User
 {
-	public class CommvelbeVeloryData : Il2CppSystem.Object
+	public partial class CommvelbeVeloryData : Il2CppSystem.Object
 	{
 		[Serializable]
 		[ObfuscatedName("Last.Data.User.CommvelbeVeloryData/<>c")]

@@ -15,7 +15,7 @@ namespace Last.Data.User;
 /// Managed view of a native game object. Every member forwards to the native instance through the
 /// runtime, so the wrapper holds no state of its own apart from the native pointer.
 /// </summary>
-public class OwnedAbility : Il2CppSystem.Object
+public partial class OwnedAbility : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_ability;
 

@@ -26,7 +26,7 @@ public class OwnedCharacterData : Il2CppSystem.Object
     /// <summary>
     /// Reads straight from the save data, so it throws if this object was built without one.
     /// </summary>
-    public int CurrentExp => saveData.CurrentExp;
+    public int CurrentExp => saveData.currentExp;
 
     public int AdditionalExp { get; set; }
 
@@ -35,7 +35,7 @@ public class OwnedCharacterData : Il2CppSystem.Object
     /// <summary>
     /// Null when no owned job matches JobId.
     /// </summary>
-    public OwnedJobData? OwnedJob => OwnedJobDataList.Find((OwnedJobData v) => v.Job.Id == JobId);
+    public OwnedJobData? OwnedJob => OwnedJobDataList.Find((OwnedJobData v) => v.Id == JobId);
 
     /// <summary>
     /// True only if an equipped ability belongs to the dual-wield category.
@@ -259,10 +259,10 @@ public class OwnedCharacterData : Il2CppSystem.Object
     /// </summary>
     public void UpdateParameter()
     {
-        saveData.iCharacterStatusId = Id;
-        saveData.CurrentExp = CurrentExp + AdditionalExp;
+        saveData.characterStatusId = Id;
+        saveData.currentExp = CurrentExp + AdditionalExp;
         AdditionalExp = 0;
-        checkCurrentExp = saveData.CurrentExp;
+        checkCurrentExp = saveData.currentExp;
         SetBaseParameter(characterStatus, IsEnableCorps);
         UpdateEquipParameter();
     }
@@ -468,7 +468,7 @@ public class OwnedCharacterData : Il2CppSystem.Object
         string arg4 = arg2 + FormatString.nindt_kr + "\t";
         text += string.Join(",", from v in AbilityDictionary
                                  where v.Value != null
-                                 select $"{arg4}\"{v.Key.Id}\": [{string.Join(",", v.Value.Select((OwnedAbility a) => $"\"{a.Id}\""))}]");
+                                 select $"{arg4}\"{v.Key.Id}\": [{string.Join(",", v.Value.Select((OwnedAbility a) => $"\"{a.Ability.Id}\""))}]");
         text = text + arg2 + FormatString.nindt_kr + "},";
         text = text + arg2 + FormatString.nindt_kr + "\"SkillLevelTargets\": {";
         string arg5 = arg2 + FormatString.nindt_kr + "\t";

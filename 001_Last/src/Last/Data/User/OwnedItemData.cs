@@ -18,7 +18,7 @@ namespace Last.Data.User;
 /// is cached on the managed side, so two reads of the same property can differ if game code changed
 /// the object between them.
 /// </summary>
-public class OwnedItemData : Il2CppSystem.Object
+public partial class OwnedItemData : Il2CppSystem.Object
 {
   private static readonly IntPtr NativeFieldInfoPtr_ListNoDisplayType;
   private static readonly IntPtr NativeFieldInfoPtr_lazyParameterMessage;

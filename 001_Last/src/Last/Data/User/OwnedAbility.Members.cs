@@ -1,0 +1,7 @@
+namespace Last.Data.User;
+
+public partial class OwnedAbility
+{
+	/// <summary>Whether the character has the ability set.</summary>
+	public bool IsEquip { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace Last.Defaine
+{
+	public enum AbilityCharacterCategoryType
+	{
+		None,
+		TwoSword
+	}
+}

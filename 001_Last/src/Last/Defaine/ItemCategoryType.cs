@@ -1,0 +1,11 @@
+namespace Last.Defaine
+{
+	public enum ItemCategoryType
+	{
+		None,
+		Weapon,
+		Shield,
+		Armor,
+		Accessory
+	}
+}
