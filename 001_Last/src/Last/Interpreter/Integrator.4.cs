@@ -450,7 +450,7 @@ public partial class Integrator : Il2CppSystem.SingletonMonoBehaviour<Integrator
             nint num3;
             if (value != null)
             {
-                Il2CppObjectBase val = value as Il2CppObjectBase;
+                Il2CppObjectBase val = (object)value as Il2CppObjectBase;
                 IntPtr intPtr = ((val != null) ? val.Pointer : IntPtr.Zero);
                 num3 = intPtr;
             }
@@ -502,7 +502,7 @@ public partial class Integrator : Il2CppSystem.SingletonMonoBehaviour<Integrator
             nint num3;
             if (value != null)
             {
-                Il2CppObjectBase val = value as Il2CppObjectBase;
+                Il2CppObjectBase val = (object)value as Il2CppObjectBase;
                 IntPtr intPtr = ((val != null) ? val.Pointer : IntPtr.Zero);
                 num3 = intPtr;
             }
@@ -636,7 +636,7 @@ public partial class Integrator : Il2CppSystem.SingletonMonoBehaviour<Integrator
             nint num3;
             if (value != null)
             {
-                Il2CppObjectBase val = value as Il2CppObjectBase;
+                Il2CppObjectBase val = (object)value as Il2CppObjectBase;
                 IntPtr intPtr = ((val != null) ? val.Pointer : IntPtr.Zero);
                 num3 = intPtr;
             }

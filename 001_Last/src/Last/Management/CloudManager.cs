@@ -35,7 +35,7 @@ namespace Last.Management
                 Initialize();
             }
 
-            taskMachine.Add(task);
+            taskMachine.AddTask(task);
         }
 
         public void Update()
@@ -49,7 +49,7 @@ namespace Last.Management
         /// </summary>
         public IEnumerator DownlaodCheck(Action<CloudSaveStatus> callback)
         {
-            callback?.Invoke(CloudSaveStatus.REQUEST);
+            callback?.Invoke(CloudSaveStatus.Request);
             while (true)
             {
                 // Yielding before each pass spreads the work over frames, so "continue" waits one
@@ -72,7 +72,7 @@ namespace Last.Management
                     Log("---------------Start---------------");
                     if (!Client.Initialize(this))
                     {
-                        callback?.Invoke(CloudSaveStatus.INITIALIZE_FAIL);
+                        callback?.Invoke(CloudSaveStatus.Error);
                         break;
                     }
                 }
@@ -93,7 +93,7 @@ namespace Last.Management
                 {
                     if (!Client.Authenticate())
                     {
-                        callback?.Invoke(CloudSaveStatus.AUTH_FAIL);
+                        callback?.Invoke(CloudSaveStatus.Error);
                         break;
                     }
                 }
@@ -109,7 +109,7 @@ namespace Last.Management
                 {
                     if (!Client.GetUserGameDatas())
                     {
-                        callback?.Invoke(CloudSaveStatus.GETTING_USER_DATA_FAIL);
+                        callback?.Invoke(CloudSaveStatus.Error);
                         break;
                     }
                 }
@@ -119,13 +119,13 @@ namespace Last.Management
                 // check.
                 if (!Client.IsNeedOpenCatalog())
                 {
-                    callback?.Invoke(CloudSaveStatus.NONE);
+                    callback?.Invoke(CloudSaveStatus.None);
                     break;
                 }
 
                 if (!Client.OpenCatalog())
                 {
-                    callback?.Invoke(CloudSaveStatus.OPEN_CATALOG_FAIL);
+                    callback?.Invoke(CloudSaveStatus.Error);
                     // When the catalog fails to open, empty local checksum files are created
                     // before the loop stops.
                     CheckFiles();
@@ -135,11 +135,11 @@ namespace Last.Management
                 Update();
                 if (!Client.LoadAllGameDatas())
                 {
-                    callback?.Invoke(CloudSaveStatus.LOAD_GAME_DATAS_FAIL);
+                    callback?.Invoke(CloudSaveStatus.Error);
                     break;
                 }
 
-                callback?.Invoke(CloudSaveStatus.SUCCESS);
+                callback?.Invoke(CloudSaveStatus.Success);
                 break;
             }
         }

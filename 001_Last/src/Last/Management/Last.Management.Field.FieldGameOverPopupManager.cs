@@ -40,7 +40,7 @@ namespace Last.Management
 				// The store goes through the GC write barrier so the native collector tracks the
 				// new reference; a raw pointer write would skip it. The value is converted without
 				// a null check, so assigning null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_keyParentObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_keyParentObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace Last.Management
 			set
 			{
 				// Same barrier rule as the other reference fields: passing null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_touchParentObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_touchParentObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Last.Management
 			set
 			{
 				// Uses the write-barrier store, and null is accepted to clear the controller.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr_controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace Last.Management
 			{
 				// Writes the backing field directly with the barrier, so any logic in the native
 				// setter is skipped.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr__FieldController_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.NativeFieldInfoPtr__FieldController_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace Last.Management
 				set
 				{
 					// References held by the state machine also use the write barrier when stored.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.__Initialize_b__10_0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.__Initialize_b__10_0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -495,7 +495,7 @@ namespace Last.Management
 				{
 					// The stored manager reference is written with the barrier, and null clears
 					// it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.__Initialize_b__10_0_d.NativeFieldInfoPtr__saveManager_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(FieldGameOverPopupManager.__Initialize_b__10_0_d.NativeFieldInfoPtr__saveManager_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -17,5 +17,19 @@ namespace Last.Management
 			{
 			}
 		}
+		public sealed partial class __c__DisplayClass7_0
+		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		}
+
+		public sealed partial class __c__DisplayClass30_0
+		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		}
+
+		public sealed partial class __c__DisplayClass56_0
+		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		}
 	}
 }

@@ -147,14 +147,14 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)((byte*)intPtr2 + (nint)intPtr3);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)((byte*)intPtr2 + (nint)intPtr3) = value;
 			}
 		}
@@ -169,7 +169,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 				return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4);
 			}
@@ -177,7 +177,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 			}
@@ -189,7 +189,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 				return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SceneManager>(intPtr4);
 			}
@@ -197,7 +197,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 			}
@@ -209,7 +209,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ce);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ce);
 				IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 				return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CoroutineElement>(intPtr4);
 			}
@@ -217,7 +217,7 @@ public class SceneManager : SceneManagerBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-				IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ce);
+				IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ce);
 				IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 			}
@@ -308,7 +308,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneList);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneList);
 			IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 			return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SceneElement>>(intPtr4);
 		}
@@ -316,7 +316,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneList);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneList);
 			IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 		}
@@ -331,7 +331,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeSceneDic);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeSceneDic);
 			IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 			return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, SubSceneManager>>(intPtr4);
 		}
@@ -339,7 +339,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeSceneDic);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeSceneDic);
 			IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 		}
@@ -355,14 +355,14 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneName);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneName);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr2 + (nint)intPtr3));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneName);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSceneName);
 			// The field is written through a GC write barrier so the native collector tracks the
 			// new reference. A raw pointer store here would bypass that barrier.
 			IntPtr intPtr4 = IL2CPP.ManagedStringToIl2Cpp((string)(object)value);
@@ -376,7 +376,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneLoadWaitTask);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneLoadWaitTask);
 			IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 			return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4);
 		}
@@ -384,7 +384,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneLoadWaitTask);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneLoadWaitTask);
 			IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 		}
@@ -396,7 +396,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingSubSceneManager);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingSubSceneManager);
 			IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 			return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SubSceneManager>(intPtr4);
 		}
@@ -404,7 +404,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingSubSceneManager);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loadingSubSceneManager);
 			IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 		}
@@ -416,7 +416,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arguments);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arguments);
 			IntPtr intPtr4 = *(IntPtr*)((byte*)intPtr2 + (nint)intPtr3);
 			return (intPtr4 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Arguments>(intPtr4);
 		}
@@ -424,7 +424,7 @@ public class SceneManager : SceneManagerBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-			IntPtr intPtr3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arguments);
+			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arguments);
 			IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr2 + (nint)intPtr3), intPtr4);
 		}

@@ -11,7 +11,7 @@ namespace Last.Management;
 /// or reads native memory directly, so an instance is only usable while its native pointer is
 /// valid.
 /// </summary>
-public class TaskMachine : Il2CppSystem.Object
+public partial class TaskMachine : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_runningTaskList;
 

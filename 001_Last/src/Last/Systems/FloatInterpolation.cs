@@ -13,7 +13,7 @@ namespace Last.Systems
         {
             // Runs the native parameterless constructor on the object just allocated through the
             // pointer constructor. Without it the native fields keep their default state.
-            var __cppmethodresult = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+            var __cppmethodresult = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
             // Rethrows any exception raised on the native side as a managed exception, so a failed
             // construction never goes unnoticed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

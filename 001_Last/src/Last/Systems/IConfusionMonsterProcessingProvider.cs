@@ -26,7 +26,7 @@ namespace Last.Systems
 			// The method is looked up on the instance, not the interface, so the override in the
 			// object's concrete class runs. The call passes no arguments, so the argument array is
 			// null.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), (void*)base.Pointer, (void**)null, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), base.Pointer, (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The runtime returns the int boxed, so it is unboxed and read as a 32-bit value. A
 			// native exception has already been rethrown above, so a result is only read after a
@@ -45,7 +45,7 @@ namespace Last.Systems
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 			args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(shadowTransform);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_StartConfusionProcess_Public_Abstract_Virtual_New_Void_BattleUnitData_Transform_Transform_0), (void*)base.Pointer, args, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_StartConfusionProcess_Public_Abstract_Virtual_New_Void_BattleUnitData_Transform_Transform_0), base.Pointer, args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -58,7 +58,7 @@ namespace Last.Systems
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 			args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(shadowTransform);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_EndConfusionProcess_Public_Abstract_Virtual_New_Void_BattleUnitData_Transform_Transform_0), (void*)base.Pointer, args, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IConfusionMonsterProcessingProvider.NativeMethodInfoPtr_EndConfusionProcess_Public_Abstract_Virtual_New_Void_BattleUnitData_Transform_Transform_0), base.Pointer, args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

@@ -19,7 +19,7 @@ namespace Last.Systems
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), (void*)base.Pointer, (void**)null, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_GetSerialType_Public_Abstract_Virtual_New_Int32_0), base.Pointer, (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(resultPtr));
 		}
@@ -31,7 +31,7 @@ namespace Last.Systems
 			IntPtr exceptionPtr;
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_CreateActFunction_Public_Abstract_Virtual_New_ActFunctionBase_BattleActData_0), (void*)base.Pointer, args, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_CreateActFunction_Public_Abstract_Virtual_New_ActFunctionBase_BattleActData_0), base.Pointer, args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// A zero result maps to null rather than an empty wrapper. Otherwise the object pool
 			// returns the managed wrapper for that native pointer.
@@ -45,7 +45,7 @@ namespace Last.Systems
 			IntPtr exceptionPtr;
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActData);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_AfterActionFunction_Public_Abstract_Virtual_New_Void_BattleActData_0), (void*)base.Pointer, args, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IFunctionProvider.NativeMethodInfoPtr_AfterActionFunction_Public_Abstract_Virtual_New_Void_BattleActData_0), base.Pointer, args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

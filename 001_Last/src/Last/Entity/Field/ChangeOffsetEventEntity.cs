@@ -30,7 +30,8 @@ public class ChangeOffsetEventEntity : EventTriggerEntity
 	{
 		// A null collision is passed as a zero pointer. How that is handled is up to the native
 		// method.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnterCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) }, out var exc));
+		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) };
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnterCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc));
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 301516, XrefRangeEnd = 301525, MetadataInitTokenRva = 25856956L, MetadataInitFlagRva = 34625046L)]
@@ -39,7 +40,8 @@ public class ChangeOffsetEventEntity : EventTriggerEntity
 	{
 		// The exit handler is resolved the same way as enter, so an override of one does not
 		// affect the other.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerExitCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) }, out var exc));
+		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) };
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerExitCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc));
 	}
 
 	/// <summary>

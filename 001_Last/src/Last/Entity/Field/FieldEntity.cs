@@ -290,7 +290,7 @@ public partial class FieldEntity : Entities
 	/// This returns the character's shadow object from the native runtime. The result is null when
 	/// the native side has none.
 	/// </summary>
-	public FieldShadowEntity ShadowEntity
+	public unsafe FieldShadowEntity ShadowEntity
 	{
 		[CachedScanResults(RefRangeStart = 25501, RefRangeEnd = 25502, XrefRangeStart = 25501, XrefRangeEnd = 25502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1)]
@@ -337,7 +337,7 @@ public partial class FieldEntity : Entities
 	/// This returns the transform that the character's visuals hang under. It gives back null when
 	/// the native getter returns null.
 	/// </summary>
-	public Transform VisualParent
+	public unsafe Transform VisualParent
 	{
 		[CachedScanResults(RefRangeStart = 30074, RefRangeEnd = 30077, XrefRangeStart = 30074, XrefRangeEnd = 30077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(3)]
@@ -355,7 +355,7 @@ public partial class FieldEntity : Entities
 	/// This returns the minimap marker for the character, or null when the native getter returns
 	/// null.
 	/// </summary>
-	public FieldMinimapEntity MinimapEntity
+	public unsafe FieldMinimapEntity MinimapEntity
 	{
 		[CachedScanResults(RefRangeStart = 28859, RefRangeEnd = 28860, XrefRangeStart = 28859, XrefRangeEnd = 28860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1)]

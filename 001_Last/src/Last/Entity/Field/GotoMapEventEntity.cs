@@ -15,7 +15,8 @@ public class GotoMapEventEntity : EventTriggerEntity
 	[CallerCount(0)]
 	public unsafe override void SetProperty(Map.PropertyEntity property)
 	{
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetProperty_Public_Virtual_Void_PropertyEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new nint[1] { IL2CPP.Il2CppObjectBaseToPtr(property) }, out var exc));
+		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(property) };
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetProperty_Public_Virtual_Void_PropertyEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc));
 	}
 
 	/// <summary>
@@ -26,7 +27,8 @@ public class GotoMapEventEntity : EventTriggerEntity
 	[CallerCount(0)]
 	public unsafe override void OnTriggerStayCustom(Collider2D collision)
 	{
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerStayCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) }, out var exc));
+		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(collision) };
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerStayCustom_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc));
 	}
 
 	/// <summary>

@@ -378,7 +378,7 @@ public class PlayInstance : Il2CppSystem.Object
 			IntPtr value2 = default(IntPtr);
 			void** args = stackalloc void*[1];
 			// A null value is passed as a zero pointer, which clears the asset on the native side.
-			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((object)value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
 			// This setter is protected on the native side, but the runtime invoke does not enforce
 			// that access level.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_asset_Protected_set_Void_IAssetInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value2);
@@ -471,7 +471,7 @@ public class PlayInstance : Il2CppSystem.Object
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__asset_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)(void*)((byte*)(void*)obj + offset), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)(void*)((byte*)(void*)obj + offset), IL2CPP.Il2CppObjectBaseToPtr((object)value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
 		}
 	}
 
@@ -668,7 +668,7 @@ public class PlayInstance : Il2CppSystem.Object
 	{
 		IntPtr value = default(IntPtr);
 		void** args = stackalloc void*[2];
-		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
+		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((object)i as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
 		// A null sound is passed as a zero pointer.
 		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAssetInstance_SeadSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
