@@ -27,6 +27,8 @@ public class Entities : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_SelectedTargetEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Entities>.NativeClassPtr, "SelectedTargetEntity", 0);
 	}
 
+	public Entities() { }
+
 	public Entities(IntPtr pointer) : base(pointer) { }
 
 	public virtual unsafe int GetUpdateAttribute()

@@ -73,7 +73,7 @@ public class ActSelectDance : ActSelect
 			// The argument block must list values in the native parameter order. A null argument
 			// becomes a zero pointer rather than throwing.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__1_Internal_Boolean_AbilityRandomGroup_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed here. This relies on the call
@@ -258,7 +258,7 @@ public class ActSelectDance : ActSelect
 			// null check, so a null pair reaches native code as a zero pointer.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__4_0_Internal_AbilityRandomGroup_KeyValuePair_2_Int32_AbilityRandomGroup_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
@@ -282,7 +282,7 @@ public class ActSelectDance : ActSelect
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__4_2_Internal_Int32_AbilityRandomGroup_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result arrives boxed and is unboxed here. This assumes native code always
@@ -298,7 +298,7 @@ public class ActSelectDance : ActSelect
 			// treated.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(d);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(d);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__4_3_Internal_Boolean_BattleUnitData_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -310,7 +310,7 @@ public class ActSelectDance : ActSelect
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(d);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(d);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__4_4_Internal_Boolean_BattleUnitData_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -388,8 +388,8 @@ public class ActSelectDance : ActSelect
 		// marshalled.
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(battleStatusControlInfo);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleUnitData);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleStatusControlInfo);
 		// The method is resolved against the object's runtime class. A native subclass override
 		// then runs, not just ActSelectDance's own version. Calling the base method pointer
 		// directly would bypass those overrides.
@@ -418,12 +418,12 @@ public class ActSelectDance : ActSelect
 		// Four slots, ordered as the native signature expects: targets, user, ability, item.
 		// Swapping any two would pass an object of the wrong type to native code.
 		void** ptr = stackalloc void*[4];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		// Null ability or item become zero pointers. This lets a damage source that is only an
 		// item or only an ability be passed through.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(users);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(ability);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(users);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
+		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectReceivedDamage_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -436,10 +436,10 @@ public class ActSelectDance : ActSelect
 		// Same layout as ActSelectReceivedDamage. The native override decides the response when
 		// this unit is defeated.
 		void** ptr = stackalloc void*[4];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targets);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(users);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(ability);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targets);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(users);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
+		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActSelectFinalAttack_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -452,10 +452,10 @@ public class ActSelectDance : ActSelect
 		// Same four-slot order as the other reaction hooks, used when the unit receives healing
 		// from an ability or item.
 		void** ptr = stackalloc void*[4];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targets);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(users);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(ability);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targets);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(users);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
+		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActReceivedAbilityRecovery_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_BattleUnitData_Ability_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -468,9 +468,9 @@ public class ActSelectDance : ActSelect
 		// Three slots only, since this hook takes no user. Using the four-slot layout here would
 		// misalign ability and item.
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targets);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(ability);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targets);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActReceivedAbility_Public_Virtual_Void_Il2CppReferenceArray_1_BattleUnitData_Ability_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -31,6 +31,8 @@ public class BattleBaseFunction : Il2CppSystem.Object
 		NativeMethodInfoPtr_GetItemWearFunction_1 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleBaseFunction>.NativeClassPtr, "GetItemWearFunction", 1);
 	}
 
+	public BattleBaseFunction() { }
+
 	public BattleBaseFunction(IntPtr pointer) : base(pointer) { }
 
 	public virtual unsafe void PrevCalc()

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Last.Battle
 {
-    public class BattleSpriteEntity : Entities
+    public partial class BattleSpriteEntity : Entities
     {
         public float maxlayerBefore;
 

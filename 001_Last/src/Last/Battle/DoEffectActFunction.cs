@@ -6,7 +6,7 @@ namespace Last.Battle
 	/// Runs an act in three phases, each driven by its own state machine: prepare, then action,
 	/// then finishing.
 	/// </summary>
-	public class DoEffectActFunction : ActFunctionBase
+	public partial class DoEffectActFunction : ActFunctionBase
 	{
 		public enum ActPrepareState
 		{

@@ -225,11 +225,11 @@ public class FF2ActSelectConfusion : ActSelect
 		{
 			// confusionActionType is a value-type field, so it is read and written in place at the
 			// field offset. It needs no write barrier.
-			return *(ConfusionActionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionActionType));
+			return *(ConfusionActionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionActionType));
 		}
 		set
 		{
-			*(ConfusionActionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionActionType)) = value;
+			*(ConfusionActionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionActionType)) = value;
 		}
 	}
 
@@ -237,7 +237,7 @@ public class FF2ActSelectConfusion : ActSelect
 	{
 		get
 		{
-			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionMonsterProcessingProvider);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionMonsterProcessingProvider);
 			// The field holds a raw native object reference. Zero means no provider is set, and
 			// the getter returns null.
 			nint fieldValue = *(nint*)fieldAddress;
@@ -257,7 +257,7 @@ public class FF2ActSelectConfusion : ActSelect
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference. Writing the pointer directly at the offset would skip that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionMonsterProcessingProvider), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_confusionMonsterProcessingProvider), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -316,7 +316,7 @@ public class FF2ActSelectConfusion : ActSelect
 		{
 			get
 			{
-				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monster);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monster);
 				nint fieldValue = *(nint*)fieldAddress;
 				Last.Data.Master.Monster result;
 				if (fieldValue == 0)
@@ -332,7 +332,7 @@ public class FF2ActSelectConfusion : ActSelect
 			set
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monster), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monster), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

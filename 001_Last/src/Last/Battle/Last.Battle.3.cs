@@ -22,6 +22,7 @@ namespace Last.Battle
 		public sealed partial class __c__DisplayClass124_0 : Il2CppSystem.Object
 		{
 			private static readonly global::System.IntPtr NativeFieldInfoPtr_battleUnitData;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly global::System.IntPtr NativeMethodInfoPtr__SetDefaultActSelect_b__0_Internal_Boolean_ConditionType_0;
 			private static readonly global::System.IntPtr NativeMethodInfoPtr__SetDefaultActSelect_b__1_Internal_Boolean_MonsterActSealNotApplicableList_0;
 

@@ -15,6 +15,7 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 	public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_ability;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityMs;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_mainWeapon;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_target;

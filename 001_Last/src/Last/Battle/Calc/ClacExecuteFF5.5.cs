@@ -11,6 +11,7 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityConditionDic;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_abilityId;
 		private static readonly global::System.IntPtr NativeMethodInfoPtr__CheckMagicSwordForAddCondition_b__0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0;
 

@@ -129,7 +129,7 @@ public class EffectConstents : Il2CppSystem.Object
 			// The managed string is copied into a new native string before the static field is
 			// replaced.
 			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Last.Battle.Effect.EffectConstents.NativeFieldInfoPtr_EffectPrefabName, value2);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Last.Battle.Effect.EffectConstents.NativeFieldInfoPtr_EffectPrefabName, (void*)value2);
 		}
 	}
 
@@ -147,7 +147,7 @@ public class EffectConstents : Il2CppSystem.Object
 		{
 			// Passing null stores a zero pointer and clears the dictionary field.
 			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Last.Battle.Effect.EffectConstents.NativeFieldInfoPtr_ShaderPropertyKeys, value2);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Last.Battle.Effect.EffectConstents.NativeFieldInfoPtr_ShaderPropertyKeys, (void*)value2);
 		}
 	}
 

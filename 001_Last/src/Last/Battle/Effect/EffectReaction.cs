@@ -1,6 +1,6 @@
 namespace Last.Battle.Effect;
 
-public class EffectReaction : UnityEngine.MonoBehaviour
+public partial class EffectReaction : UnityEngine.MonoBehaviour
 {
 	public EffectReaction() : base() { }
 

@@ -45,7 +45,7 @@ namespace Last.Battle.Effect
 	/// Dissolves a wall away: on setup it hides the wall and enlarges its first child, and on end
 	/// it turns off every renderer and the collider.
 	/// </summary>
-	public class EffectReactionWallDissolve : EffectReaction
+	public partial class EffectReactionWallDissolve : EffectReaction
     {
 		public override void InitSetting()
 		{

@@ -20,7 +20,7 @@ public class MultiChangeResistanceConditionFunction : FunctionBase
 	{
 		[CallerCount(1561)]
 		[CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public __c()
+		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			// Allocation and construction are separate steps: the chained constructor allocates
