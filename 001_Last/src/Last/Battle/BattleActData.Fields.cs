@@ -45,9 +45,9 @@ namespace Last.Battle
 
         private void SetTargetType()
         {
-            if (ability != null) CurrentTargetType = GetTargetType(commanderTargets, ability);
-            else if (item != null) CurrentTargetType = GetTargetType(commanderTargets, item);
-            else CurrentTargetType = TargetType.Auto;
+            if (ability != null) _CurrentTargetType_k__BackingField = GetTargetType(commanderTargets, ability);
+            else if (item != null) _CurrentTargetType_k__BackingField = GetTargetType(commanderTargets, item);
+            else _CurrentTargetType_k__BackingField = TargetType.Auto;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Last.Battle;
 /// Managed view of a native battle unit object; every member reads native memory or calls into the
 /// native runtime, so this wrapper holds no state of its own beyond the object pointer.
 /// </summary>
-public class BattleUnitData : Il2CppSystem.Object
+public partial class BattleUnitData : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The native side stores this enum as its underlying integer, so the member order must stay as
@@ -778,6 +778,8 @@ public class BattleUnitData : Il2CppSystem.Object
 		NativeMethodInfoPtr_set_IsBeforeActable_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697308);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697309);
 		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697310);
+		NativeMethodInfoPtr_IsDualWield_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "IsDualWield", 0);
+		NativeMethodInfoPtr_get_IsMineFighter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "get_IsMineFighter", 0);
 		NativeMethodInfoPtr_ChangeAnimState_Public_Virtual_New_Void_AnimState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697311);
 		NativeMethodInfoPtr_GetOwnedCharacterData_Public_Virtual_New_OwnedCharacterData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697312);
 		NativeMethodInfoPtr_GetMonster_Public_Virtual_New_Monster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697313);

@@ -7,7 +7,7 @@ using UnityEngine;
 using Il2CppObject = Il2CppSystem.Object;
 
 namespace Last.Battle {
-    public class BattleWeapon : Entities {
+    public partial class BattleWeapon : Entities {
 
         public LoadWeaponAsset loadWeaponAsset = new LoadWeaponAsset();
         public Weapon Weapon {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Last.Battle;
 
-public partial class BattleConditionFunction : Il2CppSystem.Object
+public unsafe partial class BattleConditionFunction : Il2CppSystem.Object
 {
 	/// <summary>
 	/// A getter that calls the native property with no arguments and unboxes the returned boxed
