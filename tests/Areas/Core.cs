@@ -1,3 +1,4 @@
+using Last.Data.Master;
 using Last.Debugs;
 using UnityEngine;
 using UnityEngine.UI;
@@ -21,6 +22,14 @@ namespace Tests.Areas
             view.SetMovementSpeedText("x1.5");
 
             Assert.Equal("x1.5", text.text);
+        }
+
+        [Fact]
+        public void MasterRowReadFromCsvLine()
+        {
+            var row = (MonsterFlagGroup)new MonsterFlagGroup().CreateMaster("1,10,3");
+
+            Assert.Equal((1, 10, 3), (row.Id, row.GroupId, row.MonsterFlagId));
         }
     }
 }
