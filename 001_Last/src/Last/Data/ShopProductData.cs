@@ -15,7 +15,7 @@ namespace Last.Data
         {
             get
             {
-                return this.content.ContentId;
+                return this.content.Id;
             }
         }
 
@@ -23,7 +23,7 @@ namespace Last.Data
         {
             get
             {
-                return this.content.Type;
+                return (Last.Defaine.Content.ContentType)this.content.TypeId;
             }
         }
 
@@ -31,7 +31,7 @@ namespace Last.Data
         {
             get
             {
-                return this.content.Value;
+                return this.content.TypeValue;
             }
         }
 

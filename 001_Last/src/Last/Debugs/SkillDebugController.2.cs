@@ -1,3 +1,4 @@
+using MessagePack;
 using System.Collections.Generic;
 using Last.Battle;
 using Last.Data.Master;

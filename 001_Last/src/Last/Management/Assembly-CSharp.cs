@@ -130,7 +130,7 @@ namespace Last.Management
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// returnNewGCObject is false, so a reference result may come back as an existing
 			// pooled wrapper; enums are unboxed to their value.
-			return IL2CPP.PointerToValueGeneric<T>(value, returnNewGCObject: false, unboxEnums: true);
+			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
 
 		[CallerCount(1)]

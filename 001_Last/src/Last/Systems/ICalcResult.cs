@@ -20,7 +20,7 @@ namespace Last.Systems;
 /// Managed proxy over a native ICalcResult object. Every call goes through the native runtime on
 /// the wrapped pointer, so the managed instance holds no battle state of its own.
 /// </summary>
-public class ICalcResult : Il2CppObjectBase
+public partial class ICalcResult : Il2CppObjectBase
 {
 	/// <summary>
 	/// Wraps an existing native object. The pointer must come from the native side; this
@@ -180,6 +180,10 @@ public class ICalcResult : Il2CppObjectBase
 		NativeMethodInfoPtr_SetSubStatus_Public_Abstract_Virtual_New_Void_Int32_HitType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682560);
 		NativeMethodInfoPtr_Clone_Public_Abstract_Virtual_New_Void_ICalcResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682561);
 		NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682562);
+		NativeMethodInfoPtr_GetStealContentId_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "GetStealContentId", 0);
+		NativeMethodInfoPtr_ToCalcInfo_Public_Abstract_Virtual_New_CalcInfo_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "ToCalcInfo", 0);
+		NativeMethodInfoPtr_IsRightArmHit_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "IsRightArmHit", 0);
+		NativeMethodInfoPtr_IsLeftArmHit_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPtr, "IsLeftArmHit", 0);
 		NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682563);
 		NativeMethodInfoPtr_GetHitType_Public_Abstract_Virtual_New_HitType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682564);
 		NativeMethodInfoPtr_GetHitCount_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100682565);

@@ -68,7 +68,7 @@ public class State<T> : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns T through the runtime invoke, so a value-type T comes back boxed
 			// and is unboxed here.
-			return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWillBeBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(num, false, true);
 		}
 	}
 
@@ -258,7 +258,7 @@ public class State<T> : Il2CppSystem.Object
 			// Reads the field in place at its native offset; isFieldPointer tells the conversion
 			// that the address points at the field itself, not at a boxed object.
 			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tag_k__BackingField));
-			return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: true, valueTypeWillBeBoxed: false);
+			return IL2CPP.PointerToValueGeneric<T>(value, true, false);
 		}
 	}
 

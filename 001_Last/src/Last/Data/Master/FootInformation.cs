@@ -38,7 +38,17 @@ namespace Last.Data.Master
 			get { return System.Int32.Parse((string)this._param[FootInformation.Param.BattleBackgroundAssetId]); }
 		}
 		public FootInformation() { }
-		public FootInformation(string masterLine) { }
+		/// <summary>
+		/// Keeps each column of the line as text under its Param; the properties parse it on read.
+		/// </summary>
+		public FootInformation(string masterLine)
+		{
+			string[] data = masterLine.Split(',');
+			foreach (FootInformation.Param key in System.Enum.GetValues(typeof(FootInformation.Param)))
+				if ((int)key < data.Length) this._param[key] = data[(int)key];
+		}
+
+		private readonly Dictionary<FootInformation.Param, object> _param = new Dictionary<FootInformation.Param, object>();
 		/// <summary>
 		/// Each call returns a new record built from the given line.
 		/// </summary>

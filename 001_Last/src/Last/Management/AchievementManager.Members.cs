@@ -1,0 +1,14 @@
+using System;
+
+namespace Last.Management
+{
+	public partial class AchievementManager
+	{
+		public sealed partial class __c
+		{
+			public __c(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+	}
+}
