@@ -10,10 +10,8 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Cysharp.Text;
-using DG.Tweening;
 using Last.Battle;
 using Last.Scene;
-using Collections.Pooled.Generic;
 
 namespace Last.Debugs
 {

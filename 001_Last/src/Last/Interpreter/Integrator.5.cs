@@ -11,8 +11,6 @@ using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
-using VitalRouter;
 namespace Last.Interpreter
 {
 	public partial class Integrator : Il2CppSystem.SingletonMonoBehaviour<Integrator>

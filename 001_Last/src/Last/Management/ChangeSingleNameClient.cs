@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

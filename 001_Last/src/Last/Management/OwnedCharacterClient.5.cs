@@ -8,7 +8,6 @@ using Last.Data.User;
 using Last.Defaine;
 using Last.UI;
 using Last.UI.KeyInput;
-using MonsterLove.StateMachine;
 using UnityEngine;
 
 namespace Last.Management;

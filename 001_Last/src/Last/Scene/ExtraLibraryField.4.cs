@@ -9,7 +9,6 @@ using Last.Battle;
 using Last.Management;
 using Last.OutGame.Library;
 using UnityEngine;
-using UnityEngine.Playables;
 using static Il2CppInterop.Runtime.IL2CPP;
 using MonsterData = Last.OutGame.Library.MonsterData;
 

@@ -20,7 +20,6 @@ using Last.UI;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.Video;
 
 #nullable disable
 namespace Last.Scene
