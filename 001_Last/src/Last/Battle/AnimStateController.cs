@@ -1,7 +1,6 @@
 using UnityEngine;
 using Last.Defaine.Master;
 using Last.Management;
-using UnityEngine.Assertions;
 
 namespace Last.Battle
 {

@@ -11,6 +11,10 @@ public partial class BattleUnitData
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsMineFighter_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_CanLimitBreak_0;
+
+	public unsafe bool CanLimitBreak() => CallBool(NativeMethodInfoPtr_CanLimitBreak_0);
+
 	public unsafe bool IsDualWield() => CallBool(NativeMethodInfoPtr_IsDualWield_0);
 
 	public unsafe bool IsMineFighter => CallBool(NativeMethodInfoPtr_get_IsMineFighter_0);

@@ -780,6 +780,7 @@ public partial class BattleUnitData : Il2CppSystem.Object
 		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697310);
 		NativeMethodInfoPtr_IsDualWield_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "IsDualWield", 0);
 		NativeMethodInfoPtr_get_IsMineFighter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "get_IsMineFighter", 0);
+		NativeMethodInfoPtr_CanLimitBreak_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "CanLimitBreak", 0);
 		NativeMethodInfoPtr_ChangeAnimState_Public_Virtual_New_Void_AnimState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697311);
 		NativeMethodInfoPtr_GetOwnedCharacterData_Public_Virtual_New_OwnedCharacterData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697312);
 		NativeMethodInfoPtr_GetMonster_Public_Virtual_New_Monster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697313);

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Last.Data.Master;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Last.Battle;

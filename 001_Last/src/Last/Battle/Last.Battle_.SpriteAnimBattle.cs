@@ -283,14 +283,14 @@ namespace Last.Battle
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 603986, XrefRangeEnd = 603994, MetadataInitTokenRva = 26317832, MetadataInitFlagRva = 34625462)]
-    protected override unsafe void SetSprite()
+    public override unsafe void SetSprite()
     {
       this.Invoke(this.Virtual(NativeMethodInfoPtr_SetSprite_Protected_Virtual_Void_0), null);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 603994, XrefRangeEnd = 603996, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    protected override unsafe void SetSprite(Sprite sprite)
+    public override unsafe void SetSprite(Sprite sprite)
     {
       nint* args = stackalloc nint[1];
       // A null sprite is passed as a zero pointer.

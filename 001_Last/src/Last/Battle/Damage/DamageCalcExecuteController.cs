@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using Last.Battle.Effect;
 using Last.Battle.Function;
 using Last.Data;

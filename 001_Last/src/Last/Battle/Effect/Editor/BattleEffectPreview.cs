@@ -7,12 +7,10 @@ using Last.Management;
 using Last.UI.KeyInput;
 using Last.Map;
 using Last.Message;
-using MessagePack;
 using Last.UI;
 using UnityEngine;
 using UnityEngine.UI;
 using Last.Battle.Effect.Preview;
-using TMPro;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 
