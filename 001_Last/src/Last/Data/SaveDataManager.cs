@@ -1,7 +1,7 @@
 namespace Last.Data
 {
 	/// <summary>The save data of the running game.</summary>
-	public class SaveDataManager
+	public partial class SaveDataManager
 	{
 		public static SaveDataManager Instance { get; } = new SaveDataManager();
 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Last.Defaine.UI;
+using Last.Data;
 using Last.Data.Master;
 using Last.Management;
 using UnityEngine;
@@ -25,16 +26,16 @@ namespace Last.UI
         {
             switch (this.playDataType)
             {
-                case PlayDataType.Battle:
+                case PlayDataType.BattleCount:
                     this.SetBattleCountData();
                     break;
                 case PlayDataType.MonstersKilled:
                     this.SetMonstersKilledCountData();
                     break;
-                case PlayDataType.SaveComplete:
+                case PlayDataType.SaveCompleteCount:
                     this.SetSaveCompleteCountData();
                     break;
-                case PlayDataType.AverageExp:
+                case PlayDataType.AverageEXP:
                     this.SetAverageExpData();
                     break;
                 case PlayDataType.AcquisitionTreasureRate:

@@ -16,7 +16,7 @@ namespace Last.UI;
 /// Managed wrapper over the native PlayDataContentView; each member forwards to native code through
 /// pointers cached once in the static constructor.
 /// </summary>
-public class PlayDataContentView : MonoBehaviour
+public partial class PlayDataContentView : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_categoryNameText;
 

@@ -1,0 +1,9 @@
+namespace Last.Defaine
+{
+	public enum CharactorType
+	{
+		Non,
+		Pinky,
+		Golo
+	}
+}
