@@ -45,7 +45,7 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>Reads a T from a pointer that a proxy got back from the host.</summary>
-        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWillBeBoxed)
         {
             if (isFieldPointer)
             {
@@ -54,7 +54,7 @@ namespace Il2CppInterop.Runtime
             }
             if (typeof(T) == typeof(string)) return (T)(object)Host.ReadString(objectPointer);
             if (typeof(T).IsValueType)
-                return valueTypeWouldBeBoxed ? Unsafe.Read<T>((void*)Host.Unbox(objectPointer)) : Unsafe.Read<T>((void*)objectPointer);
+                return valueTypeWillBeBoxed ? Unsafe.Read<T>((void*)Host.Unbox(objectPointer)) : Unsafe.Read<T>((void*)objectPointer);
             if (objectPointer == IntPtr.Zero) return default;
             return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(objectPointer);
         }

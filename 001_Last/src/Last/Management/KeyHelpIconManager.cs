@@ -641,7 +641,7 @@ public partial class KeyHelpIconManager : Il2CppSystem.SingletonMonoBehaviour<Ke
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, (void*)(&intPtr));
-                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::Last.UI.KeyInput.KeyHelpController, bool>>(intPtr);
+                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<KeyHelpController, bool>>(intPtr);
             }
             set
             {
@@ -686,7 +686,7 @@ public partial class KeyHelpIconManager : Il2CppSystem.SingletonMonoBehaviour<Ke
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_3, (void*)(&intPtr));
-                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::Last.UI.KeyInput.KeyHelpController, bool>>(intPtr);
+                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<KeyHelpController, bool>>(intPtr);
             }
             set
             {

@@ -11,7 +11,6 @@ using Last.UI;
 using Last.UI.KeyInput;
 using Last.UI.Touch;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 

@@ -12,7 +12,7 @@ namespace Last.UI;
 /// Managed handle over a UI graphic that takes part in raycasts; the drawing itself is decided by
 /// the native override.
 /// </summary>
-public class InvisibleRaycastTarget : Graphic
+public partial class InvisibleRaycastTarget : Graphic
 {
 	private static readonly nint NativeMethodInfoPtr_OnPopulateMesh_Protected_Virtual_Void_VertexHelper_0;
 
