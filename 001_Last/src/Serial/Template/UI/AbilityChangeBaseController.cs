@@ -41,7 +41,7 @@ namespace Serial.Template.UI
         // 対象の装備スキル一覧
         public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AbilityEquipData> allEquips { get; set; } = null;
 
-        public MenuCommandId    callerCommandId { get; set; } = MenuCommandId.Parameter;
+        public MenuCommandId    callerCommandId { get; set; } = MenuCommandId.Status;
         #endregion
 
         #region 初期化
@@ -200,10 +200,10 @@ namespace Serial.Template.UI
             }
 
             // 重複を除く
-            var contetIds = allEquips.Select(v => v.ConetntId).Distinct();
+            var contetIds = allEquips.Select(v => v.ContentId).Distinct();
 
             var result = contetIds
-            .Select(v => GetFixedAbilityEquipData(v.Value))
+            .Select(v => GetFixedAbilityEquipData(v))
             .ToArray();
 
             return new Il2CppReferenceArray<AbilityEquipData>(result);
@@ -214,9 +214,9 @@ namespace Serial.Template.UI
         protected string GetDescriptionMessaget(AbilityEquipData target)
         {
             string text = "";
-            // Message ids run from ConetntId * 100 to that value + 4, e.g. ConetntId 12 reads 1200
+            // Message ids run from ContentId * 100 to that value + 4, e.g. ContentId 12 reads 1200
             // to 1204; lines are joined with CRLF and the loop stops once a lookup returns "-1".
-            int messageId = target.ConetntId * 100;
+            int messageId = target.ContentId * 100;
 
             for(int i = 0; i < 5; i++)
             {

@@ -305,6 +305,14 @@ public class AbilityEquipData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IntPtr* intPtr = stackalloc IntPtr[1];
+			*intPtr = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsFocus_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe bool IsEquiped
