@@ -14,8 +14,6 @@ using UnityEngine.Events;
 using Last;
 using Last.Data.Master;
 using Last.Battle;
-using AssetBundles;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine.UI;
 using Last.Map;
 

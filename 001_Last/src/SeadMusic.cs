@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using EVLAREX;
 
-public class SeadMusic : SeadSound
+public partial class SeadMusic : SeadSound
 {
     private static readonly IntPtr NativeFieldInfoPtr_EditorStreamCount;
     private static readonly IntPtr NativeMethodInfoPtr_get_StreamCount_Protected_Virtual_get_Int32_0;

@@ -93,9 +93,7 @@ public class SeadMusicGUIController : SeadSoundGUIController
         }
 
         {
-            // The "+" button only appears while modeIndex_ is above 0, and the "-" button only
-            // while it is below 7, so each is hidden at one end of the range.
-            if (music_.modeIndex_ > 0)
+            if (music_.modeIndex_ < 7)
             {
                 // Mode to Next.
                 if (label_.PrintButton(ButtonRects[10], "+"))
@@ -106,7 +104,7 @@ public class SeadMusicGUIController : SeadSoundGUIController
                 }
             }
 
-            if (music_.modeIndex_ < 7)
+            if (music_.modeIndex_ > 0)
             {
                 // Mode to Previous.
                 if (label_.PrintButton(ButtonRects[11], "-"))

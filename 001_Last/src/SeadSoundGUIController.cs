@@ -2,7 +2,7 @@
 /// Debug panel state for one SeadSound; the public fields hold the values being tried out during
 /// play.
 /// </summary>
-public class SeadSoundGUIController : UnityEngine.MonoBehaviour
+public partial class SeadSoundGUIController : UnityEngine.MonoBehaviour
 {
 	public static readonly int UI_MARGIN;
 

@@ -167,11 +167,11 @@ public class SpriteAnimBase
     {
         // Throws if no key is selected or the key was never registered.
         var anim = animList[selectedKey];
-        // The easing maps elapsed time onto 0..Length-1 and the cast truncates, so the last frame
-        // is reached only at the end. With 4 frames, AnimTime 0.3 and linear easing, time 0.15
-        // gives 1.5, which is frame 1. An empty array gives an end value of -1, and AnimTime 0
-        // divides by zero inside the easing.
-        int index = (int)easing(nowAnimTime, 0, anim.Length - 1, AnimTime);
+        // The easing (linear where none is set) maps elapsed time onto 0..Length-1 and the cast
+        // truncates, so the last frame is reached only at the end. With 4 frames, AnimTime 0.3 and
+        // linear easing, time 0.15 gives 1.5, which is frame 1.
+        float t = nowAnimTime / AnimTime;
+        int index = (int)((anim.Length - 1) * (easing != null ? easing.Invoke(t) : t));
         return index;
     }
     /// <summary>

@@ -472,7 +472,7 @@ namespace UnityEngine
 
         static bool Runs(Component c) => !c.destroyed && c.gameObject is not null && c.gameObject.activeInHierarchy && (c is not Behaviour b || b.enabled);
 
-        /// <summary>Runs n frames: Start once, then Update, coroutines and LateUpdate each frame.</summary>
+        /// <summary>Runs n frames: Start once, then Update, coroutines, LateUpdate and OnGUI each frame.</summary>
         public static void Run(int frames)
         {
             for (int f = 0; f < frames; f++)
@@ -487,6 +487,8 @@ namespace UnityEngine
                     if (p.due <= Now) { Pending.Remove(p); Call(p.owner, p.method); }
                 foreach (Component c in Live.ToArray())
                     if (Runs(c)) Call(c, "LateUpdate");
+                foreach (Component c in Live.ToArray())
+                    if (Runs(c)) Call(c, "OnGUI");
                 Bury();
                 FrameCount++;
                 Now += DeltaTime;

@@ -243,6 +243,7 @@ namespace UnityEngine
         public static GUISkin skin { get; } = new GUISkin();
         public static int depth { get; set; }
         public static void Label(Rect position, string text) { }
+        public static bool Button(Rect position, string text) => Input.GetMouseButtonDown(0) && position.Contains(Input.mousePosition);
     }
 
     public sealed class GUISkin : ScriptableObject

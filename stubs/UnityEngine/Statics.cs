@@ -34,8 +34,10 @@ namespace UnityEngine
 
     public static class Input
     {
-        public static Vector3 mousePosition => Vector3.zero;
-        public static bool GetMouseButtonDown(int button) => false;
+        public static Vector3 mousePosition { get; set; }
+        public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
+        /// <summary>The device side: the buttons pressed this frame, as a test or the start program sets them.</summary>
+        public static readonly System.Collections.Generic.HashSet<int> MouseButtonsDown = new();
     }
 
     public static class Random { }

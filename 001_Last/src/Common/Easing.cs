@@ -15,7 +15,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UI;
 namespace Common
 {
-    public class Easing : Il2CppSystem.Object
+    public partial class Easing : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Linear_Public_Static_Single_Single_0;
 
@@ -92,7 +92,7 @@ namespace Common
         /// Instances always wrap an object living in the IL2CPP heap, so they are built from a
         /// pointer or converted from a managed delegate.
         /// </summary>
-        public sealed class Fuction : Il2CppSystem.MulticastDelegate
+        public sealed partial class Fuction : Il2CppSystem.MulticastDelegate
         {
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 

@@ -1,0 +1,4 @@
+public partial class SeadSoundGUIController
+{
+    public SeadUtility.GUILabel label_ = new SeadUtility.GUILabel();
+}
