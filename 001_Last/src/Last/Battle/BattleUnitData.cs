@@ -13,7 +13,7 @@ namespace Last.Battle;
 /// Managed view of a native battle unit object; every member reads native memory or calls into the
 /// native runtime, so this wrapper holds no state of its own beyond the object pointer.
 /// </summary>
-public class BattleUnitData : Il2CppSystem.Object
+public partial class BattleUnitData : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The native side stores this enum as its underlying integer, so the member order must stay as
@@ -385,7 +385,7 @@ public class BattleUnitData : Il2CppSystem.Object
 			// Reference stores go through the garbage collector's write barrier so the collector
 			// keeps track of the new reference; a plain pointer write here could leave the list
 			// unaccounted for. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normalAttackAddConditions));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normalAttackAddConditions));
 		}
 	}
 
@@ -406,7 +406,7 @@ public class BattleUnitData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the write barrier for the same reason as the other reference fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleUnitDataInfo_k__BackingField));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleUnitDataInfo_k__BackingField));
 		}
 	}
 
@@ -626,7 +626,7 @@ public class BattleUnitData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Write barrier keeps the referenced unit tracked by the collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ManipulatedUnitData_k__BackingField));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ManipulatedUnitData_k__BackingField));
 		}
 	}
 
@@ -696,7 +696,7 @@ public class BattleUnitData : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startConditions));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startConditions));
 		}
 	}
 
@@ -778,6 +778,8 @@ public class BattleUnitData : Il2CppSystem.Object
 		NativeMethodInfoPtr_set_IsBeforeActable_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697308);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697309);
 		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697310);
+		NativeMethodInfoPtr_IsDualWield_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "IsDualWield", 0);
+		NativeMethodInfoPtr_get_IsMineFighter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, "get_IsMineFighter", 0);
 		NativeMethodInfoPtr_ChangeAnimState_Public_Virtual_New_Void_AnimState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697311);
 		NativeMethodInfoPtr_GetOwnedCharacterData_Public_Virtual_New_OwnedCharacterData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697312);
 		NativeMethodInfoPtr_GetMonster_Public_Virtual_New_Monster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleUnitData>.NativeClassPtr, 100697313);
