@@ -35,6 +35,7 @@ namespace UnityEngine.UI
 
         public string text { get; set; } = "";
         public TextAnchor alignment { get; set; }
+        public Font font { get; set; }
     }
 
     public sealed class VertexHelper : Il2CppSystem.Object

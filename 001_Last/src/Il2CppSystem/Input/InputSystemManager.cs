@@ -4,10 +4,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.HID;
-using UnityEngine.InputSystem.Interactions;
-using UnityEngine.InputSystem.Layouts;
-using UnityEngine.InputSystem.Switch;
 using UnityEngine.InputSystem.Utilities;
 using UnityEngine.UI;
 
@@ -215,19 +211,19 @@ namespace Il2CppSystem.Input
                 switch (bindingGroup)
                 {
                     case "Keyboard":
-                        this.AddNewKeyConfig(GamePadType.Keyboard);
+                        this.AddNewKeyConfig(GamePadType.Non);
                         break;
                     case "Mouse":
-                        this.AddNewKeyConfig(GamePadType.Mouse);
+                        this.AddNewKeyConfig(GamePadType.Non);
                         break;
                     case "XBoxController":
-                        this.AddNewKeyConfig(GamePadType.XBoxController);
+                        this.AddNewKeyConfig(GamePadType.Xbox);
                         break;
                     case "DS4Controller":
-                        this.AddNewKeyConfig(GamePadType.DS4Controller);
+                        this.AddNewKeyConfig(GamePadType.DualShock4);
                         break;
                     case "ProController":
-                        this.AddNewKeyConfig(GamePadType.ProController);
+                        this.AddNewKeyConfig(GamePadType.SwitchPro);
                         break;
                 }
             }
@@ -403,7 +399,7 @@ namespace Il2CppSystem.Input
                     // stretched to the key image's size.
                     buttonRectTransform.localScale = new Vector3(0.2f, 0.2f, 100);
 
-                    var keyText = buttonObject.AddComponent<Text>();
+                    var keyText = buttonObject.AddComponent<UnityEngine.UI.Text>();
                     keyText.color = Color.white;
                     keyText.alignment = UnityEngine.TextAnchor.MiddleCenter;
                     keyText.font = Font.CreateDynamicFontFromOSFont("Arial", 14);
@@ -416,7 +412,7 @@ namespace Il2CppSystem.Input
                 // Labels are placed in columns of twenty rows, 65 px apart. For example, i = 23
                 // falls in column 1 at x = 410, y = 10 + 65*3 = 205.
                 GUI.Label(new Rect(10 + 400 * (i / 20), 10 + 65 * (i % 20), 400, 65),
-                    "" + this.player.actions.FindActionMap("Common").actions[i].name + ":[" + String.Join(";",this.player.actions.FindActionMap("Common").actions[i].bindings[0].groups.Split(";").Select(name=>name.Replace("Common/","")).ToArray()) + "]>[" +
+                    "" + this.player.actions.FindActionMap("Common").actions[i].name + ":[" + System.String.Join(";",this.player.actions.FindActionMap("Common").actions[i].bindings[0].groups.Split(";").Select(name=>name.Replace("Common/","")).ToArray()) + "]>[" +
                     bindingName + "] ");
             }
         }
