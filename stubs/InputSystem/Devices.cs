@@ -1,6 +1,6 @@
 // Stand-in for Unity's input system (UnityEngine.InputSystem): controls, devices and the device list.
 // Controls and devices are host objects like the proxies' (FastTouchscreen derives Touchscreen);
-// no device is connected to the stand-in, so the device list is empty.
+// the device list holds the devices that the start program or a test connects (none by default).
 using System;
 using System.Collections.Generic;
 using UnityEngine.InputSystem.Utilities;
@@ -48,7 +48,10 @@ namespace UnityEngine.InputSystem
 
     public static class InputSystem
     {
-        public static ReadOnlyArray<InputDevice> devices => new ReadOnlyArray<InputDevice>(null);
+        public static ReadOnlyArray<InputDevice> devices => new ReadOnlyArray<InputDevice>(Connected.ToArray());
+
+        /// <summary>The device side: the devices connected to the stand-in.</summary>
+        public static readonly List<InputDevice> Connected = new();
     }
 }
 

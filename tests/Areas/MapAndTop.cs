@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppSystem.Input;
 using Last.Data.Master;
 using NativeHost;
 using UnityEngine;
@@ -68,6 +69,48 @@ namespace Tests.Areas
 
             Assert.Equal(new[] { "play", "mode 1" }, calls);
             Assert.Equal("Mode1", panel.modeName_);
+        }
+
+        [Fact]
+        public void KeyConfigGivesActionsAndAPressedButtonReadsDownHeldUp()
+        {
+            new GameObject("TransitionImage").AddComponent<UnityEngine.UI.Image>();
+            var owner = new GameObject("input");
+            owner.AddComponent<UnityEngine.InputSystem.PlayerInput>().actions = new UnityEngine.InputSystem.InputActionAsset();
+            var input = owner.AddComponent<InputSystemManager>();
+            EngineLoop.Run(1);
+            var pressed = new Queue<bool>(new[] { true, true, false });
+            bool was = false;
+            input.inputProcessors["Keyboard"] = new Pad(states =>
+            {
+                bool now = pressed.Count > 0 && pressed.Dequeue();
+                states[(int)InputSystemManager.InputActionType.Enter] = (int)(now ? (was ? InputSystemManager.InputState.Held : InputSystemManager.InputState.Down) : (was ? InputSystemManager.InputState.Up : InputSystemManager.InputState.Non));
+                was = now;
+            });
+            input.SetKeyConfigSetting("Z", InputSystemManager.InputActionType.Enter);
+            var keyboard = new UnityEngine.InputSystem.Keyboard();
+            UnityEngine.InputSystem.InputSystem.Connected.Add(keyboard);
+            var seen = new List<string>();
+            try
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    EngineLoop.Run(1);
+                    var enter = input.GetInputActionType("Z");
+                    seen.Add(input.GetKeyDown(enter) ? "down" : input.GetKey(enter) ? "held" : input.GetKeyUp(enter) ? "up" : "-");
+                }
+            }
+            finally { UnityEngine.InputSystem.InputSystem.Connected.Remove(keyboard); }
+
+            Assert.Equal(InputSystemManager.InputActionType.None, input.GetInputActionType("Jump"));
+            Assert.Equal(new[] { "down", "held", "up" }, seen);
+        }
+
+        sealed class Pad : InputSystemManager.IInputProcessor
+        {
+            readonly Action<Dictionary<int, int>> step;
+            public Pad(Action<Dictionary<int, int>> step) { this.step = step; }
+            public bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Dictionary<int, int> pButtonStates, Dictionary<int, int> pAxisStates) { step(pButtonStates); return true; }
         }
     }
 }

@@ -204,8 +204,11 @@ namespace Il2CppSystem.Input
 
         public void CheckAddNewKeyConfig()
         {
-            // bindingMask is a nullable struct, and .Value throws when no mask has been set on the
-            // actions asset. Group names not listed below are ignored.
+            // Group names not listed below are ignored; an asset with no binding mask has none.
+            if (this.player.actions.bindingMask == null)
+            {
+                return;
+            }
             foreach (var bindingGroup in this.player.actions.bindingMask.Value.groups.Split(';'))
             {
                 switch (bindingGroup)
