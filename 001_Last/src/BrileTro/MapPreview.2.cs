@@ -1,5 +1,3 @@
-using CriWare.Assets;
-using CriWare.Sound;
 using Last;
 using Last.Data;
 using Last.Data.Master;
@@ -8,7 +6,6 @@ using Last.Management;
 using Last.Map;
 using Last.Message;
 using Last.UI.KeyInput;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
