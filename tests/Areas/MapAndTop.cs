@@ -1,11 +1,16 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Input;
 using Last.Data.Master;
+using NativeHost;
+using UnityEngine;
 using Xunit;
 
 namespace Tests.Areas
 {
     /// <summary>The jobs of Last/Map and the other folders (issue 8), each from its start.</summary>
-    public class MapAndTop
+    public unsafe class MapAndTop
     {
         [Fact]
         public void ManagedCallbackRunsWhenTheHostInvokesItUntilRemoved()
@@ -21,6 +26,91 @@ namespace Tests.Areas
             rest.Invoke(condition);
 
             Assert.Equal(new[] { condition }, heard);
+        }
+
+        [Fact]
+        public void SpriteAnimationShowsFrameOneHalfwayThrough()
+        {
+            var renderer = new GameObject("anim").AddComponent<SpriteRenderer>();
+            var frames = new[] { new Sprite(), new Sprite(), new Sprite(), new Sprite() };
+            var anim = new SpriteAnimBase();
+            anim.Init(renderer);
+            anim.AddAnimList("walk", frames);
+            anim.Play("walk");
+
+            float step = EngineLoop.DeltaTime;
+            EngineLoop.DeltaTime = 0.05f;
+            try { for (int i = 0; i < 3; i++) anim.UpdateAnim(); }
+            finally { EngineLoop.DeltaTime = step; }
+
+            Assert.Same(frames[1], renderer.sprite);
+            Assert.True(anim.IsPlay);
+        }
+
+        [Fact]
+        public void SoundPanelButtonsReachTheMusicPlayer()
+        {
+            var calls = new List<string>();
+            Host.SetBody(Host.MethodHandle(typeof(SeadMusic), "Play_Public_Virtual_Void_Single_Single_0"), (self, args) => { calls.Add("play"); return IntPtr.Zero; });
+            Host.SetBody(Host.MethodHandle(typeof(SeadMusic), "SetMode_Public_Void_Int32_0"), (self, args) => { calls.Add("mode " + *(int*)args[0]); return IntPtr.Zero; });
+            Host.SetBody(Host.MethodHandle(typeof(SeadMusic), "GetModeName"), (self, args) => IL2CPP.ManagedStringToIl2Cpp("Mode" + *(int*)args[0]));
+            var panel = new GameObject("sound").AddComponent<SeadMusicGUIController>();
+            panel.music_ = new SeadMusic();
+
+            UnityEngine.Input.MouseButtonsDown.Add(0);
+            try
+            {
+                UnityEngine.Input.mousePosition = new Vector3(30, 30, 0);
+                EngineLoop.Run(1);
+                UnityEngine.Input.mousePosition = new Vector3(150, 130, 0);
+                EngineLoop.Run(1);
+            }
+            finally { UnityEngine.Input.MouseButtonsDown.Clear(); }
+
+            Assert.Equal(new[] { "play", "mode 1" }, calls);
+            Assert.Equal("Mode1", panel.modeName_);
+        }
+
+        [Fact]
+        public void KeyConfigGivesActionsAndAPressedButtonReadsDownHeldUp()
+        {
+            new GameObject("TransitionImage").AddComponent<UnityEngine.UI.Image>();
+            var owner = new GameObject("input");
+            owner.AddComponent<UnityEngine.InputSystem.PlayerInput>().actions = new UnityEngine.InputSystem.InputActionAsset();
+            var input = owner.AddComponent<InputSystemManager>();
+            EngineLoop.Run(1);
+            var pressed = new Queue<bool>(new[] { true, true, false });
+            bool was = false;
+            input.inputProcessors["Keyboard"] = new Pad(states =>
+            {
+                bool now = pressed.Count > 0 && pressed.Dequeue();
+                states[(int)InputSystemManager.InputActionType.Enter] = (int)(now ? (was ? InputSystemManager.InputState.Held : InputSystemManager.InputState.Down) : (was ? InputSystemManager.InputState.Up : InputSystemManager.InputState.Non));
+                was = now;
+            });
+            input.SetKeyConfigSetting("Z", InputSystemManager.InputActionType.Enter);
+            var keyboard = new UnityEngine.InputSystem.Keyboard();
+            UnityEngine.InputSystem.InputSystem.Connected.Add(keyboard);
+            var seen = new List<string>();
+            try
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    EngineLoop.Run(1);
+                    var enter = input.GetInputActionType("Z");
+                    seen.Add(input.GetKeyDown(enter) ? "down" : input.GetKey(enter) ? "held" : input.GetKeyUp(enter) ? "up" : "-");
+                }
+            }
+            finally { UnityEngine.InputSystem.InputSystem.Connected.Remove(keyboard); }
+
+            Assert.Equal(InputSystemManager.InputActionType.None, input.GetInputActionType("Jump"));
+            Assert.Equal(new[] { "down", "held", "up" }, seen);
+        }
+
+        sealed class Pad : InputSystemManager.IInputProcessor
+        {
+            readonly Action<Dictionary<int, int>> step;
+            public Pad(Action<Dictionary<int, int>> step) { this.step = step; }
+            public bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Dictionary<int, int> pButtonStates, Dictionary<int, int> pAxisStates) { step(pButtonStates); return true; }
         }
     }
 }
