@@ -4,7 +4,6 @@ using Last.Defaine;
 using Last.Management;
 using Last.Message;
 using UnityEngine;
-using UnityEngine.Playables;
 using static Last.Battle.SkillExecuteModel;
 
 namespace Last.Battle

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data.Master;
 using Last.Management;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 
 #nullable disable

@@ -17,7 +17,6 @@ using Last.Message;
 using Last.Systems;
 using Last.Data;
 using Last.Data.Master;
-using Il2CppSystem.Xml;
 
 namespace Last.Map
 {

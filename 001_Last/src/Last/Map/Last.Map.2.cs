@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Last.Data.Master;
 using Last.Management;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Last.UI;
 using Last.Data.User;

@@ -1,9 +1,6 @@
-using Cinemachine;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Last.Defaine;
 using Last.Management;
 using System;

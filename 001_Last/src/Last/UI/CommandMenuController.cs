@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Il2CppDG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

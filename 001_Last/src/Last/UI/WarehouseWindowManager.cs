@@ -8,8 +8,6 @@ using Last.UI.KeyInput;
 using Last.UI;
 using Last.Management;
 using Doozy.Runtime.UIManager;
-using Doozy.Runtime.UIManager.Components;
-using Doozy.Runtime.UIManager.Containers;
 
 namespace Last.UI
 {

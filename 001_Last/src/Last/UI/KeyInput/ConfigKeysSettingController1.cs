@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Last.Data.Master;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.SceneManagement;
 using Last.Management;
 using Last.Data;

@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppSystem.Collections.Generic;
 
 namespace Last.UI.KeyInput

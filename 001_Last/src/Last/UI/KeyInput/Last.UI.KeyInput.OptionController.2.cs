@@ -11,7 +11,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.LowLevel;
 using UnityEngine.Networking;
 
 namespace Last.UI.KeyInput;

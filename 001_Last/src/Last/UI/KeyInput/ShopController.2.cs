@@ -1,9 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
-using DG.Tweening;
-using DG.Tweening.Core;
-using DG.Tweening.Plugins.Options;
 using Last.Data.Master;
 using Last.Defaine;
 using Last.Entity.Field;

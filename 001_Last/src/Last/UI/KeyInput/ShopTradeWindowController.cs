@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using Cysharp.Threading.Tasks;
 using Cysharp.Text;
-using DG.Tweening;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
@@ -13,7 +12,6 @@ using Last.Message;
 using Last.OutGame;
 using Last.UI;
 using UniRx;
-using UnityEngine.Serialization;
 namespace Last.UI.KeyInput;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DG.Tweening;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;

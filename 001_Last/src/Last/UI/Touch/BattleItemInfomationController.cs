@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppDG.Tweening;
 using Cysharp.Threading.Tasks;
 using UnityEngine.Events;
 using Last.Data;

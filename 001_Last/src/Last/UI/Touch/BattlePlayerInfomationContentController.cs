@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 using Last.Data.Master;
-using UnityEngine.Assertions;
 using Last.Data.User;
 using Last.Management;
 using Last.UI;

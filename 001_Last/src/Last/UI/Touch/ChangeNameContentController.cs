@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Last.Data.User;
 using Last.Management;
-using UniRx.Addon;
 using UnityEngine;
 using UnityEngine.UI;
 

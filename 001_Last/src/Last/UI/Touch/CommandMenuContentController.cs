@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
 using Last.UI.KeyInput;
-using TMPro;
 
 namespace Last.UI.Touch
 {

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Internal;
 using UnityEngine.SceneManagement;
 using Last.UI.KeyInput;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;

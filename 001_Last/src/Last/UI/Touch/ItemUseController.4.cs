@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;

@@ -9,7 +9,6 @@ using Last.Data.User;
 using Last.Management;
 using Last.Map;
 using Last.Message;
-using Unity.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Last.Defaine;

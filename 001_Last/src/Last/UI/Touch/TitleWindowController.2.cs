@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Last.Data;
 using Last.Data.User;
 using Last.Management;
-using ModestTree;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Serialization;
 using Serial.Template.Management;
 using Serial.FF5.Management;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

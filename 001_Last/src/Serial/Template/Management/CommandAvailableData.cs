@@ -16,7 +16,6 @@ using Last.Management;
 using Last.UI;
 using Last.UI.KeyInput;
 using MessagePack;
-using Thinksquirrel.CoreGIF;
 using UnityEngine;
 using UnityEngine.UI;
 
