@@ -1,3 +1,4 @@
+using Last.Battle.Effect;
 using LastBattle.Battle;
 using UnityEngine;
 using UnityEngine.UI;
@@ -32,6 +33,26 @@ namespace Tests.Areas
             Assert.False(view.battleCommandWndow.activeSelf);
             Assert.True(view.battleEnemyWindow.activeSelf);
             Assert.True(attack.interactable && guard.interactable);
+        }
+
+        [Fact]
+        public void WallEndReactionDisablesItsRenderersAndCollider()
+        {
+            var wall = new GameObject("wall");
+            var sprite = wall.AddComponent<SpriteRenderer>();
+            sprite.material = new Material();
+            var collider = wall.AddComponent<Collider2D>();
+            var child = new GameObject("crack");
+            child.transform.SetParent(wall.transform);
+            var childSprite = child.AddComponent<SpriteRenderer>();
+            var reaction = wall.AddComponent<EffectReactionWallDissolve>();
+            reaction.InitSetting();
+
+            reaction.EndReaction(sprite.material);
+
+            Assert.False(sprite.enabled);
+            Assert.False(childSprite.enabled);
+            Assert.False(collider.enabled);
         }
     }
 }
