@@ -33,7 +33,6 @@ namespace Il2CppInterop.Runtime
             if (t == typeof(string)) return Host.ReadString(arg);
             if (t.IsValueType)
             {
-                object boxed = RuntimeHelpers.GetUninitializedObject(t);
                 var read = typeof(Unsafe).GetMethod("Read", new[] { typeof(void*) }).MakeGenericMethod(t);
                 return read.Invoke(null, new object[] { Pointer.Box((void*)arg, typeof(void*)) });
             }

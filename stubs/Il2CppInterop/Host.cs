@@ -136,16 +136,7 @@ namespace NativeHost
         {
             lock (Gate)
                 if (ClassesByType.TryGetValue(type, out HostClass known)) return known.Ptr;
-            IntPtr stored = StoreOf(type);
-            if (stored != IntPtr.Zero) return stored;
-            string name = type.IsNested ? type.DeclaringType.FullName + "/" + type.Name : type.Name;
-            IntPtr ptr = GetClass("", type.Namespace, type.IsGenericType ? type.ToString() : name);
-            BindType(ptr, type);
-            return ptr;
-        }
-
-        static IntPtr StoreOf(Type type)
-        {
+            // The store's getter runs the type's static constructor and makes a class where it set none.
             Type store = typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(type);
             return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
         }
