@@ -14,7 +14,7 @@ using UnityEngine.UI;
 
 namespace Last.Systems;
 
-public class StateMachine<T> : Il2CppSystem.Object
+public partial class StateMachine<T> : Il2CppSystem.Object
 {
 	[Serializable]
 	[ObfuscatedName("Last.Systems.StateMachine`1/<>c")]
