@@ -4,6 +4,8 @@ using Last.Data.Master;
 using Last.Data.User;
 using Last.Data;
 using Last.Debugs;
+using Last.Interpreter;
+using Last.Interpreter.Instructions.SystemCall;
 using Last.Management;
 using UnityEngine.UI;
 using UnityEngine;
@@ -89,6 +91,59 @@ namespace Tests.Areas
             Assert.Equal(2, heard.Count);
             Assert.Equal(CloudSaveStatus.Request, heard[0]);
             Assert.NotEqual(CloudSaveStatus.Request, heard[1]);
+        }
+
+        static MainCore Command(int operand1, int operand2) =>
+            new MainCore { current = new ScriptCommand { operand1 = operand1, operand2 = operand2 } };
+
+        static Status.Party Party(params int[] numbers)
+        {
+            Status.Instance.pt_number = new Status.Party();
+            for (int slot = 0; slot < numbers.Length; slot++) Status.Instance.pt_number.Join(slot, numbers[slot]);
+            Status.Instance.seconded_name = new string[4];
+            Status.Instance.seconded_number = -1;
+            UserManager.Instance.bernadetta_hospitalized = false;
+            return Status.Instance.pt_number;
+        }
+
+        [Fact]
+        public void JoinBranchesToOperand1AndRecordsTheStandInOnce()
+        {
+            var party = Party();
+            Assert.Equal(10, Current.JoinButz(Command(10, 20)));
+            Assert.Equal(1, party[0]);
+
+            UserManager.UserData[UserManager.LILITH_NO].name = "Lilith";
+            party = Party(UserManager.BERNADETTA_NO);
+            Assert.Equal(10, Current.JoinButz(Command(10, 20)));
+            Assert.Equal(("Lilith", 0, 1), (Status.Instance.seconded_name[0], Status.Instance.seconded_number, party.Length));
+
+            Status.Instance.seconded_name[0] = null;
+            Assert.Equal(10, Current.JoinButz(Command(10, 20)));
+            Assert.Null(Status.Instance.seconded_name[0]);
+            Assert.Equal(1, party[1]);
+        }
+
+        [Fact]
+        public void JoinWithTwoInThePartyBranchesToOperand2AndChangesNothing()
+        {
+            var party = Party(3, 4);
+
+            Assert.Equal(20, Current.JoinLenna(Command(10, 20)));
+            Assert.Equal((3, 4, 0, 2), (party[0], party[1], party[2], party.Length));
+        }
+
+        [Fact]
+        public void SaveCorpsBranchesOnTheCorpsCountAndDisplayedNumber()
+        {
+            var corps = UserManager.Instance.corps;
+            System.Array.Clear(corps);
+            corps[1] = corps[4] = true;
+
+            Status.Instance.displayed_number = 2;
+            Assert.Equal(10, Current.SaveCorps(Command(10, 20)));
+            Status.Instance.displayed_number = 3;
+            Assert.Equal(20, Current.SaveCorps(Command(10, 20)));
         }
     }
 }

@@ -10,8 +10,24 @@ public class Status
 
 	public static Status Instance => instance ??= new Status();
 
-	/// <summary>The character number in each party slot; 0 is an empty slot.</summary>
-	public int[] pt_number = new int[0];
+	/// <summary>The party's four slots, each a character number (0 empty); Length counts the filled ones.</summary>
+	public class Party
+	{
+		readonly int[] slots = new int[4];
+
+		public int this[int slot] => slots[slot];
+
+		public int Length => System.Array.FindAll(slots, n => n != 0).Length;
+
+		public bool Join(int slot, int number)
+		{
+			if (slot < 0 || slot >= slots.Length || slots[slot] != 0) return false;
+			slots[slot] = number;
+			return true;
+		}
+	}
+
+	public Party pt_number = new Party();
 
 	public string[] seconded_name = new string[4];
 
@@ -24,21 +40,13 @@ public class Status
 
 	public int achieved_ins;
 
-	/// <summary>Puts the character in the slot when the slot is there and empty.</summary>
-	bool Join(int slot, int number)
-	{
-		if (slot < 0 || slot >= pt_number.Length || pt_number[slot] != 0) return false;
-		pt_number[slot] = number;
-		return true;
-	}
+	public bool JoinButz(int slot) => pt_number.Join(slot, ButzNo);
 
-	public bool JoinButz(int slot) => Join(slot, ButzNo);
+	public bool JoinLenna(int slot) => pt_number.Join(slot, LennaNo);
 
-	public bool JoinLenna(int slot) => Join(slot, LennaNo);
+	public bool JoinGaluf(int slot) => pt_number.Join(slot, GalufNo);
 
-	public bool JoinGaluf(int slot) => Join(slot, GalufNo);
+	public bool JoinFaris(int slot) => pt_number.Join(slot, FarisNo);
 
-	public bool JoinFaris(int slot) => Join(slot, FarisNo);
-
-	public bool JoinKrile(int slot) => Join(slot, KrileNo);
+	public bool JoinKrile(int slot) => pt_number.Join(slot, KrileNo);
 }
