@@ -1,36 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.Remoting;
-using System.Runtime.Versioning;
-using System.Security;
-using System.Security.Permissions;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppLast;
-using Last.Data;
-using Last.Data.Master;
-using Last.Data.User;
-using Last.Defaine;
-using Last.Defaine.Master;
-using Last.Defaine.User;
-using Last.Entity.Field;
-using Il2CppLast.Management;
-using Last.Map;
-using Last.Message;
-using Last.UI;
-using Il2CppSystem.Diagnostics;
-using Il2CppSystem.IO;
-using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.Versioning;
-using Il2CppSystem.Security.Permissions;
-using Il2CppSystem.Text;
 
-
-namespace Il2CppLast.Management {
     public partial class FieldMap {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("FieldMap/<ResumeFadeoutWait>d__65")]
     public sealed unsafe partial class _ResumeFadeoutWait_d__65 : global::Il2CppSystem.Object {
@@ -168,7 +139,7 @@ namespace Il2CppLast.Management {
         /// and the d__65 suffix.
         /// </summary>
         static _ResumeFadeoutWait_d__65 () {
-            Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr =  IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppLast.Management.FieldMap>.NativeClassPtr, "<ResumeFadeoutWait>d__65");
+            Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr =  IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FieldMap>.NativeClassPtr, "<ResumeFadeoutWait>d__65");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr);
             NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr, "<>1__state");
             NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr, "<>2__current");
@@ -204,4 +175,3 @@ namespace Il2CppLast.Management {
         }
     }
     }
-}

@@ -1,36 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.Remoting;
-using System.Runtime.Versioning;
-using System.Security;
-using System.Security.Permissions;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppLast;
-using Last.Data;
-using Last.Data.Master;
-using Last.Data.User;
-using Last.Defaine;
-using Last.Defaine.Master;
-using Last.Defaine.User;
-using Last.Entity.Field;
-using Il2CppLast.Management;
-using Last.Map;
-using Last.Message;
-using Last.UI;
-using Il2CppSystem.Diagnostics;
-using Il2CppSystem.IO;
-using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.Versioning;
-using Il2CppSystem.Security.Permissions;
-using Il2CppSystem.Text;
 
-
-namespace Il2CppLast.Management {
     public partial class FieldMap {
     /// <summary>
     /// Wraps the native coroutine object behind FieldMap's StartFadeIn. Every member works on the
@@ -183,7 +154,7 @@ namespace Il2CppLast.Management {
         /// unresolved.
         /// </summary>
         static _StartFadeIn_d__64 () {
-            Il2CppClassPointerStore<FieldMap._StartFadeIn_d__64>.NativeClassPtr =  IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppLast.Management.FieldMap>.NativeClassPtr, "<StartFadeIn>d__64");
+            Il2CppClassPointerStore<FieldMap._StartFadeIn_d__64>.NativeClassPtr =  IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FieldMap>.NativeClassPtr, "<StartFadeIn>d__64");
             // The native class is initialised before any of its fields or methods are looked up.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FieldMap._StartFadeIn_d__64>.NativeClassPtr);
             // The field names must match the native layout exactly, angle-bracketed ones included.
@@ -241,10 +212,10 @@ namespace Il2CppLast.Management {
         /// <summary>
         /// The FieldMap that owns and started this coroutine.
         /// </summary>
-        public global::Il2CppLast.Management.FieldMap __4__this {
+        public global::FieldMap __4__this {
             get {
                 var ptr = (IntPtr)((long) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                return *(global::System.IntPtr*)ptr == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLast.Management.FieldMap>(*(global::System.IntPtr*) ptr);
+                return *(global::System.IntPtr*)ptr == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::FieldMap>(*(global::System.IntPtr*) ptr);
             }
             set {
                 var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -278,4 +249,3 @@ namespace Il2CppLast.Management {
         }
     }
     }
-}
