@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Last.UI;
 using UnityEngine;
 
-public class GUIClickController : MonoBehaviour
+public partial class GUIClickController : MonoBehaviour
 {
 	public int ContentIndex
 	{

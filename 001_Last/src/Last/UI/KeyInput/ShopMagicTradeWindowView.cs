@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput
 	/// Managed wrapper over the native dialog component; its state lives in the native object and
 	/// every member forwards to it through runtime handles resolved in the static constructor.
 	/// </summary>
-	public class ShopMagicTradeWindowView : MonoBehaviour
+	public partial class ShopMagicTradeWindowView : MonoBehaviour
 	{
 		/// <summary>
 		/// Native getter for the item showing the spell being dropped; returns null when the
