@@ -1,6 +1,9 @@
 using Last.Defaine.UI;
 using Last.Data;
+using Last.Defaine;
 using Last.UI;
+using Last.UI.KeyInput;
+using Last.Systems;
 using NativeHost;
 using UnityEngine;
 using UnityEngine.UI;
@@ -26,6 +29,46 @@ namespace Tests.Areas
             controller.UpdateData();
 
             Assert.Equal("75", value.text);
+        }
+        [Fact]
+        public void ShopTwoChoicePopupRunsPositiveOnDecideAndNegativeOnCancel()
+        {
+            var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
+            popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
+            popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
+            popup.view.rightCommandText = new GameObject("right").AddComponent<Text>();
+            popup.cursorParentList = new();
+            var chosen = new System.Collections.Generic.List<string>();
+            popup.Initialize();
+            popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
+
+            foreach (var command in new[] { Constant.Command.DECIDE, Constant.Command.NEGATIVE })
+            {
+                InputManager.Instance.Down.Add(command);
+                popup.UpdateCotroller();
+                InputManager.Instance.Down.Clear();
+            }
+
+            Assert.Equal(new[] { "positive", "negative" }, chosen);
+            Assert.Equal(("Fire", "Blizzard"), (popup.view.leftCommandText.text, popup.view.rightCommandText.text));
+        }
+
+        [Fact]
+        public void StateMachineLeavesTheOldStateBeforeEnteringTheNewAndUpdatesOnlyTheCurrent()
+        {
+            var machine = new StateMachine<MenuCommandId>();
+            var log = new System.Collections.Generic.List<string>();
+            machine.AddState(MenuCommandId.Save, () => log.Add("enter save"), () => log.Add("update save"), () => log.Add("exit save"));
+            machine.AddState(MenuCommandId.Load, () => log.Add("enter load"), () => log.Add("update load"));
+            var run = machine.Run();
+
+            machine.ChangeState(MenuCommandId.Save);
+            run.MoveNext();
+            machine.ChangeState(MenuCommandId.Load);
+            run.MoveNext();
+
+            Assert.Equal(new[] { "enter save", "update save", "exit save", "enter load", "update load" }, log);
+            Assert.Equal(MenuCommandId.Load, machine.currentState);
         }
     }
 }
