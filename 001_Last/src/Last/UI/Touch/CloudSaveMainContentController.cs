@@ -12,7 +12,7 @@ namespace Last.UI.Touch;
 /// Managed proxy for the game's native controller of one cloud-save entry; every member forwards to
 /// the native object this wrapper points at.
 /// </summary>
-public class CloudSaveMainContentController : MonoBehaviour
+public partial class CloudSaveMainContentController : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_view;
 

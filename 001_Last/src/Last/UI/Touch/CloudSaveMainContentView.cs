@@ -16,7 +16,7 @@ namespace Last.UI.Touch
 	/// here reads or calls into the native object, so this class holds no state of its own beyond
 	/// the static handles resolved in the static constructor.
 	/// </summary>
-	public class CloudSaveMainContentView : MonoBehaviour
+	public partial class CloudSaveMainContentView : MonoBehaviour
 	{
 		public unsafe Text slotNameText
 		{

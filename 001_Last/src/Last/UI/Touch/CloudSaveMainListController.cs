@@ -43,7 +43,7 @@ namespace Last.UI.Touch
             {
                 if (DataList[i].saveDate == null)
                 {
-                    this.SetEmptyText();
+                    this.SetEmptyText(i);
                     hasEmpty = true;
                 }
             }
@@ -56,7 +56,7 @@ namespace Last.UI.Touch
             
         }
 
-        private void SetEmptyText()
+        private void SetEmptyText(int index)
         {
             if (!view.loadText.gameObject.activeSelf)
             {
@@ -74,9 +74,8 @@ namespace Last.UI.Touch
                 empty.depth = cloudv2.depth;
                 view.loadText.text = empty.text;
                 view.emptyText.text = "解凍中";
-                // Always overwrites index 5 of the backing array, whichever slot was found empty.
-                this.DataList._items[5] = empty;
-                SetContentData(empty, 5);
+                this.DataList._items[index] = empty;
+                SetContentData(empty, index);
             }
         }
 
@@ -104,6 +103,14 @@ namespace Last.UI.Touch
             content.Index = contentList.Count;
             contentList.Add(content);
             return content;
+        }
+
+        private void SetContentData(SaveSlotData data, int index)
+        {
+            if (contentList != null && index < contentList.Count)
+            {
+                contentList[index].SetData(data);
+            }
         }
 
         public void SetDefalutTextColor()

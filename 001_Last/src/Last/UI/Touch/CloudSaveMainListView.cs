@@ -6,7 +6,7 @@ namespace Last.UI.Touch;
 /// Managed view over the native list panel. Capitalised properties call the native getters;
 /// lowercase properties read and write the native fields directly and skip any getter logic.
 /// </summary>
-public class CloudSaveMainListView : UnityEngine.MonoBehaviour
+public partial class CloudSaveMainListView : UnityEngine.MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_contentParent;
 

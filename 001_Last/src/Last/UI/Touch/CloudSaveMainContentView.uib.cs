@@ -1,0 +1,7 @@
+namespace Last.UI.Touch
+{
+	public partial class CloudSaveMainContentView
+	{
+		public int saveSlotIndex { get; set; }
+	}
+}
