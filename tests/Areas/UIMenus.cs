@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
 using Last.Management;
+using Last.Systems;
+using Last.UI;
 using Last.UI.Touch;
+using NativeHost;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -8,7 +12,7 @@ using Xunit;
 namespace Tests.Areas
 {
     /// <summary>The menu and title jobs of Last/UI (issue 6), each from its start.</summary>
-    public class UIMenus
+    public unsafe class UIMenus
     {
         [Fact]
         public void CloudSaveListGivesAnUndatedSlotTheLocalSavePlaceholder()
@@ -30,6 +34,45 @@ namespace Tests.Areas
             Assert.Equal($"解凍中\nローカルセーブ ( {saved} )", saves[1].text);
             Assert.Equal(500, saves[1].gold);
             Assert.Equal(saves[1].text, list.view.loadText.text);
+        }
+
+        [Fact]
+        public void SplashFadesEachLogoInAndOutThenCompletes()
+        {
+            var splash = new GameObject("splash").AddComponent<SplashController>();
+            var canvas = new GameObject("Canvas_Splash");
+            canvas.AddComponent<CanvasGroup>();
+            canvas.transform.SetParent(splash.transform);
+            var logos = new CanvasGroup[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var logo = new GameObject("logo" + i);
+                logo.transform.SetParent(canvas.transform);
+                logo.AddComponent<Image>();
+                logos[i] = logo.AddComponent<CanvasGroup>();
+                logos[i].alpha = 0f;
+                logo.AddComponent<SplashLogoView>();
+            }
+            IEnumerator states = null;
+            Host.SetBody(Host.MethodHandle(typeof(StateMachine<SplashController.State>), "Update"),
+                (self, args) => { (states ??= splash.stateMachine.Run()).MoveNext(); return IntPtr.Zero; });
+
+            splash.Initialize();
+            for (int frame = 0; frame < 10; frame++) splash.Update();
+            Assert.False(splash.IsCompleted);
+            Assert.Equal(0f, logos[0].alpha);
+
+            App.UI.Popup.Decide();
+            var highest = new float[2];
+            for (int frame = 0; frame < 400 && !splash.IsCompleted; frame++)
+            {
+                splash.Update();
+                for (int i = 0; i < 2; i++) highest[i] = Math.Max(highest[i], logos[i].alpha);
+            }
+
+            Assert.True(splash.IsCompleted);
+            Assert.Equal(new[] { 1f, 1f }, highest);
+            Assert.Equal(new[] { 0f, 0f }, new[] { logos[0].alpha, logos[1].alpha });
         }
     }
 }

@@ -78,11 +78,12 @@ namespace Last.UI
             prevTime = Time.time;
             // The splash canvas group starts fully opaque. Each logo fades on its own canvas
             // group.
-            view.SplashView.alpha = 1f;
+            view.CanvasGroup.alpha = 1f;
 
             // These only create the enumerators. No logo plays until something iterates them.
             playSplahs.Add(PlaySplash(view.SplashLogoViewCompany));
             playSplahs.Add(PlaySplash(view.SplashLogoViewPublisher));
+            CreateState();
         }
 
         /// <summary>
@@ -145,9 +146,8 @@ namespace Last.UI
             var messagesKeyValue = "LanguageID";
             for (int i = 0; i < languageList.Count; ++i)
             {
-                // Each language adds a line such as "\nID：{id}：{name}", where the name comes from
-                // casting the ID to the Data.Language enum.
-                messagesKeyValue += $"\nID：{languageList[i].ID}：{((Data.Language)languageList[i].ID).ToString()}";
+                // Each language adds a line such as "\nID：{id}：{name}".
+                messagesKeyValue += $"\nID：{(int)languageList[i]}：{languageList[i].ToString()}";
             }
             // The task stays busy until the popup's OK callback clears it. isNext is returned as
             // it stands when this method exits, so it is true only if that callback has already
@@ -188,7 +188,7 @@ namespace Last.UI
                 time += Time.deltaTime;
                 // fadeTime is 1, so time serves directly as the Lerp factor. At time 0.5 the alpha
                 // is 0.5, and Lerp clamps at 1 once time passes 1.
-                splashLogoView.SplashLogoView.alpha = Mathf.Lerp(fadeInStartValue, fadeInEndValue, time);
+                splashLogoView.CanvasGroup.alpha = Mathf.Lerp(fadeInStartValue, fadeInEndValue, time);
 
                 // The loop ends on the first frame where the accumulated time reaches fadeTime, so
                 // the last alpha set may be slightly above the midpoint step but is clamped to the
@@ -230,7 +230,7 @@ namespace Last.UI
                 }
                 time += Time.deltaTime;
                 // This mirrors the fade-in, taking alpha from 1 down to 0 over fadeTime seconds.
-                splashLogoView.SplashLogoView.alpha = Mathf.Lerp(fadeOutStartValue, fadeOutEndValue, time);
+                splashLogoView.CanvasGroup.alpha = Mathf.Lerp(fadeOutStartValue, fadeOutEndValue, time);
 
                 if (time >= fadeTime)
                 {
@@ -294,10 +294,10 @@ namespace Last.UI
 
         private void InitializeStartUp()
         {
-            view.SplashView.gameObject.SetActive(true);
+            view.CanvasGroup.gameObject.SetActive(true);
             // Both logos start hidden. Their alpha is driven later by PlaySplash.
-            view.SplashLogoViewCompany.SplashLogoView.gameObject.SetActive(false);
-            view.SplashLogoViewPublisher.SplashLogoView.gameObject.SetActive(false);
+            view.SplashLogoViewCompany.CanvasGroup.gameObject.SetActive(false);
+            view.SplashLogoViewPublisher.CanvasGroup.gameObject.SetActive(false);
             InitializeList();
         }
 
@@ -306,6 +306,7 @@ namespace Last.UI
         /// </summary>
         private void UpdateStartUp()
         {
+            stateMachine.ChangeState(State.PlaySplash);
         }
 
         /// <summary>
@@ -329,6 +330,10 @@ namespace Last.UI
         /// </summary>
         private void UpdatePlaySplash()
         {
+            if (task.IsDone)
+            {
+                stateMachine.ChangeState(State.Title);
+            }
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Last.UI;
 /// Managed view of the native Last.UI.SplashLogoView. Capitalised properties call the native
 /// accessors, while lower-case ones read and write the backing fields directly.
 /// </summary>
-public class SplashLogoView : MonoBehaviour
+public partial class SplashLogoView : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_splashLogoDatas;
 	private static readonly IntPtr NativeFieldInfoPtr_image;

@@ -10,7 +10,7 @@ namespace Last.UI;
 /// Managed wrapper over a native SplashView object. Every member works through the native pointer
 /// held by the base class, so an instance is only usable while that native object exists.
 /// </summary>
-public class SplashView : MonoBehaviour
+public partial class SplashView : MonoBehaviour
 {
 	public unsafe Image CompanyLogo
 	{
