@@ -15,7 +15,7 @@ namespace Last.UI;
 /// and method handles that the static constructor resolves, so that constructor must run before any
 /// member is used.
 /// </summary>
-public class Cursor : MonoBehaviour
+public partial class Cursor : MonoBehaviour
 {
 	public static unsafe string IdleTrigger
 	{

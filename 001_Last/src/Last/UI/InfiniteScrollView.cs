@@ -10,7 +10,7 @@ namespace Last.UI
     /// Scrolling list that lays out a fixed pool of item slots in rows or columns; the slots are
     /// meant to be reused as the view scrolls, not created one per data entry.
     /// </summary>
-    public class InfiniteScrollView : ScrollViewBase
+    public partial class InfiniteScrollView : ScrollViewBase
     {
         public abstract class InfiniteScrollViewDefine
         {

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Last.Data.User;
 
-public class OwnedCharacterData : Il2CppSystem.Object
+public partial class OwnedCharacterData : Il2CppSystem.Object
 {
     public int Id { get; set; }
 

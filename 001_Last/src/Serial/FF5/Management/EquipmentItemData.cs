@@ -35,7 +35,7 @@ public class EquipmentItemData(nint pointer) : global::Serial.Template.Managemen
         if (UserDataManager.Instance().ItemData.WeaponEquipFlag.TryGetValue(0, out var equipFlag) && equipFlag >= 1)
         {
             // A weapon may sit in several groups, and any one group that qualifies is enough.
-            foreach (var weaponGroup in MasterManager.Instance().WeaponGroupData.dictionary
+            foreach (var weaponGroup in MasterManager.Instance.WeaponGroupData.dictionary
                 .Where(v => v.value.WeaponIds.Contains(weapon.Id)).Select(v => v.value))
             {
                 // Each WeaponGroup3 tier needs a higher flag: -1 needs 2, 0 needs 3, 1 needs 4, 2

@@ -14,6 +14,7 @@ namespace Serial.FF5.Management
         {
             // Handles that the other pieces of __c__DisplayClass24_0 use; bound by name where no piece binds them.
             internal static IntPtr NativeFieldInfoPtr_currentJobId;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             internal static IntPtr NativeMethodInfoPtr__RemovePassive_b__0_Internal_Boolean_KeyValuePair_2_Int32_List_1_Int32_0;
 
             /// <summary>

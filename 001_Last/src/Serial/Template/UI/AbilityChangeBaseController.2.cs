@@ -1,5 +1,9 @@
 using System;
+using Il2CppInterop.Runtime;
+using Last.Data.Master;
 using Last.Management;
+using Last.UI;
+using UnityEngine;
 
 namespace Serial.Template.UI
 {
@@ -41,6 +45,27 @@ namespace Serial.Template.UI
         {
             var text = MessageManager.Instance?.GetMessage(messageId.ToString());
             return string.IsNullOrEmpty(text) ? "-1" : text;
+        }
+
+        // Keeps the list's item in view; the scroll view reports where the item lies.
+        protected void SetScrollPostion(InfiniteScrollView view, int index, GameObject item, CustomScrollView.WithinRangeType type)
+        {
+            if (type == CustomScrollView.WithinRangeType.Non || view.contentRoot == null) return;
+            var rect = item.GetComponent<RectTransform>();
+            if (rect == null) return;
+            var position = view.contentRoot.anchoredPosition;
+            position.y = -rect.anchoredPosition.y;
+            view.contentRoot.anchoredPosition = position;
+        }
+
+        // A listed entry for an equipable content.
+        AbilityEquipData CreateAbilityData(int contentId, Content content, bool isFixed, bool isEquiped)
+        {
+            var data = new AbilityEquipData(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AbilityEquipData>.NativeClassPtr));
+            data._ContentId_k__BackingField = contentId;
+            data._IsFixed_k__BackingField = isFixed;
+            data._IsEquiped_k__BackingField = isEquiped;
+            return data;
         }
     }
 }

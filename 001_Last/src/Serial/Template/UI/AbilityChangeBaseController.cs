@@ -92,17 +92,17 @@ namespace Serial.Template.UI
             targetCursor.onMove = (cursor) =>
             {
                 // -1 means no column is focused, so the unfocused object is shown instead.
-                if(cursor.columnIndex == -1)
+                if(cursor.Index == -1)
                 {
                     defaultObj.SetActive(true);
                     focusObj.SetActive(false);
                 }
                 else
                 {
-                    SetContetnFocus(cursor.columnIndex, true);
+                    SetContetnFocus(cursor.Index, true);
                     focusObj.SetActive(true);
                     // Needs a child of defaultObj at columnIndex.
-                    focusObj.transform.position = defaultObj.transform.GetChild(cursor.columnIndex).transform.position;
+                    focusObj.transform.position = defaultObj.transform.GetChild(cursor.Index).transform.position;
                     defaultObj.SetActive(false);
                 }
             };
@@ -119,7 +119,7 @@ namespace Serial.Template.UI
         protected void UpdateCursor(InfiniteScrollView targetView, Last.UI.Cursor targetCursor)
         {
             // Needs at least one item in the content, or GetChild(0) throws.
-            targetCursor.SetTarget(targetView._content.transform.GetChild(0));
+            targetCursor.SetSource(targetView.contentRoot.transform.GetChild(0).gameObject);
         }
 
         protected void UpdateDescriptionText(Text text, string value)
