@@ -74,6 +74,12 @@ namespace UnityEngine
         public Vector2 anchoredPosition { get; set; }
         public Vector2 sizeDelta { get; set; }
 
+        public Vector3 anchoredPosition3D
+        {
+            get => new Vector3(anchoredPosition.x, anchoredPosition.y, localPosition.z);
+            set { anchoredPosition = new Vector2(value.x, value.y); localPosition = new Vector3(localPosition.x, localPosition.y, value.z); }
+        }
+
         /// <summary>The lower left corner relative to the anchors; setting it keeps the upper right corner.</summary>
         public Vector2 offsetMin
         {

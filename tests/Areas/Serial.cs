@@ -1,3 +1,6 @@
+using Last.Data.Master;
+using Last.Data.User;
+using Last.UI;
 using Serial.FF5.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
@@ -35,6 +38,31 @@ namespace Tests.Areas
             view.SetCurrentJobDetailsValue(99, 99);
             Assert.False(view.fixCurrentJobLevelDetailsSlash.gameObject.activeSelf);
             Assert.Equal("99", view.currentJobLevelDetailsValue.text);
+        }
+
+        [Fact]
+        public void AbilityCommandsMakeOneRowEachAndSelectingTheFirstReportsIt()
+        {
+            var controller = new GameObject("commands").AddComponent<AbilityCommandController>();
+            controller.commandView = new GameObject("view").AddComponent<AbilityCommandView>();
+            controller.commandView.movableArea = new GameObject("area").AddComponent<RectTransform>();
+            controller.commandView.contentsParent = new GameObject("rows");
+            new GameObject("row", typeof(AbilityCommandContentView)).transform.SetParent(controller.commandView.contentsParent.transform);
+            controller.iconTextView = new GameObject("title").AddComponent<IconTextView>();
+            controller.contentList = new System.Collections.Generic.List<AbilityCommandContentView>();
+            controller.Initalize();
+
+            var commands = new Il2CppSystem.Collections.Generic.List<Command>();
+            commands.Add(new Command());
+            commands.Add(new Command());
+            controller.UpdateView(new OwnedCharacterData(), commands);
+            Assert.Equal(2, controller.contentList.Count);
+            Assert.Equal(3, controller.commandView.contentsParent.transform.childCount);
+
+            Command reported = null;
+            controller.OnSelected = command => reported = command;
+            controller.SelectContent(0);
+            Assert.Equal(commands[0].Pointer, reported.Pointer);
         }
     }
 }

@@ -279,11 +279,11 @@ namespace Serial.Template.UI
         void CreateState()
         {
             // None is registered with no update handler.
-            _ = stateMachine.AddState(State.None, NoneInit, null);
-            _ = stateMachine.AddState(State.SelectCommand, SelectCommandInit, SelectCommandUpdate);
-            _ = stateMachine.AddState(State.SelectList, SelectListInit, SelectListUpdate, null);
-            _ = stateMachine.AddState(State.Changed, ChangedInit, ChangedUpdate, null);
-            _ = stateMachine.AddState(State.ConfirmPopup, ConfirmPopupInit, ConfirmPopupUpdate, null);
+            stateMachine.AddState(State.None, NoneInit, null);
+            stateMachine.AddState(State.SelectCommand, SelectCommandInit, SelectCommandUpdate);
+            stateMachine.AddState(State.SelectList, SelectListInit, SelectListUpdate, null);
+            stateMachine.AddState(State.Changed, ChangedInit, ChangedUpdate, null);
+            stateMachine.AddState(State.ConfirmPopup, ConfirmPopupInit, ConfirmPopupUpdate, null);
         }
 
         public abstract void NoneInit();

@@ -283,6 +283,14 @@ namespace Serial.FF5.UI.KeyInput
             NativeMethodInfoPtr_CommonInitalize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityCommandContentView>.NativeClassPtr, 100667143);
             NativeMethodInfoPtr_SetFocusColor_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityCommandContentView>.NativeClassPtr, 100667144);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AbilityCommandContentView>.NativeClassPtr, 100667145);
+            // Bound by name: no token is known for these.
+            var classPointer = Il2CppClassPointerStore<AbilityCommandContentView>.NativeClassPtr;
+            NativeFieldInfoPtr_isSelected = IL2CPP.GetIl2CppField(classPointer, "isSelected");
+            NativeFieldInfoPtr_enableSelect = IL2CPP.GetIl2CppField(classPointer, "enableSelect");
+            NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetSelected", 1);
+            NativeMethodInfoPtr_SetEnableSelect_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetEnableSelect", 1);
+            NativeMethodInfoPtr_SetEnableClick_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetEnableClick", 1);
+            NativeMethodInfoPtr_SetBaseInformation_Public_Void_OwnedAbility_Boolean_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetBaseInformation", 3);
         }
         private static readonly IntPtr NativeFieldInfoPtr__Data_k__BackingField;
 
@@ -320,6 +328,48 @@ namespace Serial.FF5.UI.KeyInput
         private static readonly IntPtr NativeMethodInfoPtr_CommonInitalize_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetFocusColor_Private_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_isSelected;
+        private static readonly IntPtr NativeFieldInfoPtr_enableSelect;
+        private static readonly IntPtr NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEnableSelect_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEnableClick_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetBaseInformation_Public_Void_OwnedAbility_Boolean_Boolean_0;
+
+        /// <summary>Run when the entry is clicked.</summary>
+        public System.Action OnClick;
+
+        /// <summary>The entry's command, in the Command backing field.</summary>
+        public Last.Data.Master.Command command
+        {
+            get => _Command_k__BackingField;
+            set => _Command_k__BackingField = value;
+        }
+
+        public unsafe bool isSelected => *(bool*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSelected));
+
+        public unsafe bool enableSelect => *(bool*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableSelect));
+
+        public unsafe void SetFocus(bool isFocus) => InvokeFlag(NativeMethodInfoPtr_SetFocus_Public_Void_Boolean_0, isFocus);
+
+        public unsafe void SetSelected(bool isSelected) => InvokeFlag(NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0, isSelected);
+
+        public unsafe void SetEnableSelect(bool enable) => InvokeFlag(NativeMethodInfoPtr_SetEnableSelect_Public_Void_Boolean_0, enable);
+
+        public unsafe void SetEnableClick(bool enable) => InvokeFlag(NativeMethodInfoPtr_SetEnableClick_Public_Void_Boolean_0, enable);
+
+        public unsafe void SetBaseInformation(Last.Data.User.OwnedAbility ability, bool isLearned, bool canUse)
+        {
+            var __params = stackalloc IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(ability), (IntPtr)(&isLearned), (IntPtr)(&canUse) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBaseInformation_Public_Void_OwnedAbility_Boolean_Boolean_0, this.Pointer, (void**)__params, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        unsafe void InvokeFlag(IntPtr method, bool value)
+        {
+            var __params = stackalloc IntPtr[1] { (IntPtr)(&value) };
+            IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, (void**)__params, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
         /// <summary>
         /// Wraps an existing native object. The native constructor is not run again.
         /// </summary>

@@ -119,19 +119,21 @@ namespace Serial.FF5.UI.KeyInput
 
             // タイトルテキスト
             var activeAbilityType = target.GetActiveAbilityCategoryType();
-            this.iconTextView.SetBaseInfomation(activeAbilityType.GetAbilityCategoryData().iconCore, activeAbilityType.GetAbilityCategoryData().CategoryName);
+            this.iconTextView.SetIconImage(activeAbilityType.GetAbilityCategoryData().iconCore);
+            this.iconTextView.SetText(activeAbilityType.GetAbilityCategoryData().CategoryName);
 
             // 表示クリア
-            this.commandView.actionContentObject.DestroyChildCloneObjects();
+            this.commandView.contentsParent.DestroyChildCloneObjects();
 
             // ビュー登録
             this.contentList.Clear();
             foreach (var command in commandList)
             {
-                // Each pass clones one view under actionContentObject, so contentList ends up
+                // Each pass clones one view under contentsParent, so contentList ends up
                 // holding exactly one entry per command, in commandList order; an empty
                 // commandList leaves the panel with no entries.
-                var view = this.commandView.actionContentObject.GetCloneObject(true).GetComponent<AbilityCommandContentView>();
+                var view = this.commandView.contentsParent.GetCloneObject(true).GetComponent<AbilityCommandContentView>();
+                view.command = command;
 
                 var canUseAbility = UI.CharacterMenuSceneManager.PlayerAbilityAccessor.CanUseCommand(target, command);
 

@@ -44,6 +44,13 @@ namespace Serial.FF5.UI.KeyInput
 		private static readonly IntPtr NativeMethodInfoPtr_UseFixedCursor_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_UseMpText_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_movableArea;
+		private static readonly IntPtr NativeFieldInfoPtr_actionCursor;
+		private static readonly IntPtr NativeFieldInfoPtr_animationFixView;
+		private static readonly IntPtr NativeFieldInfoPtr_animationImageHandler;
+		private static readonly IntPtr NativeMethodInfoPtr_SetEnableMousePointerInput_Public_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetFocus_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ExitFocus_Public_Void_0;
 
 		public unsafe GameObject ExtendedWindowParent
 		{
@@ -274,6 +281,14 @@ namespace Serial.FF5.UI.KeyInput
 			NativeMethodInfoPtr_UseFixedCursor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667188);
 			NativeMethodInfoPtr_UseMpText_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667189);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667190);
+			// Bound by name: no token is known for these.
+			NativeFieldInfoPtr_movableArea = IL2CPP.GetIl2CppField(classPointer, "movableArea");
+			NativeFieldInfoPtr_actionCursor = IL2CPP.GetIl2CppField(classPointer, "actionCursor");
+			NativeFieldInfoPtr_animationFixView = IL2CPP.GetIl2CppField(classPointer, "animationFixView");
+			NativeFieldInfoPtr_animationImageHandler = IL2CPP.GetIl2CppField(classPointer, "animationImageHandler");
+			NativeMethodInfoPtr_SetEnableMousePointerInput_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetEnableMousePointerInput", 1);
+			NativeMethodInfoPtr_SetFocus_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "SetFocus", 0);
+			NativeMethodInfoPtr_ExitFocus_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(classPointer, "ExitFocus", 0);
 		}
 
 		/// <summary>
@@ -347,6 +362,49 @@ namespace Serial.FF5.UI.KeyInput
 		{
 			get { return ReadField<Last.UI.Cursor>(NativeFieldInfoPtr__FixedCursor_k__BackingField); }
 			set { WriteField(NativeFieldInfoPtr__FixedCursor_k__BackingField, value); }
+		}
+
+		public unsafe RectTransform movableArea
+		{
+			get { return ReadField<RectTransform>(NativeFieldInfoPtr_movableArea); }
+			set { WriteField(NativeFieldInfoPtr_movableArea, value); }
+		}
+
+		public unsafe Last.UI.Cursor actionCursor
+		{
+			get { return ReadField<Last.UI.Cursor>(NativeFieldInfoPtr_actionCursor); }
+			set { WriteField(NativeFieldInfoPtr_actionCursor, value); }
+		}
+
+		public unsafe GameObject animationFixView
+		{
+			get { return ReadField<GameObject>(NativeFieldInfoPtr_animationFixView); }
+			set { WriteField(NativeFieldInfoPtr_animationFixView, value); }
+		}
+
+		public unsafe GameObject animationImageHandler
+		{
+			get { return ReadField<GameObject>(NativeFieldInfoPtr_animationImageHandler); }
+			set { WriteField(NativeFieldInfoPtr_animationImageHandler, value); }
+		}
+
+		public unsafe void SetEnableMousePointerInput(bool enable)
+		{
+			IntPtr* arguments = stackalloc IntPtr[1];
+			arguments[0] = (IntPtr)(&enable);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnableMousePointerInput_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public unsafe void SetFocus()
+		{
+			InvokeVoid(NativeMethodInfoPtr_SetFocus_Public_Void_0);
+		}
+
+		public unsafe void ExitFocus()
+		{
+			InvokeVoid(NativeMethodInfoPtr_ExitFocus_Public_Void_0);
 		}
 
 		private unsafe void InvokeVoid(IntPtr method)
