@@ -1,10 +1,15 @@
+using System;
 using Last.Data.Master;
 using Last.Data.User;
+using Last.Systems;
 using Last.UI;
+using NativeHost;
 using Serial.FF5.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using EquipMenuBase = Serial.Template.UI.AbilityChangeBaseController;
+using KeyInputEquipMenu = Serial.Template.UI.KeyInput.AbilityChangeBaseController;
 
 namespace Tests.Areas
 {
@@ -63,6 +68,36 @@ namespace Tests.Areas
             controller.OnSelected = command => reported = command;
             controller.SelectContent(0);
             Assert.Equal(commands[0].Pointer, reported.Pointer);
+        }
+
+        sealed class AbilityEquipMenu : KeyInputEquipMenu
+        {
+            public void Open() => Initialized();
+            public void Next() => SetNextPlayer();
+        }
+
+        [Fact]
+        public unsafe void AbilityEquipMenuWrapsFromTheLastCharacterToTheFirst()
+        {
+            var master = new GameObject("master").AddComponent<MasterManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            IntPtr shown = IntPtr.Zero;
+            Host.SetBody(Host.MethodHandle(typeof(KeyInputEquipMenu), "UpdateTargetCharacter"), (self, args) => { shown = args[0]; return IntPtr.Zero; });
+            var party = new Il2CppSystem.Collections.Generic.List<OwnedCharacterData>();
+            for (int i = 0; i < 3; i++)
+                party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots(), selectedJob = new OwnedCharacterData.JobSlots() });
+
+            var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
+            menu.targets = party;
+            menu.targetIndex = 2;
+            menu.stateMachine = new StateMachine<EquipMenuBase.State>(menu);
+            menu.Open();
+            menu.nextState = EquipMenuBase.State.SelectList;
+            menu.UpdateStateMachine();
+            menu.Next();
+
+            Assert.Equal(0, menu.targetIndex);
+            Assert.Equal(party[0].Pointer, shown);
         }
     }
 }
