@@ -1,7 +1,15 @@
+using System;
+using Last.Data.Master;
+using Last.Data.User;
+using Last.Systems;
+using Last.UI;
+using NativeHost;
 using Serial.FF5.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using EquipMenuBase = Serial.Template.UI.AbilityChangeBaseController;
+using KeyInputEquipMenu = Serial.Template.UI.KeyInput.AbilityChangeBaseController;
 
 namespace Tests.Areas
 {
@@ -35,6 +43,61 @@ namespace Tests.Areas
             view.SetCurrentJobDetailsValue(99, 99);
             Assert.False(view.fixCurrentJobLevelDetailsSlash.gameObject.activeSelf);
             Assert.Equal("99", view.currentJobLevelDetailsValue.text);
+        }
+
+        [Fact]
+        public void AbilityCommandsMakeOneRowEachAndSelectingTheFirstReportsIt()
+        {
+            var controller = new GameObject("commands").AddComponent<AbilityCommandController>();
+            controller.commandView = new GameObject("view").AddComponent<AbilityCommandView>();
+            controller.commandView.movableArea = new GameObject("area").AddComponent<RectTransform>();
+            controller.commandView.contentsParent = new GameObject("rows");
+            new GameObject("row", typeof(AbilityCommandContentView)).transform.SetParent(controller.commandView.contentsParent.transform);
+            controller.iconTextView = new GameObject("title").AddComponent<IconTextView>();
+            controller.contentList = new System.Collections.Generic.List<AbilityCommandContentView>();
+            controller.Initalize();
+
+            var commands = new Il2CppSystem.Collections.Generic.List<Command>();
+            commands.Add(new Command());
+            commands.Add(new Command());
+            controller.UpdateView(new OwnedCharacterData(), commands);
+            Assert.Equal(2, controller.contentList.Count);
+            Assert.Equal(3, controller.commandView.contentsParent.transform.childCount);
+
+            Command reported = null;
+            controller.OnSelected = command => reported = command;
+            controller.SelectContent(0);
+            Assert.Equal(commands[0].Pointer, reported.Pointer);
+        }
+
+        sealed class AbilityEquipMenu : KeyInputEquipMenu
+        {
+            public void Open() => Initialized();
+            public void Next() => SetNextPlayer();
+        }
+
+        [Fact]
+        public unsafe void AbilityEquipMenuWrapsFromTheLastCharacterToTheFirst()
+        {
+            var master = new GameObject("master").AddComponent<MasterManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            IntPtr shown = IntPtr.Zero;
+            Host.SetBody(Host.MethodHandle(typeof(KeyInputEquipMenu), "UpdateTargetCharacter"), (self, args) => { shown = args[0]; return IntPtr.Zero; });
+            var party = new Il2CppSystem.Collections.Generic.List<OwnedCharacterData>();
+            for (int i = 0; i < 3; i++)
+                party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots(), selectedJob = new OwnedCharacterData.JobSlots() });
+
+            var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
+            menu.targets = party;
+            menu.targetIndex = 2;
+            menu.stateMachine = new StateMachine<EquipMenuBase.State>(menu);
+            menu.Open();
+            menu.nextState = EquipMenuBase.State.SelectList;
+            menu.UpdateStateMachine();
+            menu.Next();
+
+            Assert.Equal(0, menu.targetIndex);
+            Assert.Equal(party[0].Pointer, shown);
         }
     }
 }
