@@ -8,4 +8,6 @@ public interface IAssetLoadTask
     bool IsCompleted();
 
     void Dispose();
+
+    bool IsAssetLoaded { get; }
 }

@@ -106,6 +106,29 @@ namespace Tests.Areas
             Assert.Equal(new[] { "down", "held", "up" }, seen);
         }
 
+        [Fact]
+        public void MapPreviewListsThePathFileMapsAndATypedIdSelectsItsMap()
+        {
+            string dir = AppContext.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "001_Last"))) dir = System.IO.Path.GetDirectoryName(dir);
+            BrileTro.MapPreview.AssetDirectoryName = System.IO.Path.Combine(dir, "001_Last", "data");
+            BrileTro.MapPreview.PathFileName = "path.txt";
+            var preview = new GameObject("preview").AddComponent<BrileTro.MapPreview>();
+            preview.mapIdField = new GameObject("id").AddComponent<UnityEngine.UI.InputField>();
+            preview.mapNameField = new GameObject("name").AddComponent<UnityEngine.UI.InputField>();
+            var list = new GameObject("list").AddComponent<UnityEngine.UI.Dropdown>();
+            preview.mapListDropDown = list;
+
+            preview.CreateInstance();
+            EngineLoop.Run(1);
+            preview.mapIdField.text = "2";
+            preview.mapIdField.onEndEdit.Invoke("2");
+
+            Assert.Equal(new[] { "1", "2", "3" }, preview.mapDataList.ConvertAll(m => m[0]));
+            Assert.Equal("Castle", preview.mapDataList[list.value][1]);
+            Assert.Equal(2, BrileTro.UserSelectInfo.MapId);
+        }
+
         sealed class Pad : InputSystemManager.IInputProcessor
         {
             readonly Action<Dictionary<int, int>> step;

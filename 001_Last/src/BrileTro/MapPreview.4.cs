@@ -37,7 +37,7 @@ namespace BrileTro
 
 		public string[] logTextList;
 
-		public List<string[]> mapDataList;
+		public List<string[]> mapDataList = new List<string[]>();
 
 		public TaskMachine mainTask;
 

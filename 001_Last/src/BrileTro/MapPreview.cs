@@ -289,7 +289,7 @@ namespace BrileTro
 		{
 			// The list is sorted before the options are built so each dropdown index matches the
 			// same index in mapDataList. DropdownValueChanged reads the list by that index.
-			mapDataList.Sort();
+			mapDataList.Sort((a, b) => string.CompareOrdinal(a[FirstIndex], b[FirstIndex]));
 
 			var options = new Il2CppSystem.Collections.Generic.List<Dropdown.OptionData>();
 
