@@ -91,7 +91,7 @@ public partial class MiscAssetDesc : Il2CppSystem.Object
 				// The GC write barrier is required because the field holds a managed reference; a
 				// raw pointer store would hide the new array from the IL2CPP collector. A null
 				// value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
 			}
 		}
 	}
@@ -161,7 +161,7 @@ public partial class MiscAssetDesc : Il2CppSystem.Object
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as the other reference field: the array pointer must be
 				// published through the GC so it is not collected while only native code holds it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: num, targetAddress: (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
 			}
 		}
 	}
