@@ -4,6 +4,7 @@ using System.Linq;
 using Last.Data;
 using Last.Data.Master;
 using Last.Data.User;
+using Last.Management;
 using Last.Message;
 
 namespace Last.Battle
@@ -47,18 +48,18 @@ namespace Last.Battle
         public void SetProtectData(BattleUnitData protectUnit, BattleUnitData protectedTarget, BattleUnitData[] protectUnitOthers)
         {
             this.protectUnit = protectUnit;
-            this.protectedTarget = protectedTarget;
-            this.protectUnitOthers = protectUnitOthers;
+            this._ProtectedTarget_k__BackingField = protectedTarget;
+            this._ProtectUnitOthers_k__BackingField = protectUnitOthers;
         }
 
         public void SetReflectUnitDatas(BattleUnitData[] reflectUnitDatas)
         {
-            this.reflectUnitDatas = reflectUnitDatas;
+            this._ReflectUnitDatas_k__BackingField = reflectUnitDatas;
         }
 
         public void SetReflectTargetUnitDatas(BattleUnitData[] reflectedTargetUnitDatas)
         {
-            this.reflectedTargetUnitDatas = reflectedTargetUnitDatas;
+            this._ReflectedTargetUnitDatas_k__BackingField = reflectedTargetUnitDatas;
         }
 
         public void RemoveAbility()
@@ -210,17 +211,17 @@ namespace Last.Battle
         /// </summary>
         public void SetBeforeTargetUnitDatas(BattleUnitData[] beforeTargetUnitDatas = null)
         {
-            this.beforeTargetUnitDatas = beforeTargetUnitDatas;
+            this._BeforeTargetUnitDatas_k__BackingField = beforeTargetUnitDatas;
         }
 
         public void SetFirstSelectedTargetUnitDatas(BattleUnitData[] firstSelectedTargetUnitDatas = null)
         {
-            this.firstSelectedTargetUnitDatas = firstSelectedTargetUnitDatas;
+            this._FirstSelectedTargetUnitDatas_k__BackingField = firstSelectedTargetUnitDatas;
         }
 
         public void SetImpersonationBaseActData(BattleActData actData)
         {
-            this.impersonationBaseActData = actData;
+            this._ImpersonationBaseActData_k__BackingField = actData;
         }
     }
 }

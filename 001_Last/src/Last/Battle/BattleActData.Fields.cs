@@ -1,24 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Data.Master;
 using Last.Data.User;
 
 namespace Last.Battle
 {
-    // The fields and helpers that BattleActData.3.cs uses and no other piece declares.
+    // The fields and helpers that BattleActData.3.cs uses: the targets, the protect and reflect units,
+    // the copied act and the target type live in the native backing fields; the rest no piece declares.
     public partial class BattleActData
     {
         private AttackData attackData;
         private OwnedItemData item;
         private Ability ability;
         private BattleUnitData protectUnit;
-        private BattleUnitData protectedTarget;
-        private BattleUnitData[] protectUnitOthers;
-        private BattleUnitData[] reflectUnitDatas;
-        private BattleUnitData[] reflectedTargetUnitDatas;
-        private BattleUnitData[] beforeTargetUnitDatas;
-        private BattleUnitData[] firstSelectedTargetUnitDatas;
-        private BattleUnitData[] commanderTargets = System.Array.Empty<BattleUnitData>();
-        private BattleActData impersonationBaseActData;
+        private UserCharaData owner;
         private int consumeMana;
         private int order;
         private int accessoryId;
@@ -26,6 +23,9 @@ namespace Last.Battle
         private int equipmentTableId;
         private int ownerId;
         private string customCommandName;
+
+        /// <summary>The command order: 51 once the command is cleared, 46 or 47 for a fight act.</summary>
+        public int Order => order;
 
         /// <summary>The queued attack: the weapon it was made with and the attacker's equipped weapons.</summary>
         public class AttackData
@@ -37,16 +37,36 @@ namespace Last.Battle
             public void SetAttackUnitEquipmentWepons(Weapon[] weapons) => AttackUnitEquipmentWepons = weapons;
         }
 
+        private unsafe TargetType _CurrentTargetType_k__BackingField
+        {
+            get => *(TargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTargetType_k__BackingField));
+            set => *(TargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTargetType_k__BackingField)) = value;
+        }
+
+        private unsafe BattleActData _ImpersonationBaseActData_k__BackingField
+        {
+            get
+            {
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImpersonationBaseActData_k__BackingField));
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BattleActData>(value);
+            }
+            set
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImpersonationBaseActData_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
         private void SetCommanderTarget(BattleUnitData[] targets)
         {
-            commanderTargets = targets ?? System.Array.Empty<BattleUnitData>();
-            TargetUnitDatas = new Il2CppReferenceArray<BattleUnitData>(commanderTargets);
+            _TargetUnitDatas_k__BackingField = targets ?? Array.Empty<BattleUnitData>();
         }
 
         private void SetTargetType()
         {
-            if (ability != null) _CurrentTargetType_k__BackingField = GetTargetType(commanderTargets, ability);
-            else if (item != null) _CurrentTargetType_k__BackingField = GetTargetType(commanderTargets, item);
+            BattleUnitData[] targets = _TargetUnitDatas_k__BackingField ?? Array.Empty<BattleUnitData>();
+            if (ability != null) _CurrentTargetType_k__BackingField = GetTargetType(targets, ability);
+            else if (item != null) _CurrentTargetType_k__BackingField = GetTargetType(targets, item);
             else _CurrentTargetType_k__BackingField = TargetType.Auto;
         }
     }

@@ -114,7 +114,7 @@ namespace Last.Battle {
             }
             // Category 8 selects asset client 1, and every other category selects client 0, as
             // does a missing weapon.
-            if (Weapon.Category == 8) {
+            if (Weapon.CategoryType == 8) {
                 return 1;
             }
             return 0;
