@@ -1,8 +1,6 @@
-// The game's sources that BattleActData's target and command rules read, which no file of the first
-// commit defines: which units can be targets, the equipment effect that turns a target random, the
-// battle effect ids, the master tables and singletons, the saved characters and the save flags.
+// The game's sources that BattleActData's command rules read, which no file of the first commit
+// defines: the battle effect ids, the master tables and singletons, the saved characters and flags.
 using System.Collections.Generic;
-using System.Linq;
 using Last.Data.Master;
 
 namespace Last
@@ -77,20 +75,6 @@ namespace Last.Data.Master
 
 namespace Last.Battle
 {
-    public static class TargetUtility
-    {
-        public static bool IsTargetUnit(BattleUnitData unit) => unit != null;
-    }
-
-    /// <summary>The equipment effect that lets an ability's target change at random: the actor must wear it.</summary>
-    public static class TargetUnitEquipmentEffect
-    {
-        public static readonly HashSet<BattleUnitData> wearers = new HashSet<BattleUnitData>();
-
-        public static bool EnableTargetChange(BattleUnitData actor, Ability ability, BattleUnitData[] units)
-            => actor != null && wearers.Contains(actor) && units.Any(u => u != actor);
-    }
-
     public static class BattleEffectCacheData
     {
         public static readonly List<int> EffectIdList = new List<int>();

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -8,7 +10,8 @@ using Last.Data.User;
 namespace Last.Battle
 {
     // The fields and helpers that BattleActData.3.cs uses: the targets, the protect and reflect units,
-    // the copied act and the target type live in the native backing fields; the rest no piece declares.
+    // the copied act and the target type live in the native backing fields; the rest, and the target
+    // helpers, no file declares.
     public partial class BattleActData
     {
         private AttackData attackData;
@@ -35,6 +38,21 @@ namespace Last.Battle
 
             public void SetAttackedWeapon(Weapon weapon) => AttackedWeapon = weapon;
             public void SetAttackUnitEquipmentWepons(Weapon[] weapons) => AttackUnitEquipmentWepons = weapons;
+        }
+
+        /// <summary>Which units can be targets: the units there are.</summary>
+        private static class TargetUtility
+        {
+            public static bool IsTargetUnit(BattleUnitData unit) => unit != null;
+        }
+
+        /// <summary>The equipment effect that lets an ability's target change at random: the actor must wear it.</summary>
+        public static class TargetUnitEquipmentEffect
+        {
+            public static readonly HashSet<BattleUnitData> wearers = new HashSet<BattleUnitData>();
+
+            public static bool EnableTargetChange(BattleUnitData actor, Ability ability, BattleUnitData[] units)
+                => actor != null && wearers.Contains(actor) && units.Any(u => u != actor);
         }
 
         private unsafe TargetType _CurrentTargetType_k__BackingField
