@@ -99,5 +99,69 @@ namespace Tests.Areas
             Assert.Equal(0, menu.targetIndex);
             Assert.Equal(party[0].Pointer, shown);
         }
+
+        static AbilityCommandController CommandMenu()
+        {
+            var controller = new GameObject("commands").AddComponent<AbilityCommandController>();
+            controller.commandView = new GameObject("view").AddComponent<AbilityCommandView>();
+            controller.commandView.movableArea = new GameObject("area").AddComponent<RectTransform>();
+            controller.commandView.contentsParent = new GameObject("rows");
+            new GameObject("row", typeof(AbilityCommandContentView), typeof(RectTransform)).transform.SetParent(controller.commandView.contentsParent.transform);
+            controller.iconTextView = new GameObject("title").AddComponent<IconTextView>();
+            controller.contentList = new System.Collections.Generic.List<AbilityCommandContentView>();
+            controller.selectCursor = new GameObject("cursor").AddComponent<Cursor>();
+            controller.Initalize();
+            return controller;
+        }
+
+        static Il2CppSystem.Collections.Generic.List<Command> Commands(int count)
+        {
+            var commands = new Il2CppSystem.Collections.Generic.List<Command>();
+            for (int i = 0; i < count; i++) commands.Add(new Command());
+            return commands;
+        }
+
+        [Fact]
+        public void AbilityCommandRowsAreRebuiltNotStackedOnEachUpdate()
+        {
+            var controller = CommandMenu();
+            controller.UpdateView(new OwnedCharacterData(), Commands(3));
+            controller.UpdateView(new OwnedCharacterData(), Commands(1));
+            EngineLoop.Run(1);
+
+            Assert.Single(controller.contentList);
+            Assert.Equal(2, controller.commandView.contentsParent.transform.childCount);
+        }
+
+        [Fact]
+        public void FocusingACommandPutsTheCursorOnItsRow()
+        {
+            var controller = CommandMenu();
+            var commands = Commands(2);
+            controller.UpdateView(new OwnedCharacterData(), commands);
+
+            controller.SetFocus(commands[1]);
+            Assert.Same(controller.contentList[1].transform, controller.selectCursor.transform.parent);
+        }
+
+        [Fact]
+        public unsafe void AbilityEquipMenuChangesStateOnTheNextFrameOnce()
+        {
+            var master = new GameObject("master").AddComponent<MasterManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            var party = new Il2CppSystem.Collections.Generic.List<OwnedCharacterData>();
+            party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots(), selectedJob = new OwnedCharacterData.JobSlots() });
+            var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
+            menu.targets = party;
+            menu.stateMachine = new StateMachine<EquipMenuBase.State>(menu);
+            menu.Open();
+
+            menu.nextState = EquipMenuBase.State.SelectCommand;
+            menu.UpdateStateMachine();
+            Assert.Equal(EquipMenuBase.State.None, menu.stateMachine.State);
+            EngineLoop.Run(1);
+            Assert.Equal(EquipMenuBase.State.SelectCommand, menu.stateMachine.State);
+            Assert.Equal(EquipMenuBase.State.None, menu.nextState);
+        }
     }
 }
