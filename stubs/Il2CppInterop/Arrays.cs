@@ -26,6 +26,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         /// <summary>A pointer that is not a host object is a length, as in new X(5).</summary>
         protected static bool IsLength(IntPtr p) => !Host.IsObject(p);
 
+        /// <summary>The wrapper that fits T around a host array a generic method returned.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            Type t = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : (typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>)).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(t, pointer);
+        }
+
         public int Length => (int)*(long*)((byte*)Pointer + LengthOffset);
         public int Count => Length;
         protected byte* Data => (byte*)Pointer + DataOffset;

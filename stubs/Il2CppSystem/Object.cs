@@ -1,5 +1,5 @@
 // Stand-in for the IL2CPP corlib proxies' root types (Il2CppSystem.Object, String, ValueType, Enum,
-// Exception, Nullable, Lazy, ValueTuple, the boxed primitives, Guid, TimeSpan) and the non-generic
+// Exception, EventArgs, Nullable, Lazy, ValueTuple, the boxed primitives, Guid, TimeSpan) and the non-generic
 // IEnumerator: host objects whose members do the plain thing.
 using System;
 using System.Linq;
@@ -75,6 +75,11 @@ namespace Il2CppSystem
     public class Exception : Object
     {
         public Exception(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class EventArgs : Object
+    {
+        public EventArgs(IntPtr pointer) : base(pointer) { }
     }
 
     public static class Nullable { }

@@ -16,6 +16,7 @@ namespace Last.Map
 			internal static IntPtr NativeFieldInfoPtr___9;
 			internal static IntPtr NativeFieldInfoPtr___9__321_0;
 			internal static IntPtr NativeMethodInfoPtr__SwitchPlayerController_b__321_0_Internal_Boolean_FieldPlayerController_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			// Constructors
 			#region .ctor

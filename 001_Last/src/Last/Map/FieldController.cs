@@ -66,7 +66,7 @@ public partial class FieldController : Il2CppSystem.Object
 		// Native invoke takes an array of argument pointers; one slot holds the converted string,
 		// and it lives on the stack only for this call.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
+		*ptr = (void*)(IL2CPP.ManagedStringToIl2Cpp(message));
 		// Static method, so the instance pointer passed is IntPtr.Zero rather than a wrapped
 		// object.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ErrorLog_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -99,7 +99,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FieldPlayerControllerList_Public_set_Void_Il2CppReferenceArray_1_FieldPlayerController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -242,7 +242,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DelegateSwitchTargetUpdateEntity_Public_set_Void_OnSwitchTargetUpdateEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -272,7 +272,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DelegateShowGpsMenu_Public_set_Void_ShowGpsMenuDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -291,7 +291,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DelegateFootEventFinished_Public_set_Void_OnFootEventFinished_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -320,7 +320,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowMenuAction_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -349,7 +349,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowHelpAction_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -379,7 +379,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartWaitMoveCompanionAction_Public_set_Void_Action_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -408,7 +408,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnSwitchPlayerControllerCallback_Public_set_Void_Action_1_FieldPlayerController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -438,7 +438,7 @@ public partial class FieldController : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(value));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DelegateStartEventChangeTransportationViewType_Public_set_Void_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -254,7 +254,7 @@ public class FieldMapProvisionInformation : Il2CppSystem.Object
 		get
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMapId_k__BackingField);
+			IntPtr value = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMapId_k__BackingField));
 			// This reads native memory at the field offset and never runs the native getter. The
 			// offset is fetched again on every access rather than cached.
 			return *(int*)((byte*)(void*)inst + (int)value);
@@ -262,7 +262,7 @@ public class FieldMapProvisionInformation : Il2CppSystem.Object
 		set
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMapId_k__BackingField);
+			IntPtr value2 = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMapId_k__BackingField));
 			*(int*)((byte*)(void*)inst + (int)value2) = value;
 		}
 	}
@@ -272,13 +272,13 @@ public class FieldMapProvisionInformation : Il2CppSystem.Object
 		get
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldMapPos_k__BackingField);
+			IntPtr value = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldMapPos_k__BackingField));
 			return *(Vector2*)((byte*)(void*)inst + (int)value);
 		}
 		set
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldMapPos_k__BackingField);
+			IntPtr value2 = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldMapPos_k__BackingField));
 			*(Vector2*)((byte*)(void*)inst + (int)value2) = value;
 		}
 	}
@@ -288,14 +288,14 @@ public class FieldMapProvisionInformation : Il2CppSystem.Object
 		get
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFreeSaveArea);
+			IntPtr value = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFreeSaveArea));
 			// The native field holds a bool in one byte, read at its offset.
 			return *(bool*)((byte*)(void*)inst + (int)value);
 		}
 		set
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFreeSaveArea);
+			IntPtr value2 = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFreeSaveArea));
 			*(bool*)((byte*)(void*)inst + (int)value2) = value;
 		}
 	}
@@ -305,7 +305,7 @@ public class FieldMapProvisionInformation : Il2CppSystem.Object
 		get
 		{
 			IntPtr inst = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_footEventEntityList);
+			IntPtr value = (IntPtr)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_footEventEntityList));
 			// The field holds an object pointer. It is zero when no list has been assigned, in
 			// which case null is returned.
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)inst + (int)value);

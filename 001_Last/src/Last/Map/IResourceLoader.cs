@@ -33,7 +33,7 @@ public class IResourceLoader : Il2CppObjectBase
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetAssetData_Public_Abstract_Virtual_New_T_String_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Result is read as an existing object, not a newly created one.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isNewObject: false, isValueType: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(0)]

@@ -425,6 +425,19 @@ namespace Last.Map
 			private static readonly IntPtr NativeMethodInfoPtr__CreateEncountTask_b__2_Internal_Void_Il2CppReferenceArray_1_EncountTable_Il2CppReferenceArray_1_MapAreaAttribute_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CreateEncountTask_b__3_Internal_Void_Object_0;
+
+			public __c__DisplayClass118_1(IntPtr pointer) : base(pointer) { }
+
+			static __c__DisplayClass118_1()
+			{
+				IntPtr klass = Il2CppClassPointerStore<MapManager.__c__DisplayClass118_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapManager>.NativeClassPtr, "<>c__DisplayClass118_1");
+				IL2CPP.il2cpp_runtime_class_init(klass);
+				NativeFieldInfoPtr_attrInfo = IL2CPP.GetIl2CppField(klass, "attrInfo");
+				NativeFieldInfoPtr_field_Public___c__DisplayClass118_0_0 = IL2CPP.GetIl2CppField(klass, "CS$<>8__locals1");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", 0);
+				NativeMethodInfoPtr__CreateEncountTask_b__2_Internal_Void_Il2CppReferenceArray_1_EncountTable_Il2CppReferenceArray_1_MapAreaAttribute_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "<CreateEncountTask>b__2", 2);
+				NativeMethodInfoPtr__CreateEncountTask_b__3_Internal_Void_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "<CreateEncountTask>b__3", 1);
+			}
 		}
 	}
 }

@@ -76,7 +76,7 @@ public class MapScreenShotProcedure : global::Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** obj = stackalloc void*[1];
-        *obj = IL2CPP.Il2CppObjectBaseToPtr(fieldController);
+        *obj = (void*)(IL2CPP.Il2CppObjectBaseToPtr(fieldController));
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_FieldController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -96,7 +96,7 @@ public class MapScreenShotProcedure : global::Il2CppSystem.Object
     public static unsafe string TextureToString(global::UnityEngine.Texture2D texture2)
     {
         void** obj = stackalloc void*[1];
-        *obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(texture2);
+        *obj = (void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(texture2));
         global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Map.MapScreenShotProcedure.NativeMethodInfoPtr_TextureToString_Public_Static_String_Texture2D_0, IntPtr.Zero, (void**)obj, out var exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string result is converted to a managed string before it is returned.
@@ -108,7 +108,7 @@ public class MapScreenShotProcedure : global::Il2CppSystem.Object
     public static unsafe global::UnityEngine.Texture2D StringToTexture(string value)
     {
         void** obj = stackalloc void*[1];
-        *obj = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+        *obj = (void*)(global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.Map.MapScreenShotProcedure.NativeMethodInfoPtr_StringToTexture_Public_Static_Texture2D_String_0, IntPtr.Zero, (void**)obj, out var exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result from the native conversion comes back as null, so callers must check

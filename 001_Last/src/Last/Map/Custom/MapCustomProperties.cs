@@ -385,6 +385,16 @@ namespace Last.Map.Custom
 				: base(pointer)
 			{
 			}
+
+			public unsafe ShaderEffect(Material m, int id)
+				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShaderEffect>.NativeClassPtr))
+			{
+				IntPtr* args = stackalloc IntPtr[2];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
+				args[1] = (IntPtr)(&id);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Material_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		/// <summary>
