@@ -100,6 +100,13 @@ namespace Cysharp.Threading.Tasks
 
         public static YieldAwaitable Yield() => default;
 
+        public static UniTask<T> FromResult<T>(T value)
+        {
+            var p = new Promise();
+            p.SetResult(value);
+            return new UniTask<T>(p);
+        }
+
         public static UniTask WaitForEndOfFrame(UnityEngine.MonoBehaviour coroutineRunner) => Promise.AfterFrames(coroutineRunner, () => true);
 
         /// <summary>Ends once the time of the frames after the call's frame adds up to the delay.</summary>

@@ -378,6 +378,8 @@ namespace UnityEngine
     {
         public Canvas(IntPtr pointer) : base(pointer) { }
         public Canvas() : base() { }
+        public float planeDistance { get; set; }
+        public Camera worldCamera { get; set; }
     }
 
     public static class Debug

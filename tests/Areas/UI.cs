@@ -70,5 +70,37 @@ namespace Tests.Areas
             Assert.Equal(new[] { "enter save", "update save", "exit save", "enter load", "update load" }, log);
             Assert.Equal(MenuCommandId.Load, machine.currentState);
         }
+        [Fact]
+        public void WarehouseIsOpenAfterOpenAndCloseRunsItsCloseActionOnce()
+        {
+            var screen = new GameObject("warehouse screen");
+            screen.AddComponent<CanvasGroup>();
+            screen.AddComponent<WarehouseController>();
+            StartupUITask<WarehouseController>.Hold = new StartupUITask<WarehouseController> { AssetObject = screen };
+            new GameObject("hud").AddComponent<HUDCamera>().cameras = new[] { new GameObject("camera").AddComponent<UnityEngine.Camera>() };
+            new GameObject("grow").AddComponent<GrowWindowController>();
+            var window = new GameObject("warehouse window");
+            window.SetActive(false);
+            window.AddComponent<Canvas>();
+            var manager = window.AddComponent<WarehouseWindowManager>();
+            manager.parentObject = new GameObject("parent");
+            manager.feadFilterImage = new GameObject("fade");
+            manager.bluredFilterImage = new GameObject("blur").AddComponent<RawImage>();
+            int closed = 0;
+            manager.OnCloseAction = () => closed++;
+            window.SetActive(true);
+
+            manager.StartCoroutine(manager.Initialize());
+            manager.StartCoroutine(manager.Open(false));
+            EngineLoop.Run(40);
+            bool open = manager.IsOpen;
+            manager.controller.CurrentUIGroup = new WarehouseController.UIGroup { MainGuideKey = new GameObject("Default") };
+            manager.Close();
+            manager.Close();
+
+            Assert.True(open);
+            Assert.False(manager.IsOpen);
+            Assert.Equal(1, closed);
+        }
     }
 }
