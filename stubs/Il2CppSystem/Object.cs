@@ -1,5 +1,5 @@
 // Stand-in for the IL2CPP corlib proxies' root types (Il2CppSystem.Object, String, ValueType, Enum,
-// Exception, Nullable, Lazy, ValueTuple, the boxed primitives, Guid, TimeSpan) and the non-generic
+// Exception, EventArgs, Nullable, Lazy, ValueTuple, the boxed primitives, Guid, TimeSpan) and the non-generic
 // IEnumerator: host objects whose members do the plain thing.
 using System;
 using System.Linq;
@@ -121,6 +121,7 @@ namespace Il2CppSystem
 
     public class IDisposable : Object { public IDisposable(IntPtr pointer) : base(pointer) { } }
     public class IFormatProvider : Object { public IFormatProvider(IntPtr pointer) : base(pointer) { } }
+    public class EventArgs : Object { public EventArgs(IntPtr pointer) : base(pointer) { } }
     public sealed class Version : Object { public Version(IntPtr pointer) : base(pointer) { } }
     public sealed class Boolean : ValueType { public Boolean(IntPtr pointer) : base(pointer) { } }
     public sealed class Byte : ValueType { public Byte(IntPtr pointer) : base(pointer) { } }
