@@ -77,6 +77,11 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer) { }
     }
 
+    public class EventArgs : Object
+    {
+        public EventArgs(IntPtr pointer) : base(pointer) { }
+    }
+
     public static class Nullable { }
 
     /// <summary>A boxed nullable, laid out as IL2CPP's: the value, then the flag.</summary>
