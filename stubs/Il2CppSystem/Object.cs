@@ -126,7 +126,6 @@ namespace Il2CppSystem
 
     public class IDisposable : Object { public IDisposable(IntPtr pointer) : base(pointer) { } }
     public class IFormatProvider : Object { public IFormatProvider(IntPtr pointer) : base(pointer) { } }
-    public class EventArgs : Object { public EventArgs(IntPtr pointer) : base(pointer) { } }
     public sealed class Version : Object { public Version(IntPtr pointer) : base(pointer) { } }
     public sealed class Boolean : ValueType { public Boolean(IntPtr pointer) : base(pointer) { } }
     public sealed class Byte : ValueType { public Byte(IntPtr pointer) : base(pointer) { } }
