@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using Last.Battle;
 using Last.Battle.Effect;
+using Last.Data.Master;
+using NativeHost;
 using LastBattle.Battle;
 using UnityEngine;
 using UnityEngine.UI;
@@ -53,6 +58,59 @@ namespace Tests.Areas
             Assert.False(sprite.enabled);
             Assert.False(childSprite.enabled);
             Assert.False(collider.enabled);
+        }
+
+        [Fact]
+        public void CommandTargetsOfAnAbilityAndAClearedCommand()
+        {
+            var act = new BattleActData(BattleActData.ActionType.Attack, null);
+            var units = new BattleUnitData[0];
+
+            Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, new Ability { IsEnableSelectTarget = false, TargetSide = 3 }));
+            Assert.Equal(BattleActData.TargetType.FarSide, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, TargetSide = 3 }));
+
+            act.ClearCommand();
+
+            Assert.Equal(51, act.Order);
+            Assert.Equal(0, act._TargetUnitDatas_k__BackingField.Length);
+        }
+
+        [Fact]
+        public unsafe void PairSkillConditionStartsOnlyWithAPartnerThatPasses()
+        {
+            var started = new List<IntPtr>();
+            Host.SetBody(Host.MethodHandle(typeof(BattleConditionFunction), "Start"), (self, args) => { started.Add(self); return IntPtr.Zero; });
+            PairSkillConditionFunction Function(params BattlePlayerData[] partners)
+            {
+                var function = new PairSkillConditionFunction { pairUnitList = new List<BattlePlayerData>(partners) };
+                function._startConditions.Add(new FunctionConditionData { notAffectTarget = BattleConditionTarget.Self, checks = { unit => true } });
+                return function;
+            }
+            PairSkillConditionFunction paired = Function(new BattlePlayerData()), alone = Function();
+
+            paired.Start();
+            alone.Start();
+
+            Assert.Equal(new[] { paired.Pointer }, started);
+        }
+
+        [Fact]
+        public void WeaponFramePlacesAndFlipsTheSprite()
+        {
+            var weapon = new GameObject("weapon").AddComponent<BattleWeapon>();
+            var renderer = weapon.gameObject.AddComponent<SpriteRenderer>();
+            typeof(BattleWeapon).GetField("BattleWeaponSR", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, renderer);
+            var sprite = new Sprite();
+            WeaponMotion motion = WeaponParamAssetManager.GetMotionInfo(WeaponDefine.MotionType.ATTACK1);
+            motion.frames.Clear();
+            motion.frames.Add(new WeaponMotion.Frame { sprite = sprite, offset = new Vector2(1, 2), flipX = true, time = 1f });
+
+            weapon.StartUseWeapon();
+            weapon.UpdateEntity();
+
+            Assert.Equal(new Vector3(1, 2, 0), weapon.transform.localPosition);
+            Assert.True(renderer.flipX);
+            Assert.Same(sprite, renderer.sprite);
         }
     }
 }

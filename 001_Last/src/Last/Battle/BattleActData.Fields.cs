@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Last.Data.Master;
 using Last.Data.User;
@@ -53,26 +51,6 @@ namespace Last.Battle
 
             public static bool EnableTargetChange(BattleUnitData actor, Ability ability, BattleUnitData[] units)
                 => actor != null && wearers.Contains(actor) && units.Any(u => u != actor);
-        }
-
-        private unsafe TargetType _CurrentTargetType_k__BackingField
-        {
-            get => *(TargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTargetType_k__BackingField));
-            set => *(TargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTargetType_k__BackingField)) = value;
-        }
-
-        private unsafe BattleActData _ImpersonationBaseActData_k__BackingField
-        {
-            get
-            {
-                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImpersonationBaseActData_k__BackingField));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BattleActData>(value);
-            }
-            set
-            {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImpersonationBaseActData_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
         }
 
         private void SetCommanderTarget(BattleUnitData[] targets)
