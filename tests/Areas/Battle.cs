@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using Last.Battle;
 using Last.Battle.Effect;
+using Il2CppInterop.Runtime;
 using Last.Data.Master;
+using Last.Data.User;
+using Last.Management;
 using NativeHost;
 using LastBattle.Battle;
 using UnityEngine;
@@ -111,6 +114,47 @@ namespace Tests.Areas
             Assert.Equal(new Vector3(1, 2, 0), weapon.transform.localPosition);
             Assert.True(renderer.flipX);
             Assert.Same(sprite, renderer.sprite);
+        }
+
+        [Fact]
+        public void TargetRulesCheckInOrder()
+        {
+            var act = new BattleActData(BattleActData.ActionType.Attack, null);
+            var units = new BattleUnitData[0];
+            OwnedItemData Item(bool rangeAll, bool select) =>
+                new OwnedItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OwnedItemData>.NativeClassPtr)) { IsRangeAll = rangeAll, IsSelectTarget = select };
+
+            Assert.Equal(BattleActData.TargetType.CounterPartner, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, Priority = 3, TargetSide = 3 }));
+            Assert.Equal(BattleActData.TargetType.Manual, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, TargetSide = 1 }));
+            Assert.Equal(BattleActData.TargetType.EnemyAll, act.GetTargetType(units, Item(true, true)));
+            Assert.Equal(BattleActData.TargetType.Manual, act.GetTargetType(units, Item(false, true)));
+            Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(false, false)));
+
+            var tutorial = (UserData.SaveDataType.BATTLE_TUTORIAL, 0L);
+            Last.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Add(tutorial);
+            try { Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(true, true))); }
+            finally { Last.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Remove(tutorial); }
+        }
+
+        [Fact]
+        public unsafe void PairSkillUpdateNeedsTheAttackerAndStartLeavesTheFlagsCleared()
+        {
+            var updated = new List<IntPtr>();
+            Host.SetBody(Host.MethodHandle(typeof(BattleConditionFunction), "Update"), (self, args) => { updated.Add(self); return IntPtr.Zero; });
+            var condition = new FunctionConditionData { notAffectTarget = BattleConditionTarget.Ally, checks = { unit => true } };
+            var function = new PairSkillConditionFunction { pairUnitList = new List<BattlePlayerData> { new BattlePlayerData() } };
+            function._startConditions.Add(condition);
+            function._updateConditions.Add(condition);
+
+            function.Start();
+            Assert.Equal(BattleConditionTarget.None, condition.notAffectTarget);
+            condition.notAffectTarget = BattleConditionTarget.Self;
+            function.Update();
+            Assert.Empty(updated);
+            function.isAttackerUnit = true;
+            condition.notAffectTarget = BattleConditionTarget.Self;
+            function.Update();
+            Assert.Equal(new[] { function.Pointer }, updated);
         }
     }
 }
