@@ -14,7 +14,7 @@ namespace Last.Management;
 /// directly. No state is held on the managed side, so two wrappers for the same pointer always see
 /// the same data.
 /// </summary>
-public class SaveSlotData : Il2CppSystem.Object
+public partial class SaveSlotData : Il2CppSystem.Object
 {
     /// <summary>
     /// The field and method handles below are filled in once by the static constructor and are only

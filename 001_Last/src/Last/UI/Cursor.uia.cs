@@ -22,4 +22,6 @@ public partial class Cursor
 	public Vector3 GetTransformPosition() => this.transform.position;
 
 	public void SetActive(bool active) => this.gameObject.SetActive(active);
+
+	public void SetDisplay(bool display) => this.gameObject.SetActive(display);
 }

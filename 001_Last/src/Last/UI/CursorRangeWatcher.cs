@@ -11,7 +11,7 @@ namespace Last.UI
 	/// Managed proxy for a native Unity component; every member forwards to the native object
 	/// through Il2CppInterop, so its state lives on the native side, not in this wrapper.
 	/// </summary>
-	public class CursorRangeWatcher : UnityEngine.MonoBehaviour
+	public partial class CursorRangeWatcher : UnityEngine.MonoBehaviour
 	{
 		/// <summary>
 		/// Field and method handles are resolved once in the static constructor and reused by every

@@ -20,7 +20,7 @@ namespace Last.UI.KeyInput;
 /// Managed wrapper over a native SaveContentController. Every member forwards to the native object
 /// this wrapper points at, so behaviour lives on the native side.
 /// </summary>
-public class SaveContentController : MonoBehaviour
+public partial class SaveContentController : MonoBehaviour
 {
 	/// <summary>
 	/// Wrapper for a native nested type. It holds one shared instance and cached delegates used by

@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput;
 /// Managed view of the native save-slot list. Upper-case properties call native getters. Lower-case
 /// properties read and write the backing fields directly, bypassing any logic in those getters.
 /// </summary>
-public class SaveListView : MonoBehaviour
+public partial class SaveListView : MonoBehaviour
 {
 	/// <summary>
 	/// Wraps an existing native object. No native constructor runs here, so the object must already
