@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using SEAD.API;
+using static EVLAREX.API;
 
 /// <summary>
 /// Managed proxy over a native SeadEffectPresetList; every member reads or calls the native object

@@ -11,6 +11,8 @@ namespace UnityEngine.Events
     {
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
+        public static implicit operator UnityAction(Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
+
         public unsafe void Invoke()
         {
             IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(ObjectClass, "Invoke", 0);

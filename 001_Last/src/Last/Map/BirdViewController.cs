@@ -15,12 +15,12 @@ public partial class BirdViewController : MonoBehaviour
     public OnFinishedLandingEventHandler onFinishedLandingCallback { get; set; }
 
     /// <summary>
-    /// True for every state except None, so lowering altitude counts as taking off or landing too;
+    /// True for every state except Idle, so lowering altitude counts as taking off or landing too;
     /// IsLoweringAltitude picks out that one case.
     /// </summary>
-    public bool IsDuringTakeoffAndLanding => transportState != EnumTransportState.None;
+    public bool IsDuringTakeoffAndLanding => transportState.currentState != TransportationState.Idle;
 
-    public bool IsLoweringAltitude => transportState == EnumTransportState.LowerAltitude;
+    public bool IsLoweringAltitude => transportState.currentState == TransportationState.LowerAltitude;
 
     public float HeightNormalize => heightNormalize;
 

@@ -1,0 +1,11 @@
+public partial class MainGame
+{
+	// The native PreviousState<T> instantiated for each T that MainGame.cs calls it with.
+	private sealed class MethodInfoStoreGeneric_PreviousState_Public_T_0<T>
+	{
+		internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(MainGame.NativeMethodInfoPtr_PreviousState_Public_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+		}))));
+	}
+}

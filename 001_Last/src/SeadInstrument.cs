@@ -1,0 +1,6 @@
+using System;
+
+public class SeadInstrument : SeadSound
+{
+	public SeadInstrument(IntPtr pointer) : base(pointer) { }
+}
