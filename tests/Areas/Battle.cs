@@ -131,9 +131,9 @@ namespace Tests.Areas
             Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(false, false)));
 
             var tutorial = (UserData.SaveDataType.BATTLE_TUTORIAL, 0L);
-            Last.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Add(tutorial);
+            Last.Battle.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Add(tutorial);
             try { Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(true, true))); }
-            finally { Last.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Remove(tutorial); }
+            finally { Last.Battle.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Remove(tutorial); }
         }
 
         [Fact]

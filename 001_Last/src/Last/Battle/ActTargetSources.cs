@@ -3,7 +3,7 @@
 using System.Collections.Generic;
 using Last.Data.Master;
 
-namespace Last
+namespace Last.Battle
 {
     public static class Singleton<T> where T : class, new()
     {
