@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 
 #nullable disable
-public class AssetLoader : Il2CppSystem.Object
+public partial class AssetLoader : Il2CppSystem.Object
 {
   private static readonly IntPtr NativeFieldInfoPtr__DelegateCompleted_k__BackingField;
   private static readonly IntPtr NativeFieldInfoPtr__AssetGroupName_k__BackingField;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's assets and components (Sprite, Texture, Material, Shader, Mesh,
+// Stand-in for the Unity engine's assets and components (Sprite, AnimationClip, Texture, Material, Shader, Mesh,
 // RectTransform, renderers, Camera, Animator, ScriptableObject, TextAsset): host objects that keep
 // what is set on them. Nothing is drawn on a device.
 using System;
@@ -38,6 +38,13 @@ namespace UnityEngine
     {
         public Sprite(IntPtr pointer) : base(pointer) { }
         public Sprite() : base() { }
+    }
+
+    public sealed class AnimationClip : Object
+    {
+        public AnimationClip(IntPtr pointer) : base(pointer) { }
+        public AnimationClip() : base() { }
+        public float length { get; set; }
     }
 
     public sealed class Shader : Object

@@ -156,5 +156,50 @@ namespace Tests.Areas
             function.Update();
             Assert.Equal(new[] { function.Pointer }, updated);
         }
+
+        [Fact]
+        public void NpcClipClockWrapsAndSkipsTheFallen()
+        {
+            var controller = new BattleNpcController();
+            controller.Init(new GameObject("npcs").transform);
+            var npc = new GameObject("npc").AddComponent<BattleNpcEntity>();
+            npc.hp = 10;
+            npc.enableAnimation = true;
+            npc.clips = new[] { new AnimationClip { length = 1f } };
+            npc.nowClipTime = 0.98f;
+            var fallen = new GameObject("fallen").AddComponent<BattleNpcEntity>();
+            fallen.nowClipTime = 0.5f;
+            controller.npcEntityDic[1] = npc;
+            controller.npcEntityDic[2] = fallen;
+
+            float step = EngineLoop.DeltaTime;
+            EngineLoop.DeltaTime = 0.05f;
+            try { controller.Update(); }
+            finally { EngineLoop.DeltaTime = step; }
+
+            Assert.Equal(0.03f, npc.nowClipTime, 3);
+            Assert.Equal(0.5f, fallen.nowClipTime);
+        }
+
+        [Fact]
+        public void NpcHpBarStandsTwoUnitsAboveTheModel()
+        {
+            var camera = new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            var controller = new BattleNpcController();
+            controller.Init(new GameObject("npcs").transform);
+            var npc = new GameObject("npc").AddComponent<BattleNpcEntity>();
+            npc.id = 7;
+            npc.hp = npc.maxHp = 4;
+            npc.useHpbar = true;
+            npc.hpBarController = new GameObject("bars").AddComponent<NpcHpBarController>();
+            npc.gameObject = new GameObject("model");
+            npc.gameObject.transform.localPosition = new Vector3(1, 1, 0);
+            controller.npcEntityDic[7] = npc;
+
+            try { controller.Update(); }
+            finally { UnityEngine.Object.Destroy(camera.gameObject); }
+
+            Assert.Equal(camera.WorldToScreenPoint(new Vector3(1, 3, 0)), npc.hpBarController.bars[7].transform.position);
+        }
     }
 }

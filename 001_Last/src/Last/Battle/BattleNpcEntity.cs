@@ -15,7 +15,7 @@ namespace Last.Battle;
 /// <summary>
 /// Wrapper over the native battle non-player character; only its sprite renderer is exposed.
 /// </summary>
-public class BattleNpcEntity : Entities
+public partial class BattleNpcEntity : Entities
 {
 	private static readonly nint NativeFieldInfoPtr_spriteRenderer;
 

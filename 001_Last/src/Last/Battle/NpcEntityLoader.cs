@@ -8,7 +8,7 @@ namespace Last.Battle
     /// Managed wrapper over a native loader object; every member forwards to the native class
     /// through pointers resolved once in the static constructor.
     /// </summary>
-    public class NpcEntityLoader : Il2CppSystem.Object
+    public partial class NpcEntityLoader : Il2CppSystem.Object
     {
         public unsafe Last.Data.Master.Mapobject Mapobject
         {
