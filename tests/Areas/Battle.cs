@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Last.Battle;
 using Last.Battle.Effect;
+using Last.Data;
 using Il2CppInterop.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
@@ -200,6 +201,59 @@ namespace Tests.Areas
             finally { UnityEngine.Object.Destroy(camera.gameObject); }
 
             Assert.Equal(camera.WorldToScreenPoint(new Vector3(1, 3, 0)), npc.hpBarController.bars[7].transform.position);
+        }
+
+        [Fact]
+        public unsafe void PlayerSideAttackPlaysItsChantingEffect()
+        {
+            var chanting = new Chanting();
+            Host.SetBody(Host.MethodHandle(typeof(Chanting), "get_BattleEffectAssetId"), (self, args) => Host.Box(self == chanting.Pointer ? 100 : 0));
+            MasterDataUtil.skills[1] = new Skill { targetType = 1 };
+            MasterDataUtil.chantings[5] = chanting;
+            var effect = new GameObject("effect 100");
+            effect.SetActive(false);
+            Host.SetBody(Host.MethodHandle(typeof(EffectAssetLoader), "GetEffect"), (self, args) =>
+                new EffectAssetLoader(self).AssetName == "100" ? effect.Pointer : IntPtr.Zero);
+            Host.SetBody(Host.MethodHandle(typeof(EffectAssetLoader), "IsCompleted"), (self, args) => Host.Box(true));
+            var act = new BattleActData(BattleActData.ActionType.Attack, null)
+            {
+                attackSkillMasterId = 1, AttackSkillAssetChantingId = 5, CategoryType = 1, IsActorPlayerSide = true, ActorPlayer = new ActPlayer()
+            };
+            var data = new ActEffectData { BattleActData = act };
+
+            data.Load(act);
+            Assert.True(data.IsCompleted());
+            data.PlayAttack();
+
+            Assert.Equal(100, data.AttackEffectAssetId);
+            Assert.True(effect.activeSelf);
+        }
+
+        [Fact]
+        public unsafe void AttackEffectChoiceAndWhoPlaysIt()
+        {
+            var attack = new Chanting { throw_effect_id = 7 };
+            MasterDataUtil.chantings[11] = attack;
+            var act = new BattleActData(BattleActData.ActionType.Attack, null) { AttackSkillAssetChantingId = 11, CategoryType = 3, DuelType = BattleCore.DuelType.Throw, ActorPlayer = new ActPlayer() };
+            var data = new ActEffectData { BattleActData = act };
+            var group = new FunctionGroupInfo(act);
+
+            data.LoadWeaponAsset(act);
+            Assert.Equal(7, data.AttackEffectAssetId);
+            var pheromone = new Condition();
+            Host.SetBody(Host.MethodHandle(typeof(Condition), "get_BattleEffectAssetId"), (self, args) => Host.Box(self == pheromone.Pointer ? 9 : 0));
+            group.controlStateConditionList.Add(new KeyValuePair<int, Condition>((int)Last.Entity.Field.FieldDefine.ConditionType.Pheromone, pheromone));
+            data.LoadWeaponAsset(act, group);
+            Assert.Equal(9, data.AttackEffectAssetId);
+
+            Assert.False(data.IsAttackPlayEffect());
+            act.TargetPlayer = act.ActorPlayer;
+            Assert.True(data.IsAttackPlayEffect());
+            act.CategoryType = 2;
+            act.AttackType = 4;
+            Assert.True(data.IsAttackPlayEffect());
+            act.CategoryType = 4;
+            Assert.False(data.IsAttackPlayEffect());
         }
     }
 }

@@ -62,9 +62,9 @@ namespace Last.Battle
 			}
 			else
 			{
-				this.ChantingEffectAsset = this.SetupEffectAssetLoader(MasterDataUtil.GetValidSkillChanting(skillData.chanting).effectFileId);
+				this.ChantingEffectAsset = this.SetupEffectAssetLoader(MasterDataUtil.GetValidSkillChanting(skillData.chanting).BattleEffectAssetId);
 			}
-			this.ChantingBeforeEffectAsset = this.SetupEffectAssetLoader(MasterDataUtil.GetValidSkillChanting(skillData.chantingBefore).effectFileId);
+			this.ChantingBeforeEffectAsset = this.SetupEffectAssetLoader(MasterDataUtil.GetValidSkillChanting(skillData.chantingBefore).BattleEffectAssetId);
 			this.attackEffectAssetId = 0;
 			// Nothing in this file sets the left attack id afterwards, so it stays 0 and
 			// LeftAttackEffectAsset stays the empty loader set below.
@@ -88,7 +88,7 @@ namespace Last.Battle
 		public void LoadWeaponAsset(BattleActData battleActData, FunctionGroupInfo functionGroup = null)
 		{
 			Last.Data.Master.Chanting chanting = MasterDataUtil.GetValidSkillChanting(battleActData.AttackSkillAssetChantingId);
-			this.attackEffectAssetId = chanting.effectFileId;
+			this.attackEffectAssetId = chanting.BattleEffectAssetId;
 			if (functionGroup != null)
 			{
 				// List.Find returns default(KeyValuePair) when nothing matches, so a Key of 0
@@ -96,12 +96,12 @@ namespace Last.Battle
 				System.Collections.Generic.KeyValuePair<int, Last.Data.Master.Condition> freeze = functionGroup.controlStateConditionList.Find((System.Collections.Generic.KeyValuePair<int, Last.Data.Master.Condition> x) => x.Key == (int)FieldDefine.ConditionType.Freeze);
 				if (freeze.Key != 0)
 				{
-					this.attackEffectAssetId = freeze.Value.battleAnimationId;
+					this.attackEffectAssetId = freeze.Value.BattleEffectAssetId;
 				}
 			}
 			if (battleActData.CategoryType == 3)
 			{
-				this.attackEffectAssetId = MasterDataUtil.GetValidSkillChanting(battleActData.AttackSkillAssetOpeningId).effectFileId;
+				this.attackEffectAssetId = MasterDataUtil.GetValidSkillChanting(battleActData.AttackSkillAssetOpeningId).BattleEffectAssetId;
 			}
 			if (battleActData.DuelType == BattleCore.DuelType.Throw)
 			{
@@ -116,7 +116,7 @@ namespace Last.Battle
 				System.Collections.Generic.KeyValuePair<int, Last.Data.Master.Condition> pheromone = functionGroup.controlStateConditionList.Find((System.Collections.Generic.KeyValuePair<int, Last.Data.Master.Condition> x) => x.Key == (int)FieldDefine.ConditionType.Pheromone);
 				if (pheromone.Key != 0)
 				{
-					this.attackEffectAssetId = pheromone.Value.battleAnimationId;
+					this.attackEffectAssetId = pheromone.Value.BattleEffectAssetId;
 				}
 			}
 			this.AttackEffectAsset = this.SetupEffectAssetLoader(this.attackEffectAssetId);
@@ -323,6 +323,14 @@ namespace Last.Battle
 			{
 				this.ReflectEffectAsset.SetForceEnd();
 			}
+		}
+
+		/// <summary>A loader for the effect of that id; id 0 gives an empty loader.</summary>
+		private Last.Data.EffectAssetLoader SetupEffectAssetLoader(int effectId)
+		{
+			Last.Data.EffectAssetLoader loader = new Last.Data.EffectAssetLoader();
+			loader.Load(effectId == 0 ? null : effectId.ToString(), EffectInfo.EffectTag.Battle);
+			return loader;
 		}
 
 		private int attackEffectAssetId;

@@ -13,7 +13,7 @@ namespace Last.Battle;
 /// with the same name or reads and writes a native field at its runtime offset, so this class holds
 /// no state of its own beyond the object pointer.
 /// </summary>
-public class FunctionGroupInfo : Il2CppSystem.Object
+public partial class FunctionGroupInfo : Il2CppSystem.Object
 {
 	[Serializable]
 	[ObfuscatedName("Last.Battle.FunctionGroupInfo/<>c")]

@@ -10,7 +10,7 @@ namespace Last.Data;
 /// Managed view over a native loader object; each member forwards to the native field or method
 /// resolved once in the static constructor.
 /// </summary>
-public class EffectAssetLoader : Il2CppSystem.Object
+public partial class EffectAssetLoader : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_assetLoader;
 

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Last.Data.Master
 {
-    public class Chanting : Last.Data.Master.MasterBase
+    public partial class Chanting : Last.Data.Master.MasterBase
     {
         private static readonly IntPtr NativeFieldInfoPtr__ID;
         private static readonly IntPtr NativeFieldInfoPtr__ability_type_id;
