@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Last.Battle;
 
-public class BattleUIActSelect : MonoBehaviour
+public partial class BattleUIActSelect : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_decisionDelegate_;
     private static readonly IntPtr NativeFieldInfoPtr_battleCommandedDelegate;

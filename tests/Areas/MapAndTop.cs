@@ -129,6 +129,32 @@ namespace Tests.Areas
             Assert.Equal(2, BrileTro.UserSelectInfo.MapId);
         }
 
+        [Fact]
+        public void BattleMenuListsTwoEnemiesOfOneShortCodeUnderOneName()
+        {
+            var menu = new GameObject("menu").AddComponent<BrileTro.Battle.BattleMenuWindowController>();
+            menu.uiWindow = new GameObject("window");
+            menu.playerStatusParent = new GameObject("status list");
+            menu.enemyNameParent = new GameObject("enemy names");
+            menu.battleUiStatusView = new GameObject("status").AddComponent<BrileTro.Battle.BattleUIStatusView>();
+            menu.battleUIActSelect = new GameObject("act").AddComponent<BattleUIActSelect>();
+            menu.battleUIActSelect.decisionObj = new GameObject("decision");
+            menu.battleUIActSelect.buttonObj = new GameObject("buttons");
+            menu.battleContent = new GameObject("name");
+            menu.battleContent.AddComponent<BrileTro.Battle.BattleTargetEnemyName>();
+            new GameObject("Text").AddComponent<UnityEngine.UI.Text>().transform.SetParent(menu.battleContent.transform);
+
+            menu.Init(new Last.Battle.BattleStatusControl());
+            menu.SetSelectingActPlayerEntity(new Last.Battle.BattlePlayerData(), null);
+            menu.CommandStart();
+            menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "GOB01", shortCode = "GOB", name = "Goblin" });
+            menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "GOB02", shortCode = "GOB", name = "Goblin" });
+
+            Assert.Equal(1, menu.enemyNameParent.transform.childCount);
+            Assert.Equal("Goblin", menu.enemyNameParent.transform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
+            Assert.True(menu.battleUIActSelect.buttonObj.activeSelf);
+        }
+
         sealed class Pad : InputSystemManager.IInputProcessor
         {
             readonly Action<Dictionary<int, int>> step;

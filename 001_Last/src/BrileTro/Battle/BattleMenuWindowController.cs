@@ -212,22 +212,22 @@ namespace BrileTro.Battle
             this.battleProgressATB.SetActive(false);
             // Listeners are added, never removed, so calling this more than once makes each button
             // fire its handler several times per click.
-            this.BattleMenuWindowView.battleButtonController.onClick.AddListener(delegate ()
+            this.BattleMenuWindowView.battleButtonController.onClick.AddListener((System.Action)delegate ()
             {
                 this.OnBattleButton();
             });
-            this.BattleMenuWindowView.magicButtonController.onClick.AddListener(delegate ()
+            this.BattleMenuWindowView.magicButtonController.onClick.AddListener((System.Action)delegate ()
             {
                 this.OnMagicButton();
             });
-            this.BattleMenuWindowView.itemButtonController.onClick.AddListener(delegate ()
+            this.BattleMenuWindowView.itemButtonController.onClick.AddListener((System.Action)delegate ()
             {
                 this.OnItemButton();
             });
             // The path must exist under battleContent; a missing node throws before the target
             // button is wired.
             Button component = this.battleContent.transform.Find("_targetCanvas/TargetBack/TargetButton").GetComponent<Button>();
-            component.onClick.AddListener(new UnityAction(this.OnTargetEnemyButton));
+            component.onClick.AddListener((System.Action)this.OnTargetEnemyButton);
         }
 
         public void OnBattleButton()

@@ -9,7 +9,7 @@ namespace Last.Battle
 	/// runtime, so state lives only on the native side and this wrapper holds nothing but the
 	/// object pointer.
 	/// </summary>
-	public class BattlePlayerData : BattleUnitData
+	public partial class BattlePlayerData : BattleUnitData
 	{
 		public unsafe global::Last.Data.User.OwnedCharacterData ownedCharacterData
 		{

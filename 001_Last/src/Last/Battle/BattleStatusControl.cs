@@ -8,7 +8,7 @@ using System;
 
 namespace Last.Battle
 {
-    public class BattleStatusControl : Il2CppSystem.Object
+    public partial class BattleStatusControl : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 

@@ -7,7 +7,7 @@ namespace LastBattle.Battle
     /// The four window fields must be assigned in the Inspector before Initialize runs, because
     /// every show and hide call dereferences them without a null check.
     /// </summary>
-    public class BattleMenuWindowView : MonoBehaviour
+    public partial class BattleMenuWindowView : MonoBehaviour
     {
         //────────────────────────────────
         // ウィンドウ
