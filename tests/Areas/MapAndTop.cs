@@ -155,6 +155,53 @@ namespace Tests.Areas
             Assert.True(menu.battleUIActSelect.buttonObj.activeSelf);
         }
 
+        [Fact]
+        public void MapPreviewListsMapsByIdSoAPickedEntryFillsItsOwnIdAndName()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "map-preview-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "Unsorted"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Unsorted", "Unsorted_list.txt"), "# maps\n3: Cave\n\n1: Town\n2: Castle\n");
+            string was = BrileTro.UserSelectInfo.ResourceDirName;
+            try
+            {
+                BrileTro.MapPreview.AssetDirectoryName = dir;
+                BrileTro.MapPreview.PathFileName = "list.txt";
+                BrileTro.UserSelectInfo.ResourceDirName = "Unsorted";
+                var preview = new GameObject("preview").AddComponent<BrileTro.MapPreview>();
+                preview.mapIdField = new GameObject("id").AddComponent<UnityEngine.UI.InputField>();
+                preview.mapNameField = new GameObject("name").AddComponent<UnityEngine.UI.InputField>();
+                var list = new GameObject("list").AddComponent<UnityEngine.UI.Dropdown>();
+                preview.mapListDropDown = list;
+                preview.CreateInstance();
+                EngineLoop.Run(1);
+
+                list.value = 2;
+
+                Assert.Equal("3", preview.mapIdField.text);
+                Assert.Equal("Cave", preview.mapNameField.text);
+            }
+            finally
+            {
+                BrileTro.UserSelectInfo.ResourceDirName = was;
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void BattleMenuGivesEnemiesOfAnotherShortCodeTheirOwnName()
+        {
+            var menu = new GameObject("menu").AddComponent<BrileTro.Battle.BattleMenuWindowController>();
+            menu.enemyNameParent = new GameObject("enemy names");
+            menu.battleContent = new GameObject("name");
+            menu.battleContent.AddComponent<BrileTro.Battle.BattleTargetEnemyName>();
+
+            menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "GOB01", shortCode = "GOB", name = "Goblin" });
+            menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "BAT01", shortCode = "BAT", name = "Bat" });
+
+            Assert.Equal(2, menu.enemyNameParent.transform.childCount);
+            Assert.Equal("Bat", menu.enemyNameParent.transform.GetChild(1).GetComponent<BrileTro.Battle.BattleTargetEnemyName>().enemyName);
+        }
+
         sealed class Pad : InputSystemManager.IInputProcessor
         {
             readonly Action<Dictionary<int, int>> step;
