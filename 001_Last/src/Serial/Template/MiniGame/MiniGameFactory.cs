@@ -8,8 +8,11 @@ namespace Serial.Template.MiniGame
     /// 作成を担当する抽象工場クラス
     /// 名前はミニゲームだが、汎用プレハブを作りたい時に使用する
     /// </summary>
-    public abstract class MiniGameFactory
+    public abstract class MiniGameFactory : Il2CppSystem.Object
     {
+        protected MiniGameFactory(IntPtr pointer) : base(pointer) { }
+
+        protected MiniGameFactory() : base() { }
 
         /// <summary>
         /// プレハブを作る為の記述を書く場所
