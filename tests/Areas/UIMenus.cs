@@ -37,6 +37,34 @@ namespace Tests.Areas
         }
 
         [Fact]
+        public void EachUndatedSlotGetsThePlaceholderOfTheLatestLocalSave()
+        {
+            var list = new GameObject("cloud").AddComponent<CloudSaveMainListController>();
+            list.view = list.gameObject.AddComponent<CloudSaveMainListView>();
+            list.view.loadText = new GameObject("load").AddComponent<Text>();
+            list.view.loadText.gameObject.SetActive(false);
+            list.view.emptyText = new GameObject("empty").AddComponent<Text>();
+            var older = new SaveSlotData { saveDate = new DateTime(2026, 1, 1), text = "前回のセーブ", depth = 1 };
+            var latest = new SaveSlotData { saveDate = new DateTime(2026, 2, 1), text = "最新い状態でセーブされています", depth = 7, coin = 3 };
+            var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
+            saves.Add(new SaveSlotData());
+            saves.Add(older);
+            saves.Add(new SaveSlotData());
+            saves.Add(latest);
+
+            list.Initialize(saves);
+
+            Assert.Same(older, saves[1]);
+            Assert.Same(latest, saves[3]);
+            foreach (int i in new[] { 0, 2 })
+            {
+                Assert.Equal(7, saves[i].depth);
+                Assert.Equal(3, saves[i].coin);
+                Assert.EndsWith($"( {latest.saveDate} )", saves[i].text);
+            }
+        }
+
+        [Fact]
         public void SplashFadesEachLogoInAndOutThenCompletes()
         {
             var splash = new GameObject("splash").AddComponent<SplashController>();
