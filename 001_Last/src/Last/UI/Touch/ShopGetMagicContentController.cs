@@ -41,7 +41,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 				// Reference fields are written through the GC write barrier rather than a raw
 				// store, so the collector sees the new reference; a plain pointer write could let
 				// the delegate be collected while still held here.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -55,7 +55,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 			set
 			{
 				nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -353,7 +353,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 		set
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
