@@ -102,5 +102,27 @@ namespace Tests.Areas
             Assert.False(manager.IsOpen);
             Assert.Equal(1, closed);
         }
+        [Fact]
+        public void ShopPopupFocusWrapsLeftAndRightAndEachChoiceClicksItsOwnAction()
+        {
+            var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
+            popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
+            popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
+            popup.view.rightCommandText = new GameObject("right").AddComponent<Text>();
+            popup.cursorParentList = new();
+            var chosen = new System.Collections.Generic.List<string>();
+            popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
+
+            foreach (var command in new[] { Constant.Command.TOP, Constant.Command.LEFT, Constant.Command.DECIDE, Constant.Command.RIGHT, Constant.Command.DECIDE })
+            {
+                InputManager.Instance.Down.Add(command);
+                popup.UpdateCotroller();
+                InputManager.Instance.Down.Clear();
+            }
+            popup.view.slot.Items[1].onClickCallback();
+            popup.view.slot.Items[0].onClickCallback();
+
+            Assert.Equal(new[] { "negative", "positive", "negative", "positive" }, chosen);
+        }
     }
 }
