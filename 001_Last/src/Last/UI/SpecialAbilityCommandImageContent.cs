@@ -52,7 +52,7 @@ public class SpecialAbilityCommandImageContent : MonoBehaviour
 			// Reference fields are written through the GC write barrier rather than a raw store,
 			// so the native collector sees the new reference; a plain pointer write could let the
 			// referenced object be collected or moved unseen.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, target_address: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upArrowImage)), target: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upArrowImage)), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -66,7 +66,7 @@ public class SpecialAbilityCommandImageContent : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, target_address: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diagonalArrowImage)), target: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diagonalArrowImage)), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -80,7 +80,7 @@ public class SpecialAbilityCommandImageContent : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, target_address: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIconController)), target: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)intPtr + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIconController)), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

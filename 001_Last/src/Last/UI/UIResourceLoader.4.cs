@@ -154,10 +154,9 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 				nint obj;
 				// The single argument is passed as a one-slot native pointer array. A null
 				// stateMachine becomes a zero pointer and is not checked here.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)stackalloc nint[1]
-				{
-					IL2CPP.Il2CppObjectBaseToPtr(stateMachine)
-				}, out obj);
+				nint* args = stackalloc nint[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -272,10 +271,9 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint obj;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)stackalloc nint[1]
-				{
-					IL2CPP.Il2CppObjectBaseToPtr(stateMachine)
-				}, out obj);
+				nint* args = stackalloc nint[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 

@@ -71,7 +71,7 @@ public partial class StatusWindowController : Serial.Template.UI.KeyInput.Status
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1561)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public __c__DisplayClass33_0()
+		public unsafe __c__DisplayClass33_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr))
 		{
 			// The native object is allocated first by the chained constructor, then its native

@@ -106,12 +106,12 @@ public class GameOverPopupController : MonoBehaviour
         {
             // Reads the bool directly at the native field offset, bypassing the native getter; the
             // object pointer is checked for null before the offset is added.
-            return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsOpen_k__BackingField));
+            return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsOpen_k__BackingField));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
-            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsOpen_k__BackingField)) = value;
+            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsOpen_k__BackingField)) = value;
         }
     }
 
@@ -121,7 +121,7 @@ public class GameOverPopupController : MonoBehaviour
         {
             // A zero pointer means the native field holds no delegate, and it is returned as null
             // rather than wrapped.
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoLoadCallback_k__BackingField));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoLoadCallback_k__BackingField));
             Il2CppSystem.Action result;
             if (value == 0)
             {
@@ -143,7 +143,7 @@ public class GameOverPopupController : MonoBehaviour
             // Reference fields are stored through the GC write barrier so the native collector
             // sees the new reference; a raw pointer write here could let the referenced object be
             // collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoLoadCallback_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoLoadCallback_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -151,7 +151,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoTitleCallBack_k__BackingField));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoTitleCallBack_k__BackingField));
             Il2CppSystem.Action result;
             if (value == 0)
             {
@@ -168,7 +168,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoTitleCallBack_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GotoTitleCallBack_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -176,7 +176,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
             GameOverPopupView result;
             if (value == 0)
             {
@@ -193,7 +193,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -201,7 +201,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine));
             Last.Systems.StateMachine<State> result;
             if (value == 0)
             {
@@ -218,7 +218,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateMachine), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -230,12 +230,12 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            return *(State*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextState));
+            return *(State*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextState));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
-            *(State*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextState)) = value;
+            *(State*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextState)) = value;
         }
     }
 
@@ -243,7 +243,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectPopup));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectPopup));
             GameOverSelectPopup result;
             if (value == 0)
             {
@@ -260,7 +260,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -268,7 +268,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commonPopup));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commonPopup));
             CommonPopup result;
             if (value == 0)
             {
@@ -285,7 +285,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commonPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commonPopup), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -293,7 +293,7 @@ public class GameOverPopupController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveData));
+            nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveData));
             Last.Management.SaveSlotData result;
             if (value == 0)
             {
@@ -310,7 +310,7 @@ public class GameOverPopupController : MonoBehaviour
         [MethodImpl(MethodImplOptions.AggressiveInlining)] set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveData), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveData), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

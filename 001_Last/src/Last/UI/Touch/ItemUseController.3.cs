@@ -307,6 +307,7 @@ namespace Last.UI.Touch
             internal static IntPtr NativeFieldInfoPtr_content;
             internal static IntPtr NativeMethodInfoPtr__PlayUseAnimation_b__0_Internal_Boolean_OwnedCharacterData_0;
             internal static IntPtr NativeMethodInfoPtr__PlayUseAnimation_b__1_Internal_Boolean_OwnedCharacterData_0;
+            internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

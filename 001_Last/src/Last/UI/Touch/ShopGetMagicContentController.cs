@@ -32,7 +32,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 				// Reads the raw object pointer straight from the native field; a zero pointer maps
 				// to null instead of a wrapper, and a non-zero one goes through the object pool so
 				// the same native object yields a pooled wrapper.
-				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
+				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
 				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<ShopGetMagicContentController>>(intPtr) : null;
 			}
 			set
@@ -41,7 +41,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 				// Reference fields are written through the GC write barrier rather than a raw
 				// store, so the collector sees the new reference; a plain pointer write could let
 				// the delegate be collected while still held here.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -49,13 +49,13 @@ public class ShopGetMagicContentController : MonoBehaviour
 		{
 			get
 			{
-				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return (intPtr != 0) ? Il2CppObjectPool.Get<ShopGetMagicContentController>(intPtr) : null;
 			}
 			set
 			{
 				nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -308,11 +308,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField));
+			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField));
 		}
 		set
 		{
-			*(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField)) = value;
+			*(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField)) = value;
 		}
 	}
 
@@ -320,11 +320,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField));
+			return *(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField));
 		}
 		set
 		{
-			*(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField)) = value;
+			*(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField)) = value;
 		}
 	}
 
@@ -332,11 +332,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField));
+			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField));
 		}
 		set
 		{
-			*(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField)) = value;
+			*(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField)) = value;
 		}
 	}
 
@@ -347,13 +347,13 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
+			nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
 			return (intPtr != 0) ? Il2CppObjectPool.Get<ShopGetMagicContentView>(intPtr) : null;
 		}
 		set
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -178,7 +178,7 @@ public class ShopListItemContentController : MonoBehaviour
             // The write goes through il2cpp_gc_wbarrier_set_field rather than a raw pointer store
             // so the native garbage collector sees the new reference; a plain store could let the
             // string be collected while the field still points at it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr__Message_k__BackingField)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr__Message_k__BackingField)));
         }
     }
 
@@ -219,7 +219,7 @@ public class ShopListItemContentController : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr, unlike the NotNull variant, accepts null, so assigning null
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr_view)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr_view)));
         }
     }
 
@@ -245,7 +245,7 @@ public class ShopListItemContentController : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Null is accepted and clears the field; the write barrier keeps the garbage collector
             // informed of the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr_iconTextView)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(ShopListItemContentController.NativeFieldInfoPtr_iconTextView)));
         }
     }
 
@@ -415,7 +415,7 @@ public class ShopListItemContentController : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(InitializeClosure.NativeFieldInfoPtr_onClick)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(InitializeClosure.NativeFieldInfoPtr_onClick)));
             }
         }
 
@@ -439,7 +439,7 @@ public class ShopListItemContentController : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(InitializeClosure.NativeFieldInfoPtr_owner)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(InitializeClosure.NativeFieldInfoPtr_owner)));
             }
         }
     }
