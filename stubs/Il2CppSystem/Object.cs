@@ -77,6 +77,11 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer) { }
     }
 
+    public class EventArgs : Object
+    {
+        public EventArgs(IntPtr pointer) : base(pointer) { }
+    }
+
     public static class Nullable { }
 
     /// <summary>A boxed nullable, laid out as IL2CPP's: the value, then the flag.</summary>
@@ -121,7 +126,6 @@ namespace Il2CppSystem
 
     public class IDisposable : Object { public IDisposable(IntPtr pointer) : base(pointer) { } }
     public class IFormatProvider : Object { public IFormatProvider(IntPtr pointer) : base(pointer) { } }
-    public class EventArgs : Object { public EventArgs(IntPtr pointer) : base(pointer) { } }
     public sealed class Version : Object { public Version(IntPtr pointer) : base(pointer) { } }
     public sealed class Boolean : ValueType { public Boolean(IntPtr pointer) : base(pointer) { } }
     public sealed class Byte : ValueType { public Byte(IntPtr pointer) : base(pointer) { } }
