@@ -1,4 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Last.Battle;
 using Last.Battle.Effect;
+using Il2CppInterop.Runtime;
+using Last.Data.Master;
+using Last.Data.User;
+using Last.Management;
+using NativeHost;
 using LastBattle.Battle;
 using UnityEngine;
 using UnityEngine.UI;
@@ -53,6 +61,100 @@ namespace Tests.Areas
             Assert.False(sprite.enabled);
             Assert.False(childSprite.enabled);
             Assert.False(collider.enabled);
+        }
+
+        [Fact]
+        public void CommandTargetsOfAnAbilityAndAClearedCommand()
+        {
+            var act = new BattleActData(BattleActData.ActionType.Attack, null);
+            var units = new BattleUnitData[0];
+
+            Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, new Ability { IsEnableSelectTarget = false, TargetSide = 3 }));
+            Assert.Equal(BattleActData.TargetType.FarSide, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, TargetSide = 3 }));
+
+            act.ClearCommand();
+
+            Assert.Equal(51, act.Order);
+            Assert.Equal(0, act._TargetUnitDatas_k__BackingField.Length);
+        }
+
+        [Fact]
+        public unsafe void PairSkillConditionStartsOnlyWithAPartnerThatPasses()
+        {
+            var started = new List<IntPtr>();
+            Host.SetBody(Host.MethodHandle(typeof(BattleConditionFunction), "Start"), (self, args) => { started.Add(self); return IntPtr.Zero; });
+            PairSkillConditionFunction Function(params BattlePlayerData[] partners)
+            {
+                var function = new PairSkillConditionFunction { pairUnitList = new List<BattlePlayerData>(partners) };
+                function._startConditions.Add(new FunctionConditionData { notAffectTarget = BattleConditionTarget.Self, checks = { unit => true } });
+                return function;
+            }
+            PairSkillConditionFunction paired = Function(new BattlePlayerData()), alone = Function();
+
+            paired.Start();
+            alone.Start();
+
+            Assert.Equal(new[] { paired.Pointer }, started);
+        }
+
+        [Fact]
+        public void WeaponFramePlacesAndFlipsTheSprite()
+        {
+            var weapon = new GameObject("weapon").AddComponent<BattleWeapon>();
+            var renderer = weapon.gameObject.AddComponent<SpriteRenderer>();
+            typeof(BattleWeapon).GetField("BattleWeaponSR", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, renderer);
+            var sprite = new Sprite();
+            WeaponMotion motion = WeaponParamAssetManager.GetMotionInfo(WeaponDefine.MotionType.ATTACK1);
+            motion.frames.Clear();
+            motion.frames.Add(new WeaponMotion.Frame { sprite = sprite, offset = new Vector2(1, 2), flipX = true, time = 1f });
+
+            weapon.StartUseWeapon();
+            weapon.UpdateEntity();
+
+            Assert.Equal(new Vector3(1, 2, 0), weapon.transform.localPosition);
+            Assert.True(renderer.flipX);
+            Assert.Same(sprite, renderer.sprite);
+        }
+
+        [Fact]
+        public void TargetRulesCheckInOrder()
+        {
+            var act = new BattleActData(BattleActData.ActionType.Attack, null);
+            var units = new BattleUnitData[0];
+            OwnedItemData Item(bool rangeAll, bool select) =>
+                new OwnedItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OwnedItemData>.NativeClassPtr)) { IsRangeAll = rangeAll, IsSelectTarget = select };
+
+            Assert.Equal(BattleActData.TargetType.CounterPartner, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, Priority = 3, TargetSide = 3 }));
+            Assert.Equal(BattleActData.TargetType.Manual, act.GetTargetType(units, new Ability { IsEnableSelectTarget = true, TargetSide = 1 }));
+            Assert.Equal(BattleActData.TargetType.EnemyAll, act.GetTargetType(units, Item(true, true)));
+            Assert.Equal(BattleActData.TargetType.Manual, act.GetTargetType(units, Item(false, true)));
+            Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(false, false)));
+
+            var tutorial = (UserData.SaveDataType.BATTLE_TUTORIAL, 0L);
+            Last.Battle.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Add(tutorial);
+            try { Assert.Equal(BattleActData.TargetType.Auto, act.GetTargetType(units, Item(true, true))); }
+            finally { Last.Battle.MonoBehaviourSingleton<UserDataManager>.I.savedFlags.Remove(tutorial); }
+        }
+
+        [Fact]
+        public unsafe void PairSkillUpdateNeedsTheAttackerAndStartLeavesTheFlagsCleared()
+        {
+            var updated = new List<IntPtr>();
+            Host.SetBody(Host.MethodHandle(typeof(BattleConditionFunction), "Update"), (self, args) => { updated.Add(self); return IntPtr.Zero; });
+            var condition = new FunctionConditionData { notAffectTarget = BattleConditionTarget.Ally, checks = { unit => true } };
+            var function = new PairSkillConditionFunction { pairUnitList = new List<BattlePlayerData> { new BattlePlayerData() } };
+            function._startConditions.Add(condition);
+            function._updateConditions.Add(condition);
+
+            function.Start();
+            Assert.Equal(BattleConditionTarget.None, condition.notAffectTarget);
+            condition.notAffectTarget = BattleConditionTarget.Self;
+            function.Update();
+            Assert.Empty(updated);
+            function.isAttackerUnit = true;
+            condition.notAffectTarget = BattleConditionTarget.Self;
+            function.Update();
+            Assert.Equal(new[] { function.Pointer }, updated);
         }
     }
 }
