@@ -55,7 +55,7 @@ namespace Il2CppSystem.Input
         /// </summary>
         public interface IInputProcessor
         {
-            public abstract bool UpdateStates(InputDevice pDevice, Dictionary<int, int> pButtonStates,
+            public abstract bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Dictionary<int, int> pButtonStates,
                 Dictionary<int, int> pAxisStates);
         }
         
