@@ -10,17 +10,6 @@ public partial class FieldMap : SubSceneBase
 {
 	public sealed partial class _ResumeFadeoutWait_d__65 : Il2CppSystem.Object
 	{
-		// Handles that the other pieces of _ResumeFadeoutWait_d__65 use; bound by name where no piece binds them.
-		internal static IntPtr NativeFieldInfoPtr___2__current;
-		internal static IntPtr NativeFieldInfoPtr___4__this;
-		internal static IntPtr NativeFieldInfoPtr__time_5__2;
-
-		static _ResumeFadeoutWait_d__65()
-		{
-			Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FieldMap>.NativeClassPtr, "<ResumeFadeoutWait>d__65");
-			NativeFieldInfoPtr__time_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldMap._ResumeFadeoutWait_d__65>.NativeClassPtr, "<time>5__2");
-		}
-
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			// Reads the native field at its runtime offset from the object's base pointer; a zero
