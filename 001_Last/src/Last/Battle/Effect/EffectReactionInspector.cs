@@ -193,17 +193,11 @@ public class EffectReactionInspector : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The struct is copied out and boxed, so changes to the returned value do not reach the native
-	/// field; no setter is offered.
+	/// EffectProperty is a managed struct holding engine object references, which native memory
+	/// can't hold; the inspector keeps it on its wrapper, as EffectReaction does. No setter is
+	/// offered.
 	/// </summary>
-	public unsafe EffectProperty effectProperty
-	{
-		get
-		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectProperty));
-			return new EffectProperty(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<EffectProperty>.NativeClassPtr, ptr));
-		}
-	}
+	public EffectProperty effectProperty { get; private set; }
 
 	public unsafe float delayTime
 	{
