@@ -32,7 +32,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 				// Reads the raw object pointer straight from the native field; a zero pointer maps
 				// to null instead of a wrapper, and a non-zero one goes through the object pool so
 				// the same native object yields a pooled wrapper.
-				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
+				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
 				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<ShopGetMagicContentController>>(intPtr) : null;
 			}
 			set
@@ -49,7 +49,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 		{
 			get
 			{
-				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return (intPtr != 0) ? Il2CppObjectPool.Get<ShopGetMagicContentController>(intPtr) : null;
 			}
 			set
@@ -308,11 +308,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField));
+			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField));
 		}
 		set
 		{
-			*(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField)) = value;
+			*(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterId_k__BackingField)) = value;
 		}
 	}
 
@@ -320,11 +320,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField));
+			return *(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField));
 		}
 		set
 		{
-			*(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField)) = value;
+			*(AbilitySlotType*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotType_k__BackingField)) = value;
 		}
 	}
 
@@ -332,11 +332,11 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField));
+			return *(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField));
 		}
 		set
 		{
-			*(int*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField)) = value;
+			*(int*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ContentId_k__BackingField)) = value;
 		}
 	}
 
@@ -347,7 +347,7 @@ public class ShopGetMagicContentController : MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
+			nint intPtr = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
 			return (intPtr != 0) ? Il2CppObjectPool.Get<ShopGetMagicContentView>(intPtr) : null;
 		}
 		set
