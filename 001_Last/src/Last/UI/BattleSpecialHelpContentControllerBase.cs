@@ -49,7 +49,7 @@ public class BattleSpecialHelpContentControllerBase : MonoBehaviour
 	/// Goes through the native getter, unlike specialAbilityId below, which reads the raw field
 	/// directly.
 	/// </summary>
-	public int SpecialAbilityId
+	public unsafe int SpecialAbilityId
 	{
 		[CallerCount(0)]
 		get

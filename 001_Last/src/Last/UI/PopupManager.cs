@@ -142,7 +142,7 @@ public class PopupManager : Il2CppSystem.SingletonMonoBehaviour<PopupManager>
 		// includeImplementationTypes asks for a wrapper of the runtime type of the returned popup,
 		// so the cast to T holds even when the native object is a subclass. A zero result gives
 		// null or default for T.
-		return (T)(object)IL2CPP.PointerToValueGeneric<T>(result, isWeakRef: false, includeImplementationTypes: true);
+		return (T)(object)IL2CPP.PointerToValueGeneric<T>(result, isFieldPointer: false, valueTypeWillBeBoxed: true);
 	}
 
 	[CallerCount(24)]

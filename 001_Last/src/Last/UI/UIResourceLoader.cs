@@ -288,5 +288,15 @@ namespace Last.UI
         private static readonly IntPtr NativeMethodInfoPtr_CheckLoadAssetCompleted_Public_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetResouceName_Public_String_String_String_0;
+
+        private sealed class MethodInfoStoreGeneric_RequestLoadListedAssets_Private_Void_String_Dictionary_2_String_Dictionary_2_String_String_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RequestLoadListedAssets_Private_Void_String_Dictionary_2_String_Dictionary_2_String_String_0, Il2CppClassPointerStore<UIResourceLoader>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetResouceName_Public_String_String_String_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetResouceName_Public_String_String_String_0, Il2CppClassPointerStore<UIResourceLoader>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 }

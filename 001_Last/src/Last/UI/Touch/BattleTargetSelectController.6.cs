@@ -25,9 +25,9 @@ public partial class BattleTargetSelectController : MonoBehaviour
 
 		static __c__103()
 		{
-			Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleTargetSelectController>.NativeClassPtr, "__c__103");
-			NativeFieldInfoPtr___9__103_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr, "<>9__103_3");
-			NativeFieldInfoPtr___9__103_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103>.NativeClassPtr, "<>9__103_5");
+			Il2CppClassPointerStore<BattleTargetSelectController.__c__103<T>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleTargetSelectController>.NativeClassPtr, "__c__103");
+			NativeFieldInfoPtr___9__103_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103<T>>.NativeClassPtr, "<>9__103_3");
+			NativeFieldInfoPtr___9__103_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTargetSelectController.__c__103<T>>.NativeClassPtr, "<>9__103_5");
 		}
 
 		/// <summary>

@@ -20,6 +20,7 @@ public partial class ItemUseController : UnityEngine.MonoBehaviour
 		internal static IntPtr NativeFieldInfoPtr_item;
 		internal static IntPtr NativeFieldInfoPtr_startCount;
 		internal static IntPtr NativeFieldInfoPtr_udm;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__0_Internal_Boolean_OwnedItemData_0;
 		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__10_Internal_Boolean_OwnedItemData_0;
 		internal static IntPtr NativeMethodInfoPtr__UseConsumptionFunction_b__2_Internal_Boolean_OwnedItemData_0;
