@@ -5,9 +5,7 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using Last.Management;
-using static Last.Data.User.PlayerData.BarrackData;
 using Last.Data.Master;
-using static Last.Management.EquipmentManager;
 
 namespace Last.UI.KeyInput
 {
