@@ -64,14 +64,12 @@ namespace Tests.Areas
             }
         }
 
-        [Fact]
-        public void SplashFadesEachLogoInAndOutThenCompletes()
+        static SplashController NewSplash(CanvasGroup[] logos)
         {
             var splash = new GameObject("splash").AddComponent<SplashController>();
             var canvas = new GameObject("Canvas_Splash");
             canvas.AddComponent<CanvasGroup>();
             canvas.transform.SetParent(splash.transform);
-            var logos = new CanvasGroup[2];
             for (int i = 0; i < 2; i++)
             {
                 var logo = new GameObject("logo" + i);
@@ -85,6 +83,14 @@ namespace Tests.Areas
             Host.SetBody(Host.MethodHandle(typeof(StateMachine<SplashController.State>), "Update"),
                 (self, args) => { (states ??= splash.stateMachine.Run()).MoveNext(); return IntPtr.Zero; });
 
+            return splash;
+        }
+
+        [Fact]
+        public void SplashFadesEachLogoInAndOutThenCompletes()
+        {
+            var logos = new CanvasGroup[2];
+            var splash = NewSplash(logos);
             splash.Initialize();
             for (int frame = 0; frame < 10; frame++) splash.Update();
             Assert.False(splash.IsCompleted);
@@ -101,6 +107,24 @@ namespace Tests.Areas
             Assert.True(splash.IsCompleted);
             Assert.Equal(new[] { 1f, 1f }, highest);
             Assert.Equal(new[] { 0f, 0f }, new[] { logos[0].alpha, logos[1].alpha });
+        }
+
+        [Fact]
+        public void SplashHoldsALogoFullyShownAboutOnePointTwoSecondsBeforeItFadesOut()
+        {
+            var logos = new CanvasGroup[2];
+            var splash = NewSplash(logos);
+            splash.Initialize();
+            splash.Update();
+            App.UI.Popup.Decide();
+            int shown = 0;
+            for (int frame = 0; frame < 400 && !splash.IsCompleted; frame++)
+            {
+                splash.Update();
+                if (logos[0].alpha == 1f) shown++;
+            }
+
+            Assert.InRange(shown * Time.deltaTime, 1.15f, 1.3f);
         }
     }
 }
