@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Last.Battle;
 using Last.Battle.Effect;
+using Last.Data;
 using Il2CppInterop.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
@@ -155,6 +156,104 @@ namespace Tests.Areas
             condition.notAffectTarget = BattleConditionTarget.Self;
             function.Update();
             Assert.Equal(new[] { function.Pointer }, updated);
+        }
+
+        [Fact]
+        public void NpcClipClockWrapsAndSkipsTheFallen()
+        {
+            var controller = new BattleNpcController();
+            controller.Init(new GameObject("npcs").transform);
+            var npc = new GameObject("npc").AddComponent<BattleNpcEntity>();
+            npc.hp = 10;
+            npc.enableAnimation = true;
+            npc.clips = new[] { new AnimationClip { length = 1f } };
+            npc.nowClipTime = 0.98f;
+            var fallen = new GameObject("fallen").AddComponent<BattleNpcEntity>();
+            fallen.nowClipTime = 0.5f;
+            controller.npcEntityDic[1] = npc;
+            controller.npcEntityDic[2] = fallen;
+
+            float step = EngineLoop.DeltaTime;
+            EngineLoop.DeltaTime = 0.05f;
+            try { controller.Update(); }
+            finally { EngineLoop.DeltaTime = step; }
+
+            Assert.Equal(0.03f, npc.nowClipTime, 3);
+            Assert.Equal(0.5f, fallen.nowClipTime);
+        }
+
+        [Fact]
+        public void NpcHpBarStandsTwoUnitsAboveTheModel()
+        {
+            var camera = new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            var controller = new BattleNpcController();
+            controller.Init(new GameObject("npcs").transform);
+            var npc = new GameObject("npc").AddComponent<BattleNpcEntity>();
+            npc.id = 7;
+            npc.hp = npc.maxHp = 4;
+            npc.useHpbar = true;
+            npc.hpBarController = new GameObject("bars").AddComponent<NpcHpBarController>();
+            npc.gameObject = new GameObject("model");
+            npc.gameObject.transform.localPosition = new Vector3(1, 1, 0);
+            controller.npcEntityDic[7] = npc;
+
+            try { controller.Update(); }
+            finally { UnityEngine.Object.Destroy(camera.gameObject); }
+
+            Assert.Equal(camera.WorldToScreenPoint(new Vector3(1, 3, 0)), npc.hpBarController.bars[7].transform.position);
+        }
+
+        [Fact]
+        public unsafe void PlayerSideAttackPlaysItsChantingEffect()
+        {
+            var chanting = new Chanting();
+            Host.SetBody(Host.MethodHandle(typeof(Chanting), "get_BattleEffectAssetId"), (self, args) => Host.Box(self == chanting.Pointer ? 100 : 0));
+            MasterDataUtil.skills[1] = new Skill { targetType = 1 };
+            MasterDataUtil.chantings[5] = chanting;
+            var effect = new GameObject("effect 100");
+            effect.SetActive(false);
+            Host.SetBody(Host.MethodHandle(typeof(EffectAssetLoader), "GetEffect"), (self, args) =>
+                new EffectAssetLoader(self).AssetName == "100" ? effect.Pointer : IntPtr.Zero);
+            Host.SetBody(Host.MethodHandle(typeof(EffectAssetLoader), "IsCompleted"), (self, args) => Host.Box(true));
+            var act = new BattleActData(BattleActData.ActionType.Attack, null)
+            {
+                attackSkillMasterId = 1, AttackSkillAssetChantingId = 5, CategoryType = 1, IsActorPlayerSide = true, ActorPlayer = new ActPlayer()
+            };
+            var data = new ActEffectData { BattleActData = act };
+
+            data.Load(act);
+            Assert.True(data.IsCompleted());
+            data.PlayAttack();
+
+            Assert.Equal(100, data.AttackEffectAssetId);
+            Assert.True(effect.activeSelf);
+        }
+
+        [Fact]
+        public unsafe void AttackEffectChoiceAndWhoPlaysIt()
+        {
+            var attack = new Chanting { throw_effect_id = 7 };
+            MasterDataUtil.chantings[11] = attack;
+            var act = new BattleActData(BattleActData.ActionType.Attack, null) { AttackSkillAssetChantingId = 11, CategoryType = 3, DuelType = BattleCore.DuelType.Throw, ActorPlayer = new ActPlayer() };
+            var data = new ActEffectData { BattleActData = act };
+            var group = new FunctionGroupInfo(act);
+
+            data.LoadWeaponAsset(act);
+            Assert.Equal(7, data.AttackEffectAssetId);
+            var pheromone = new Condition();
+            Host.SetBody(Host.MethodHandle(typeof(Condition), "get_BattleEffectAssetId"), (self, args) => Host.Box(self == pheromone.Pointer ? 9 : 0));
+            group.controlStateConditionList.Add(new KeyValuePair<int, Condition>((int)Last.Entity.Field.FieldDefine.ConditionType.Pheromone, pheromone));
+            data.LoadWeaponAsset(act, group);
+            Assert.Equal(9, data.AttackEffectAssetId);
+
+            Assert.False(data.IsAttackPlayEffect());
+            act.TargetPlayer = act.ActorPlayer;
+            Assert.True(data.IsAttackPlayEffect());
+            act.CategoryType = 2;
+            act.AttackType = 4;
+            Assert.True(data.IsAttackPlayEffect());
+            act.CategoryType = 4;
+            Assert.False(data.IsAttackPlayEffect());
         }
     }
 }
