@@ -79,6 +79,15 @@ namespace Il2CppSystem
     public sealed class Action<T> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
+
+        public unsafe void Invoke(T obj)
+        {
+            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(ObjectClass, "Invoke", 1);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref obj) : IL2CPP.Il2CppObjectBaseToPtr(obj as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            IL2CPP.il2cpp_runtime_invoke(method, Pointer, (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     public sealed class Action<T1, T2> : MulticastDelegate

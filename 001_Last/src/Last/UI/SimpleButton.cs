@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 namespace Last.UI
 {
-    public class SimpleButton : MonoBehaviour
+    public partial class SimpleButton : MonoBehaviour
     {
         public Button Button
         {

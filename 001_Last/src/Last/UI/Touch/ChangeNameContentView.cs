@@ -14,7 +14,7 @@ namespace Last.UI.Touch;
 /// handles resolved once in the static constructor; the object holds no state of its own on the
 /// managed side.
 /// </summary>
-public class ChangeNameContentView : MonoBehaviour
+public partial class ChangeNameContentView : MonoBehaviour
 {
 	public unsafe Text NameText
 	{
