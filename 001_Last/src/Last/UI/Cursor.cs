@@ -68,6 +68,7 @@ public partial class Cursor : MonoBehaviour
 			// Value-type results come back boxed, so the int is read from inside the box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
+		set => _Index_k__BackingField = value;
 	}
 
 	public unsafe RectTransform Rect
