@@ -103,6 +103,32 @@ namespace Tests.Areas
             Assert.Equal(1, closed);
         }
         [Fact]
+        public void SaveListDragWrapsPastEitherEndAndEachSlotClickFocusesItself()
+        {
+            Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Cursor>(self)._Index_k__BackingField));
+            var list = new GameObject("save list").AddComponent<SaveListController>();
+            var view = list.gameObject.AddComponent<SaveListView>();
+            var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
+            var watcher = list.gameObject.AddComponent<CursorRangeWatcher>();
+            (watcher.Last, watcher.FirstHorizon, watcher.LastHorizon) = (2, 1, 1);
+            var field = (string name) => typeof(SaveListController).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (var (name, value) in new (string, object)[] { ("view", view), ("selectCursor", cursor), ("watcher", watcher), ("upArrowAnimator", new GameObject("up").AddComponent<Animator>()), ("underArrowAnimator", new GameObject("under").AddComponent<Animator>()) })
+                field(name).SetValue(list, value);
+            var slots = (System.Collections.Generic.List<SaveContentController>)field("contentList").GetValue(list);
+            for (int i = 0; i < 3; i++)
+                slots.Add(new GameObject("slot" + i).AddComponent<SaveContentController>());
+
+            list.UpdateView();
+            view.contents[0].OnDragged(true);
+            int wrappedBack = view.Focus;
+            view.contents[2].OnDragged(false);
+            int wrappedOn = view.Focus;
+            view.contents[1].OnClicked();
+
+            Assert.Equal(3, view.contents.Count);
+            Assert.Equal((2, 0, 1), (wrappedBack, wrappedOn, view.Focus));
+        }
+        [Fact]
         public void ShopPopupFocusWrapsLeftAndRightAndEachChoiceClicksItsOwnAction()
         {
             var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
