@@ -106,6 +106,17 @@ namespace Tests.Areas
             Assert.Equal(new[] { "down", "held", "up" }, seen);
         }
 
+        static (BrileTro.MapPreview, UnityEngine.UI.Dropdown) StartMapPreview()
+        {
+            var preview = new GameObject("preview").AddComponent<BrileTro.MapPreview>();
+            preview.mapIdField = new GameObject("id").AddComponent<UnityEngine.UI.InputField>();
+            preview.mapNameField = new GameObject("name").AddComponent<UnityEngine.UI.InputField>();
+            preview.mapListDropDown = new GameObject("list").AddComponent<UnityEngine.UI.Dropdown>();
+            preview.CreateInstance();
+            EngineLoop.Run(1);
+            return (preview, preview.mapListDropDown);
+        }
+
         [Fact]
         public void MapPreviewListsThePathFileMapsAndATypedIdSelectsItsMap()
         {
@@ -113,14 +124,7 @@ namespace Tests.Areas
             while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "001_Last"))) dir = System.IO.Path.GetDirectoryName(dir);
             BrileTro.MapPreview.AssetDirectoryName = System.IO.Path.Combine(dir, "001_Last", "data");
             BrileTro.MapPreview.PathFileName = "path.txt";
-            var preview = new GameObject("preview").AddComponent<BrileTro.MapPreview>();
-            preview.mapIdField = new GameObject("id").AddComponent<UnityEngine.UI.InputField>();
-            preview.mapNameField = new GameObject("name").AddComponent<UnityEngine.UI.InputField>();
-            var list = new GameObject("list").AddComponent<UnityEngine.UI.Dropdown>();
-            preview.mapListDropDown = list;
-
-            preview.CreateInstance();
-            EngineLoop.Run(1);
+            var (preview, list) = StartMapPreview();
             preview.mapIdField.text = "2";
             preview.mapIdField.onEndEdit.Invoke("2");
 
@@ -167,13 +171,7 @@ namespace Tests.Areas
                 BrileTro.MapPreview.AssetDirectoryName = dir;
                 BrileTro.MapPreview.PathFileName = "list.txt";
                 BrileTro.UserSelectInfo.ResourceDirName = "Unsorted";
-                var preview = new GameObject("preview").AddComponent<BrileTro.MapPreview>();
-                preview.mapIdField = new GameObject("id").AddComponent<UnityEngine.UI.InputField>();
-                preview.mapNameField = new GameObject("name").AddComponent<UnityEngine.UI.InputField>();
-                var list = new GameObject("list").AddComponent<UnityEngine.UI.Dropdown>();
-                preview.mapListDropDown = list;
-                preview.CreateInstance();
-                EngineLoop.Run(1);
+                var (preview, list) = StartMapPreview();
 
                 list.value = 2;
 

@@ -30,24 +30,34 @@ namespace Tests.Areas
 
             Assert.Equal("75", value.text);
         }
-        [Fact]
-        public void ShopTwoChoicePopupRunsPositiveOnDecideAndNegativeOnCancel()
+        static (ShopMagicTradeWindowController, System.Collections.Generic.List<string>) NewShopPopup()
         {
             var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
             popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
             popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
             popup.view.rightCommandText = new GameObject("right").AddComponent<Text>();
             popup.cursorParentList = new();
-            var chosen = new System.Collections.Generic.List<string>();
-            popup.Initialize();
-            popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
+            return (popup, new System.Collections.Generic.List<string>());
+        }
 
-            foreach (var command in new[] { Constant.Command.DECIDE, Constant.Command.NEGATIVE })
+        static void Press(ShopMagicTradeWindowController popup, params Constant.Command[] commands)
+        {
+            foreach (var command in commands)
             {
                 InputManager.Instance.Down.Add(command);
                 popup.UpdateCotroller();
                 InputManager.Instance.Down.Clear();
             }
+        }
+
+        [Fact]
+        public void ShopTwoChoicePopupRunsPositiveOnDecideAndNegativeOnCancel()
+        {
+            var (popup, chosen) = NewShopPopup();
+            popup.Initialize();
+            popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
+
+            Press(popup, Constant.Command.DECIDE, Constant.Command.NEGATIVE);
 
             Assert.Equal(new[] { "positive", "negative" }, chosen);
             Assert.Equal(("Fire", "Blizzard"), (popup.view.leftCommandText.text, popup.view.rightCommandText.text));
@@ -131,20 +141,10 @@ namespace Tests.Areas
         [Fact]
         public void ShopPopupFocusWrapsLeftAndRightAndEachChoiceClicksItsOwnAction()
         {
-            var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
-            popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
-            popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
-            popup.view.rightCommandText = new GameObject("right").AddComponent<Text>();
-            popup.cursorParentList = new();
-            var chosen = new System.Collections.Generic.List<string>();
+            var (popup, chosen) = NewShopPopup();
             popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
 
-            foreach (var command in new[] { Constant.Command.TOP, Constant.Command.LEFT, Constant.Command.DECIDE, Constant.Command.RIGHT, Constant.Command.DECIDE })
-            {
-                InputManager.Instance.Down.Add(command);
-                popup.UpdateCotroller();
-                InputManager.Instance.Down.Clear();
-            }
+            Press(popup, Constant.Command.TOP, Constant.Command.LEFT, Constant.Command.DECIDE, Constant.Command.RIGHT, Constant.Command.DECIDE);
             popup.view.slot.Items[1].onClickCallback();
             popup.view.slot.Items[0].onClickCallback();
 
