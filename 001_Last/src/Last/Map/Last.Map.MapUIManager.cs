@@ -21,6 +21,7 @@ namespace Last.Map
 			internal static IntPtr NativeFieldInfoPtr_typeId;
 			internal static IntPtr NativeMethodInfoPtr__SetTransportationKeyHelp_b__0_Internal_Boolean_TransPortationMessageKey_0;
 			internal static IntPtr NativeMethodInfoPtr__SetTransportationKeyHelp_b__1_Internal_Boolean_Key_0;
+			internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			/// <summary>
 			/// Allocates a native object first, then runs the native constructor on it; a native
