@@ -14,9 +14,7 @@ namespace Last.Battle
 
     public static class MonoBehaviourSingleton<T> where T : class, new()
     {
-        private static T instance;
-
-        public static T I => instance ??= new T();
+        public static T I => Singleton<T>.I;
     }
 }
 
