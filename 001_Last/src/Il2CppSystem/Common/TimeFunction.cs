@@ -16,7 +16,7 @@ namespace Il2CppSystem.Common
 	/// Managed wrapper over a native TimeFunction object; every member forwards into the IL2CPP
 	/// runtime, so the native class must be resolvable before any instance is used.
 	/// </summary>
-	public class TimeFunction : Object
+	public partial class TimeFunction : Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr__Acceleration_k__BackingField;
 

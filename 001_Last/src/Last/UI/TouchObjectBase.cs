@@ -8,7 +8,7 @@ using System;
 namespace Last.UI;
 
 [Serializable]
-public class TouchObjectBase : MonoBehaviour
+public partial class TouchObjectBase : MonoBehaviour
 {
     public unsafe bool IsEnabled
     {

@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput
     /// native method or reads and writes the native field at its runtime offset, so the wrapper
     /// itself holds no popup state.
     /// </summary>
-    public class CommonPopup : Popup
+    public partial class CommonPopup : Popup
     {
         public unsafe string Title
         {

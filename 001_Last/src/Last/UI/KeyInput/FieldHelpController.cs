@@ -43,6 +43,7 @@ namespace Last.UI.KeyInput
 		public TimeFunction inputAction;
 		public bool isActivePauseMenu;
 		public List<string> commandMessageIdList;
+		private System.Collections.IEnumerator stateUpdate;
 		public enum State
 		{
 			None,
@@ -63,6 +64,7 @@ namespace Last.UI.KeyInput
 			if (view == null) return;
 
             CreateState();
+			CreateCursor();
 			detailsController.Initialize();
 			view.Initialize();
 			backToTitlePopup.Initialize();
@@ -78,6 +80,7 @@ namespace Last.UI.KeyInput
 			IsOpen = true;
 			view.gameObject.SetActive(true);
 			this.onCancelAction = onCancelAction;
+			SetCommandSelectCursor();
 			stateMachine.ChangeState(State.DisplayPauseMenu);
 		}
 		public void Close()
@@ -98,6 +101,7 @@ namespace Last.UI.KeyInput
 			{
 				Console.Write("無効な状態遷移を行おうとした。");
 			}
+			stateUpdate.MoveNext();
 			int pushDownKeyCode = TimeFunction.PushDownKeyCode;
 			// Key codes 7 and 2 both close the menu through the caller's callback; with no
 			// callback set, these keys do nothing here.
@@ -115,6 +119,7 @@ namespace Last.UI.KeyInput
 			// Entering None runs InitNone, which queues DisplayPauseMenu for the first
 			// UpdateController call.
 			stateMachine.ChangeState(State.None);
+			stateUpdate = stateMachine.Run();
 		}
 		public void SetNextState(State nextState)
 		{

@@ -12,7 +12,7 @@ namespace Last.UI.KeyInput;
 /// Managed proxy over a native FieldHelpView object; every member forwards to the native side
 /// through pointers resolved once in the static constructor.
 /// </summary>
-public class FieldHelpView : UnityEngine.MonoBehaviour
+public partial class FieldHelpView : UnityEngine.MonoBehaviour
 {
 	// Fields
 	private static readonly IntPtr NativeFieldInfoPtr_commandControllerList;

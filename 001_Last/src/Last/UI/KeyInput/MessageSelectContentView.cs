@@ -6,7 +6,7 @@ namespace Last.UI.KeyInput;
 /// <summary>
 /// Holds the entry's text and the anchor object for the list cursor.
 /// </summary>
-public class MessageSelectContentView : MonoBehaviour
+public partial class MessageSelectContentView : MonoBehaviour
 {
 	public GameObject cursorParent;
 
