@@ -1,0 +1,46 @@
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Common;
+using Last.UI.KeyInput;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Areas
+{
+    /// <summary>The field pause menu (issue 6), from its start: Open(onCancel), UpdateController.</summary>
+    public class FieldMenu
+    {
+        const int Decide = 9;
+
+        static FieldHelpController NewPauseMenu()
+        {
+            var menu = new GameObject("fieldhelp").AddComponent<FieldHelpController>();
+            menu.view = menu.gameObject.AddComponent<FieldHelpView>();
+            menu.view.commandKeyHelp = new GameObject("command keys").AddComponent<KeyHelp>();
+            menu.view.commandDetailKeyHelp = new GameObject("detail keys").AddComponent<KeyHelp>();
+            menu.view.helpBase = new GameObject("help");
+            menu.detailsController = menu.gameObject.AddComponent<ConfigActualDetailsControllerBase>();
+            menu.backToTitlePopup = new GameObject("popup").AddComponent<CommonPopup>();
+            menu.Initialize();
+            return menu;
+        }
+
+        static void Press(FieldHelpController menu, int keyCode)
+        {
+            TimeFunction.PushDownKeyCode = keyCode;
+            try { menu.UpdateController(); }
+            finally { TimeFunction.PushDownKeyCode = 0; }
+        }
+
+        [Fact]
+        public void DecideOnTheFirstItemRunsOnCancel()
+        {
+            var menu = NewPauseMenu();
+            int cancelled = 0;
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => cancelled++));
+
+            Press(menu, Decide);
+
+            Assert.Equal(1, cancelled);
+        }
+    }
+}
