@@ -42,5 +42,36 @@ namespace Tests.Areas
 
             Assert.Equal(1, cancelled);
         }
+
+        [Fact]
+        public void ReopeningStartsOnTheFirstItemAndRunsTheNewOnCancel()
+        {
+            var menu = NewPauseMenu();
+            var log = new System.Collections.Generic.List<string>();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => log.Add("first")));
+            menu.selectCommandCursor.position.Value = 2;
+            menu.Close();
+
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => log.Add("second")));
+            Press(menu, Decide);
+
+            Assert.Equal(new[] { "second" }, log);
+            Assert.False(menu.backToTitlePopup.IsOpenPopup());
+        }
+
+        [Fact]
+        public void DecideOnTheLastItemAsksBeforeGoingBackToTheTitle()
+        {
+            var menu = NewPauseMenu();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => { }));
+            menu.selectCommandCursor.position.Value = 2;
+
+            Press(menu, Decide);
+
+            Assert.True(menu.backToTitlePopup.IsOpenPopup());
+            Assert.Equal("cm_menu54", menu.backToTitlePopup.messageId);
+            menu.backToTitlePopup.buttons[0].action();
+            Assert.False(menu.backToTitlePopup.IsOpenPopup());
+        }
     }
 }
