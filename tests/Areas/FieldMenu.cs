@@ -73,5 +73,25 @@ namespace Tests.Areas
             menu.backToTitlePopup.buttons[0].action();
             Assert.False(menu.backToTitlePopup.IsOpenPopup());
         }
+
+        [Fact]
+        public void AMessageSelectEntryReportsItsLatestIndexOnClickAndLightsUpOnHover()
+        {
+            var entry = new GameObject("entry").AddComponent<MessageSelectContentController>();
+            entry.view = entry.gameObject.AddComponent<MessageSelectContentView>();
+            entry.view.text = entry.gameObject.AddComponent<UnityEngine.UI.Text>();
+            entry.clickController = entry.gameObject.AddComponent<GUIClickController>();
+            var clicked = new System.Collections.Generic.List<int>();
+            entry.onClick = clicked.Add;
+            entry.Initialize();
+
+            entry.SetContentData(3, "yes");
+            entry.ClickController.onEnter();
+            entry.ClickController.onClick();
+
+            Assert.Equal(new[] { 3 }, clicked);
+            Assert.Equal(Color.yellow, entry.view.text.color);
+            Assert.Equal("yes", entry.view.text.text);
+        }
     }
 }

@@ -11,15 +11,9 @@ public partial class ConfigActualDetailsControllerBase
 
 	Cursor cursor;
 
-	KeyHelp keyHelp;
-
-	GameObject helpBase;
-
 	public void Open(Cursor cursor, KeyHelp keyHelp, GameObject helpBase)
 	{
 		this.cursor = cursor;
-		this.keyHelp = keyHelp;
-		this.helpBase = helpBase;
 		isActive = true;
 	}
 
