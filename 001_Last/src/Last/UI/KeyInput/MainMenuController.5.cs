@@ -24,6 +24,7 @@ public partial class MainMenuController : MonoBehaviour
         // Handles that the other pieces of __c__DisplayClass81_2 use; bound by name where no piece binds them.
         internal static IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass81_0_0;
         internal static IntPtr NativeFieldInfoPtr_subMenu;
+        internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         internal static IntPtr NativeMethodInfoPtr__CreateSubMenus_b__19_Internal_Void_0;
         internal static IntPtr NativeMethodInfoPtr__CreateSubMenus_b__20_Internal_Void_0;
 

@@ -12,7 +12,7 @@ namespace Last.UI.Touch;
 /// Wrapper for a native interface type. Every call resolves the implementing method on the actual
 /// native object, so one wrapper works for any controller that implements the interface.
 /// </summary>
-public class ISubMenuController : Il2CppObjectBase
+public partial class ISubMenuController : Il2CppObjectBase
 {
 	/// <summary>
 	/// Method pointers are interface slots, not callable code; they are only valid after mapping
