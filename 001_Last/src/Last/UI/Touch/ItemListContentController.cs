@@ -13,7 +13,7 @@ namespace Last.UI.Touch;
 /// the native object behind Pointer, so a wrapper whose native object has been destroyed must not
 /// be used.
 /// </summary>
-public class ItemListContentController : MonoBehaviour
+public partial class ItemListContentController : MonoBehaviour
 {
 	/// <summary>
 	/// Wrapper over the native iterator state behind ToOutLeft. __1__state tracks progress,

@@ -15,7 +15,7 @@ namespace Last.UI.Touch;
 /// Managed proxy for a native ResultItemView; every member reads or calls into the native object,
 /// and no state is kept on the managed side.
 /// </summary>
-public class ResultItemView : MonoBehaviour
+public partial class ResultItemView : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_titleText;
 
