@@ -16,7 +16,7 @@ namespace Last.Management
 	}
 
 	/// <summary>The sound effects; with no sound device here they play nothing.</summary>
-	public class SoundManager
+	public partial class SoundManager
 	{
 		public static SoundManager instance { get; } = new SoundManager();
 

@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 namespace Last.Data.Master
 {
-	public class Mapobject : MasterBase
+	public partial class Mapobject : MasterBase
 	{
 		public enum Param
 		{

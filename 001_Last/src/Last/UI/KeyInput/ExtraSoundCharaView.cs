@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 namespace Last.UI.KeyInput
 {
-    public class ExtraSoundCharaView : MonoBehaviour
+    public partial class ExtraSoundCharaView : MonoBehaviour
     {
         public Text continuousReproducing;
 

@@ -297,7 +297,7 @@ namespace Last.UI.KeyInput
 
 		public void UpdateController()
 		{
-			AnimationState.Update();
+			AnimationState.Run().MoveNext();
 		}
 
 		private void StopInit()
@@ -310,9 +310,8 @@ namespace Last.UI.KeyInput
 
 		private void WalkInit()
 		{
-			// Each state init resets the state machine's current state and sets the sprite, timer
-			// and frame index that its update expects on the first tick.
-			AnimationState.CurrentState.Reset();
+			// Each state init sets the sprite, timer and frame index that its update expects on the
+			// first tick.
 			isFinishAnim = false;
 			image.sprite = animationSprites[CharacterConst.WALK_IMAGE];
 			frameTimer = walkFrameInterval;
@@ -367,7 +366,6 @@ namespace Last.UI.KeyInput
 
 		private void ShakeHandInit()
 		{
-			AnimationState.CurrentState.Reset();
 			image.sprite = animationSprites[CharacterConst.WALK_IMAGE];
 			frameTimer = 0f;
 			frameCount = CharacterConst.WALK_IMAGE;
@@ -457,7 +455,6 @@ namespace Last.UI.KeyInput
 
 		private void RotateInit()
 		{
-			AnimationState.CurrentState.Reset();
 			image.sprite = animationSprites[CharacterConst.WAIT_IMAGE];
 			frameTimer = 0f;
 			frameCount = CharacterConst.WAIT_IMAGE;
@@ -557,7 +554,6 @@ namespace Last.UI.KeyInput
 
 		private void NodInit()
 		{
-			AnimationState.CurrentState.Reset();
 			image.sprite = animationSprites[CharacterConst.WAIT_IMAGE];
 			frameTimer = 0f;
 			frameCount = CharacterConst.WAIT_IMAGE;
@@ -660,7 +656,6 @@ namespace Last.UI.KeyInput
 
 		private void WaitPcInit()
 		{
-			AnimationState.CurrentState.Reset();
 			image.sprite = animationSprites[CharacterConst.WAIT_IMAGE];
 			frameTimer = 0f;
 			frameCount = CharacterConst.WAIT_IMAGE;
@@ -711,7 +706,6 @@ namespace Last.UI.KeyInput
 
 		private void ChangeCharaInit()
 		{
-			AnimationState.CurrentState.Reset();
 			image.sprite = animationSprites[CharacterConst.WAIT_IMAGE];
 			frameTimer = 0f;
 			frameCount = CharacterConst.WAIT_IMAGE;
@@ -804,7 +798,7 @@ namespace Last.UI.KeyInput
 					val = ((CharaData.Rarity < 2) ? cc_extraSound_npc_talk_view.Character_1_4 : cc_extraSound_npc_talk_view.Character_2_4);
 					break;
 				}
-				controller.m_View.ShowNpcTalkBalloon(val, 0.1f, CharaData.Index == 1104);
+				controller.m_View.ShowNpcTalkBalloon(val, 0.1f, CharaData.MapobjectId == 1104);
 				standUpCount++;
 			}
 			else if (frameTimer >= standUpFrameInterval * 4f)

@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput
 /// Managed proxy for a native IL2CPP class; each instance refers to a native object by pointer
 /// rather than holding the object's data itself.
 /// </summary>
-public class ExtraSoundCharaViewPlayerCharaView : UnityEngine.MonoBehaviour
+public partial class ExtraSoundCharaViewPlayerCharaView : UnityEngine.MonoBehaviour
 {
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -28,7 +28,7 @@ namespace Last.UI.KeyInput
 
 		public Dictionary<int, SoundPcList> PcList { get; private set; }
 
-		public Dictionary<int, SoundNpcList> NpcList { get; private set; }
+		public Dictionary<int, Last.Data.Master.SoundNpcList> NpcList { get; private set; }
 
 		public Dictionary<int, SoundPlayerList> PlayerList { get; private set; }
 
@@ -46,7 +46,7 @@ namespace Last.UI.KeyInput
 			this.SetUpKeyHelp();
 			// The callback runs when the list reports a selection. The dictionary lookups throw if
 			// BgmId is missing from the matching list.
-			this.listController.Initialize(delegate(SoundType soundType)
+			this.listController.Initialize(delegate(ExtraSoundListContentInfo soundType)
 			{
 				this.Stop();
 				this.charaViewController.SetUp(soundType);
@@ -55,19 +55,19 @@ namespace Last.UI.KeyInput
 				// OriginalBgmPlayerList.
 				if (this.listController.isPc)
 				{
-					this.charaViewController.SetPcImage(this.PcList[soundType.BgmId].CharaVoice);
+					this.charaViewController.SetPcImage(this.PcList[soundType.bgmId].MapobjectId);
 				}
 				else if (this.listController.isNpc)
 				{
-					this.charaViewController.SetNpcImage(this.NpcList[soundType.BgmId].Name);
+					this.charaViewController.SetNpcImage(this.NpcList[soundType.bgmId].MapobjectId);
 				}
 				else if (this.listController.isEnemy)
 				{
-					this.charaViewController.SetEnemyImage(this.PlayerList[soundType.BgmId].Name);
+					this.charaViewController.SetEnemyImage(this.PlayerList[soundType.bgmId].MessageId);
 				}
 				else if (this.listController.isBackGround)
 				{
-					this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[soundType.BgmId].MapName);
+					this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[soundType.bgmId].MessageId);
 				}
 				this.Play();
 			});
@@ -77,7 +77,7 @@ namespace Last.UI.KeyInput
 		private void LoadMaster()
 		{
 			this.PcList = MasterManager.Instance.GetList<SoundPcList>();
-			this.NpcList = MasterManager.Instance.GetList<SoundNpcList>();
+			this.NpcList = MasterManager.Instance.GetList<Last.Data.Master.SoundNpcList>();
 			this.PlayerList = MasterManager.Instance.GetList<SoundPlayerList>();
 			// Only keys below masterArrangeOriginalSeparateValue are kept as background entries.
 			// If that value is left at 0, this list is empty and selecting a background entry
@@ -100,20 +100,20 @@ namespace Last.UI.KeyInput
 		{
 			if (this.listController.isPc)
 			{
-				SingletonMonoBehaviour<SoundManager>.Instance.PlaySe(this.PcList[this.listController.soundType.BgmId].Se, 0f);
+				SoundManager.instance.PlaySE(this.PcList[this.listController.soundType.bgmId].Id, 0f);
 			}
 			else if (this.listController.isNpc)
 			{
 				// The special BGM channel is silenced before the NPC sound plays on "special_se",
 				// so the two never overlap.
-				SingletonMonoBehaviour<SoundManager>.Instance.Stop("special_bgm", "special");
-				SingletonMonoBehaviour<SoundManager>.Instance.Play("special_se", this.NpcList[this.listController.soundType.BgmId].Se, 0.1f, -1, null, null, null, true);
+				SoundManager.instance.Stop("special_bgm", "special");
+				SoundManager.instance.Play("special_se", this.NpcList[this.listController.soundType.bgmId].Id, 0.1f, -1, null, null, null, true);
 			}
 			else
 			{
 				// The BGM channel is configBgmType + 201, so with the default of 1 it is channel
 				// 202. Stop must use the same expression, or the track keeps playing after Stop.
-				SingletonMonoBehaviour<SoundManager>.Instance.Play(this.configBgmType + 201, this.PlayerList[this.listController.soundType.BgmId].Bgm, true, 0f);
+				SoundManager.instance.Play(this.configBgmType + 201, this.PlayerList[this.listController.soundType.bgmId].BgmAssetId, true, 0f);
 			}
 			this.ChangeKeyHelpPlayIcon(ExtraSoundController.PlayKeys.Stop);
 		}
@@ -128,62 +128,62 @@ namespace Last.UI.KeyInput
 			}
 			if (this.listController.isNpc)
 			{
-				SingletonMonoBehaviour<SoundManager>.Instance.StopSE();
+				SoundManager.instance.StopSE();
 			}
 			else
 			{
-				SingletonMonoBehaviour<SoundManager>.Instance.Stop(this.configBgmType + 201, 0f);
+				SoundManager.instance.Stop(this.configBgmType + 201, 0f);
 			}
 			this.ChangeKeyHelpPlayIcon(ExtraSoundController.PlayKeys.Action);
 		}
 
 		private void Prev()
 		{
-			SingletonMonoBehaviour<SoundManager>.Instance.PlaySe(SystemSE.SU_S_031, 0f);
+			SoundManager.instance.PlaySE(SystemSE.SU_S_031, 0f);
 			this.Stop();
 			// The cursor moves after Stop so that Stop still acts on the entry that was playing.
-			this.listController.cursor.Prev();
+			this.listController.cursor.Index--;
 			this.charaViewController.SetUp(this.listController.soundType);
 			if (this.listController.isPc)
 			{
-				this.charaViewController.SetPcImage(this.PcList[this.listController.soundType.BgmId].CharaVoice);
+				this.charaViewController.SetPcImage(this.PcList[this.listController.soundType.bgmId].MapobjectId);
 			}
 			else if (this.listController.isNpc)
 			{
-				this.charaViewController.SetNpcImage(this.NpcList[this.listController.soundType.BgmId].Name);
+				this.charaViewController.SetNpcImage(this.NpcList[this.listController.soundType.bgmId].MapobjectId);
 			}
 			else if (this.listController.isEnemy)
 			{
-				this.charaViewController.SetEnemyImage(this.PlayerList[this.listController.soundType.BgmId].Name);
+				this.charaViewController.SetEnemyImage(this.PlayerList[this.listController.soundType.bgmId].MessageId);
 			}
 			else if (this.listController.isBackGround)
 			{
-				this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[this.listController.soundType.BgmId].MapName);
+				this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[this.listController.soundType.bgmId].MessageId);
 			}
 			this.Play();
 		}
 
 		private void Next()
 		{
-			SingletonMonoBehaviour<SoundManager>.Instance.PlaySe(SystemSE.SU_S_031, 0f);
+			SoundManager.instance.PlaySE(SystemSE.SU_S_031, 0f);
 			this.Stop();
-			this.listController.cursor.Next();
+			this.listController.cursor.Index++;
 			this.charaViewController.SetUp(this.listController.soundType);
 			if (this.listController.isPc)
 			{
-				this.charaViewController.SetPcImage(this.PcList[this.listController.soundType.BgmId].CharaVoice);
+				this.charaViewController.SetPcImage(this.PcList[this.listController.soundType.bgmId].MapobjectId);
 			}
 			else if (this.listController.isNpc)
 			{
-				this.charaViewController.SetNpcImage(this.NpcList[this.listController.soundType.BgmId].Name);
+				this.charaViewController.SetNpcImage(this.NpcList[this.listController.soundType.bgmId].MapobjectId);
 			}
 			else if (this.listController.isEnemy)
 			{
-				this.charaViewController.SetEnemyImage(this.PlayerList[this.listController.soundType.BgmId].Name);
+				this.charaViewController.SetEnemyImage(this.PlayerList[this.listController.soundType.bgmId].MessageId);
 			}
 			else if (this.listController.isBackGround)
 			{
-				this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[this.listController.soundType.BgmId].MapName);
+				this.charaViewController.SetBackGroundImage(this.OriginalBgmPlayerList[this.listController.soundType.bgmId].MessageId);
 			}
 			this.Play();
 		}
@@ -206,7 +206,7 @@ namespace Last.UI.KeyInput
 			this.listController.SetActiveTrue(false);
 			base.gameObject.SetActive(false);
 			this.toggleController.SetActive(ToggleController.ActiveType.Left, true);
-			SingletonMonoBehaviour<UIManager>.Instance.SoundMenu.ChangeState(SoundMenu.SoundTestUIState.Status);
+			MonoBehaviourSingleton<UIManager>.Instance.SoundMenu.ChangeState(SoundMenu.SoundTestUIState.Status);
 		}
 
 		private void Input()
@@ -222,20 +222,20 @@ namespace Last.UI.KeyInput
 			// selects.
 			if (this.toggleController.current != ToggleController.ActiveType.Left)
 			{
-				if (this.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerCancel)
+				if (this.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.NEGATIVE))
 				{
 					this.BackToTitle();
 					return;
 				}
-				if (this.listController.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerDown)
+				if (this.listController.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.BOTTOM))
 				{
 					this.Next();
 				}
-				else if (this.listController.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerUp)
+				else if (this.listController.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.TOP))
 				{
 					this.Prev();
 				}
-				else if (this.listController.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerDecision)
+				else if (this.listController.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.DECIDE))
 				{
 					// Decision plays only when the list's current is 0. Any other value stops
 					// playback instead.
@@ -249,11 +249,11 @@ namespace Last.UI.KeyInput
 						this.Stop();
 					}
 				}
-				else if (this.listController.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerRight)
+				else if (this.listController.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.RIGHT))
 				{
 					this.listController.SetPage(true);
 				}
-				else if (this.listController.gameObject.IfActiveSelf() && SingletonMonoBehaviour<UIManager>.Instance.KeyInput.TriggerLeft)
+				else if (this.listController.gameObject.activeSelf && InputManager.Instance.GetDown(Constant.Command.LEFT))
 				{
 					this.listController.SetPage(false);
 				}
@@ -264,7 +264,7 @@ namespace Last.UI.KeyInput
 		{
 			// The Action icon shows only for the first original-list entry while this object is
 			// active. Every other case shows Stop.
-			if (this.gameObject.IfActiveSelf() && this.listController.isOriginal && this.listController.cursor.current == 0)
+			if (this.gameObject.activeSelf && this.listController.isOriginal && this.listController.cursor.Index == 0)
 			{
 				this.ChangeKeyHelpPlayIcon(ExtraSoundController.PlayKeys.Action);
 				this.playKeys = ExtraSoundController.PlayKeys.Action;

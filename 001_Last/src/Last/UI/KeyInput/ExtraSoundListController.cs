@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Last.UI.KeyInput
 {
-    public class ExtraSoundListController : MonoBehaviour
+    public partial class ExtraSoundListController : MonoBehaviour
     {
         static unsafe ExtraSoundListController()
         {

@@ -4,7 +4,7 @@ namespace Last.UI.KeyInput;
 /// Managed wrapper over a native screen component; every property reads or writes the native
 /// object's memory, so state lives only on the native side.
 /// </summary>
-public class ExtraSoundView : UnityEngine.MonoBehaviour
+public partial class ExtraSoundView : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Field handles are resolved once in the static constructor and used for every access; field

@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput;
 /// native object through the pointer this wrapper holds; no state lives on the managed side except
 /// the static field and method handles below.
 /// </summary>
-public unsafe class ExtraSoundCharaViewController : MonoBehaviour
+public unsafe partial class ExtraSoundCharaViewController : MonoBehaviour
 {
 	/// <summary>
 	/// The lowercase properties read and write the native field directly at its offset. They skip

@@ -12,7 +12,7 @@ namespace Last.UI.Touch;
 /// Managed wrapper for the game's on/off switch, holding its view and the extra sound list
 /// controller it drives.
 /// </summary>
-public class ToggleController : global::UnityEngine.MonoBehaviour
+public partial class ToggleController : global::UnityEngine.MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_view;
 
