@@ -14,7 +14,7 @@ namespace Last.UI.KeyInput;
 /// Managed proxy for a native BattleEquipContentController; it holds item data, a click handler,
 /// its view and a focus flag, all stored in native fields.
 /// </summary>
-public class BattleEquipContentController : MonoBehaviour
+public partial class BattleEquipContentController : MonoBehaviour
 {
 	/// <summary>
 	/// Raw access to the compiler-generated backing field of Data; it bypasses the native Data

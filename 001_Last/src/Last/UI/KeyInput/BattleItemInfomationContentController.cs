@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Last.UI.KeyInput;
 
-public class BattleItemInfomationContentController : MonoBehaviour
+public partial class BattleItemInfomationContentController : MonoBehaviour
 {
 	public unsafe GameObject CursorParent
 	{

@@ -45,7 +45,7 @@ namespace Last.UI.KeyInput
             if (this.view.itemContent.Length <= 0) return;
 
             // Uses the last cursor index, or 0 when the cursor list is empty.
-            this.view.itemContent[this.cursorIndexs.LastOrDefault()].SetActiveDescription(true);
+            this.view.itemContent[this.cursorIndexs.Values.LastOrDefault()].SetActiveDescription(true);
         }
 
         private void SetCursorPostion(Cursor cursor)

@@ -5,7 +5,7 @@ public partial class ItemListController : UnityEngine.MonoBehaviour
 	/// <summary>
 	/// One list row with its index, item id and count; OnSelected receives it.
 	/// </summary>
-	public class ItemListContentData
+	public partial class ItemListContentData
 	{
 		public int index;
 

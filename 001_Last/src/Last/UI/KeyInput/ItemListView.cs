@@ -12,7 +12,7 @@ namespace Last.UI.KeyInput
 	/// native object, either by invoking a native method or by reading and writing native fields at
 	/// runtime offsets.
 	/// </summary>
-	public class ItemListView : MonoBehaviour
+	public partial class ItemListView : MonoBehaviour
 	{
 		/// <summary>
 		/// Read-only; goes through the native property getter.

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Last.UI.KeyInput;
 
-public class ItemListContentController : MonoBehaviour
+public partial class ItemListContentController : MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_clickController;
 
