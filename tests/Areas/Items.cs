@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Last.UI;
+using Last.UI.KeyInput;
+using NativeHost;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Areas
+{
+    /// <summary>The item jobs of Last/UI (issue 6), each from its start.</summary>
+    public unsafe class Items
+    {
+        [Fact]
+        public void FiveItemsPutTheCursorOnTheMiddleOneAndAnUnusableItemIsNotSelectable()
+        {
+            var list = new GameObject("items").AddComponent<ItemListController>();
+            list.view = list.gameObject.AddComponent<ItemListView>();
+            var rows = new ItemListContentController[5];
+            for (int i = 0; i < rows.Length; i++)
+            {
+                rows[i] = new GameObject("row" + i).AddComponent<ItemListContentController>();
+                rows[i].SetIsDebug(true);
+            }
+            list.view.itemContent = rows;
+            var cursor = new GameObject("cursor").AddComponent<Cursor>();
+
+            list.ResetController(true);
+            // The native UseSelectInit places the list cursor.
+            typeof(ItemListController).GetMethod("SetCursorPostion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { cursor });
+
+            Assert.All(rows, r => Assert.False(r.isDebug));
+            Assert.Equal(2, cursor.select);
+            Assert.Equal(2, cursor.submit);
+
+            var usable = new HashSet<System.IntPtr>();
+            var data = new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr));
+            Host.SetBody(Host.MethodHandle(typeof(BattleItemInfomationContentController), "get_Data"), (self, args) => data.Pointer);
+            Host.SetBody(Host.MethodHandle(typeof(BattleItemInfomationContentController), "get_IsActive"), (self, args) => Host.Box(usable.Contains(self)));
+            var potion = new GameObject("potion").AddComponent<BattleItemInfomationContentController>();
+            var tent = new GameObject("tent").AddComponent<BattleItemInfomationContentController>();
+            usable.Add(potion.Pointer);
+
+            Assert.True(BattleItemInfomationController.__c.__9._UseSelectUpdate_b__78_15(potion));
+            Assert.False(BattleItemInfomationController.__c.__9._UseSelectUpdate_b__78_15(tent));
+        }
+    }
+}
