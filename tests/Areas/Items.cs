@@ -45,5 +45,21 @@ namespace Tests.Areas
             Assert.True(BattleItemInfomationController.__c.__9._UseSelectUpdate_b__78_15(potion));
             Assert.False(BattleItemInfomationController.__c.__9._UseSelectUpdate_b__78_15(tent));
         }
+
+        [Fact]
+        public void TheDescriptionShowsOnTheRowOfTheLastCursorIndex()
+        {
+            var list = new GameObject("items").AddComponent<ItemListController>();
+            list.view = list.gameObject.AddComponent<ItemListView>();
+            var rows = new ItemListContentController[4];
+            for (int i = 0; i < rows.Length; i++)
+                rows[i] = new GameObject("row" + i).AddComponent<ItemListContentController>();
+            list.view.itemContent = rows;
+            list.cursorIndexs = new Dictionary<ItemListController.State, int> { [ItemListController.State.CommandSelect] = 1, [ItemListController.State.UseSelect] = 3 };
+
+            list.SetCurrentContentDescription();
+
+            Assert.Equal(new[] { false, false, false, true }, System.Array.ConvertAll(rows, r => r.isActiveDescription));
+        }
     }
 }
