@@ -1,0 +1,9 @@
+using System;
+using UnityEngine;
+
+namespace Last.UI.KeyInput;
+
+public partial class ItemEquipmentController : MonoBehaviour
+{
+	public ItemEquipmentController(IntPtr pointer) : base(pointer) { }
+}
