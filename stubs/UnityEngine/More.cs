@@ -13,10 +13,14 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class HideInInspector : Attribute { }
 
-    public abstract class PropertyAttribute : Attribute { }
+    // A host object, as the game's attribute proxies derive from it; [Header] is a C# attribute of its own.
+    public abstract class PropertyAttribute : Il2CppSystem.Object
+    {
+        protected PropertyAttribute(IntPtr pointer) : base(pointer) { }
+    }
 
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-    public class HeaderAttribute : PropertyAttribute
+    public class HeaderAttribute : Attribute
     {
         public HeaderAttribute(string header) { }
     }

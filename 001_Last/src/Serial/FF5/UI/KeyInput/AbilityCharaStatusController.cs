@@ -30,14 +30,14 @@ namespace Serial.FF5.UI.KeyInput
 
 		public void SetEnableLineImage(bool isEnable)
 		{
-			this.view.windowImage.SetStatusCharaLine(isEnable);
+			this.view.lineImage.gameObject.SetActive(isEnable);
 		}
 
 		public void SetLRIcon(bool value)
 		{
 			// Both arrows get the same "isIcon" value, so they always show or hide together.
-			this.view.leftArrowImageAnimator.SetBool("isIcon", value);
-			this.view.rightArrowImageAnimator.SetBool("isIcon", value);
+			this.leftArrowAnimator.SetBool("isIcon", value);
+			this.rightArrowAnimator.SetBool("isIcon", value);
 		}
 
 		/// <summary>
@@ -46,9 +46,9 @@ namespace Serial.FF5.UI.KeyInput
 		/// </summary>
 		public void SetKeyIcon()
 		{
-			this.view.setInputGuideImage.SetLeftStickArrowIconWithText(false);
-			this.view.setInputGuideImage.SetRightStickArrowIconWithText(false);
-			this.view.setInputGuideImage.SetLeftAndRightStickArrowIconWithText(true);
+			this.view.leftKeyIconController.gameObject.SetActive(false);
+			this.view.rightKeyIconController.gameObject.SetActive(false);
+			this.view.lrIcon.SetActive(true);
 		}
 	}
 }
