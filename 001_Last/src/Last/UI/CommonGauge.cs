@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 namespace Last.UI
 {
-    public class CommonGauge : UnityEngine.MonoBehaviour
+    public partial class CommonGauge : UnityEngine.MonoBehaviour
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(74)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 46634, RefRangeEnd = 46708, XrefRangeStart = 46634, XrefRangeEnd = 46708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -7,7 +7,7 @@ namespace Last.UI.KeyInput
     /// wraps an existing native instance; it does not create one. All state lives on the native
     /// side, so two proxies for one pointer see the same data.
     /// </summary>
-    public class ItemTargetSelectContentController(nint pointer) : UnityEngine.MonoBehaviour(pointer)
+    public partial class ItemTargetSelectContentController(nint pointer) : UnityEngine.MonoBehaviour(pointer)
     {
         public unsafe UnityEngine.GameObject CursorParent
         {

@@ -12,6 +12,7 @@ using Last.Data.Master;
 using Last.UI;
 using Last.UI.Touch;
 using Last;
+using Last.Management;
 using Cursor = Last.UI.Cursor;
 
 using Serial.FF5.UI.Touch;
@@ -82,18 +83,21 @@ namespace Serial.FF5.UI.Touch
 
         Dictionary<int, Coroutine> playAnimeColutineDic = new Dictionary<int, Coroutine>();
 
+        /// <summary>The acting character's place in the target list (-1 when it is not in it).</summary>
+        int CurrentIndex => targetSelectList.IndexOf(targetCharacter);
+
 
         public void Initialize()
         {
             {
             // Row 0 shows the ability itself, and the single selection cursor is built under it.
-            var template = view.targets[0].content;
-            var target = Instantiate(template, view.targetContentRoot.transform);
+            var template = view.targets[0];
+            var target = Instantiate(template, view.contentParent.transform);
             target.id = 0;
             target.gameObject.SetActive(true);
-            target.nameText.SetValue(targetAbility.FriendlyName);
+            target.view.nameText.text = MessageManager.Instance.GetMessage(targetAbility.MesIdName);
 
-            var cursor = Instantiate(view.cursor.gameObject, target.cursorRoot.transform);
+            var cursor = Instantiate(view.cursor.gameObject, target.view.cursorParent.transform);
             cursor.transform.localPosition = Vector3.zero;
             cursor.SetActive(false);
 
@@ -102,25 +106,25 @@ namespace Serial.FF5.UI.Touch
             selectCursor = cursorRoot.GetComponent<Cursor>();
             }
             {
-            var template = view.targets[0].content;
+            var template = view.targets[0];
             // Ids start at 1 because id 0 is taken by the ability row built in the block above.
             foreach (var item in targetSelectList.Select((v, i) => new { data = v, id = i + 1 }).ToList())
             {
-                var target = Instantiate(template, view.targetContentRoot.transform);
+                var target = Instantiate(template, view.contentParent.transform);
                 target.id = item.id;
                 target.gameObject.SetActive(true);
-                target.gameObject.name = $"{item.id}:{item.data.FriendlyName}";
-                target.nameText.SetValue(item.data.FriendlyName);
+                target.gameObject.name = $"{item.id}:{item.data.Name}";
+                target.view.nameText.text = item.data.Name;
 
-                var cursor = Instantiate(view.cursor.gameObject, target.cursorRoot.transform);
+                var cursor = Instantiate(view.cursor.gameObject, target.view.cursorParent.transform);
                 cursor.transform.localPosition = Vector3.zero;
                 cursor.SetActive(false);
 
-                if (0 < item.data.HP)
+                if (0 < item.data.Parameter.currentHP)
                 {
                     target.hp.gameObject.SetActive(true);
-                    target.hp.current = item.data.HP;
-                    target.hp.max = item.data.MaxHp;
+                    target.hp.current = item.data.Parameter.currentHP;
+                    target.hp.max = item.data.Parameter.ConfirmedMaxHp();
                     target.hp.Apply();
                 }
                 else
@@ -128,11 +132,11 @@ namespace Serial.FF5.UI.Touch
                     target.hp.gameObject.SetActive(false);
                 }
 
-                if (0 < item.data.MP)
+                if (0 < item.data.Parameter.currentMP)
                 {
                     target.mp.gameObject.SetActive(true);
-                    target.mp.current = item.data.MP;
-                    target.mp.max = item.data.MaxMp;
+                    target.mp.current = item.data.Parameter.currentMP;
+                    target.mp.max = item.data.Parameter.ConfirmedMaxMp();
                     target.mp.Apply();
                 }
                 else
@@ -142,7 +146,7 @@ namespace Serial.FF5.UI.Touch
             }
             }
             {
-            var template = view.targets[0].content;
+            var template = view.targets[0];
             // The flag marks list positions from Current+1 up to MaxPartyCount-1 as visible. With
             // Current = 1 and MaxPartyCount = 4 it is Range(2, 2), so only indices 2 and 3 are
             // shown. If Current+1 is greater than MaxPartyCount the count goes negative and
@@ -151,16 +155,16 @@ namespace Serial.FF5.UI.Touch
                 {
                     data = v,
                     id = i + 1,
-                    content = Enumerable.Range((int)UserModel.Instance.Formation.Party.Current + 1, MaxPartyCount - ( (int)UserModel.Instance.Formation.Party.Current + 1 ) ).Contains(targetSelectList.IndexOf(v)),
+                    content = Enumerable.Range(CurrentIndex + 1, MaxPartyCount - ( CurrentIndex + 1 ) ).Contains(targetSelectList.IndexOf(v)),
                 }).ToList())
             {
-                var target = Instantiate(template, view.targetContentRoot.transform);
+                var target = Instantiate(template, view.contentParent.transform);
                 target.id = item.id;
                 // Rows outside the visible range are still created, so cursor indices stay aligned
                 // with targetSelectList.
                 target.gameObject.SetActive(item.content);
-                target.gameObject.name = $"{item.id}:{item.data.FriendlyName}";
-                target.nameText.SetValue(item.data.FriendlyName);
+                target.gameObject.name = $"{item.id}:{item.data.Name}";
+                target.view.nameText.text = item.data.Name;
 
                 var cursorRoot = Instantiate(view.cursorRoot.gameObject, target.selectCursorRoot.transform);
                 cursorRoot.SetActive(false);
@@ -191,27 +195,27 @@ namespace Serial.FF5.UI.Touch
                 // nextState is None.
                 if (isInit)
                 {
-                    allSelectCursor.ForEach(v => v.OnRelease());
+                    allSelectCursor.ForEach(v => v.SetActive(false));
                 }
                 return;
             }
             for (int i = 0; i < targetSelectList.Count; i++)
             {
-                switch (targetAbility.TemplateData.CammandSkillType)
+                switch (targetAbility.Ability.CammandSkillType)
                 {
                     case CammandSkillType.HP持続回復:
                     case CammandSkillType.HP回復:
                         // A member is eligible only while alive and below full. A member at 0 HP
                         // or at MaxHp is greyed out.
-                        contentList[i].SetActive(0 < targetSelectList[i].HP && targetSelectList[i].HP < targetSelectList[i].MaxHp);
+                        contentList[i].SetActive(0 < targetSelectList[i].Parameter.currentHP && targetSelectList[i].Parameter.currentHP < targetSelectList[i].Parameter.ConfirmedMaxHp());
                         break;                
                     case CammandSkillType.MP持続回復:
                     case CammandSkillType.MP回復:
-                        contentList[i].SetActive(0 < targetSelectList[i].MP && targetSelectList[i].MP < targetSelectList[i].MaxMp);
+                        contentList[i].SetActive(0 < targetSelectList[i].Parameter.currentMP && targetSelectList[i].Parameter.currentMP < targetSelectList[i].Parameter.ConfirmedMaxMp());
                         break;
                     default:
                         // Types that are not recovery only require the member to be alive.
-                        contentList[i].SetActive(0 < targetSelectList[i].HP);
+                        contentList[i].SetActive(0 < targetSelectList[i].Parameter.currentHP);
                         break;
                 }
                 contentList[i].hp.Apply();
@@ -219,7 +223,7 @@ namespace Serial.FF5.UI.Touch
             }
             if (isInit)
             {
-                allSelectCursor.ForEach(v => v.OnRelease());
+                allSelectCursor.ForEach(v => v.SetActive(false));
             }
         }
 
@@ -227,14 +231,14 @@ namespace Serial.FF5.UI.Touch
         {
             for (int i = 0; i < targetSelectList.Count; i++)
             {
-                contentList[i].SetActive(0 < targetSelectList[i].HP);
+                contentList[i].SetActive(0 < targetSelectList[i].Parameter.currentHP);
                 contentList[i].hp.Apply();
                 contentList[i].mp.Apply();
                 // In single mode every all-target cursor is released so that only the single
                 // cursor is visible.
                 if (!isAll)
                 {
-                    allSelectCursor[i].OnRelease();
+                    allSelectCursor[i].SetActive(false);
                 }
             }
             // This loop indexes allSelectCursor up to MaxPartyCount, so it must hold at least that
@@ -245,10 +249,10 @@ namespace Serial.FF5.UI.Touch
                 {
                     // An empty party slot yields null, the comparison is false, and that slot's
                     // cursor frame is hidden.
-                    allSelectCursor[i].transform.parent.SetActive(UserModel.Instance.Formation.Party[i]?.Data.HP.Value > 0);
+                    allSelectCursor[i].transform.parent.gameObject.SetActive(i < targetSelectList.Count && targetSelectList[i].Parameter.currentHP > 0);
                     continue;
                 }
-                allSelectCursor[i].transform.parent.SetActive(false);
+                allSelectCursor[i].transform.parent.gameObject.SetActive(false);
             }
             
         }
@@ -271,42 +275,42 @@ namespace Serial.FF5.UI.Touch
         /// </summary>
         public void ResetCursor()
         {
-            view.cursorRoot.transform.ReleaseAllChild();
+            view.cursorRoot.DestroyChildCloneObjects();
         }
 
         void OnClickContent(OwnedCharacterData data)
         {
-            Debug.Log($"{data.FriendlyName}:{IsAll()}");
+            Debug.Log($"{data.Name}:{IsAll()}");
             switch(stateMachine.State)
             {
                 case State.Single:
                 {
-                    // Rows are found by comparing content.id (position + 1) with DataId. This only
-                    // matches when a member's DataId equals its list position plus one; otherwise
+                    // Rows are found by comparing content.id (position + 1) with Id. This only
+                    // matches when a member's Id equals its list position plus one; otherwise
                     // index is -1 and the next line throws.
-                    var index = contentList.FindIndex(v => v.id == data.DataId);
+                    var index = contentList.FindIndex(v => v.id == data.Id);
                     // act is true when the single cursor already sits on this row. Clicking the
                     // same row again then hides the cursor instead of re-showing it.
-                    bool act = selectCursor.transform.parent == contentList[index].cursorRoot.transform;
+                    bool act = selectCursor.transform.parent == contentList[index].view.cursorParent.transform;
                     contentList.ForEach(v => 
                     { 
                         v.OnRelease();
                     });
                     // A member with zero HP cannot be targeted; the cursor is released instead.
-                    if (0 < data.HP)
+                    if (0 < data.Parameter.currentHP)
                     {
-                        switch(targetAbility.TemplateData.CammandSkillType)
+                        switch(targetAbility.Ability.CammandSkillType)
                         {
                             case CammandSkillType.HP持続回復:
                             case CammandSkillType.HP回復:
-                                if (0 < data.HP && data.HP < data.MaxHp) {
+                                if (0 < data.Parameter.currentHP && data.Parameter.currentHP < data.Parameter.ConfirmedMaxHp()) {
                                     SelectContent(selectCursor, contentList[index].id);
                                     selectCursor.gameObject.SetActive(!act);
                                 }
                                 break;
                             case CammandSkillType.MP持続回復:
                             case CammandSkillType.MP回復:
-                                if (0 < data.MP && data.MP < data.MaxMp) {
+                                if (0 < data.Parameter.currentMP && data.Parameter.currentMP < data.Parameter.ConfirmedMaxMp()) {
                                     SelectContent(selectCursor, contentList[index].id);
                                     selectCursor.gameObject.SetActive(!act);
                                 }
@@ -319,7 +323,7 @@ namespace Serial.FF5.UI.Touch
                     }
                     else
                     {
-                        selectCursor.OnRelease();
+                        selectCursor.SetActive(false);
                     }
                     break;
                 }
@@ -327,17 +331,16 @@ namespace Serial.FF5.UI.Touch
                 {
                     if (!IsAll())
                     {
-                        // Only the continuous-recovery types test the HP or MP range here. Every
-                        // other type, including plain HP and MP recovery, needs only HP above
-                        // zero.
+                        // Recoveries need a target alive and below full; every other type needs
+                        // only HP above zero.
                         targetSelectList.Where(v => 
                         { 
-                            if (targetAbility.TemplateData.CammandSkillType == CammandSkillType.HP持続回復) {
-                                return v.HP > 0 && v.HP < v.MaxHp;
-                            } else if (targetAbility.TemplateData.CammandSkillType == CammandSkillType.MP持続回復) {
-                                return v.MP > 0 && v.MP < v.MaxMp;
+                            if (targetAbility.Ability.CammandSkillType is CammandSkillType.HP持続回復 or CammandSkillType.HP回復) {
+                                return v.Parameter.currentHP > 0 && v.Parameter.currentHP < v.Parameter.ConfirmedMaxHp();
+                            } else if (targetAbility.Ability.CammandSkillType is CammandSkillType.MP持続回復 or CammandSkillType.MP回復) {
+                                return v.Parameter.currentMP > 0 && v.Parameter.currentMP < v.Parameter.ConfirmedMaxMp();
                             }
-                            return v.HP > 0;
+                            return v.Parameter.currentHP > 0;
                         }).ToList().ForEach(v =>
                         { 
                             // IndexOf finds the first equal entry, so the cursor index follows the
@@ -348,7 +351,7 @@ namespace Serial.FF5.UI.Touch
                     }
                     else
                     {
-                        allSelectCursor.ForEach(v => v.OnRelease());
+                        allSelectCursor.ForEach(v => v.SetActive(false));
                     }
                     break;
                 }
@@ -359,15 +362,15 @@ namespace Serial.FF5.UI.Touch
         {
             // id is used as an index into view.targets, so it must be below view.targets.Count or
             // First throws.
-            var content = view.targets.Skip(id).First().content;
+            var content = view.targets.Skip(id).First();
             selectCursor.transform.SetParent(content.selectCursorRoot.transform, false);
             selectCursor.SetActive(true);
         }
 
         private void SetIconText(string message)
         {
-            icontextView.iconImage.SetActive(false);
-            icontextView.textComponent.textValue.SetValue(message);
+            icontextView.iconImage.gameObject.SetActive(false);
+            icontextView.SetText(message);
         }
 
         private void SetDiscriptionText(string message)
@@ -383,20 +386,18 @@ namespace Serial.FF5.UI.Touch
 
         public void UpdateView()
         {
-            view.nameTitle.SetValue("選択");
-            view.description.textValue.SetValue(targetAbility.TemplateData.Description);
-            // Visibility is refreshed before the rows are rebuilt, so it acts on the contentList
-            // entries that already exist.
-            SetUseAbilityActive(nextState == State.None);
+            view.nameTitle.text = "選択";
+            view.descriptionText.text = MessageManager.Instance.GetMessage(targetAbility.MesIdDescription);
             CreateTargetList();
+            SetUseAbilityActive(nextState == State.None);
             InitializeSystemText();
         }
 
         public void UseAction(OwnedCharacterData data, OwnedAbility abilityData, int[] selectData)
         {
-            // Targets are reported only after the state machine has left All mode; AllExit is what
-            // sets nextState to None.
-            if (nextState == State.None)
+            // Targets are reported while the list is in use; AllExit sets nextState to None when
+            // it closes.
+            if (nextState != State.None)
             {
                 if (!IsAll())
                 {
@@ -406,26 +407,26 @@ namespace Serial.FF5.UI.Touch
                     // First throw.
                     SelectedData = selectData.Select((v) => targetSelectList.Where(v => 
                     { 
-                        if (abilityData.TemplateData.CammandSkillType == CammandSkillType.HP持続回復) {
-                            return v.HP > 0 && v.HP < v.MaxHp;
-                        } else if (abilityData.TemplateData.CammandSkillType == CammandSkillType.MP持続回復) {
-                            return v.MP > 0 && v.MP < v.MaxMp;
+                        if (abilityData.Ability.CammandSkillType is CammandSkillType.HP持続回復 or CammandSkillType.HP回復) {
+                            return v.Parameter.currentHP > 0 && v.Parameter.currentHP < v.Parameter.ConfirmedMaxHp();
+                        } else if (abilityData.Ability.CammandSkillType is CammandSkillType.MP持続回復 or CammandSkillType.MP回復) {
+                            return v.Parameter.currentMP > 0 && v.Parameter.currentMP < v.Parameter.ConfirmedMaxMp();
                         }
-                        return v.HP > 0;
+                        return v.Parameter.currentHP > 0;
                     } ).Skip(v).First()).ToList();
                 }
                 else
                 {
                     // Selecting all re-applies the same eligibility filter, so members that fail
-                    // it are never reported, even if their cursor was shown.
+                    // it are never reported.
                     SelectedData = targetSelectList.Where(v => 
                     { 
-                        if (abilityData.TemplateData.CammandSkillType == CammandSkillType.HP持続回復) {
-                            return v.HP > 0 && v.HP < v.MaxHp;
-                        } else if (abilityData.TemplateData.CammandSkillType == CammandSkillType.MP持続回復) {
-                            return v.MP > 0 && v.MP < v.MaxMp;
+                        if (abilityData.Ability.CammandSkillType is CammandSkillType.HP持続回復 or CammandSkillType.HP回復) {
+                            return v.Parameter.currentHP > 0 && v.Parameter.currentHP < v.Parameter.ConfirmedMaxHp();
+                        } else if (abilityData.Ability.CammandSkillType is CammandSkillType.MP持続回復 or CammandSkillType.MP回復) {
+                            return v.Parameter.currentMP > 0 && v.Parameter.currentMP < v.Parameter.ConfirmedMaxMp();
                         }
-                        return v.HP > 0;
+                        return v.Parameter.currentHP > 0;
                     } ).ToList();
                 }
                 if (OnClickAction != null)
@@ -437,12 +438,12 @@ namespace Serial.FF5.UI.Touch
 
         IEnumerator PlayUseAnimation(ItemTargetSelectContentController content, Color32 clor, int dic)
         {
-            Debug.Log($"<color={clor.Dump()}>{content.id}</color>");
+            Debug.Log($"<color=#{clor.r:X2}{clor.g:X2}{clor.b:X2}{clor.a:X2}>{content.id}</color>");
             // The colour is changed only while the HP gauge is visible; hidden gauges, such as
             // those of fallen members, are left alone.
             if (content.hp.gameObject.activeSelf)
             {
-                content.hp.currentImage.color = clor;             
+                content.hp.gaugeImage.color = clor;             
             }
 
             // The HP bar keeps the passed colour for half a second before being set back to the
@@ -451,7 +452,7 @@ namespace Serial.FF5.UI.Touch
 
             if (content.hp.gameObject.activeSelf)
             {
-                content.hp.currentImage.color = new Color32(0,255,250,255);
+                content.hp.gaugeImage.color = new Color32(0,255,250,255);
             }
 
             yield break;
@@ -459,7 +460,7 @@ namespace Serial.FF5.UI.Touch
 
         void InitializeAllbutton()
         {
-            view.buttonAll.gameObject.SetActive(false);
+            view.allButton.gameObject.SetActive(false);
         }
 
         bool IsAll()
@@ -485,10 +486,10 @@ namespace Serial.FF5.UI.Touch
             switch (stateMachine.State)
             {
                 case State.Single:
-                    SelectView();
+                    SetEnableCursor(false);
                     break;
                 case State.All:
-                    AllView();
+                    SetEnableCursor(true);
                     break;
             }
 
@@ -500,7 +501,7 @@ namespace Serial.FF5.UI.Touch
 
         void SingleInit()
         {
-            SelectView();
+            SetEnableCursor(false);
         }
 
         void SingleUpdate()
@@ -513,7 +514,7 @@ namespace Serial.FF5.UI.Touch
 
         void AllInit()
         {
-            AllView();
+            SetEnableCursor(true);
         }
 
         void AllUpdate()
@@ -532,13 +533,13 @@ namespace Serial.FF5.UI.Touch
         /// </summary>
         void CreateTargetList()
         {
-            // Old rows are destroyed before new ones are created, so repeated calls do not stack
-            // duplicate rows. allSelectCursor is not cleared here, so it keeps growing on every
-            // call.
+            // Old rows and their selection cursors are destroyed before new ones are created, so
+            // repeated calls do not stack duplicate rows.
             if (0 < contentList.Count)
             {
                 contentList.Clear();
-                view.targetContentRoot.transform.ReleaseAllChild();
+                allSelectCursor.Clear();
+                view.contentParent.DestroyChildCloneObjects();
             }
             // At most MaxPartyCount rows are built; members beyond that get no row and no click
             // handler.
@@ -546,28 +547,27 @@ namespace Serial.FF5.UI.Touch
             {
                 if (i < targetSelectList.Count)
                 {
-                    var content = CreateContent(view.targetContentRoot);
+                    var content = CreateContent(view.contentParent);
                     content.id = i + 1;
                     // The loop index is copied so each click handler keeps its own member rather
                     // than the final value of i.
                     int index = i;
-                    // The row is marked selected when the member's DataId is one past the current
-                    // party index.
-                    content.isSelect = targetSelectList[index].DataId == (int)UserModel.Instance.Formation.Party.Current + 1;
-                    content.nameText.SetValue(targetSelectList[index].FriendlyName);
+                    // The row of the acting character is marked selected.
+                    content.isSelect = index == CurrentIndex;
+                    content.view.nameText.text = targetSelectList[index].Name;
                     // Gauges are hidden for values of zero, so a fallen member shows neither an HP
                     // bar nor a row that can be used.
-                    content.hp.gameObject.SetActive(0 < targetSelectList[index].HP);            
-                    content.SetActive(0 < targetSelectList[index].HP);
-                    content.hp.current = targetSelectList[index].HP;
-                    content.hp.max = targetSelectList[index].MaxHp;
+                    content.hp.gameObject.SetActive(0 < targetSelectList[index].Parameter.currentHP);            
+                    content.SetActive(0 < targetSelectList[index].Parameter.currentHP);
+                    content.hp.current = targetSelectList[index].Parameter.currentHP;
+                    content.hp.max = targetSelectList[index].Parameter.ConfirmedMaxHp();
                     content.hp.Apply();
-                    content.mp.gameObject.SetActive(0 < targetSelectList[index].MP);
-                    content.mp.current = targetSelectList[index].MP;
-                    content.mp.max = targetSelectList[index].MaxMp;
+                    content.mp.gameObject.SetActive(0 < targetSelectList[index].Parameter.currentMP);
+                    content.mp.current = targetSelectList[index].Parameter.currentMP;
+                    content.mp.max = targetSelectList[index].Parameter.ConfirmedMaxMp();
                     content.mp.Apply();
                     
-                    var cursor = Instantiate(view.cursor.gameObject, content.cursorRoot.transform);
+                    var cursor = Instantiate(view.cursor.gameObject, content.view.cursorParent.transform);
                     cursor.transform.localPosition = Vector3.zero;
                     cursor.SetActive(false);
                     
@@ -579,18 +579,19 @@ namespace Serial.FF5.UI.Touch
                     // AddTo ties the subscription to this component, so it is disposed when the
                     // component is destroyed.
                     content.button.OnClickAsObservable().Subscribe(v => { OnClickContent(targetSelectList[index]); }).AddTo(this);
+                    contentList.Add(content);
                 }
             }
         }
 
         void InitializeSystemText()
         {
-            view.activeTitle.SetValue("使用したいキャラを選んでね！");
+            view.systemText.text = "使用したいキャラを選んでね！";
         }
 
         private ItemTargetSelectContentController CreateContent(GameObject parent)
         {
-            return ItemTargetSelectContentController.Create(parent, view.targets[0].content);
+            return ItemTargetSelectContentController.Create(parent, view.targets[0]);
         }
     }
 }

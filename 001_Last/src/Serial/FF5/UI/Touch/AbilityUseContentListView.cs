@@ -14,7 +14,7 @@ namespace Serial.FF5.UI.Touch
 	/// A managed wrapper over a native Unity UI component. Every member forwards to the native
 	/// object through runtime handles that the static constructor resolves.
 	/// </summary>
-	public class AbilityUseContentListView : MonoBehaviour
+	public partial class AbilityUseContentListView : MonoBehaviour
 	{
 		/// <summary>
 		/// Returns the native getter's result. This can differ from reading the contentParent field
