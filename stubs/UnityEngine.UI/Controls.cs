@@ -104,7 +104,7 @@ namespace UnityEngine.UI
         }
     }
 
-    public class ScrollRect : MonoBehaviour
+    public partial class ScrollRect : MonoBehaviour
     {
         public ScrollRect(IntPtr pointer) : base(pointer) { }
         public ScrollRect() : base() { }

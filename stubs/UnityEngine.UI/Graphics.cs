@@ -28,7 +28,7 @@ namespace UnityEngine.UI
         public RawImage() : base() { }
     }
 
-    public class Text : Graphic
+    public partial class Text : Graphic
     {
         public Text(IntPtr pointer) : base(pointer) { }
         public Text() : base() { }

@@ -16,7 +16,7 @@ namespace Last.Management
 	}
 
 	/// <summary>The sound effects; with no sound device here they play nothing.</summary>
-	public class SoundManager
+	public partial class SoundManager
 	{
 		public static SoundManager instance { get; } = new SoundManager();
 
@@ -42,9 +42,9 @@ namespace Last.Management
 	}
 
 	/// <summary>The game's data: the save slots.</summary>
-	public static class DataManager
+	public static partial class DataManager
 	{
-		public class SaveSlots
+		public partial class SaveSlots
 		{
 			public readonly System.Collections.Generic.List<SaveSlotData> SlotDataList = new System.Collections.Generic.List<SaveSlotData>();
 		}

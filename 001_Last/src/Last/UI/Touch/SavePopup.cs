@@ -16,7 +16,7 @@ namespace Last.UI.Touch;
 /// Managed proxy for the native popup: every member forwards to the native runtime through method
 /// or field handles resolved once in the static constructor.
 /// </summary>
-public class SavePopup : MonoBehaviour
+public partial class SavePopup : MonoBehaviour
 {
 	public unsafe string Title
 	{

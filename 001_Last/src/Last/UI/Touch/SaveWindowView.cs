@@ -7,7 +7,7 @@ namespace Last.UI.Touch;
 /// by the static constructor, so the proxy holds no state of its own beyond the native object
 /// pointer.
 /// </summary>
-public class SaveWindowView : UnityEngine.MonoBehaviour
+public partial class SaveWindowView : UnityEngine.MonoBehaviour
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
 

@@ -1,0 +1,39 @@
+using System;
+using Last.Management;
+using UnityEngine.UI;
+
+namespace Last.UI.KeyInput;
+
+public partial class SaveListController
+{
+	public ScrollRect rectScroller;
+
+	public Action<SaveSlotData> onRefresh;
+
+	public Action<SaveSlotData> onCrick;
+
+	public SaveSlotData currentData => this.CurrentSlotData;
+
+	/// <summary>Reads the slots again and hands the one under the cursor to onRefresh.</summary>
+	public void Refresh()
+	{
+		this.CreateDataList();
+		this.Focus(this.selectCursor.Index);
+	}
+
+	/// <summary>Follows the cursor: a move to another entry refreshes the focused data.</summary>
+	public void Update()
+	{
+		int index = this.selectCursor.Index;
+		if (index < this.dataList.Count && this.dataList[index] != this.CurrentSlotData)
+		{
+			this.Focus(index);
+		}
+	}
+
+	private void Focus(int index)
+	{
+		this.CurrentSlotData = index < this.dataList.Count ? this.dataList[index] : null;
+		this.onRefresh?.Invoke(this.CurrentSlotData);
+	}
+}
