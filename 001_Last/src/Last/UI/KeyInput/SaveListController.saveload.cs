@@ -14,6 +14,8 @@ public partial class SaveListController
 
 	public SaveSlotData currentData => this.CurrentSlotData;
 
+	private void Start() => this.Refresh();
+
 	/// <summary>Reads the slots again and hands the one under the cursor to onRefresh.</summary>
 	public void Refresh()
 	{
