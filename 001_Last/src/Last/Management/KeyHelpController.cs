@@ -3,7 +3,7 @@ using System;
 
 namespace Last.Management;
 
-public class KeyHelpController : Il2CppSystem.Object
+public partial class KeyHelpController : Il2CppSystem.Object
 {
 	public KeyHelpController(IntPtr pointer) : base(pointer) { }
 }

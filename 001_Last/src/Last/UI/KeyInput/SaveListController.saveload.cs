@@ -33,6 +33,29 @@ public partial class SaveListController
 		}
 	}
 
+	public SaveListView listView => this.view;
+
+	/// <summary>Up and down move the cursor round the list; decide and cancel go to OnKeyAction and OnKeyCancel.</summary>
+	public void SelectKeyUpdate()
+	{
+		InputManager input = InputManager.Instance;
+		if ((input.GetDown(Constant.Command.TOP) || input.GetDown(Constant.Command.BOTTOM)) && this.dataList.Count > 0)
+		{
+			int step = input.GetDown(Constant.Command.TOP) ? -1 : 1;
+			this.selectCursor.Index = (this.selectCursor.Index + step + this.dataList.Count) % this.dataList.Count;
+			this.UpdateController();
+			this.Focus(this.selectCursor.Index);
+		}
+		else if (input.GetDown(Constant.Command.DECIDE))
+		{
+			this.OnKeyAction?.Invoke();
+		}
+		else if (input.GetDown(Constant.Command.NEGATIVE))
+		{
+			this.OnKeyCancel?.Invoke();
+		}
+	}
+
 	private void Focus(int index)
 	{
 		this.CurrentSlotData = index < this.dataList.Count ? this.dataList[index] : null;

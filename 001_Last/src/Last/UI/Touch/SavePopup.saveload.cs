@@ -14,9 +14,26 @@ public partial class SavePopup
 
 	public Action onCancel;
 
+	public Action onDecide;
+
 	public SaveWindowController component;
 
 	public SaveListController listController;
+
+	public void Initialize(Action onDecide, Action onCancel) => (this.onDecide, this.onCancel) = (onDecide, onCancel);
+
+	/// <summary>Decide and cancel keys run the popup's actions.</summary>
+	public void KeyUpdate()
+	{
+		if (InputManager.Instance.GetDown(Constant.Command.DECIDE))
+		{
+			this.onDecide?.Invoke();
+		}
+		else if (InputManager.Instance.GetDown(Constant.Command.NEGATIVE))
+		{
+			this.onCancel?.Invoke();
+		}
+	}
 
 	public void SetActive(bool active) => this.gameObject.SetActive(active);
 
