@@ -16,6 +16,45 @@ namespace Tests.Areas
     /// <summary>The save and load windows (issue 6), from their start.</summary>
     public unsafe class SaveLoad
     {
+        static (SaveWindowController, SaveListController, SaveDetailStatusViewer) NewSaveWindow()
+        {
+            var window = new GameObject("save window").AddComponent<SaveWindowController>();
+            var list = new GameObject("save list").AddComponent<SaveListController>();
+            var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
+            cursor._Index_k__BackingField = 2;
+            typeof(SaveListController).GetField("selectCursor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, cursor);
+            list.rectScroller = list.gameObject.AddComponent<ScrollRect>();
+            var view = window.gameObject.AddComponent<SaveWindowView>();
+            var shown = new GameObject("shown");
+            (view.actionText, view.scroller, view.selectInformation, view.saveInformation, view.focusMessage, view.backButton) = (shown.AddComponent<Text>(), shown.AddComponent<ScrollRect>(), shown, shown, shown, shown);
+            var viewer = view.gameObject.AddComponent<SaveDetailStatusViewer>();
+            view.detailStatusViewers["status"] = viewer;
+            var popup = new GameObject("popup").AddComponent<SavePopup>();
+            popup.cursor = popup.gameObject.AddComponent<Last.UI.Cursor>();
+            popup.gameObject.AddComponent<RectTransform>();
+            (window.view, window.listController, window.savePopup, window.canvasGroup) = (view, list, popup, window.gameObject.AddComponent<CanvasGroup>());
+            window.stateMachine = new StateMachine<SaveWindowController.State>();
+            var menu = new GameObject("menu").AddComponent<MainMenuController>();
+            menu.currentCommandId = MenuCommandId.Save;
+            window.Initiallize(menu);
+            return (window, list, viewer);
+        }
+
+        [Fact]
+        public void CancelIsTakenOnlyWhileThePopupCursorHoldsTheTouchIcon()
+        {
+            var (window, _, _) = NewSaveWindow();
+            window.stateMachine.ChangeState(SaveWindowController.State.Popup);
+            window.UpdateController();
+
+            bool first = window.OnCnacel();
+            bool second = window.OnCnacel();
+
+            Assert.Equal((true, false), (first, second));
+            Assert.Equal(SaveWindowController.State.Select, window.nextState);
+            Assert.False(TouchUiDisplayer.Instance.IsActiveBackButton);
+        }
+
         [Fact]
         public void TwentySlotsWithAnAutoSlotListSeventeenAndSavingSlotTwoWritesItAndRefreshes()
         {
@@ -36,31 +75,14 @@ namespace Tests.Areas
                 return Host.Box(FileOperationUtility.ResultCode.Success);
             });
 
-            var window = new GameObject("save window").AddComponent<SaveWindowController>();
-            var list = new GameObject("save list").AddComponent<SaveListController>();
-            var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
-            cursor._Index_k__BackingField = 2;
-            typeof(SaveListController).GetField("selectCursor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, cursor);
-            list.rectScroller = list.gameObject.AddComponent<ScrollRect>();
-            var view = window.gameObject.AddComponent<SaveWindowView>();
-            var shown = new GameObject("shown");
-            (view.actionText, view.scroller, view.selectInformation, view.saveInformation, view.focusMessage, view.backButton) = (shown.AddComponent<Text>(), shown.AddComponent<ScrollRect>(), shown, shown, shown, shown);
-            var viewer = view.gameObject.AddComponent<SaveDetailStatusViewer>();
-            view.detailStatusViewers["status"] = viewer;
-            var popup = new GameObject("popup").AddComponent<SavePopup>();
-            popup.cursor = popup.gameObject.AddComponent<Last.UI.Cursor>();
-            (window.view, window.listController, window.savePopup, window.canvasGroup) = (view, list, popup, window.gameObject.AddComponent<CanvasGroup>());
-            window.stateMachine = new StateMachine<SaveWindowController.State>();
-            var menu = new GameObject("menu").AddComponent<MainMenuController>();
-            menu.currentCommandId = MenuCommandId.Save;
+            var (window, list, viewer) = NewSaveWindow();
 
-            window.Initiallize(menu);
             EngineLoop.Run(2);
             var listed = (System.Collections.Generic.List<SaveSlotData>)typeof(SaveListController).GetField("dataList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
             int count = listed.Count;
             var before = viewer.Data;
             window.stateMachine.ChangeState(SaveWindowController.State.Popup);
-            popup.onPopup(list.currentData);
+            window.savePopup.onPopup(list.currentData);
 
             Assert.Equal(17, count);
             Assert.Equal(2, before.SlotId);
