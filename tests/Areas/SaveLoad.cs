@@ -18,6 +18,8 @@ namespace Tests.Areas
     {
         static (SaveWindowController, SaveListController, SaveDetailStatusViewer) NewSaveWindow()
         {
+            Host.SetBody(Host.MethodHandle(typeof(SaveSlotData), "get_Id"), (self, args) => Host.Box(Il2CppObjectPool.Get<SaveSlotData>(self).id));
+            Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(Il2CppObjectPool.Get<Last.UI.Cursor>(self)._Index_k__BackingField));
             var window = new GameObject("save window").AddComponent<SaveWindowController>();
             var list = new GameObject("save list").AddComponent<SaveListController>();
             var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
@@ -58,8 +60,6 @@ namespace Tests.Areas
         [Fact]
         public void TwentySlotsWithAnAutoSlotListSeventeenAndSavingSlotTwoWritesItAndRefreshes()
         {
-            Host.SetBody(Host.MethodHandle(typeof(SaveSlotData), "get_Id"), (self, args) => Host.Box(Il2CppObjectPool.Get<SaveSlotData>(self).id));
-            Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(Il2CppObjectPool.Get<Last.UI.Cursor>(self)._Index_k__BackingField));
             var slots = DataManager.SaveData.SlotDataList;
             slots.Clear();
             for (int i = 0; i < 20; i++)
