@@ -42,9 +42,9 @@ namespace Last.Management
 	}
 
 	/// <summary>The game's data: the save slots.</summary>
-	public static class DataManager
+	public static partial class DataManager
 	{
-		public class SaveSlots
+		public partial class SaveSlots
 		{
 			public readonly System.Collections.Generic.List<SaveSlotData> SlotDataList = new System.Collections.Generic.List<SaveSlotData>();
 		}
