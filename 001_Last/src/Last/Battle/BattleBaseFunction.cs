@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Last.Battle;
 
-public class BattleBaseFunction : Il2CppSystem.Object
+public partial class BattleBaseFunction : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_PrevCalc_0;
 	private static readonly IntPtr NativeMethodInfoPtr_IsPrevEnd_0;

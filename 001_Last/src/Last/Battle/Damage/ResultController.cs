@@ -3,7 +3,7 @@ using System;
 
 namespace Last.Battle.Damage;
 
-public class ResultController : Il2CppSystem.Object
+public partial class ResultController : Il2CppSystem.Object
 {
 	public ResultController(IntPtr pointer) : base(pointer) { }
 }

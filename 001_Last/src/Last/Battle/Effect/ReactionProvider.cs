@@ -65,16 +65,14 @@ namespace Last.Battle.Effect
         }
 
         /// <summary>
-        /// Applies the damage colour effect described by effectProperty to material. effectProperty
-        /// must not be null.
+        /// Applies the damage colour effect described by effectProperty to material.
         /// </summary>
         public static unsafe void SetDamageColorShader(EffectProperty effectProperty, UnityEngine.Material material)
         {
             nint* args = stackalloc nint[2];
-            // The effect property is passed by its unboxed data pointer, since the native method
-            // takes it by value. A null effectProperty throws here, before any native call, while
-            // a null material goes through as a zero pointer.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectProperty));
+            // The effect property is a value: it is passed by the address of this call's copy, since
+            // the native method takes it by value. A null material goes through as a zero pointer.
+            args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref effectProperty);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(material);
             // Static methods are invoked with a zero instance pointer. Any native exception is
             // rethrown as an Il2CppException, so callers see game-side errors as managed ones.
@@ -88,7 +86,7 @@ namespace Last.Battle.Effect
         public static unsafe void SetOverrideColorShader(EffectProperty effectProperty, UnityEngine.Material material)
         {
             nint* args = stackalloc nint[2];
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectProperty));
+            args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref effectProperty);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(material);
             IL2CPP.il2cpp_runtime_invoke(ReactionProvider.NativeMethodInfoPtr_SetOverrideColorShader_Public_Static_Void_EffectProperty_Material_0, (IntPtr)0, (void**)args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);

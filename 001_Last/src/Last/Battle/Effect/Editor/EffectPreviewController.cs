@@ -3,7 +3,7 @@ using System;
 
 namespace Last.Battle.Effect.Editor;
 
-public class EffectPreviewController : Il2CppSystem.Object
+public partial class EffectPreviewController : Il2CppSystem.Object
 {
 	public EffectPreviewController(IntPtr pointer) : base(pointer) { }
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Last.Battle.Effect.Preview
 {
-	public class PreviewAbilityListController : MonoBehaviour
+	public partial class PreviewAbilityListController : MonoBehaviour
 	{
 		/// <summary>
 		/// Starts the native Initialize coroutine and returns its enumerator. No work happens until
