@@ -1,0 +1,50 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Last.Battle;
+using Last.Battle.Effect.Editor;
+using Last.Battle.Effect.Preview;
+using Last.Data.Master;
+using Last.Management;
+using NativeHost;
+using UnityEngine;
+using Xunit;
+using Abilities = Il2CppSystem.Collections.Generic.List<Last.Data.Master.Ability>;
+
+namespace Tests.Areas
+{
+    /// <summary>The preview scenes of the battle area (issue 5), from their start.</summary>
+    public class BattlePreview
+    {
+        static IntPtr Method(Type proxy, string name, int argc) =>
+            IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", proxy.Namespace, proxy.Name), name, argc);
+
+        /// <summary>The game's side: the preview controller offers two abilities; the list controller keeps what it was asked to list.</summary>
+        [Fact]
+        public unsafe void EffectPreviewSetsItsCameraAndListsTheAbilitiesItWasGiven()
+        {
+            new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            var offered = new Abilities();
+            offered.Add(new Ability());
+            offered.Add(new Ability());
+            IntPtr listed = IntPtr.Zero;
+            Host.SetBody(Method(typeof(ManagerManager), "get_Instance", 0), (self, args) => Host.NewObject(Il2CppClassPointerStore<ManagerManager>.NativeClassPtr));
+            Host.SetBody(Method(typeof(FxQuadInfo), "LoadData", 0), (self, args) => Host.NewObject(Il2CppClassPointerStore<FxQuadInfo>.NativeClassPtr));
+            Host.SetBody(Method(typeof(EffectPreviewController), "AddAbilityCallback", 1), (self, args) =>
+            {
+                Il2CppObjectPool.Get<Il2CppSystem.Action<Abilities>>(args[0]).Invoke(offered);
+                return IntPtr.Zero;
+            });
+            Host.SetBody(Method(typeof(PreviewAbilityListController), "CreateAbilityList", 3), (self, args) => { listed = args[0]; return IntPtr.Zero; });
+            var scene = new GameObject("preview").AddComponent<BattleEffectPreview>();
+            scene.previewController = new EffectPreviewController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectPreviewController>.NativeClassPtr));
+            scene.previewAbilityListController = new GameObject("abilities").AddComponent<PreviewAbilityListController>();
+
+            EngineLoop.Run(3);
+
+            Assert.Equal(7.5f, Camera.main.orthographicSize);
+            Assert.Equal(3f, scene.previewController.waitTime);
+            Assert.Equal(offered.Pointer, listed);
+        }
+    }
+}
