@@ -27,6 +27,7 @@ public partial class BattleTargetSelectController : MonoBehaviour
 		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_2_Internal_Boolean_T_0;
 		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_3_Internal_Boolean_T_0;
 		internal static IntPtr NativeMethodInfoPtr__GetSelectedEnemyTarget_b__99_4_Internal_Boolean_Condition_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		/// <summary>
 		/// Reads the shared instance that owns the cached filter delegates. A zero native pointer

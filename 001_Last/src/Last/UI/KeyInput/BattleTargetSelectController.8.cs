@@ -16,6 +16,7 @@ public partial class BattleTargetSelectController : UnityEngine.MonoBehaviour
 		// Handles that the other pieces of __c__DisplayClass113_1 use; bound by name where no piece binds them.
 		internal static IntPtr NativeFieldInfoPtr_nextIndex;
 		internal static IntPtr NativeMethodInfoPtr__GetPrevEnemyIndex_b__1_Internal_Boolean_BattleEnemyData_0;
+		internal static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		/// <summary>
 		/// Reads and writes go straight to the native object's memory at the offset the runtime
