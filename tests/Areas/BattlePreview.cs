@@ -1,9 +1,12 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using System.Collections.Generic;
 using Last.Battle;
+using Last.Battle.Damage;
 using Last.Battle.Effect.Editor;
 using Last.Battle.Effect.Preview;
+using Last.Data;
 using Last.Data.Master;
 using Last.Management;
 using NativeHost;
@@ -45,6 +48,34 @@ namespace Tests.Areas
             Assert.Equal(7.5f, Camera.main.orthographicSize);
             Assert.Equal(3f, scene.previewController.waitTime);
             Assert.Equal(offered.Pointer, listed);
+        }
+
+        /// <summary>The game's side: each function's Execute and the result refresh note their calls.</summary>
+        [Fact]
+        public unsafe void DamageCalculationRunsEveryTrialOfEachFunctionWithTheEnemyAttackingThenRefreshesOnce()
+        {
+            var calls = new List<string>();
+            var player = new CharacterParameterBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterParameterBase>.NativeClassPtr));
+            var enemy = new CharacterParameterBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterParameterBase>.NativeClassPtr));
+            BattleBaseFunction first = new BattleBaseFunction(), second = new BattleBaseFunction();
+            string Name(IntPtr p) => p == first.Pointer ? "first" : p == second.Pointer ? "second" : p == player.Pointer ? "player" : p == enemy.Pointer ? "enemy" : "?";
+            Host.SetBody(Method(typeof(BattleBaseFunction), "Execute", 5), (self, args) => { calls.Add($"{Name(self)} {Name(args[0])}>{Name(args[1])}"); return IntPtr.Zero; });
+            Host.SetBody(Method(typeof(ResultController), "BattleAbilitySpinUpdate", 0), (self, args) => { calls.Add("refresh"); return IntPtr.Zero; });
+            Host.SetBody(Host.MethodHandle(typeof(FunctionGroupInfo), "get_baseFunctions"), (self, args) => Il2CppObjectPool.Get<FunctionGroupInfo>(self)._baseFunctions_k__BackingField.Pointer);
+            var group = new FunctionGroupInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FunctionGroupInfo>.NativeClassPtr));
+            group._baseFunctions_k__BackingField = new Il2CppSystem.Collections.Generic.List<BattleBaseFunction>();
+            group._baseFunctions_k__BackingField.Add(first);
+            group._baseFunctions_k__BackingField.Add(second);
+            var calc = new GameObject("damage").AddComponent<DamageCalcExecuteController>();
+            calc.resultController = new ResultController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResultController>.NativeClassPtr));
+            calc.functionGroupInfo = group;
+            calc.countTrials = 2;
+            calc.SetPlayer(player);
+            calc.SetEnemy(enemy);
+
+            calc.EnemyExecute();
+
+            Assert.Equal(new[] { "first enemy>player", "first enemy>player", "second enemy>player", "second enemy>player", "refresh" }, calls);
         }
     }
 }
