@@ -26,7 +26,7 @@ namespace Tests.Areas
         [Fact]
         public unsafe void EffectPreviewSetsItsCameraAndListsTheAbilitiesItWasGiven()
         {
-            new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            var camera = new GameObject("camera") { tag = "MainCamera" }.AddComponent<Camera>();
             var offered = new Abilities();
             offered.Add(new Ability());
             offered.Add(new Ability());
@@ -43,9 +43,12 @@ namespace Tests.Areas
             scene.previewController = new EffectPreviewController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectPreviewController>.NativeClassPtr));
             scene.previewAbilityListController = new GameObject("abilities").AddComponent<PreviewAbilityListController>();
 
-            EngineLoop.Run(3);
-
-            Assert.Equal(7.5f, Camera.main.orthographicSize);
+            try
+            {
+                EngineLoop.Run(3);
+                Assert.Equal(7.5f, Camera.main.orthographicSize);
+            }
+            finally { UnityEngine.Object.Destroy(camera.gameObject); }
             Assert.Equal(3f, scene.previewController.waitTime);
             Assert.Equal(offered.Pointer, listed);
         }
