@@ -10,7 +10,7 @@ using Last.Management;
 /// Managed proxy over the game's native WorldMap object; it has the same create and destroy
 /// lifecycle as ShopMenu but no start-up enumerator.
 /// </summary>
-public class WorldMap : SubSceneBase
+public partial class WorldMap : SubSceneBase
 {
   private static readonly nint NativeMethodInfoPtr_CreateInstance_Public_Virtual_Void_0;
 

@@ -82,7 +82,7 @@ namespace UnityEngine
         public override int GetHashCode() => base.GetHashCode();
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         internal GameObject owner;
 

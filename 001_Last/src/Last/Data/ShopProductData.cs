@@ -4,7 +4,7 @@ namespace Last.Data
     /// Every value is read-only from outside; the Content* properties read straight through to the
     /// held content record, so they change only if that record does.
     /// </summary>
-    public class ShopProductData
+    public partial class ShopProductData
     {
         public int ProductId { get; private set; }
 

@@ -9,6 +9,8 @@ namespace Last.Defaine
 		Buy,
 		Sell,
 		Equipment,
-		Back
+		Back,
+		SelectMagic,
+		SelectMagicForget
 	}
 }

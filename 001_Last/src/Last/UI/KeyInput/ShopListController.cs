@@ -10,7 +10,7 @@ namespace Last.UI.KeyInput;
 /// Managed wrapper over the native shop list controller. Every member forwards to native fields or
 /// methods by pointer, so the wrapper holds no state of its own.
 /// </summary>
-public class ShopListController : MonoBehaviour
+public partial class ShopListController : MonoBehaviour
 {
 	// The close-override callback that the Touch shop keeps; only named as a type.
 	public sealed class IsOverrideOnClose : Il2CppSystem.Object

@@ -11,7 +11,7 @@ using UnityEngine.UI;
 
 namespace Last.UI.KeyInput
 {
-	public class ShopMagicTradeWindowController : MonoBehaviour
+	public partial class ShopMagicTradeWindowController : MonoBehaviour
 	{
 		public ShopMagicTradeWindowView view;
 

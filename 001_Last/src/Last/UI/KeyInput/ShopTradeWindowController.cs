@@ -19,7 +19,7 @@ namespace Last.UI.KeyInput;
 /// the click controllers and view can be assigned; the private fields are not serialized and start
 /// at their defaults.
 /// </summary>
-public class ShopTradeWindowController : MonoBehaviour
+public partial class ShopTradeWindowController : MonoBehaviour
 {
 	public GUIClickController clickController;
 

@@ -61,10 +61,10 @@ namespace Last.UI.Touch
         [SerializeField]
         private ContentType _shopContentType;
 
-        private State _stateMachine;
+        private State _stateMachine = new();
         private State _nextState;
         private int _selectedContentId;
-        private ShopListController.IsOverrideOnClose _overrideOnClose;
+        private bool _overrideOnClose;
         private State _prevState;
         private bool _isInit;
 
@@ -102,28 +102,28 @@ namespace Last.UI.Touch
                 var ownCharacterData = user.FindOwnedCharacter(id);
                 // A character id of zero or below marks an empty party slot, so that unit is
                 // skipped; unlike GetTargetList, a null result is not guarded here.
-                if (ownCharacterData.characterId.AsPrimitive() <= 0)
+                if (ownCharacterData.Id <= 0)
                 {
                     continue;
                 }
 
                 // 対象キャラのアビリティを全て調べる
-                for (int i = 0; i < ownCharacterData.TotalSlotCount; i++)
+                for (int i = 0; i < ownCharacterData.OwnedAbilityList.Count; i++)
                 {
-                    var a = Get<UserManager>.I.FindOwnedAbility(id, i);
-                    if (a.userAbilityId.AsPrimitive() <= 0)
+                    var a = ownCharacterData.OwnedAbilityList[i];
+                    if (a == null)
                     {
                         continue;
                     }
 
                     // Any remaining experience to the next level means the ability is not yet
                     // mastered, so only mastered abilities are collected.
-                    if (a.nextLevelExp > 0)
+                    if (!a.IsMastar())
                     {
                         continue;
                     }
 
-                    var abilityPatternId = a.abilityPtnId;
+                    var abilityPatternId = a.Content.Id;
                     // The same pattern can be mastered by several characters; the IndexOf check
                     // keeps each pattern id in the list only once.
                     if (targetAbilityIds.IndexOf(abilityPatternId) != -1)
@@ -218,7 +218,7 @@ namespace Last.UI.Touch
             foreach (var id in units)
             {
                 var ownCharacterData = user.FindOwnedCharacter(id);
-                if (ownCharacterData == null || ownCharacterData.characterId.AsPrimitive() <= 0)
+                if (ownCharacterData == null || ownCharacterData.Id <= 0)
                 {
                     continue;
                 }
@@ -348,7 +348,7 @@ namespace Last.UI.Touch
             _selectedContentId = (int)id;
             switch (id)
             {
-                case ShopCommandId.SelectProduct:
+                case ShopCommandId.Buy:
                 {
                     // 商品選択
                     _stateMachine.ChangeState(nameof(InitSelectProduct));
@@ -359,7 +359,7 @@ namespace Last.UI.Touch
                     break;
                 }
 
-                case ShopCommandId.SelectSellItem:
+                case ShopCommandId.Sell:
                 {
                     // 売却選択
                     _stateMachine.ChangeState(nameof(InitSelectSellItem));
@@ -400,7 +400,7 @@ namespace Last.UI.Touch
                     menuId = ShopMenuId.SelectBuyItem;
 
                     break;
-                case ContentType.Magic:
+                case ContentType.Ability:
                     menuId = ShopMenuId.SelectBuyMagic;
 
                     break;
@@ -414,14 +414,14 @@ namespace Last.UI.Touch
                 () =>
                 {
                     // コマンド選択に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
         }
 
         private void UpdateSelectProduct()
         {
             // オーバーライドされているなら、閉じた時にステートを切り替えない
-            if (_overrideOnClose == ShopListController.IsOverrideOnClose.True)
+            if (_overrideOnClose)
             {
                 return;
             }
@@ -432,10 +432,10 @@ namespace Last.UI.Touch
                 if (_stateMachine.currentState?.name != nameof(InitSelectProduct))
                 {
                     // コマンド選択に移行する
-                    OnCommandSelected(ShopCommandId.None);
+                    OnCommandSelected(ShopCommandId.Non);
                 }
             }
-            else if (_shopListControllerList[0].contentType == ContentType.Magic)
+            else if (_shopListControllerList[0].contentType == ContentType.Ability)
             {
                 // In Magic mode the state is expected to be target selection; anything else sends
                 // SelectMagic, which also leads to the empty state through the default case.
@@ -471,23 +471,23 @@ namespace Last.UI.Touch
                 }
 
                 var isTarget = false;
-                for (int slot = 0; slot < character.TotalSlotCount; ++slot)
+                for (int slot = 0; slot < character.OwnedAbilityList.Count; ++slot)
                 {
-                    var ability = userManager.FindOwnedAbility(character.Id, slot);
+                    var ability = character.OwnedAbilityList[slot];
                     // A null ability or a user ability id of zero marks an empty slot.
-                    if (ability == null || ability.userAbilityId.AsPrimitive() == 0)
+                    if (ability == null)
                     {
                         continue;
                     }
 
-                    if (ability.abilityPtnId.AsPrimitive() == 0)
+                    if (ability.Content.Id == 0)
                     {
                         continue;
                     }
 
                     // A character counts as a target as soon as one of its abilities is mastered,
                     // meaning no experience is left to gain.
-                    isTarget |= ability.nextLevelExp <= 0;
+                    isTarget |= ability.IsMastar();
                 }
 
                 if (!isTarget)
@@ -520,7 +520,7 @@ namespace Last.UI.Touch
                     menuId = ShopMenuId.SelectSellItem;
 
                     break;
-                case ContentType.Magic:
+                case ContentType.Ability:
                     menuId = ShopMenuId.SelectForgetMagic;
 
                     break;
@@ -548,10 +548,10 @@ namespace Last.UI.Touch
                 if (_stateMachine.currentState?.name != nameof(InitSelectSellItem))
                 {
                     // コマンド選択に移行する
-                    OnCommandSelected(ShopCommandId.None);
+                    OnCommandSelected(ShopCommandId.Non);
                 }
             }
-            else if (_shopListControllerList[0].contentType == ContentType.Magic)
+            else if (_shopListControllerList[0].contentType == ContentType.Ability)
             {
                 if (_stateMachine.currentState?.name != nameof(InitSelectAbilityTarget))
                 {
@@ -630,19 +630,19 @@ namespace Last.UI.Touch
                 () =>
                 {
                     // コマンド選択に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
         }
 
         private void UpdateSelectAbilityTarget()
         {
             // オーバーライドされているなら、閉じた時にステートを切り替えない
-            if (_overrideOnClose == ShopListController.IsOverrideOnClose.True)
+            if (_overrideOnClose)
             {
                 return;
             }
 
-            if (_shopListControllerList[0].contentType == ContentType.Magic)
+            if (_shopListControllerList[0].contentType == ContentType.Ability)
             {
                 if (_stateMachine.currentState?.name != nameof(InitSelectAbilityTarget))
                 {
@@ -671,7 +671,7 @@ namespace Last.UI.Touch
             // 割合の表示からカタログ画面に行った場合に表示が消えるバグ対処
             if (_shopListControllerList[_listController.GetViewCharaId() - 1].IsDeclinationShow)
             {
-                OnCommandSelected(ShopCommandId.SelectEquip);
+                OnCommandSelected(ShopCommandId.Equipment);
                 // The command is sent before the declination is reset, so the state leaves
                 // equipment selection first, and the rest of this setup is skipped.
                 _shopListControllerList[_listController.GetViewCharaId() - 1].ResetItemDeclination();
@@ -737,15 +737,15 @@ namespace Last.UI.Touch
                 "S2099",
                 () =>
                 {
-                    if (_shopListControllerList[0].contentType == ContentType.Magic)
+                    if (_shopListControllerList[0].contentType == ContentType.Ability)
                     {
                         // 魔法対象選択中にマーカーを切る
-                        _shopListControllerList[_listController.GetViewCharaId()]
+                        _shopListControllerList[_listController.GetViewCharaId() - 1]
                            .SetState(ContentState.SelectingTargetCharacter);
                     }
 
                     // コマンド選択に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
         }
 
@@ -788,7 +788,7 @@ namespace Last.UI.Touch
             // 魔法対象キャラを装備画面で不要に表示しないようにする
             foreach (var listController in _shopListControllerList)
             {
-                if ((ContentType)listController.contentType == ContentType.Magic)
+                if ((ContentType)listController.contentType == ContentType.Ability)
                 {
                     listController.SetState(ContentState.Hide);
                 }
@@ -866,8 +866,7 @@ namespace Last.UI.Touch
                     {
                         // In the item list, a character whose item at the party's current slot is
                         // empty cannot give it up, so its slot is hidden.
-                        if (_productDataList[i].OwnedCharacterData.items.data[_partyController.currentSlot].item
-                                .Empty())
+                        if (_productDataList[i].OwnedCharacterData.EquipmentData[(EquipSlotType)_partyController.currentSlot].ContentId == 0)
                         {
                             isActive = false;
                         }
@@ -891,7 +890,7 @@ namespace Last.UI.Touch
                 () =>
                 {
                     // 売却（なにもできない）に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
 
             // The popup's message ids and cancel callback are set each time this state is entered,
@@ -901,9 +900,7 @@ namespace Last.UI.Touch
             _magicForgetPopup.SetCancelCallback(
                 () =>
                 {
-                    // This uses GetViewCharaId without minus one, the same as the other
-                    // confirmation cancels.
-                    _shopListControllerList[_listController.GetViewCharaId()].SetState(ContentState.Focus);
+                    _shopListControllerList[_listController.GetViewCharaId() - 1].SetState(ContentState.Focus);
                 });
         }
 
@@ -933,7 +930,7 @@ namespace Last.UI.Touch
                     {
                         // Only the element handlers whose item matches the confirmed slot are
                         // released. FinalizeAsync is started without being awaited.
-                        if (handle.GetItemData() == target.item.slot)
+                        if (handle.GetItemData() == target.ItemData)
                         {
                             handle.Release();
                             handle.FinalizeAsync(default).Forget();
@@ -969,17 +966,17 @@ namespace Last.UI.Touch
                 () =>
                 {
                     // 売却（なにもできない）に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
 
             // The item name is read from the selected element when this state is entered, so
             // something must already be selected in the list.
-            _tradePopup.SetConfirmMessage("S2055", _listController.GetSelectedElement().Data.Data.Name);
+            _tradePopup.SetConfirmMessage("S2055", _listController.GetSelectedElement().Data.ProductName);
             _tradePopup.SetAlertMessage("S2056");
             _tradePopup.SetCancelCallback(
                 () =>
                 {
-                    var index                   = _listController.GetViewCharaId();
+                    var index                   = _listController.GetViewCharaId() - 1;
                     var targetShopListCountrols = _shopListControllerList[index];
 
                     targetShopListCountrols.SetState(ContentState.Focus);
@@ -987,7 +984,7 @@ namespace Last.UI.Touch
 
             // The ?. makes a missing confirm list a no-op, but the list index must still be in
             // range.
-            _shopListControllerList[_listController.GetViewCharaId()].ConfirmDataList?.Clear();
+            _shopListControllerList[_listController.GetViewCharaId() - 1].ConfirmDataList?.Clear();
 
             // 所持限度はコードでは無制限にしてメッセージで制限する
             {
@@ -995,7 +992,7 @@ namespace Last.UI.Touch
 
                 // 装備画面に進む
                 _stateMachine.ChangeState(nameof(InitSelectEquipment));
-                OnCommandSelected(ShopCommandId.SelectEquip);
+                OnCommandSelected(ShopCommandId.Equipment);
             }
         }
 
@@ -1021,7 +1018,7 @@ namespace Last.UI.Touch
                     () =>
                     {
                         // 売却（なにもできない）に戻る
-                        _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                        _overrideOnClose = true;
                     });
 
                 _magicTradePopup.SetConfirmMessage(
@@ -1031,7 +1028,7 @@ namespace Last.UI.Touch
                 _magicTradePopup.SetCancelCallback(
                     () =>
                     {
-                        _shopListControllerList[_listController.GetViewCharaId()].SetState(ContentState.Focus);
+                        _shopListControllerList[_listController.GetViewCharaId() - 1].SetState(ContentState.Focus);
                     });
             }
         }
@@ -1075,25 +1072,24 @@ namespace Last.UI.Touch
                 () =>
                 {
                     // 売却（なにもできない）に戻る
-                    _overrideOnClose = ShopListController.IsOverrideOnClose.True;
+                    _overrideOnClose = true;
                 });
 
             //システム依存文字タイトルの場合フォント差し替え
-            if (_listController.GetSelectedElement().Data.Data.Params is { Count: > 0 } && !_listController
-                   .GetSelectedElement().Data.Data.Params[0].Text.Empty() &&
-                MessageManager.IsSystemData(_listController.GetSelectedElement().Data.Data.Params[0].Text))
+            if (!string.IsNullOrEmpty(_listController.GetSelectedElement().Data.ProductName) &&
+                MessageManager.IsSystemData(_listController.GetSelectedElement().Data.ProductName))
             {
                 _tradePopup.SetConfirmSysMessage(
                     "S2067",
                     MessageManager.MessageFontType.TMPLPEX1,
-                    MessageManager.Instance.GetItemMessageName(_listController.GetSelectedElement().Data.Data),
+                    _listController.GetSelectedElement().Data.ProductName,
                     _listController.SelectedContext.count);
             }
             else
             {
                 _tradePopup.SetConfirmMessage(
                     "S2067",
-                    MessageManager.Instance.GetItemMessageName(_listController.GetSelectedElement().Data.Data),
+                    _listController.GetSelectedElement().Data.ProductName,
                     _listController.SelectedContext.count);
             }
 
@@ -1101,7 +1097,7 @@ namespace Last.UI.Touch
             _tradePopup.SetCancelCallback(
                 () =>
                 {
-                    _shopListControllerList[_listController.GetViewCharaId()].SetState(ContentState.Focus);
+                    _shopListControllerList[_listController.GetViewCharaId() - 1].SetState(ContentState.Focus);
                 });
         }
 
@@ -1114,13 +1110,12 @@ namespace Last.UI.Touch
             yield return _listController.Initialize();
 
             // The list is rebuilt from scratch, so its order is fixed as Item at 0, Magic at 1,
-            // then the sell windows. ChangeListWindow relies on this when it indexes by the int
-            // value of ContentType.
+            // then the sell windows. ChangeListWindow relies on this order.
             _shopListControllerList = new List<ShopListController>();
 
             // パーティから装備画面立ち上げてるので、ここからパーティは参照しない
             CreateListWindow(ContentType.Item);
-            CreateListWindow(ContentType.Magic);
+            CreateListWindow(ContentType.Ability);
             CreateSellListWindow();
         }
 
@@ -1142,7 +1137,7 @@ namespace Last.UI.Touch
                 ContentType.Item);
             CreatePartyController(
                 ProjectUtility.FindGameObject(_view.gameObject, UIPath.Last.ShopController.ShopPartyController),
-                ContentType.Magic);
+                ContentType.Ability);
         }
 
         private void CreateListWindow(ContentType type)
@@ -1162,7 +1157,7 @@ namespace Last.UI.Touch
                     break;
                 }
 
-                case ContentType.Magic:
+                case ContentType.Ability:
                 {
                     // The two popups are reparented under this controller before the magic list is
                     // cloned.
@@ -1189,7 +1184,7 @@ namespace Last.UI.Touch
 
             // 更新するのは２からなので違うものを入れておく
             listWindow.gameObject.name = "No." + _shopListControllerList.Count;
-            if (type == ContentType.Magic)
+            if (type == ContentType.Ability)
             {
                 listWindow.gameObject.name = "No." + _shopListControllerList.Count;
             }
@@ -1310,7 +1305,7 @@ namespace Last.UI.Touch
                     break;
                 }
 
-                case ContentType.Magic:
+                case ContentType.Ability:
                 {
                     _magicForgetPopup.transform.SetParent(_magicForgetPopup.transform.parent);
                     _magicTradePopup.transform.SetParent(_magicTradePopup.transform.parent);
@@ -1338,7 +1333,7 @@ namespace Last.UI.Touch
 
                     cloneController._partyPlaceholders.gameObject.SetActive(true);
                     // The magic party controller always starts on the main character.
-                    cloneController.viewChara = (int)GameConst.MainCharaId.ID_0001;
+                    cloneController.viewCharaId = (int)GameConst.MainCharaId.ID_0001;
                     break;
                 }
             }
@@ -1353,7 +1348,7 @@ namespace Last.UI.Touch
             // Slot 0 is overwritten with the window for the given type, so this depends on the
             // Item/Magic order in CreateList; the window that was at index 0 before loses that
             // reference.
-            _shopListControllerList[0] = _shopListControllerList[(int)type];
+            _shopListControllerList[0] = _shopListControllerList[type == ContentType.Item ? 0 : 1];
 
             // 店要素を削除
             var worldMap    = Get<WorldMap>.I;

@@ -15,7 +15,7 @@ namespace Last.UI.Touch;
 /// Proxy for the native shop info panel; getters return pooled wrappers, and a native null becomes
 /// a managed null instead of a wrapper around zero.
 /// </summary>
-public class ShopInfoController : MonoBehaviour
+public partial class ShopInfoController : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_view;
 

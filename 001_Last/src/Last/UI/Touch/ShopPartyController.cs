@@ -2,7 +2,7 @@ using System;
 
 namespace Last.UI.Touch;
 
-public class ShopPartyController : UnityEngine.MonoBehaviour
+public partial class ShopPartyController : UnityEngine.MonoBehaviour
 {
 	public ShopPartyController(IntPtr pointer) : base(pointer) { }
 }

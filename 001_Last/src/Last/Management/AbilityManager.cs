@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Last.Management
+{
+    /// <summary>The ids of the characters in the party, in slot order.</summary>
+    public class AbilityManager
+    {
+        public List<int> units = new();
+    }
+}

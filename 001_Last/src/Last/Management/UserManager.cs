@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Last.Data.User;
+
+namespace Last.Management
+{
+    /// <summary>The characters the player owns.</summary>
+    public class UserManager
+    {
+        public List<OwnedCharacterData> ownedCharacters = new();
+        public int gil;
+
+        public OwnedCharacterData FindOwnedCharacter(int id) => ownedCharacters.Find(c => c.Id == id);
+    }
+}
