@@ -62,8 +62,6 @@ public partial class ShopListController
 
 	public void Refresh() => Refresh(products, targetAbilityIds);
 
-	public IReadOnlyList<Element> Elements => elements;
-
 	public List<OwnedCharacterData> GetDataList() => characters;
 
 	public List<ShopProductData> GetPageData(int page) =>

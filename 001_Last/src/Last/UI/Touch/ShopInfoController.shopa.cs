@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Last.Data.Master;
 using Last.Defaine;
-using Last.Management;
 
 namespace Last.UI.Touch;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Last.Data.User;
 
-namespace Last.Management
+namespace Last.UI.Touch
 {
     /// <summary>The characters the player owns.</summary>
     public class UserManager

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Last.Management
+namespace Last.UI.Touch
 {
     /// <summary>The ids of the characters in the party, in slot order.</summary>
     public class AbilityManager
