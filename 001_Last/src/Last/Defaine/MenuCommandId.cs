@@ -18,6 +18,8 @@ namespace Last.Defaine
 		Back,
 		Job,
 		Ability,
-		Load
+		Load,
+		Left,
+		Right
 	}
 }

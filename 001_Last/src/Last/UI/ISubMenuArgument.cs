@@ -10,7 +10,7 @@ namespace Last.UI
     /// Marker for the native sub-menu argument type; only its class pointer is resolved, and it
     /// exposes no members.
     /// </summary>
-    public class ISubMenuArgument : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public partial class ISubMenuArgument : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         static ISubMenuArgument()
         {

@@ -1,6 +1,6 @@
 namespace Last.Data.Master
 {
-	public class WeaponGroup : MasterBase
+	public partial class WeaponGroup : MasterBase
 	{
 		public enum Param
 		{

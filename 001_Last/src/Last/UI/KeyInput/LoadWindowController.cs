@@ -56,8 +56,7 @@ namespace Last.UI.KeyInput
 
 		public void SetSaveCompleteKeyHelp()
 		{
-			KeyHelpUtility.Clear(HomeKeyHelpFlag.All);
-			KeyHelpSetter.Set(KeyHelp.Ok);
+			this.parentController.keyHelpController.Setting(KeyHelpController.ActiveKey.Decision, 0);
 		}
 
 		public virtual bool IsClose()
@@ -99,22 +98,19 @@ namespace Last.UI.KeyInput
 
 		private void SetDefaultKeyHelp()
 		{
-			KeyHelpUtility.Clear(HomeKeyHelpFlag.All);
-			KeyHelpSetter.Set(KeyHelp.Ok);
-			KeyHelpSetter.Set(KeyHelp.Cancel);
+			this.parentController.keyHelpController.Setting(KeyHelpController.ActiveKey.Decision | KeyHelpController.ActiveKey.Cancel, 0);
 		}
 
 		private void SetPopupKeyHelp()
 		{
-			KeyHelpUtility.Clear(HomeKeyHelpFlag.All);
-			KeyHelpSetter.Set(KeyHelp.Ok);
+			this.parentController.keyHelpController.Setting(KeyHelpController.ActiveKey.Decision, 0);
 		}
 
 		private void SwithKeyHelpParent(bool isReset = false)
 		{
 			// The key help stays where it is when there is no manager or this object has no
 			// RectTransform.
-			if (SingletonMonoBehaviour<KeyHelpManager>.Instance == null)
+			if (Singleton<KeyHelpManager>.Instance == null)
 			{
 				return;
 			}
@@ -123,7 +119,7 @@ namespace Last.UI.KeyInput
 			{
 				return;
 			}
-			SingletonMonoBehaviour<KeyHelpManager>.Instance.SwitchParent(component, isReset);
+			Singleton<KeyHelpManager>.Instance.SwitchParent(component, isReset);
 		}
 
 		private void NonInit()
@@ -132,11 +128,11 @@ namespace Last.UI.KeyInput
 
 		private void SelectInit()
 		{
-			if (this.parentController.activeKeyHelpUpdater != null)
+			if (this.parentController.keyHelpController != null)
 			{
-				this.parentController.activeKeyHelpUpdater.ResetFunction();
+				this.parentController.keyHelpController.Shutdown(false);
 			}
-			this.listController.Open(false);
+			this.listController.Refresh();
 			// Index 0 is chosen when slot 0's last save time is no later than slots 1 and 2, and
 			// Left otherwise; on a tie slot 0 still gets Right.
 			this.view.SetMenuCommandId((SaveAndLoad.GetLastSaveTime(0UL) <= SaveAndLoad.GetLastSaveTime(1UL) && SaveAndLoad.GetLastSaveTime(0UL) <= SaveAndLoad.GetLastSaveTime(2UL)) ? MenuCommandId.Right : MenuCommandId.Left);
@@ -175,7 +171,7 @@ namespace Last.UI.KeyInput
 				}
 				// Reopening redraws the list for the new page, and it also runs after a Left
 				// choice is not taken.
-				this.listController.Open(false);
+				this.listController.Refresh();
 			});
 		}
 
@@ -190,8 +186,8 @@ namespace Last.UI.KeyInput
 
 		private void PopupInit()
 		{
-			KeyHelpSetter.Set(KeyHelp.Yes);
-			string savetitle = SaveAndLoad.GetData((ulong)((long)this.view.subMenuContoller.index)).GetSaveTitle();
+			this.parentController.keyHelpController.Setting(KeyHelpController.ActiveKey.Decision, 0);
+			string savetitle = SaveAndLoad.GetData((ulong)((long)this.view.subMenuContoller.index)).text;
 			this.savePopup.Open("ui.savepopup.done", "ui.savepopup.desclp", savetitle, "character004", delegate
 			{
 				CharacterVoiceManager.PlayAnimEventVoice(this.listController.loadType, null);
@@ -204,16 +200,17 @@ namespace Last.UI.KeyInput
 				AddressableAssetManager.ResetCacheList();
 				// A game already running means the load must not start fresh and shows the loading
 				// window instead.
-				bool flag = SingletonStateMachine<AdvGame, AdvGame.State>.Instance.GameState != null;
+				bool flag = UserDataManager.instance != null;
 				// The sub-menu index serves both as the save slot and as the load index;
 				// CompleteInit runs once the load finishes.
-				new LoadGame().LoadStart((uint)this.view.subMenuContoller.index, !flag, this.view.subMenuContoller.index, null, false, new Action(this.CompleteInit));
+				SaveManager.Load(this.view.subMenuContoller.index);
+				this.CompleteInit();
 				if (flag)
 				{
 					LoadingWindow.OpenLoading();
 				}
 				this.SwithKeyHelpParent(false);
-				KeyHelpSetter.Set(KeyHelp.Ok);
+				this.parentController.keyHelpController.Setting(KeyHelpController.ActiveKey.Decision, 0);
 			}, "musicroom-003", new Action(this.InitializeList));
 		}
 
@@ -224,19 +221,19 @@ namespace Last.UI.KeyInput
 		private void PopupExit()
 		{
 			this.view.DisableSelect();
-			this.savePopup.Clear();
+			this.savePopup.ClearAction();
 		}
 
 		private void SetPopupActive(bool isActive)
 		{
 			// The list takes input only while the popup is hidden.
-			this.listController.Selectable(!isActive);
+			this.listController.listView.cursorRoot.SetActive(!isActive);
 			this.savePopup.gameObject.SetActive(isActive);
 		}
 
 		private void CompleteInit()
 		{
-			TemplateGameResourceManager templateGameResourceManager = SingletonMonoBehaviour<TemplateGameResourceManager>.Instance;
+			TemplateGameResourceManager templateGameResourceManager = Singleton<TemplateGameResourceManager>.Instance;
 			// With no resource manager a default task stands in, so the state still moves to
 			// Complete.
 			UniTask<bool> uniTask = (templateGameResourceManager != null) ? templateGameResourceManager.ExecuteReload() : default(UniTask<bool>);
@@ -252,14 +249,14 @@ namespace Last.UI.KeyInput
 		private void InitializeList()
 		{
 			this.SetPopupActive(false);
-			this.stateMachine.GoTo(LoadWindowController.State.Select);
+			this.stateMachine.ChangeState(LoadWindowController.State.Select);
 		}
 
 		private void InitializePopup()
 		{
 			this.SetPopupActive(false);
-			this.savePopup.Close();
-			this.stateMachine.GoTo(LoadWindowController.State.Select);
+			this.savePopup.SetActive(false);
+			this.stateMachine.ChangeState(LoadWindowController.State.Select);
 		}
 
 		public enum State

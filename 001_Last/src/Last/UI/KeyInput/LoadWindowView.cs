@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Last.UI.KeyInput;
 
-public class LoadWindowView : MonoBehaviour
+public partial class LoadWindowView : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -11,7 +11,7 @@ namespace Last.UI.KeyInput;
 /// Managed wrapper over the native Last.UI.KeyInput.SubMenuController. Every member forwards to the
 /// native object this instance points at, so state lives on the native side, not in this wrapper.
 /// </summary>
-public class SubMenuController : Il2CppSystem.Object
+public partial class SubMenuController : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Field handles for the four auto-property backing fields. The raw accessors at the bottom use

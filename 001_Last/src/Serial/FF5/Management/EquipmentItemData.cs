@@ -32,11 +32,11 @@ public class EquipmentItemData(nint pointer) : global::Serial.Template.Managemen
         if (weapon == null) return false;
         // Key 0 of WeaponEquipFlag holds the progress level. A missing key or a level below 1
         // means no bow is one-handed.
-        if (UserDataManager.Instance().ItemData.WeaponEquipFlag.TryGetValue(0, out var equipFlag) && equipFlag >= 1)
+        if (UserDataManager.instance.ItemData.WeaponEquipFlag.TryGetValue(0, out var equipFlag) && equipFlag >= 1)
         {
             // A weapon may sit in several groups, and any one group that qualifies is enough.
-            foreach (var weaponGroup in MasterManager.Instance.WeaponGroupData.dictionary
-                .Where(v => v.value.WeaponIds.Contains(weapon.Id)).Select(v => v.value))
+            foreach (var weaponGroup in MasterManager.Instance.GetList<WeaponGroup>()
+                .Where(v => v.Value.WeaponId == weapon.Id).Select(v => v.Value))
             {
                 // Each WeaponGroup3 tier needs a higher flag: -1 needs 2, 0 needs 3, 1 needs 4, 2
                 // needs 5. Any other tier never qualifies.
