@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Last.Defaine;
+using Last.Management;
+using Last.UI.KeyInput;
+using NativeHost;
+using UnityEngine;
+using Xunit;
+using SavePopup = Last.UI.Touch.SavePopup;
+
+namespace Tests.Areas
+{
+    /// <summary>The key input load window (issue 6), from its start.</summary>
+    public unsafe class LoadWindow
+    {
+        static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
+
+        [Fact]
+        public void LoadingAListedSlotLoadsThatSlot()
+        {
+            string folder = Directory.CreateTempSubdirectory("loadwindow").FullName;
+            var slots = DataManager.SaveData.SlotDataList;
+            slots.Clear();
+            for (int i = 0; i < 4; i++)
+            {
+                File.WriteAllText(Path.Combine(folder, "slot" + i), "save " + i);
+                slots.Add(new SaveSlotData { id = i, text = "slot " + i, saveDate = new DateTime(2026, 12, 1 + i) });
+            }
+            var manager = new SaveSlotManager();
+            string loaded = null;
+            Host.SetBody(Host.MethodHandle(typeof(SaveSlotData), "get_Id"), (self, args) => Host.Box(Il2CppObjectPool.Get<SaveSlotData>(self).id));
+            Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(0));
+            Host.SetBody(Host.MethodHandle(typeof(SaveSlotManager), "Instance"), (self, args) => manager.Pointer);
+            Host.SetBody(Host.MethodHandle(typeof(SaveSlotManager), "GotoLoadSaveData"), (self, args) =>
+            {
+                loaded = File.ReadAllText(Path.Combine(folder, "slot" + Il2CppObjectPool.Get<SaveSlotData>(args[0]).id));
+                return IntPtr.Zero;
+            });
+
+            var window = new GameObject("load window").AddComponent<LoadWindowController>();
+            var list = new GameObject("save list").AddComponent<SaveListController>();
+            Set(list, "selectCursor", list.gameObject.AddComponent<Last.UI.Cursor>());
+            var listView = list.gameObject.AddComponent<SaveListView>();
+            listView.cursorRoot = new GameObject("cursor");
+            Set(list, "view", listView);
+            window.view = window.gameObject.AddComponent<LoadWindowView>();
+            window.view.subMenuContoller = new SubMenuController();
+            window.listController = list;
+            window.savePopup = new GameObject("popup").AddComponent<SavePopup>();
+            var menu = new GameObject("menu").AddComponent<MainMenuController>();
+            menu.keyHelpController = new KeyHelpController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyHelpController>.NativeClassPtr));
+            window.Initialize(menu);
+
+            window.view.subMenuContoller.index = 2;
+            window.view.onSelect(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Left });
+            window.stateMachine.ChangeState(window.nextState);
+            window.savePopup.onDecide();
+
+            Assert.Equal("save 2", loaded);
+            Assert.Equal(LoadWindowController.State.Complete, window.nextState);
+            Assert.False(window.savePopup.gameObject.activeSelf);
+            Directory.Delete(folder, true);
+        }
+    }
+}
