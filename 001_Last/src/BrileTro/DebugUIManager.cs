@@ -419,7 +419,7 @@ public unsafe class DebugUIManager : Il2CppSystem.SingletonMonoBehaviour<DebugUI
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public Battle Battle
+	public Last.Debugs.Battle Battle
 	{
 		[CallerCount(0)]
 		get
@@ -427,10 +427,10 @@ public unsafe class DebugUIManager : Il2CppSystem.SingletonMonoBehaviour<DebugUI
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Battle_Public_get_Battle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			Battle result;
+			Last.Debugs.Battle result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = Il2CppObjectPool.Get<Battle>(intPtr2);
+				result = Il2CppObjectPool.Get<Last.Debugs.Battle>(intPtr2);
 				return result;
 			}
 			result = null;
@@ -477,7 +477,7 @@ public unsafe class DebugUIManager : Il2CppSystem.SingletonMonoBehaviour<DebugUI
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253207, XrefRangeEnd = 253212, MetadataInitTokenRva = 26354848L, MetadataInitFlagRva = 34619751L)]
-	public static void SetBattle(Battle battle)
+	public static void SetBattle(Last.Debugs.Battle battle)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(battle);
@@ -1204,18 +1204,18 @@ public unsafe class DebugUIManager : Il2CppSystem.SingletonMonoBehaviour<DebugUI
 		}
 	}
 
-	public unsafe Battle _Battle_k__BackingField
+	public unsafe Last.Debugs.Battle _Battle_k__BackingField
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Battle_k__BackingField));
-			Battle result;
+			Last.Debugs.Battle result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 				return result;
 			}
-			result = Il2CppObjectPool.Get<Battle>(intPtr);
+			result = Il2CppObjectPool.Get<Last.Debugs.Battle>(intPtr);
 			return result;
 		}
 		set
@@ -1225,20 +1225,20 @@ public unsafe class DebugUIManager : Il2CppSystem.SingletonMonoBehaviour<DebugUI
 		}
 	}
 
-	public static Battle s_battle_scene_instance
+	public static Last.Debugs.Battle s_battle_scene_instance
 	{
 		get
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_battle_scene_instance, &value);
 			IntPtr intPtr = value;
-			Battle result;
+			Last.Debugs.Battle result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 				return result;
 			}
-			result = Il2CppObjectPool.Get<Battle>(intPtr);
+			result = Il2CppObjectPool.Get<Last.Debugs.Battle>(intPtr);
 			return result;
 		}
 		set

@@ -142,14 +142,22 @@ public partial class KeyConfigContentData : Il2CppSystem.Object
 		NativeMethodInfoPtr_set_TargetKey_Private_set_Void_Key_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyConfigContentData>.NativeClassPtr, 100690369);
 		NativeMethodInfoPtr_get_MessageIds_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyConfigContentData>.NativeClassPtr, 100690370);
 		NativeMethodInfoPtr_set_MessageIds_Private_set_Void_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyConfigContentData>.NativeClassPtr, 100690371);
-		// The two-argument native constructor is resolved here; the managed constructor that takes
-		// a key and an Il2CppStringArray is declared in another part of this class.
 		NativeMethodInfoPtr__ctor_Public_Void_Key_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyConfigContentData>.NativeClassPtr, 100690372);
 	}
 
 	public KeyConfigContentData(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe KeyConfigContentData(Il2CppSystem.Input.Key targetKey, Il2CppStringArray messageIds)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyConfigContentData>.NativeClassPtr))
+	{
+		void** ptr = stackalloc void*[2];
+		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(targetKey);
+		((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(messageIds);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Key_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
