@@ -1,0 +1,97 @@
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Common;
+using Last.UI.KeyInput;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Areas
+{
+    /// <summary>The field pause menu (issue 6), from its start: Open(onCancel), UpdateController.</summary>
+    public class FieldMenu
+    {
+        const int Decide = 9;
+
+        static FieldHelpController NewPauseMenu()
+        {
+            var menu = new GameObject("fieldhelp").AddComponent<FieldHelpController>();
+            menu.view = menu.gameObject.AddComponent<FieldHelpView>();
+            menu.view.commandKeyHelp = new GameObject("command keys").AddComponent<KeyHelp>();
+            menu.view.commandDetailKeyHelp = new GameObject("detail keys").AddComponent<KeyHelp>();
+            menu.view.helpBase = new GameObject("help");
+            menu.detailsController = menu.gameObject.AddComponent<ConfigActualDetailsControllerBase>();
+            menu.backToTitlePopup = new GameObject("popup").AddComponent<CommonPopup>();
+            menu.Initialize();
+            return menu;
+        }
+
+        static void Press(FieldHelpController menu, int keyCode)
+        {
+            TimeFunction.PushDownKeyCode = keyCode;
+            try { menu.UpdateController(); }
+            finally { TimeFunction.PushDownKeyCode = 0; }
+        }
+
+        [Fact]
+        public void DecideOnTheFirstItemRunsOnCancel()
+        {
+            var menu = NewPauseMenu();
+            int cancelled = 0;
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => cancelled++));
+
+            Press(menu, Decide);
+
+            Assert.Equal(1, cancelled);
+        }
+
+        [Fact]
+        public void ReopeningStartsOnTheFirstItemAndRunsTheNewOnCancel()
+        {
+            var menu = NewPauseMenu();
+            var log = new System.Collections.Generic.List<string>();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => log.Add("first")));
+            menu.selectCommandCursor.position.Value = 2;
+            menu.Close();
+
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => log.Add("second")));
+            Press(menu, Decide);
+
+            Assert.Equal(new[] { "second" }, log);
+            Assert.False(menu.backToTitlePopup.IsOpenPopup());
+        }
+
+        [Fact]
+        public void DecideOnTheLastItemAsksBeforeGoingBackToTheTitle()
+        {
+            var menu = NewPauseMenu();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => { }));
+            menu.selectCommandCursor.position.Value = 2;
+
+            Press(menu, Decide);
+
+            Assert.True(menu.backToTitlePopup.IsOpenPopup());
+            Assert.Equal("cm_menu54", menu.backToTitlePopup.messageId);
+            menu.backToTitlePopup.buttons[0].action();
+            Assert.False(menu.backToTitlePopup.IsOpenPopup());
+        }
+
+        [Fact]
+        public void AMessageSelectEntryReportsItsLatestIndexOnClickAndLightsUpOnHover()
+        {
+            var entry = new GameObject("entry").AddComponent<MessageSelectContentController>();
+            entry.view = entry.gameObject.AddComponent<MessageSelectContentView>();
+            entry.view.text = entry.gameObject.AddComponent<UnityEngine.UI.Text>();
+            entry.clickController = entry.gameObject.AddComponent<GUIClickController>();
+            var clicked = new System.Collections.Generic.List<int>();
+            entry.onClick = clicked.Add;
+            entry.Initialize();
+
+            entry.SetContentData(3, "yes");
+            entry.ClickController.onEnter();
+            entry.ClickController.onClick();
+
+            Assert.Equal(new[] { 3 }, clicked);
+            Assert.Equal(Color.yellow, entry.view.text.color);
+            Assert.Equal("yes", entry.view.text.text);
+        }
+    }
+}
