@@ -19,6 +19,24 @@ namespace Tests.Areas
         static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
 
+        static LoadWindowController NewLoadWindow()
+        {
+            var window = new GameObject("load window").AddComponent<LoadWindowController>();
+            var list = new GameObject("save list").AddComponent<SaveListController>();
+            Set(list, "selectCursor", list.gameObject.AddComponent<Last.UI.Cursor>());
+            var listView = list.gameObject.AddComponent<SaveListView>();
+            listView.cursorRoot = new GameObject("cursor");
+            Set(list, "view", listView);
+            window.view = window.gameObject.AddComponent<LoadWindowView>();
+            window.view.subMenuContoller = new SubMenuController();
+            window.listController = list;
+            window.savePopup = new GameObject("popup").AddComponent<SavePopup>();
+            var menu = new GameObject("menu").AddComponent<MainMenuController>();
+            menu.keyHelpController = new KeyHelpController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyHelpController>.NativeClassPtr));
+            window.Initialize(menu);
+            return window;
+        }
+
         [Fact]
         public void LoadingAListedSlotLoadsThatSlot()
         {
@@ -41,19 +59,7 @@ namespace Tests.Areas
                 return IntPtr.Zero;
             });
 
-            var window = new GameObject("load window").AddComponent<LoadWindowController>();
-            var list = new GameObject("save list").AddComponent<SaveListController>();
-            Set(list, "selectCursor", list.gameObject.AddComponent<Last.UI.Cursor>());
-            var listView = list.gameObject.AddComponent<SaveListView>();
-            listView.cursorRoot = new GameObject("cursor");
-            Set(list, "view", listView);
-            window.view = window.gameObject.AddComponent<LoadWindowView>();
-            window.view.subMenuContoller = new SubMenuController();
-            window.listController = list;
-            window.savePopup = new GameObject("popup").AddComponent<SavePopup>();
-            var menu = new GameObject("menu").AddComponent<MainMenuController>();
-            menu.keyHelpController = new KeyHelpController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyHelpController>.NativeClassPtr));
-            window.Initialize(menu);
+            var window = NewLoadWindow();
 
             window.view.subMenuContoller.index = 2;
             window.view.onSelect(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Left });
@@ -64,6 +70,30 @@ namespace Tests.Areas
             Assert.Equal(LoadWindowController.State.Complete, window.nextState);
             Assert.False(window.savePopup.gameObject.activeSelf);
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void ARightChoicePastThePageEndTurnsOnePageForwardAndOneBeforeItTurnsBack()
+        {
+            Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(0));
+            var slots = DataManager.SaveData.SlotDataList;
+            slots.Clear();
+            for (int i = 0; i < 3; i++)
+                slots.Add(new SaveSlotData { id = i });
+            var window = NewLoadWindow();
+            var choose = window.view.onSelect;
+
+            window.view.subMenuContoller.index = 3;
+            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+            int forward = window.listController.page;
+            window.view.subMenuContoller.index = 2;
+            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+            int kept = window.listController.page;
+            window.view.subMenuContoller.index = 0;
+            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+
+            Assert.Equal((1, 1, 0), (forward, kept, window.listController.page));
+            Assert.Equal(LoadWindowController.State.None, window.nextState);
         }
     }
 }
