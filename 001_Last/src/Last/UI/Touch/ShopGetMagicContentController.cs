@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Last.UI.Touch;
 
-public class ShopGetMagicContentController : MonoBehaviour
+public partial class ShopGetMagicContentController : MonoBehaviour
 {
 	/// <summary>
 	/// Native closure holding the click handler and the owning controller, built when Initialize

@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Last.UI.Touch;
 
-public class ShopMagicTargetSelectContentController : MonoBehaviour
+public partial class ShopMagicTargetSelectContentController : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_view;
 

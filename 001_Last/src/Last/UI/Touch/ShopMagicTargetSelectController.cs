@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Common;
@@ -21,11 +22,11 @@ namespace Last.UI.Touch
 		public void Initialize()
 		{
 			List<int> list = new List<int>();
-			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.ONE));
-			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.TWO));
+			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot1));
+			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot2));
 			if (AbilityUtil.IsExpandedAbilitySlot())
 			{
-				list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.THREE));
+				list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot3));
 			}
 			// Each slot gets one content entry in slot order, so index i in characterContentList
 			// matches slot i; Show relies on this pairing.
@@ -49,7 +50,7 @@ namespace Last.UI.Touch
 			{
 				list3.Add(shopGetMagicContentController);
 			}
-			shopGetMagicContentController.onAction = delegate(ShopGetMagicContentController controller)
+			shopGetMagicContentController.Initialize(DelegateSupport.ConvertDelegate<Action<ShopGetMagicContentController>>(new System.Action<ShopGetMagicContentController>(delegate(ShopGetMagicContentController controller)
 			{
 				SingletonMonoBehaviour<CommonUI>.Instance.loadingView.PlayKeyDecisionSE();
 				this.view.OnSelected();
@@ -60,17 +61,17 @@ namespace Last.UI.Touch
 				{
 					onKeyAction2.Invoke();
 				}
-			};
+			})));
 		}
 
 		public void Show(ShopProductData data, List<OwnedCharacterData> characterList, Action onAction = null, Action onCancel = null)
 		{
 			List<int> list = new List<int>();
-			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.ONE));
-			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.TWO));
+			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot1));
+			list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot2));
 			if (AbilityUtil.IsExpandedAbilitySlot())
 			{
-				list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.THREE));
+				list.Add(AbilityUtil.GetCharacterIdBySlot(AbilitySlotType.Slot3));
 			}
 			// Indexes characterContentList by slot position, so Initialize must have run with the
 			// same slot count; if the expanded slot turns on in between, list2[i] goes out of
@@ -115,7 +116,7 @@ namespace Last.UI.Touch
 					this.SelectContent(this.selectCursor, (this.characterContentList.Count > 0) ? this.characterContentList[0] : null, false);
 					this.selectCursor.SetDefaultColor();
 					this.inputAction = new TimeFunction();
-					this.selectCursor.DisableCursor();
+					this.selectCursor.SetActive(false);
 					this.SelectContent(this.selectCursor, this.characterContentList[0], true);
 				}
 			}
@@ -138,18 +139,18 @@ namespace Last.UI.Touch
 		{
 			foreach (ShopGetMagicContentController shopGetMagicContentController in list)
 			{
-				shopGetMagicContentController.SetFocus(shopGetMagicContentController.Id == id);
+				shopGetMagicContentController.SetFocus(shopGetMagicContentController.ContentId == id);
 			}
 		}
 
 		private void SetCursor(Cursor targetCursor, IEnumerable<GameObject> parentList)
 		{
 			targetCursor.SetParent(Il2CppExtension.ToIl2CppArray<GameObject>(parentList));
-			targetCursor.Cursor.transform.SetParent(targetCursor.transform);
-			targetCursor.Cursor.transform.localScale = Vector3.one;
+			targetCursor.image.transform.SetParent(targetCursor.transform);
+			targetCursor.image.transform.localScale = Vector3.one;
 			// The cursor object is reparented under targetCursor and then the reference is
 			// cleared, so calling this again with the same cursor would dereference null.
-			targetCursor.Cursor = null;
+			targetCursor.image = null;
 		}
 
 		public ShopMagicTargetSelectView view;

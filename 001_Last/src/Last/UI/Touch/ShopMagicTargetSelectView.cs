@@ -15,7 +15,7 @@ namespace Last.UI.Touch
 	/// properties read and write its fields directly, and the capitalised properties and methods
 	/// call into native code.
 	/// </summary>
-	public class ShopMagicTargetSelectView : MonoBehaviour
+	public partial class ShopMagicTargetSelectView : MonoBehaviour
 	{
 		public unsafe IconTextView targetMagicIconText
 		{
