@@ -2,7 +2,7 @@ using System;
 
 namespace Last.UI;
 
-public class BattleEnemyInfomationController : UnityEngine.MonoBehaviour
+public partial class BattleEnemyInfomationController : UnityEngine.MonoBehaviour
 {
 	public BattleEnemyInfomationController(IntPtr pointer) : base(pointer) { }
 }

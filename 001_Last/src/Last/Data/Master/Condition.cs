@@ -12,7 +12,7 @@ namespace Last.Data.Master;
 /// object, and every property read crosses into the native runtime. Values are therefore never
 /// cached on the managed side.
 /// </summary>
-public class Condition : MasterBase
+public partial class Condition : MasterBase
 {
 	/// <summary>
 	/// Names the record's columns in the same order as the instance properties below. Code that

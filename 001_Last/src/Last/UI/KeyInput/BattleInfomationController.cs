@@ -75,7 +75,7 @@ namespace Last.UI.KeyInput
 
 			// With a back attack active, equip change is exited before the state machine leaves
 			// its state.
-			this.stateMachine.ExitState();
+			this.stateMachine.Exit();
 
 			this.view.UnSelect();
 			this.view.NonIconView();
@@ -105,7 +105,7 @@ namespace Last.UI.KeyInput
 		private void OnCommandSelect(Last.Data.Master.Command command)
 		{
 			// The select sound plays before the command reaches the state machine.
-			SePlay.PlaySe(SeListType.System, OptionManager.Get(SystemSeType.Select));
+			SoundManager.instance.PlaySE(Defaine.Audio.SystemSeDefine.ChoiceId, 0f);
 			this.stateMachine.OnCommandSelect(command);
 		}
 	}

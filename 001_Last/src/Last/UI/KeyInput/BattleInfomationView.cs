@@ -19,7 +19,7 @@ namespace Last.UI.KeyInput;
 /// Managed proxy for the battle information panel, which has a root object and ability and
 /// equipment sections. All behaviour runs in native code.
 /// </summary>
-public class BattleInfomationView : MonoBehaviour
+public partial class BattleInfomationView : MonoBehaviour
 {
 	/// <summary>
 	/// Handles are set once in the static constructor. Every member below reads them.

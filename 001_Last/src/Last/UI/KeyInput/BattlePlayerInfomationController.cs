@@ -3,7 +3,7 @@ using System;
 
 namespace Last.UI.KeyInput;
 
-public class BattlePlayerInfomationController : UnityEngine.MonoBehaviour
+public partial class BattlePlayerInfomationController : UnityEngine.MonoBehaviour
 {
 	public BattlePlayerInfomationController(IntPtr pointer) : base(pointer) { }
 }

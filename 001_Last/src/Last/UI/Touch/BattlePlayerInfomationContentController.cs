@@ -16,7 +16,7 @@ namespace Last.UI.Touch
     /// Battle-screen panel for one party member. Its state is kept in the view, the focus and
     /// trance flags, and TargetData.
     /// </summary>
-    public class BattlePlayerInfomationContentController : MonoBehaviour
+    public partial class BattlePlayerInfomationContentController : MonoBehaviour
     {
         public void Initalize()
         {
