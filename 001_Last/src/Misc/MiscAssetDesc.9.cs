@@ -105,7 +105,7 @@ public partial class MiscAssetDesc : Il2CppSystem.Object
 	/// Bridge pairing a key string with a native array of names.
 	/// </summary>
 	[Serializable]
-	public class BattleAnimAliasTable : Il2CppSystem.Object
+	public partial class BattleAnimAliasTable : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_key;
 

@@ -15,7 +15,7 @@ namespace Last.Management
 	{
 		public static Store Instance { get; } = new Store();
 
-		public class Store
+		public partial class Store
 		{
 			public SaveSlots SaveData => DataManager.SaveData;
 

@@ -8,7 +8,7 @@ namespace Last.UI;
 /// Managed wrapper over a native Last.UI object; every member reads or writes the native instance
 /// instead of holding its own copy.
 /// </summary>
-public class ItemEquipableContetnData : Il2CppSystem.Object
+public partial class ItemEquipableContetnData : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__Name_k__BackingField;
 

@@ -15,7 +15,7 @@ namespace Last.UI;
 /// Managed proxy over a native IL2CPP object of the same name. Every member reaches the native
 /// instance through a pointer, so a proxy whose native object is gone cannot be used.
 /// </summary>
-public class ItemEquipmentView : MonoBehaviour
+public partial class ItemEquipmentView : MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_selectItemView;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Last.UI;
 
-public class ItemListContentData : Il2CppSystem.Object
+public partial class ItemListContentData : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__contentId_k__BackingField;
 

@@ -4,7 +4,7 @@ namespace Last.UI;
 /// Managed proxy over the game's native item window; every member forwards to native fields or
 /// methods resolved in the static constructor.
 /// </summary>
-public class ItemWindowView : UnityEngine.MonoBehaviour
+public partial class ItemWindowView : UnityEngine.MonoBehaviour
 {
     public unsafe UnityEngine.GameObject CommandParent
     {

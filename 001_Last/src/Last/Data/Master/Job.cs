@@ -4,7 +4,7 @@ namespace Last.Data.Master {
 	/// forwards to the native object or class through the runtime, so values change whenever the
 	/// native side changes them.
 	/// </summary>
-	public class Job : MasterBase {
+	public partial class Job : MasterBase {
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 364476, XrefRangeEnd = 364483, MetadataInitTokenRva = 26442912L, MetadataInitFlagRva = 34667238L)]
 		public unsafe Job() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Job>.NativeClassPtr)) {

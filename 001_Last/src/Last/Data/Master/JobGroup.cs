@@ -10,7 +10,7 @@ namespace Last.Data.Master
 	/// Managed wrapper for one native job-group master record. All state lives in the native
 	/// object; every member here goes through the runtime bridge instead of holding its own fields.
 	/// </summary>
-	public unsafe class JobGroup : MasterBase
+	public unsafe partial class JobGroup : MasterBase
 	{
 		/// <summary>
 		/// Column order of a master line. Id is column 0 and JobNAccept is column N, so the values

@@ -121,14 +121,14 @@ namespace Last.UI.KeyInput
         List<List<ItemEquipableContetnData>> CreateContentData()
         {
             var receiveHandler = this.parentView.playerHandler.receiveHandler;
-            DataManager dataManager_ = DataManager.Instance;
+            var dataManager_ = DataManager.Instance;
             UserDataManager userDataManager_ = dataManager_.userDataManager;
-            MasterDataManager masterDataManager_ = dataManager_.masterDataManager;
+            MasterManager masterDataManager_ = dataManager_.masterDataManager;
             OwnedEquipableData ownedEquipableData = targetData.ownedEquipableList;
             List<int> itemIdList = new List<int>();
 
             var jobGroup = userDataManager_.playerInfo.currentJobGroup;
-            var jobIdList = masterDataManager_.masterJob.jobList.ToIlListNocheck().OrderBy_Unsafe<Job, int>(j => j.id).ToList_Unsafe();
+            var jobIdList = masterDataManager_.masterJob.jobList.ToIlListNocheck().OrderBy_Unsafe<Job, int>(j => j.Id).ToList_Unsafe();
             // One id is added per motion alias and matching job category, so the same item id can
             // appear more than once.
             foreach (var motionAlias in ownedEquipableData.motionAliasTableList)
@@ -139,7 +139,7 @@ namespace Last.UI.KeyInput
                     // once; ids are still gathered in the order of jobList, not by id.
                     foreach (var jobId in jobIdList)
                     {
-                        if (job_.id == jobId.id)
+                        if (job_.Id == jobId.Id)
                         {
                             var motionKey = motionAlias.motionKey;
                             if (ownedEquipableData.motionAliasTableList.ToIlListNocheck().Exists(a =>

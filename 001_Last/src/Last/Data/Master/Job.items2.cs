@@ -1,0 +1,6 @@
+namespace Last.Data.Master;
+
+public partial class Job
+{
+	public int category;
+}

@@ -1,0 +1,7 @@
+namespace Last.UI;
+
+public enum EquipHandType
+{
+	Main,
+	Sub
+}

@@ -1,0 +1,12 @@
+namespace Misc;
+
+public partial class MiscAssetDesc
+{
+	public partial class BattleAnimAliasTable
+	{
+		public string motionKey;
+		public int actionCategory;
+		public int equipableItemId;
+		public int subEquipableItemId;
+	}
+}
