@@ -1,6 +1,10 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Il2CppInterop.Runtime;
+using Last.Data.Master;
+using Last.Data.User;
+using Last.Management;
+using Misc;
 using Last.UI;
 using Last.UI.KeyInput;
 using NativeHost;
@@ -60,6 +64,36 @@ namespace Tests.Areas
             list.SetCurrentContentDescription();
 
             Assert.Equal(new[] { false, false, false, true }, System.Array.ConvertAll(rows, r => r.isActiveDescription));
+        }
+
+        [Fact]
+        public void AnEquipmentsMotionAliasGivesItsItemOnTheFirstPageAndTheGunGroupItsOwnItem()
+        {
+            var master = new GameObject("master").AddComponent<MasterManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            master.GetList<Job>()[1] = new Job { category = 3 };
+            var window = new GameObject("window").AddComponent<ItemWindowView>();
+            var equipment = new GameObject("equipment").AddComponent<ItemEquipmentController>();
+            equipment.Initalize(window);
+            var alias = new MiscAssetDesc.BattleAnimAliasTable { motionKey = "slash", actionCategory = 3, equipableItemId = 7 };
+            equipment.targetData = new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr))
+            {
+                ownedEquipableList = new OwnedEquipableData { equipItemId = 100, motionAliasTableList = { alias } },
+                data = new OwnedArmData { operationPriority = 1 },
+            };
+            var player = DataManager.Instance.userDataManager.playerInfo;
+            var create = typeof(ItemEquipmentController).GetMethod("CreateContentData", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            player.currentJobGroup = null;
+            var pages = (List<List<ItemEquipableContetnData>>)create.Invoke(equipment, null);
+            Assert.Empty(pages[0]);
+            Assert.Equal(7, Assert.Single(pages[1]).itemId);
+            Assert.Equal(EquipHandType.Main, pages[1][0].handler);
+
+            player.currentJobGroup = JobGroup.Gun;
+            equipment.targetData.data = new OwnedGunData { operationPriority = 1 };
+            pages = (List<List<ItemEquipableContetnData>>)create.Invoke(equipment, null);
+            Assert.Equal(100, Assert.Single(pages[1]).itemId);
         }
     }
 }
