@@ -75,7 +75,7 @@ namespace Tests.Areas
             var window = new GameObject("window").AddComponent<ItemWindowView>();
             var equipment = new GameObject("equipment").AddComponent<ItemEquipmentController>();
             equipment.Initalize(window);
-            var alias = new MiscAssetDesc.BattleAnimAliasTable { motionKey = "slash", actionCategory = 3, equipableItemId = 7 };
+            var alias = new MiscAssetDesc.BattleAnimAliasTable { key = "slash", actionCategory = 3, equipableItemId = 7 };
             equipment.targetData = new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr))
             {
                 ownedEquipableList = new OwnedEquipableData { equipItemId = 100, motionAliasTableList = { alias } },

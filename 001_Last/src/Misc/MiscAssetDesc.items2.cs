@@ -4,7 +4,6 @@ public partial class MiscAssetDesc
 {
 	public partial class BattleAnimAliasTable
 	{
-		public string motionKey;
 		public int actionCategory;
 		public int equipableItemId;
 		public int subEquipableItemId;

@@ -141,13 +141,13 @@ namespace Last.UI.KeyInput
                     {
                         if (job_.Id == jobId.Id)
                         {
-                            var motionKey = motionAlias.motionKey;
+                            var motionKey = motionAlias.key;
                             if (ownedEquipableData.motionAliasTableList.ToIlListNocheck().Exists(a =>
                             {
-                                return (a.motionKey == motionKey) && (a.actionCategory == job_.category);
+                                return (a.key == motionKey) && (a.actionCategory == job_.category);
                             }))
                             {
-                                BattleAnimAliasTable aliasTable = ownedEquipableData.motionAliasTableList.Where(a => (a.motionKey == motionAlias.motionKey) && (a.actionCategory == job_.category)).FirstOrNull();
+                                BattleAnimAliasTable aliasTable = ownedEquipableData.motionAliasTableList.Where(a => (a.key == motionAlias.key) && (a.actionCategory == job_.category)).FirstOrNull();
                                 Debug.Assert(aliasTable != null);
                                 // Two-handed motions, and every motion of the Gun group, use the
                                 // equipment's own item id instead of the alias table's id.
@@ -159,10 +159,10 @@ namespace Last.UI.KeyInput
                             {
                                 if (ownedEquipableData.subMotionAliasTableList.ToIlListNocheck().Exists(a =>
                                 {
-                                    return (a.motionKey == motionKey) && (a.actionCategory == job_.category);
+                                    return (a.key == motionKey) && (a.actionCategory == job_.category);
                                 }))
                                 {
-                                    BattleAnimAliasTable aliasTable = ownedEquipableData.subMotionAliasTableList.Where(a => (a.motionKey == motionAlias.motionKey) && (a.actionCategory == job_.category)).FirstOrNull();
+                                    BattleAnimAliasTable aliasTable = ownedEquipableData.subMotionAliasTableList.Where(a => (a.key == motionAlias.key) && (a.actionCategory == job_.category)).FirstOrNull();
                                     Debug.Assert(aliasTable != null);
                                     // Unlike the main list, the Gun group is not checked here;
                                     // only two-handed motions fall back to the equipment's own
