@@ -121,14 +121,14 @@ namespace Last.UI.KeyInput
         List<List<ItemEquipableContetnData>> CreateContentData()
         {
             var receiveHandler = this.parentView.playerHandler.receiveHandler;
-            DataManager dataManager_ = DataManager.Instance;
+            var dataManager_ = DataManager.Instance;
             UserDataManager userDataManager_ = dataManager_.userDataManager;
-            MasterDataManager masterDataManager_ = dataManager_.masterDataManager;
+            MasterManager masterDataManager_ = dataManager_.masterDataManager;
             OwnedEquipableData ownedEquipableData = targetData.ownedEquipableList;
             List<int> itemIdList = new List<int>();
 
             var jobGroup = userDataManager_.playerInfo.currentJobGroup;
-            var jobIdList = masterDataManager_.masterJob.jobList.ToIlListNocheck().OrderBy_Unsafe<Job, int>(j => j.id).ToList_Unsafe();
+            var jobIdList = masterDataManager_.masterJob.jobList.ToIlListNocheck().OrderBy_Unsafe<Job, int>(j => j.Id).ToList_Unsafe();
             // One id is added per motion alias and matching job category, so the same item id can
             // appear more than once.
             foreach (var motionAlias in ownedEquipableData.motionAliasTableList)
@@ -139,15 +139,15 @@ namespace Last.UI.KeyInput
                     // once; ids are still gathered in the order of jobList, not by id.
                     foreach (var jobId in jobIdList)
                     {
-                        if (job_.id == jobId.id)
+                        if (job_.Id == jobId.Id)
                         {
-                            var motionKey = motionAlias.motionKey;
+                            var motionKey = motionAlias.key;
                             if (ownedEquipableData.motionAliasTableList.ToIlListNocheck().Exists(a =>
                             {
-                                return (a.motionKey == motionKey) && (a.actionCategory == job_.category);
+                                return (a.key == motionKey) && (a.actionCategory == job_.category);
                             }))
                             {
-                                BattleAnimAliasTable aliasTable = ownedEquipableData.motionAliasTableList.Where(a => (a.motionKey == motionAlias.motionKey) && (a.actionCategory == job_.category)).FirstOrNull();
+                                BattleAnimAliasTable aliasTable = ownedEquipableData.motionAliasTableList.Where(a => (a.key == motionAlias.key) && (a.actionCategory == job_.category)).FirstOrNull();
                                 Debug.Assert(aliasTable != null);
                                 // Two-handed motions, and every motion of the Gun group, use the
                                 // equipment's own item id instead of the alias table's id.
@@ -159,10 +159,10 @@ namespace Last.UI.KeyInput
                             {
                                 if (ownedEquipableData.subMotionAliasTableList.ToIlListNocheck().Exists(a =>
                                 {
-                                    return (a.motionKey == motionKey) && (a.actionCategory == job_.category);
+                                    return (a.key == motionKey) && (a.actionCategory == job_.category);
                                 }))
                                 {
-                                    BattleAnimAliasTable aliasTable = ownedEquipableData.subMotionAliasTableList.Where(a => (a.motionKey == motionAlias.motionKey) && (a.actionCategory == job_.category)).FirstOrNull();
+                                    BattleAnimAliasTable aliasTable = ownedEquipableData.subMotionAliasTableList.Where(a => (a.key == motionAlias.key) && (a.actionCategory == job_.category)).FirstOrNull();
                                     Debug.Assert(aliasTable != null);
                                     // Unlike the main list, the Gun group is not checked here;
                                     // only two-handed motions fall back to the equipment's own
