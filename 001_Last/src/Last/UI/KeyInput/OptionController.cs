@@ -8,6 +8,7 @@ using UnityEngine.UI;
 using Last.Management;
 using Last.Systems;
 using Last.Message;
+using Last.Defaine;
 using Last.UI.KeyInput;
 
 namespace Last.UI.KeyInput
@@ -37,8 +38,8 @@ namespace Last.UI.KeyInput
 
             // An OptionMenuView has to be on the same GameObject; Init is called before anything
             // reads keyHelpTransform from the view.
-            this.view = this.GetComponent<OptionMenuView>();
-            this.view.Init();
+            this.view = this.GetComponent<OptionView>();
+            this.view.Initialize();
 
             //選択用カーソルを作成
             this.selectCursor = new Cursor();
@@ -87,7 +88,7 @@ namespace Last.UI.KeyInput
             this.view.SetActive(this.isSetting);
             // The parent title window is always activated here, both when opening and when
             // closing.
-            this.parentController.SetActive(true);
+            this.parentController.gameObject.SetActive(true);
             // The menu heading always shows the Config command name.
             this.SetMenuNameText(TitleCommandId.Config);
 
@@ -266,7 +267,7 @@ namespace Last.UI.KeyInput
             //カーソルの作成
             selectCursor = new Cursor();
             //カーソルの選択範囲指定
-            selectCursor.WithinRange(0, this.configControllerList.Count);
+            selectCursor.Clamp(this.configControllerList.Count, 0);
         }
         #endregion
 
@@ -285,7 +286,7 @@ namespace Last.UI.KeyInput
             this.view.helpRoot.gameObject.SetActive(false);
 
             // 現在のカーソル位置のコンテナ
-            var container = this.configControllerList[targetCursor.index];
+            var container = this.configControllerList[targetCursor.select];
 
             // See entries keep the current command mode; every other setting type switches the
             // view to that type's mode.
@@ -339,7 +340,7 @@ namespace Last.UI.KeyInput
             // returns the window to normal navigation after a dropdown.
             this.view.ContentFocus();
             // Clearing the command to Empty keeps SetStateCash from acting on an old command.
-            this.selectedCommand = ConfigCommandType.Empty;
+            this.selectedCommand = ConfigCommandType.None;
             // Setting None lets CreateState show the option-setting key hint again.
             stateCash.SetConfigState(OptionState.ConfigStateType.None);
         }
@@ -362,19 +363,19 @@ namespace Last.UI.KeyInput
         private void SetStateCash()
         {
             //言語選択ルートの場合
-            if (this.selectedCommand == ConfigCommandType.SelectLanguageRoot)
+            if (this.selectedCommand == ConfigCommandType.ToLanguageSetting)
             {
                 //中断ステートを切り替える
                 this.stateCash.SetState(OptionState.OptionStateType.Back);
             }
             //ウィンドウモードルート場合
-            else if (this.selectedCommand == ConfigCommandType.WindowModeRoot)
+            else if (this.selectedCommand == ConfigCommandType.ToScreenModeSetting)
             {
                 //中断ステートを切り替える
                 this.stateCash.SetState(OptionState.OptionStateType.Back);
             }
             //エフェクトボリュームボリュームルートの場合
-            else if (this.selectedCommand == ConfigCommandType.FilterBG)
+            else if (this.selectedCommand == ConfigCommandType.SeVolume)
             {
                 //中断ステートを切り替える
                 this.stateCash.SetState(OptionState.OptionStateType.Back);

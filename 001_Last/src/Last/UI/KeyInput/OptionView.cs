@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace Last.UI.KeyInput
 {
-	public class OptionView : MonoBehaviour
+	public partial class OptionView : MonoBehaviour
 	{
 		[SerializeField]
 		private GameObject languageRoot;
