@@ -36,7 +36,7 @@ namespace Last.UI.KeyInput
             // every frame.
             this.stateMachine.Init(new OptionState());
 
-            // An OptionMenuView has to be on the same GameObject; Init is called before anything
+            // An OptionView has to be on the same GameObject; Initialize is called before anything
             // reads keyHelpTransform from the view.
             this.view = this.GetComponent<OptionView>();
             this.view.Initialize();
