@@ -26,6 +26,8 @@ namespace UnityEngine.UI
     {
         public RawImage(IntPtr pointer) : base(pointer) { }
         public RawImage() : base() { }
+
+        public Texture texture { get; set; }
     }
 
     public partial class Text : Graphic

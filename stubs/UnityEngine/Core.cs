@@ -36,6 +36,13 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original, parent, false);
+            Transform t = copy is GameObject g ? g.transform : (copy as Component)?.transform;
+            if (t != null) (t.position, t.localRotation) = (position, rotation);
+            return copy;
+        }
 
         /// <summary>A copy: of a GameObject with its components and children, of a component with its GameObject.</summary>
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
@@ -96,6 +103,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() => owner != null ? owner.GetComponent<T>() : default;
         public Component GetComponent(System.Type type) => owner?.GetComponent(type);
+        public Component GetComponent(string type) => owner?.components.FirstOrDefault(c => c.GetType().Name == type);
         public T GetComponentInChildren<T>() => owner != null ? owner.GetComponentInChildren<T>() : default;
         public T GetComponentInChildren<T>(bool includeInactive) => owner != null ? owner.GetComponentInChildren<T>(includeInactive) : default;
         public T[] GetComponentsInChildren<T>() => owner != null ? owner.GetComponentsInChildren<T>() : new T[0];

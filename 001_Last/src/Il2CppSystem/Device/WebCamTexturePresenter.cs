@@ -3,7 +3,7 @@ namespace Il2CppSystem.Device;
 /// <summary>
 /// WebCamTexturePresenter
 /// </summary>
-public unsafe class WebCamTexturePresenter : Il2CppSystem.Object
+public unsafe partial class WebCamTexturePresenter : Il2CppSystem.Object
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_textureWidth;
     

@@ -12,7 +12,7 @@ namespace Last.Battle
 	/// touch the native fields directly and skip any logic in the native accessors, while the
 	/// capitalised properties and the methods run the native code.
 	/// </summary>
-	public class BattleBackgroundController : MonoBehaviour
+	public partial class BattleBackgroundController : MonoBehaviour
 	{
 		/// <summary>
 		/// Wraps an existing native object. Nothing is allocated or initialised here, so the

@@ -13,7 +13,7 @@ namespace Last.Battle
 	/// assets for a battle. Every member forwards to the native object this wrapper points at, so
 	/// the state lives on the native side, not in this managed object.
 	/// </summary>
-	public class InstantiateManager : Il2CppSystem.Object
+	public partial class InstantiateManager : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_loadRescouceDictionary;
 		private static readonly IntPtr NativeFieldInfoPtr_instantiatedGameObjects;

@@ -20,7 +20,7 @@ namespace Last.Scene;
 /// Managed view of the native AR battle entry screen. Every member forwards to native code or reads
 /// native memory at a looked-up offset, and managed code holds no state of its own.
 /// </summary>
-public class ExtraArBattleTopUi : SubSceneBase
+public partial class ExtraArBattleTopUi : SubSceneBase
 {
 	/// <summary>
 	/// Native state machine behind the SuspendMainBgm coroutine. It is driven only through MoveNext

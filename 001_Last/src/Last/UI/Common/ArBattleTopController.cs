@@ -13,6 +13,7 @@ using Last.Map;
 using Last.Defaine;
 using Last.Data.Master;
 using Last.Data.User;
+using Last.ExtraSystem;
 namespace Last.UI.Common
 {
     /// <summary>
@@ -239,7 +240,7 @@ namespace Last.UI.Common
         /// </summary>
         public void CameraSystemNoPermissionsPopUp()
         {
-            this.commonPopup.ActivateYesNoDialog(Language.GetMessageValue(1001), Language.GetMessageValue(1002), "設定", "OK", () =>
+            this.commonPopup.ActivateYesNoDialog(MessageManager.Instance.GetMessage("1001"), MessageManager.Instance.GetMessage("1002"), "設定", "OK", () =>
             {
                 Application.OpenURL("app-settings:");
             }, null);
@@ -250,7 +251,7 @@ namespace Last.UI.Common
         /// </summary>
         public void CameraNoPermissionsPopUp()
         {
-            this.commonPopup.ActivateYesNoDialog(Language.GetMessageValue(1003), Language.GetMessageValue(1004), "カメラを使う", "OK", () =>
+            this.commonPopup.ActivateYesNoDialog(MessageManager.Instance.GetMessage("1003"), MessageManager.Instance.GetMessage("1004"), "カメラを使う", "OK", () =>
             {
 #if UNITY_ANDROID
                 Permission.RequestUserPermission(Permission.Camera);
@@ -370,7 +371,7 @@ namespace Last.UI.Common
         void OnHaveCharacterHandler(OwnedCharacterData[] ovs)
         {
             // 取得成功
-            MasterManager masterManager = MasterManager.GetInstance();
+            MasterManager masterManager = MasterManager.Instance;
 
             // ローカルリストを初期化
             this.ownedCharacterList = new List<OwnedCharacterData>();
@@ -403,7 +404,7 @@ namespace Last.UI.Common
                                 OwnedCharacterData ownedCharacterData = corpsCharacter.userCharacter;
                                 ownedCharacterData.userCorpsCharacter.order = corpsCharacter.userCorpsCharacter.order;
                                 // 所有キャラクターリストから除外
-                                OwnedCharacterData ov = ovList.Find(item => { return item.charaId == ownedCharacterData.charaId; });
+                                OwnedCharacterData ov = ovList.Find(item => { return item.Id == ownedCharacterData.Id; });
                                 if (ov != null)
                                 {
                                     ovList.Remove(ov);
@@ -489,7 +490,7 @@ namespace Last.UI.Common
         /// </summary>
         void InitMonsterPartyList()
         {
-            MasterManager masterManager = MasterManager.GetInstance();
+            MasterManager masterManager = MasterManager.Instance;
             monsterPartyList = masterManager.monsterPartyTable.GetUnitDataById(monsterId);
             masterManager.monsterPartyTable.monsterPartyEntities.Add(monsterPartyList);
             PlayerManager.corpsDetail[1].monsterPartyId = monsterPartyList.id;
@@ -532,7 +533,7 @@ namespace Last.UI.Common
                         this.monsterPartyList.units.Each<MonsterParty.Unit>((unit) =>
                         {
                             // ロードリストに追加
-                            loadTaskList.Add(InstantiateManager.LoadAsset($"Units/Monsters_Model_{unit.monsterDetail.goModel}/Sprites/Sprite_0{unit.monsterDetail.goModel}"));
+                            loadTaskList.Add(Last.Battle.InstantiateManager.LoadAsset($"Units/Monsters_Model_{unit.monsterDetail.goModel}/Sprites/Sprite_0{unit.monsterDetail.goModel}"));
                             // ビジュアルパーティセット
                             this.arBattleTopUi.enemyVisualParty[unit.order].SetData(unit);
                         });
@@ -561,7 +562,7 @@ namespace Last.UI.Common
         {
             // 初期化
             latestSaveData = default(SaveResponseData);
-            Last.Data.UserData userData = PlayerManager.GetUserData();
+            Last.Data.User.UserData userData = PlayerManager.GetUserData();
             // パーティリストの初期化
             this.partyList = new List<OwnedCharacterData>();
             // 部隊リストの初期化
@@ -601,7 +602,7 @@ namespace Last.UI.Common
                 }
                 else
                 {
-                    UnityAction allinBattleAction = (() =>
+                    UnityAction allinBattleAction = (System.Action)(() =>
                     {
                         BattleResultController battleResultController = ExtraSourceController.BattleResultController;
                         battleResultController.UpdateView(() =>
@@ -668,7 +669,7 @@ namespace Last.UI.Common
             var targetUnit = partyList[0];
             StartCoroutine(
                 // プレイヤーのモデル生成
-                InstantiateManager.Instantiate($"Units/Player_Model_11/Prefabs/{prefabName}",
+                Last.Battle.InstantiateManager.Instantiate($"Units/Player_Model_11/Prefabs/{prefabName}",
                                                                  playerPartyTransform.transform,
                                                  (tres) =>
                 {
@@ -703,7 +704,7 @@ namespace Last.UI.Common
             string prefabName = "Enemy";
             // エネミー生成
             var targetUnit = monsterPartyList.units[0];
-            StartCoroutine(InstantiateManager.Instantiate($"Units/Monsters_Model_{targetUnit.monsterDetail.goModel}/Prefabs/{prefabName}",
+            StartCoroutine(Last.Battle.InstantiateManager.Instantiate($"Units/Monsters_Model_{targetUnit.monsterDetail.goModel}/Prefabs/{prefabName}",
                                                                  enemyPartyTransform.transform,
                 (tres) =>
                 {
@@ -727,7 +728,7 @@ namespace Last.UI.Common
         void InitWebCamTexturePresenter()
         {
             arBattleTopUi.Initialize();
-            arBattleTopUi.webCamTexturePresenter.AddAvailableTextureAction(OnAvailableWebCamTexture);
+            arBattleTopUi.WebCamTexturePresenter.AddAvailableTextureAction(OnAvailableWebCamTexture);
         }
 
         /// <summary>
@@ -735,7 +736,7 @@ namespace Last.UI.Common
         /// </summary>
         void SetWebCamTexture(WebCamTexture webCamTexture)
         {
-            this.arBattleTopUi.webCamTexturePresenter.StartDevice(webCamTexture);
+            this.arBattleTopUi.WebCamTexturePresenter.StartDevice(webCamTexture);
             UpdateController();
         }
 
@@ -744,7 +745,7 @@ namespace Last.UI.Common
         /// </summary>
         void ResetWebCamTexture()
         {
-            this.arBattleTopUi.webCamTexturePresenter.Clean();
+            this.arBattleTopUi.WebCamTexturePresenter.Clean();
         }
 
         /// <summary>
@@ -770,9 +771,9 @@ namespace Last.UI.Common
             // ダイアログを表示
             if (commonPopup == null)
             {
-                commonPopup = Instantiate(contentController.sceneController.hub.sceneAssetHub.DefaultPopup, Vector3.zero, Quaternion.identity, arBattleTopUi.transform).GetComponent<CommonPopup>();
+                commonPopup = Instantiate(contentController.sceneController.hub.sceneAssetHub.DefaultPopup, Vector3.zero, Quaternion.identity, arBattleTopUi.transform).GetComponent<Last.UI.KeyInput.CommonPopup>();
             }
-            commonPopup.ActivateYesNoDialog(Language.GetMessageValue(1005), Language.GetMessageValue(10031), "HOME", "CONTINUE", () =>
+            commonPopup.ActivateYesNoDialog(MessageManager.Instance.GetMessage("1005"), MessageManager.Instance.GetMessage("10031"), "HOME", "CONTINUE", () =>
             {
                 this.isActive = false;
                 arBattleTopUi.ShowBoostPopup(() =>
@@ -832,7 +833,7 @@ namespace Last.UI.Common
                 }
                 else
                 {
-                    this.commonPopup.ActivateYesDialog(Last.Data.CommonMessage.GetInstance().ConfigData(1024).GetString(), Language.GetMessageValue(10032), "OK", () =>
+                    this.commonPopup.ActivateYesDialog(MessageManager.Instance.GetMessage("1024"), MessageManager.Instance.GetMessage("10032"), "OK", () =>
                       {
                           // ボタンハンドラーのアクティブを有効に戻す
                           this.arBattleTopUi.battleButtonHandler.SetInteractable(true, false);
@@ -847,7 +848,7 @@ namespace Last.UI.Common
         void ChangeEnemyPartyAction()
         {
             // データテーブルからモンスター部隊を取得
-            MonsterPartyTable monsterPartyTable = MasterManager.GetInstance().monsterPartyTable;
+            MonsterPartyTable monsterPartyTable = MasterManager.Instance.monsterPartyTable;
             monsterId = monsterPartyTable.monsterPartyData[selectMonsterPartyIndex].id;
             // ビジュアルパーティ初期化
             arBattleTopUi.InitEnemyVisualParty();
@@ -862,7 +863,7 @@ namespace Last.UI.Common
         {
             string prefabName = "BattleBackground";
             // プレハブを生成
-            StartCoroutine(InstantiateManager.Instantiate($"BackGround/{prefabName}/Prefabs/{prefabName}_{battleBackgroundAssetId}",
+            StartCoroutine(Last.Battle.InstantiateManager.Instantiate($"BackGround/{prefabName}/Prefabs/{prefabName}_{battleBackgroundAssetId}",
                                                                                 battleBackGroundTransform.transform,
                 (tres) =>
                 {
@@ -993,9 +994,9 @@ namespace Last.UI.Common
             for (int i = 0; i < assetIds.Length; i++)
             {
                 string assetId = $"BackGround_BattleBackground_{assetIds[i]}";
-                loadTaskList.Add(InstantiateManager.LoadAsset($"{assetId}_Sky"));
-                loadTaskList.Add(InstantiateManager.LoadAsset($"{assetId}_Mountains"));
-                loadTaskList.Add(InstantiateManager.LoadAsset($"{assetId}_Ground"));
+                loadTaskList.Add(Last.Battle.InstantiateManager.LoadAsset($"{assetId}_Sky"));
+                loadTaskList.Add(Last.Battle.InstantiateManager.LoadAsset($"{assetId}_Mountains"));
+                loadTaskList.Add(Last.Battle.InstantiateManager.LoadAsset($"{assetId}_Ground"));
             }
 
             // ロード中は全てロード出来るまで待機しローディングTipsを表示する

@@ -16,7 +16,7 @@ namespace Last.UI.Common;
 /// Managed wrapper over the native panel object. Every member reads, writes or calls through the
 /// native instance, so a wrapper with no live native object fails on any use.
 /// </summary>
-public class ArBattleTopContentController : MonoBehaviour
+public partial class ArBattleTopContentController : MonoBehaviour
 {
 	/// <summary>
 	/// The states that the stateMachine field is keyed by. Order and names must stay in step with

@@ -2,7 +2,7 @@ using System;
 
 namespace Last.UI.Common;
 
-public class PartyEffectController : UnityEngine.MonoBehaviour
+public partial class PartyEffectController : UnityEngine.MonoBehaviour
 {
 	public PartyEffectController(IntPtr pointer) : base(pointer) { }
 }

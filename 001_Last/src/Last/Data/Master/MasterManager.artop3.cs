@@ -1,0 +1,7 @@
+namespace Last.Data.Master
+{
+	public partial class MasterManager
+	{
+		public MonsterPartyTable monsterPartyTable { get; } = new MonsterPartyTable();
+	}
+}

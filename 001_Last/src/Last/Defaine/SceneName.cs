@@ -1,0 +1,3 @@
+namespace Last.Defaine;
+
+public enum SceneName { BattleStart, BattleMain, HomeSceneControlSr }

@@ -1,0 +1,7 @@
+// What the next save request sends: the stage the player's corps stands on.
+namespace Last.Management;
+
+public static class SaveRequestData
+{
+    public static int CurrentStageId;
+}

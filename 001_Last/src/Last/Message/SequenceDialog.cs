@@ -1,0 +1,6 @@
+namespace Last.Message;
+
+public class SequenceDialog
+{
+    public enum TriggerCondition { BattleResult }
+}

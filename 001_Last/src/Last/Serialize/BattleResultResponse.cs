@@ -1,0 +1,9 @@
+namespace Last.Serialize;
+
+public class BattleResultResponse
+{
+    public class UserData
+    {
+        public enum BattleResult { FORCED_CALLBACK }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Last.Serialize;
+
+public class HistoryData
+{
+    public enum ActionType { BATTLE_MAIN_SCREEN, HOME_SCREEN }
+}

@@ -1,0 +1,6 @@
+namespace Last.UI.Common;
+
+public partial class ArBattleTopContentController
+{
+    public ExtraSceneController sceneController = new ExtraSceneController();
+}
