@@ -9,7 +9,7 @@ namespace Last.UI.KeyInput
         {
             var buttons = new List<ButtonStateData>();
             buttons.Add(new ButtonStateData(onYes, yes, 0));
-            buttons.Add(new ButtonStateData(onNo, no, 1));
+            buttons.Add(new ButtonStateData(onNo, no, 0));
             Open(title, message, buttons, WindowType.SmallInfo);
         }
 
