@@ -52,10 +52,10 @@ public partial class ShopListController
 	public void Refresh(List<ShopProductData> list, List<int> abilityIds = null)
 	{
 		(products, targetAbilityIds) = (list, abilityIds);
-		foreach (var element in elements) Destroy(element.Handler?.gameObject);
+		foreach (var element in elements) Destroy(element.Handler.gameObject);
 		elements.Clear();
 		foreach (var product in list)
-			elements.Add(new Element { Data = product, Handler = listItemSample ? Instantiate(listItemSample, transform) : null });
+			elements.Add(new Element { Data = product, Handler = Instantiate(listItemSample, transform) });
 	}
 
 	public void Refresh(List<OwnedCharacterData> list) => characters = list;

@@ -450,8 +450,6 @@ namespace Last.UI.Touch
         // 売却選択
         private void InitSelectSellItem()
         {
-            var userManager      = Get<UserManager>.I;
-
             int maxUnit = MaxTargetListCount;
 
             // The loop runs over MaxTargetListCount slots, but _characterList may be shorter;
