@@ -12,7 +12,7 @@ namespace Last.Data.Master
 	/// Wraps one row of the battle-command master table that lives in the native runtime. Every
 	/// member reads or writes that native object rather than holding managed state.
 	/// </summary>
-	public unsafe class Command : MasterBase
+	public unsafe partial class Command : MasterBase
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363425, XrefRangeEnd = 363437, MetadataInitTokenRva = 26305672L, MetadataInitFlagRva = 34657839L)]

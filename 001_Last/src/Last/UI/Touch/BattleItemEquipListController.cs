@@ -2,7 +2,7 @@ using System;
 
 namespace Last.UI.Touch;
 
-public class BattleItemEquipListController : UnityEngine.MonoBehaviour
+public partial class BattleItemEquipListController : Last.UI.Cursor
 {
 	public BattleItemEquipListController(IntPtr pointer) : base(pointer) { }
 }

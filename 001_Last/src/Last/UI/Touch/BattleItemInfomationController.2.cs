@@ -160,8 +160,8 @@ namespace Last.UI.Touch
 				return;
 			}
 			this.isEquipFocus = false;
-			this.SetFocus(this.selectCursor.CursorIndex, true);
-			this.SetEnableDescriptionWindow(this.displayDataList[this.selectCursor.CursorIndex].OwnedItem);
+			this.SetFocus(this.selectCursor.select, true);
+			this.SetEnableDescriptionWindow(this.displayDataList[this.selectCursor.select].OwnedItem);
 		}
 
 		private void OnPull()
@@ -173,10 +173,10 @@ namespace Last.UI.Touch
 				this.OnClickEquip(null, 0);
 				return;
 			}
-			SoundManager SoundManager = SingletonMonoBehaviour<SoundManager>.Instance;
+			Last.Management.SoundManager SoundManager = Last.Management.SoundManager.instance;
 			if (SoundManager != null)
 			{
-				SoundManager.PlaySE(Cursor.NoFocusLeftRightSE, true, 0f);
+				SoundManager.PlaySE(Cursor.NoFocusLeftRightSE, 0f);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Last.UI.Touch
 			// An empty list hides the window instead of indexing displayDataList.
 			if (this.displayDataList.Count <= 0)
 			{
-				this.SetEnableDescriptionWindow(EquipSlotType.Max);
+				this.SetEnableDescriptionWindow(EquipSlotType.Non);
 				return;
 			}
 			this.SetDescriptionMessage(this.displayDataList[index].OwnedItem);
@@ -237,7 +237,7 @@ namespace Last.UI.Touch
 			}
 			// The item text is shown only for a passive item or the Max slot, and only while that
 			// slot holds the cursor.
-			if ((ownedItemData.MetaItem.Data.IsPassive || this.equipList[index].SlotType == EquipSlotType.Max) && this.selectCursorIndex == index)
+			if ((ownedItemData.MetaItem.Data.IsPassive || this.equipList[index].SlotType == EquipSlotType.Non) && this.selectCursorIndex == index)
 			{
 				this.SetDescriptionMessage(ownedItemData);
 				return;
@@ -247,7 +247,7 @@ namespace Last.UI.Touch
 
 		private void SetDescriptionMessage(OwnedItemData ownedItemData)
 		{
-			if (this.isItemSelect && this.displayDataList[this.selectCursor.CursorIndex].ContentType == ItemListContentType.Normal)
+			if (this.isItemSelect && this.displayDataList[this.selectCursor.select].ContentType == ItemListContentType.Normal)
 			{
 				this.SetEnableDescriptionWindow(ownedItemData);
 				List<string> moveDescriptionList = ownedItemData.MetaItem.GetMoveDescriptionList();
@@ -268,7 +268,7 @@ namespace Last.UI.Touch
 			{
 				if (!this.isPullAction || ownedItemData.MetaItem.Data == null || !ownedItemData.MetaItem.Data.IsPassive)
 				{
-					this.SetEnableDescriptionWindow(EquipSlotType.Max);
+					this.SetEnableDescriptionWindow(EquipSlotType.Non);
 					return;
 				}
 				base.GetComponent<DescriptionHelper>().SetDescription(ownedItemData.MetaItem.Description);
@@ -292,14 +292,14 @@ namespace Last.UI.Touch
 		private void SetEnableDescriptionWindow(EquipSlotType slotType)
 		{
 			// The Max slot maps to item index -1. Any other slot passes its own index.
-			this.SetEnableDescriptionWindow(slotType, (slotType == EquipSlotType.Max) ? -1 : ((int)slotType));
+			this.SetEnableDescriptionWindow(slotType, (slotType == EquipSlotType.Non) ? -1 : ((int)slotType));
 		}
 
 		private void SetEnableDescriptionWindow(EquipSlotType slotType, int itemIndex)
 		{
 			// The window is always reset first. If slotType is Max, nothing is shown after that.
 			base.GetComponent<DescriptionHelper>().SetEnableDescriptionWindow(AtlasType.Max);
-			if (slotType != EquipSlotType.Max)
+			if (slotType != EquipSlotType.Non)
 			{
 				// The second argument is true when itemIndex names this same slot. For example,
 				// slot 2 with itemIndex 2 gives true.

@@ -2,7 +2,7 @@ using System;
 
 namespace Last.UI.Touch;
 
-public class DescriptionHelper : UnityEngine.MonoBehaviour
+public partial class DescriptionHelper : UnityEngine.MonoBehaviour
 {
 	public DescriptionHelper(IntPtr pointer) : base(pointer) { }
 }

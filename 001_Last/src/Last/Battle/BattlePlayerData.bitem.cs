@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Last.Data.User;
+using UnityEngine;
+
+namespace Last.Battle
+{
+	// What the touch battle item window asks of a player: the battle items it carries, the slot and
+	// item being equipped, and the image of the item in a slot.
+	public partial class BattlePlayerData
+	{
+		public readonly List<OwnedItemData> battleItemList = new List<OwnedItemData>();
+
+		public BattleItemSlot nowEquipSlot;
+
+		public OwnedItemData equipTarget;
+
+		/// <summary>The items carried into battle (the flags choose nothing here).</summary>
+		public List<OwnedItemData> GetCanUserList(bool a, bool b, bool c, bool d, bool fieldNoUse, bool actionCharge) => new List<OwnedItemData>(battleItemList);
+
+		public BattleItemSlot GetNowEquipSlot() => nowEquipSlot;
+
+		public OwnedItemData GetEquipTargetOwnedItemData() => equipTarget;
+
+		/// <summary>The battle image of the item equipped in the slot, null when the slot is empty.</summary>
+		public Sprite GetBattleItemSpriteBySlotIndex(int slotIndex, bool isTarget) =>
+			battleItemList.Find(a => a.BattleItemSlot.Equiped && a.BattleItemSlot.SlotIndex == slotIndex)?.MetaItem.GetBattleImage();
+	}
+}

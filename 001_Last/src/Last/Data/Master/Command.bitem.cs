@@ -1,0 +1,6 @@
+namespace Last.Data.Master;
+
+public partial class Command
+{
+	public MetaCommand MetaCommand;
+}

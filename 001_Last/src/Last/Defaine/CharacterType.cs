@@ -1,0 +1,7 @@
+namespace Last.Defaine;
+
+public enum CharacterType
+{
+	Player,
+	Enemy
+}
