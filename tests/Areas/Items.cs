@@ -95,5 +95,46 @@ namespace Tests.Areas
             pages = (List<List<ItemEquipableContetnData>>)create.Invoke(equipment, null);
             Assert.Equal(100, Assert.Single(pages[1]).itemId);
         }
+
+        [Fact]
+        public void TouchFiveItemsPutTheCursorOnTheMiddleOneAndAnUnusableItemIsNotSelectable()
+        {
+            T New<T>() => (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            var window = new GameObject("window");
+            new GameObject("view").transform.SetParent(window.transform);
+            window.AddComponent<Last.UI.Touch.DescriptionHelper>();
+            var controller = window.AddComponent<Last.UI.Touch.BattleItemInfomationController>();
+            var cursor = new GameObject("cursor").AddComponent<Cursor>();
+            void Set(string field, object value) => typeof(Last.UI.Touch.BattleItemInfomationController).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(controller, value);
+            Set("selectCursor", cursor);
+            Set("contentList", new GameObject("list"));
+            Set("equipContentList", new GameObject("equips"));
+            Set("equipList", new List<Last.UI.Touch.BattleItemEquipListController>());
+            var player = new Last.Battle.BattlePlayerData();
+            for (int i = 0; i < 5; i++)
+            {
+                var item = New<OwnedItemData>();
+                item.MetaItem = new MetaItem { Data = new MetaItemData { Id = i } };
+                player.battleItemList.Add(item);
+            }
+            var command = new Command { MetaCommand = new MetaCommand() };
+
+            controller.Inialize();
+            controller.ShowUseSelect(player, command, null, null);
+            EngineLoop.Run(1);
+            controller.UpdateController();
+
+            Assert.Equal(2, cursor.select);
+
+            var character = New<Last.Data.PlayerCharacterParameter>();
+            character.TroopData = new Last.Data.TroopData();
+            character.equipSlotTables[9] = new MetaEquipSlotTable { MaxSlotIndex = 0 };
+            character.EquipItemList.Add(player.battleItemList[0]);
+            var bomb = New<OwnedItemData>();
+            bomb.MetaItem = new MetaItem { Data = new MetaItemData { Id = 7 }, MetaCommand = new MetaCommand { Id = 9 } };
+            Assert.False(controller.IsSelectableItem(character, bomb));
+            character.EquipItemList[0] = null;
+            Assert.True(controller.IsSelectableItem(character, bomb));
+        }
     }
 }
