@@ -119,7 +119,7 @@ namespace Last.UI.Touch
 			if (!this.isUpdate) return;
 			this.isUpdate = false;
 			OwnedItemData item = this.displayDataList[this.selectCursor.select].OwnedItem;
-			if (!this.IsSelectableItem(this.selectedBattlePlayerData.ownedCharacterData?.Parameter, item)) return;
+			if (!this.IsSelectableItem(this.selectedBattlePlayerData.BattleUnitDataInfo.Parameter, item)) return;
 			this.SelectedItemDataList = new List<OwnedItemData> { item };
 			this.ChangeState("State:UseSelectExit");
 		}
