@@ -5,12 +5,14 @@ namespace Last.Data.Master
 {
 	public partial class MasterManager
 	{
-		private readonly Dictionary<Type, object> lists = new Dictionary<Type, object>();
-
-		/// <summary>The rows of one master, by ID (empty until filled).</summary>
+		/// <summary>The rows of one master, by ID (empty until filled), kept in masterList under the
+		/// DataType of T's name.</summary>
 		public Dictionary<int, T> GetList<T>() where T : MasterBase
 		{
-			if (!lists.TryGetValue(typeof(T), out var list)) lists[typeof(T)] = list = new Dictionary<int, T>();
+			masterList ??= new Dictionary<DataType, object>();
+			masterTypeList ??= new Dictionary<Type, DataType>();
+			if (!masterTypeList.TryGetValue(typeof(T), out DataType type)) masterTypeList[typeof(T)] = type = Enum.Parse<DataType>(typeof(T).Name);
+			if (!masterList.TryGetValue(type, out object list)) masterList[type] = list = new Dictionary<int, T>();
 			return (Dictionary<int, T>)list;
 		}
 	}
