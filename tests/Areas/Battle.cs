@@ -103,7 +103,7 @@ namespace Tests.Areas
         {
             var weapon = new GameObject("weapon").AddComponent<BattleWeapon>();
             var renderer = weapon.gameObject.AddComponent<SpriteRenderer>();
-            typeof(BattleWeapon).GetField("BattleWeaponSR", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(weapon, renderer);
+            Fields.Set(weapon, "BattleWeaponSR", renderer);
             var sprite = new Sprite();
             WeaponMotion motion = WeaponParamAssetManager.GetMotionInfo(WeaponDefine.MotionType.ATTACK1);
             motion.frames.Clear();

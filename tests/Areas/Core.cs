@@ -11,14 +11,13 @@ using UnityEngine.UI;
 using UnityEngine;
 using Xunit;
 
+using static Tests.Areas.Fields;
+
 namespace Tests.Areas
 {
     /// <summary>The jobs of the core area (issue 4), each from its start.</summary>
     public class Core
     {
-        static void Set(object target, string field, object value) =>
-            target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
-
         [Fact]
         public void FieldDebugViewShowsTheMovementSpeedSet()
         {

@@ -105,7 +105,7 @@ namespace Tests.Areas
             window.AddComponent<Last.UI.Touch.DescriptionHelper>();
             var controller = window.AddComponent<Last.UI.Touch.BattleItemInfomationController>();
             var cursor = new GameObject("cursor").AddComponent<Cursor>();
-            void Set(string field, object value) => typeof(Last.UI.Touch.BattleItemInfomationController).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(controller, value);
+            void Set(string field, object value) => Fields.Set(controller, field, value);
             Set("selectCursor", cursor);
             Set("contentList", new GameObject("list"));
             Set("equipContentList", new GameObject("equips"));

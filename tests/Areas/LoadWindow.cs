@@ -11,14 +11,13 @@ using UnityEngine;
 using Xunit;
 using SavePopup = Last.UI.Touch.SavePopup;
 
+using static Tests.Areas.Fields;
+
 namespace Tests.Areas
 {
     /// <summary>The key input load window (issue 6), from its start.</summary>
     public unsafe class LoadWindow
     {
-        static void Set(object target, string field, object value) =>
-            target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
-
         static LoadWindowController NewLoadWindow()
         {
             var window = new GameObject("load window").AddComponent<LoadWindowController>();

@@ -4,14 +4,13 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
+using static Tests.Areas.Fields;
+
 namespace Tests.Areas
 {
     /// <summary>The options window of Last/UI (issue 6), from its start.</summary>
     public class Options
     {
-        static void Set(object target, string field, object value) =>
-            target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
-
         static (OptionController controller, OptionView view, GameObject configRoot) Open()
         {
             var options = new GameObject("options");

@@ -24,7 +24,7 @@ namespace Tests.Areas
             var list = new GameObject("save list").AddComponent<SaveListController>();
             var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
             cursor._Index_k__BackingField = 2;
-            typeof(SaveListController).GetField("selectCursor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(list, cursor);
+            Fields.Set(list, "selectCursor", cursor);
             list.rectScroller = list.gameObject.AddComponent<ScrollRect>();
             var view = window.gameObject.AddComponent<SaveWindowView>();
             var shown = new GameObject("shown");
