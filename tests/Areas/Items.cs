@@ -16,18 +16,22 @@ namespace Tests.Areas
     /// <summary>The item jobs of Last/UI (issue 6), each from its start.</summary>
     public unsafe class Items
     {
-        [Fact]
-        public void FiveItemsPutTheCursorOnTheMiddleOneAndAnUnusableItemIsNotSelectable()
+        static (ItemListController, ItemListContentController[]) NewList(int count)
         {
             var list = new GameObject("items").AddComponent<ItemListController>();
             list.view = list.gameObject.AddComponent<ItemListView>();
-            var rows = new ItemListContentController[5];
+            var rows = new ItemListContentController[count];
             for (int i = 0; i < rows.Length; i++)
-            {
                 rows[i] = new GameObject("row" + i).AddComponent<ItemListContentController>();
-                rows[i].SetIsDebug(true);
-            }
             list.view.itemContent = rows;
+            return (list, rows);
+        }
+
+        [Fact]
+        public void FiveItemsPutTheCursorOnTheMiddleOneAndAnUnusableItemIsNotSelectable()
+        {
+            var (list, rows) = NewList(5);
+            foreach (var row in rows) row.SetIsDebug(true);
             var cursor = new GameObject("cursor").AddComponent<Cursor>();
 
             list.ResetController(true);
@@ -53,12 +57,7 @@ namespace Tests.Areas
         [Fact]
         public void TheDescriptionShowsOnTheRowOfTheLastCursorIndex()
         {
-            var list = new GameObject("items").AddComponent<ItemListController>();
-            list.view = list.gameObject.AddComponent<ItemListView>();
-            var rows = new ItemListContentController[4];
-            for (int i = 0; i < rows.Length; i++)
-                rows[i] = new GameObject("row" + i).AddComponent<ItemListContentController>();
-            list.view.itemContent = rows;
+            var (list, rows) = NewList(4);
             list.cursorIndexs = new Dictionary<ItemListController.State, int> { [ItemListController.State.CommandSelect] = 1, [ItemListController.State.UseSelect] = 3 };
 
             list.SetCurrentContentDescription();

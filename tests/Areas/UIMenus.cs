@@ -14,14 +14,20 @@ namespace Tests.Areas
     /// <summary>The menu and title jobs of Last/UI (issue 6), each from its start.</summary>
     public unsafe class UIMenus
     {
-        [Fact]
-        public void CloudSaveListGivesAnUndatedSlotTheLocalSavePlaceholder()
+        static CloudSaveMainListController NewCloudList()
         {
             var list = new GameObject("cloud").AddComponent<CloudSaveMainListController>();
             list.view = list.gameObject.AddComponent<CloudSaveMainListView>();
             list.view.loadText = new GameObject("load").AddComponent<Text>();
             list.view.loadText.gameObject.SetActive(false);
             list.view.emptyText = new GameObject("empty").AddComponent<Text>();
+            return list;
+        }
+
+        [Fact]
+        public void CloudSaveListGivesAnUndatedSlotTheLocalSavePlaceholder()
+        {
+            var list = NewCloudList();
             var saved = new DateTime(2026, 12, 1, 10, 30, 0);
             var dated = new SaveSlotData { saveDate = saved, text = "最新い状態でセーブされています", gold = 500 };
             var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
@@ -39,11 +45,7 @@ namespace Tests.Areas
         [Fact]
         public void EachUndatedSlotGetsThePlaceholderOfTheLatestLocalSave()
         {
-            var list = new GameObject("cloud").AddComponent<CloudSaveMainListController>();
-            list.view = list.gameObject.AddComponent<CloudSaveMainListView>();
-            list.view.loadText = new GameObject("load").AddComponent<Text>();
-            list.view.loadText.gameObject.SetActive(false);
-            list.view.emptyText = new GameObject("empty").AddComponent<Text>();
+            var list = NewCloudList();
             var older = new SaveSlotData { saveDate = new DateTime(2026, 1, 1), text = "前回のセーブ", depth = 1 };
             var latest = new SaveSlotData { saveDate = new DateTime(2026, 2, 1), text = "最新い状態でセーブされています", depth = 7, coin = 3 };
             var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
