@@ -254,6 +254,7 @@ public partial class StateMachine<T> : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		UpdateCurrent();
 	}
 
 	[CallerCount(0)]

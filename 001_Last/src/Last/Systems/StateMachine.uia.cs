@@ -6,7 +6,8 @@ namespace Last.Systems;
 
 // The managed core of StateMachine<T>: states kept on the wrapper, each with an enter, an update
 // and an exit action. ChangeState leaves the current state and enters the new one at once; Run
-// updates the current state once a frame.
+// updates the current state once a frame, as Update does once a call. A change to the state that
+// is already current leaves it as it is.
 public partial class StateMachine<T>
 {
 	private readonly Dictionary<T, (Action init, Action update, Action exit)> states = new();
@@ -21,6 +22,7 @@ public partial class StateMachine<T>
 
 	public void ChangeState(T state)
 	{
+		if (entered && EqualityComparer<T>.Default.Equals(currentState, state)) return;
 		if (entered && states.TryGetValue(currentState, out var old)) old.exit?.Invoke();
 		currentState = state;
 		entered = true;
@@ -31,8 +33,13 @@ public partial class StateMachine<T>
 	{
 		while (true)
 		{
-			if (entered && states.TryGetValue(currentState, out var now)) now.update?.Invoke();
+			UpdateCurrent();
 			yield return null;
 		}
+	}
+
+	private void UpdateCurrent()
+	{
+		if (entered && states.TryGetValue(currentState, out var now)) now.update?.Invoke();
 	}
 }
