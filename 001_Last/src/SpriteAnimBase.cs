@@ -171,11 +171,11 @@ public class SpriteAnimBase : Il2CppSystem.Object
     {
         // Throws if no key is selected or the key was never registered.
         var anim = animList[selectedKey];
-        // The easing (linear where none is set) maps elapsed time onto 0..Length-1 and the cast
-        // truncates, so the last frame is reached only at the end. With 4 frames, AnimTime 0.3 and
-        // linear easing, time 0.15 gives 1.5, which is frame 1.
+        // The easing (linear where none is set) maps elapsed time onto 0..Length and the cast
+        // truncates, so each frame, the last included, gets its share of AnimTime. With 4 frames,
+        // AnimTime 0.3 and linear easing, time 0.15 gives 2.0, which is frame 2.
         float t = nowAnimTime / AnimTime;
-        int index = (int)((anim.Length - 1) * (easing != null ? easing.Invoke(t) : t));
+        int index = (int)(anim.Length * (easing != null ? easing.Invoke(t) : t));
         return index;
     }
     /// <summary>

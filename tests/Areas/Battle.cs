@@ -138,7 +138,7 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public unsafe void PairSkillUpdateNeedsTheAttackerAndStartLeavesTheFlagsCleared()
+        public unsafe void PairSkillUpdateNeedsTheAttackerAndStartAndUpdateLeaveTheFlagsAsTheyWere()
         {
             var updated = new List<IntPtr>();
             Host.SetBody(Host.MethodHandle(typeof(BattleConditionFunction), "Update"), (self, args) => { updated.Add(self); return IntPtr.Zero; });
@@ -148,14 +148,12 @@ namespace Tests.Areas
             function._updateConditions.Add(condition);
 
             function.Start();
-            Assert.Equal(BattleConditionTarget.None, condition.notAffectTarget);
-            condition.notAffectTarget = BattleConditionTarget.Self;
             function.Update();
             Assert.Empty(updated);
             function.isAttackerUnit = true;
-            condition.notAffectTarget = BattleConditionTarget.Self;
             function.Update();
             Assert.Equal(new[] { function.Pointer }, updated);
+            Assert.Equal(BattleConditionTarget.Ally, condition.notAffectTarget);
         }
 
         [Fact]
@@ -204,11 +202,10 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public unsafe void PlayerSideAttackPlaysItsChantingEffect()
+        public unsafe void PlainPlayerSideAttackLoadsAndPlaysItsChantingEffect()
         {
             var chanting = new Chanting();
             Host.SetBody(Host.MethodHandle(typeof(Chanting), "get_BattleEffectAssetId"), (self, args) => Host.Box(self == chanting.Pointer ? 100 : 0));
-            MasterDataUtil.skills[1] = new Skill { targetType = 1 };
             MasterDataUtil.chantings[5] = chanting;
             var effect = new GameObject("effect 100");
             effect.SetActive(false);
@@ -217,7 +214,7 @@ namespace Tests.Areas
             Host.SetBody(Host.MethodHandle(typeof(EffectAssetLoader), "IsCompleted"), (self, args) => Host.Box(true));
             var act = new BattleActData(BattleActData.ActionType.Attack, null)
             {
-                attackSkillMasterId = 1, AttackSkillAssetChantingId = 5, CategoryType = 1, IsActorPlayerSide = true, ActorPlayer = new ActPlayer()
+                attackSkillMasterId = 0, AttackSkillAssetChantingId = 5, CategoryType = 1, IsActorPlayerSide = true, ActorPlayer = new ActPlayer()
             };
             var data = new ActEffectData { BattleActData = act };
 

@@ -35,10 +35,11 @@ namespace Tests.Areas
         {
             var manager = new GameObject("text").AddComponent<MessageManager>();
             manager.Initialize();
-            manager.AddMessage("MSG_GET", "Get @1!");
-            manager.AddMessage("@1", "Potion");
+            manager.AddMessage("MSG_GET", "@2 has @4");
+            manager.AddMessage("@2", "Krile");
+            manager.AddMessage("@4", "7");
 
-            Assert.Equal("Get Potion!", manager.GetMessage("MSG_GET"));
+            Assert.Equal("Krile has 7", manager.GetMessage("MSG_GET"));
             Assert.Equal("", manager.GetMessageByMessageConclusion("MSG_NONE"));
         }
 

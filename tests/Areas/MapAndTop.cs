@@ -29,7 +29,7 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public void SpriteAnimationShowsFrameOneHalfwayThrough()
+        public void SpriteAnimationShowsTheLastFrameInItsShareOfTheTime()
         {
             var renderer = new GameObject("anim").AddComponent<SpriteRenderer>();
             var frames = new[] { new Sprite(), new Sprite(), new Sprite(), new Sprite() };
@@ -40,10 +40,10 @@ namespace Tests.Areas
 
             float step = EngineLoop.DeltaTime;
             EngineLoop.DeltaTime = 0.05f;
-            try { for (int i = 0; i < 3; i++) anim.UpdateAnim(); }
+            try { for (int i = 0; i < 5; i++) anim.UpdateAnim(); }
             finally { EngineLoop.DeltaTime = step; }
 
-            Assert.Same(frames[1], renderer.sprite);
+            Assert.Same(frames[3], renderer.sprite);
             Assert.True(anim.IsPlay);
         }
 
@@ -118,42 +118,56 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public void MapPreviewListsThePathFileMapsAndATypedIdSelectsItsMap()
+        public void MapPreviewListsThePathFileMapsAndATypedIdSelectsItsMapOverTheOldName()
         {
             string dir = AppContext.BaseDirectory;
             while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "001_Last"))) dir = System.IO.Path.GetDirectoryName(dir);
             BrileTro.MapPreview.AssetDirectoryName = System.IO.Path.Combine(dir, "001_Last", "data");
             BrileTro.MapPreview.PathFileName = "path.txt";
             var (preview, list) = StartMapPreview();
-            preview.mapIdField.text = "2";
-            preview.mapIdField.onEndEdit.Invoke("2");
+            list.value = 1;
+            preview.mapIdField.text = "3";
+            preview.mapIdField.onEndEdit.Invoke("3");
 
             Assert.Equal(new[] { "1", "2", "3" }, preview.mapDataList.ConvertAll(m => m[0]));
-            Assert.Equal("Castle", preview.mapDataList[list.value][1]);
-            Assert.Equal(2, BrileTro.UserSelectInfo.MapId);
+            Assert.Equal("Cave", preview.mapDataList[list.value][1]);
+            Assert.Equal((3, "Cave"), (BrileTro.UserSelectInfo.MapId, BrileTro.UserSelectInfo.MapName));
         }
 
         [Fact]
-        public void BattleMenuListsTwoEnemiesOfOneShortCodeUnderOneName()
+        public void BattleMenuListsTheItemsAndTwoEnemiesOfOneShortCodeUnderOneName()
         {
+            GameObject Child(GameObject parent, string name) { var child = new GameObject(name); child.transform.SetParent(parent.transform); return child; }
             var menu = new GameObject("menu").AddComponent<BrileTro.Battle.BattleMenuWindowController>();
             menu.uiWindow = new GameObject("window");
             menu.playerStatusParent = new GameObject("status list");
             menu.enemyNameParent = new GameObject("enemy names");
+            menu.contentsParent = new GameObject("contents");
+            menu.battleProgressATB = new GameObject("atb");
+            var view = menu.battleMenuWindowView = new GameObject("view").AddComponent<LastBattle.Battle.BattleMenuWindowView>();
+            view.battleButtonController = Child(menu.uiWindow, "fight").AddComponent<UnityEngine.UI.Button>();
+            view.magicButtonController = Child(menu.uiWindow, "magic").AddComponent<UnityEngine.UI.Button>();
+            view.itemButtonController = Child(menu.uiWindow, "item").AddComponent<UnityEngine.UI.Button>();
             menu.battleUiStatusView = new GameObject("status").AddComponent<BrileTro.Battle.BattleUIStatusView>();
             menu.battleUIActSelect = new GameObject("act").AddComponent<BattleUIActSelect>();
             menu.battleUIActSelect.decisionObj = new GameObject("decision");
             menu.battleUIActSelect.buttonObj = new GameObject("buttons");
             menu.battleContent = new GameObject("name");
             menu.battleContent.AddComponent<BrileTro.Battle.BattleTargetEnemyName>();
-            new GameObject("Text").AddComponent<UnityEngine.UI.Text>().transform.SetParent(menu.battleContent.transform);
+            Child(menu.battleContent, "Text").AddComponent<UnityEngine.UI.Text>();
+            Child(menu.battleContent, "Window").AddComponent<BrileTro.Battle.BattleContentSelectWindowView>();
+            Child(Child(Child(menu.battleContent, "_targetCanvas"), "TargetBack"), "TargetButton").AddComponent<UnityEngine.UI.Button>();
 
             menu.Init(new Last.Battle.BattleStatusControl());
             menu.SetSelectingActPlayerEntity(new Last.Battle.BattlePlayerData(), null);
             menu.CommandStart();
+            menu.SetItemData(new Dictionary<int, string> { [1] = "Potion", [2] = "Ether" });
+            view.itemButtonController.onClick.Invoke();
             menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "GOB01", shortCode = "GOB", name = "Goblin" });
             menu.CreateEnemyName(new Last.Battle.BattleEnemyData { code = "GOB02", shortCode = "GOB", name = "Goblin" });
 
+            Assert.Equal(2, menu.contentsParent.transform.childCount);
+            Assert.Equal("Ether", menu.contentsParent.transform.GetChild(1).GetComponentInChildren<UnityEngine.UI.Text>().text);
             Assert.Equal(1, menu.enemyNameParent.transform.childCount);
             Assert.Equal("Goblin", menu.enemyNameParent.transform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
             Assert.True(menu.battleUIActSelect.buttonObj.activeSelf);

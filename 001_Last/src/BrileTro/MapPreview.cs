@@ -284,6 +284,7 @@ namespace BrileTro
 
 		private const int FirstIndex = 0;
 		private const int ExtensionIndex = 1;
+		private bool isNameEdited;
 
 		public unsafe void SetupMapListDropDown()
 		{
@@ -318,18 +319,19 @@ namespace BrileTro
 				valule = mapNameField.text;
 			}
 
-			// The first sorted entry that contains either the typed id or the typed name is
-			// selected. When none matches, FindIndex returns -1, and the clamp below turns that
-			// into 0, the first entry.
-			var selectIndex = mapDataList.FindIndex(map => map.Contains(name) || map.Contains(valule));
+			// The first sorted entry that contains the text of the field just edited (the id until
+			// the name is edited) is selected. When none matches, FindIndex returns -1, and the
+			// clamp below turns that into 0, the first entry.
+			var selectIndex = mapDataList.FindIndex(map => map.Contains(isNameEdited ? valule : name));
 
 			var newindex = Mathf.Clamp(selectIndex, 0, mapDataList.Count);
 
 			mapListDropDown.ClearOptions();
 			mapListDropDown.AddOptions(options);
-			// The value is set without notifying listeners, so DropdownValueChanged does not run
-			// and overwrite the text the tester just typed.
+			// The value is set without notifying listeners. Only a matched entry fills the fields,
+			// so the text the tester just typed is never overwritten by another entry.
 			mapListDropDown.SetValueWithoutNotify(newindex);
+			if (selectIndex >= 0) this.DropdownValueChanged(mapListDropDown);
 			mapListDropDown.onValueChanged.AddListener((Action<int>)(index =>
 			{
 				this.DropdownValueChanged(mapListDropDown);
@@ -378,11 +380,13 @@ namespace BrileTro
 
 		public unsafe void InputeFieldMapIdEndEdit()
 		{
+			isNameEdited = false;
 			this.SetDefaultMap();
 		}
 
 		public unsafe void InputeFieldMapNameEndEdit()
 		{
+			isNameEdited = true;
 			this.SetDefaultMap();
 		}
 
@@ -391,6 +395,9 @@ namespace BrileTro
 			// Both fields must exist. Otherwise nothing is stored and the dropdown is not rebuilt.
 			if (mapIdField && mapNameField)
 			{
+				// The dropdown is rebuilt first so its selection follows the id or name just
+				// entered, and the other field shows that entry before both are stored.
+				this.SetupMapListDropDown();
 				// If the id text is not a number, the previous MapId is kept. The name below is
 				// still stored.
 				if (int.TryParse(mapIdField.text, out var mapId))
@@ -400,9 +407,6 @@ namespace BrileTro
 				UserSelectInfo.MapName = mapNameField.text;
 
 				this.UpdateDefaultNameTag();
-
-				// The dropdown is rebuilt so its selection follows the id or name just entered.
-				this.SetupMapListDropDown();
 			}
 		}
 	}

@@ -210,8 +210,8 @@ namespace BrileTro.Battle
             this.BattleContentSelectWindowView.gameObject.SetActive(false);
             this.BattleUIStatusView.gameObject.SetActive(false);
             this.battleProgressATB.SetActive(false);
-            // Listeners are added, never removed, so calling this more than once makes each button
-            // fire its handler several times per click.
+            // Init runs this once when the window starts. Listeners are added, never removed, so
+            // calling this more than once makes each button fire its handler several times per click.
             this.BattleMenuWindowView.battleButtonController.onClick.AddListener((System.Action)delegate ()
             {
                 this.OnBattleButton();
@@ -284,6 +284,7 @@ namespace BrileTro.Battle
 
         public void Init(BattleStatusControl battleStatusControl)
         {
+            this.CommonInitialize();
             this.battleStatusControl = battleStatusControl;
             // Moves the window to the origin in x and y but keeps its z, preserving its depth
             // ordering.

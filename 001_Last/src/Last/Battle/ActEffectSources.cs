@@ -35,7 +35,8 @@ namespace Last.Data
         public static readonly Dictionary<int, Skill> skills = new Dictionary<int, Skill>();
         public static readonly Dictionary<int, Chanting> chantings = new Dictionary<int, Chanting>();
 
-        public static Skill GetSkillParamFromId(int id) => skills.TryGetValue(id, out Skill skill) ? skill : null;
+        /// <summary>The skill of that id, or an empty one where there is none.</summary>
+        public static Skill GetSkillParamFromId(int id) => skills.TryGetValue(id, out Skill skill) ? skill : new Skill();
 
         /// <summary>The chanting of that id, or an empty one where there is none.</summary>
         public static Chanting GetValidSkillChanting(int id) => chantings.TryGetValue(id, out Chanting chanting) ? chanting : new Chanting();

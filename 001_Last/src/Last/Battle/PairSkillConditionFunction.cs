@@ -10,6 +10,7 @@ namespace Last.Battle
 			// Only conditions already flagged with Self or Ally take part; if none qualify,
 			// hasUnit stays false and the base effect never starts.
 			List<FunctionConditionData> list = this._startConditions.FindAll((FunctionConditionData f) => (f.notAffectTarget & (BattleConditionTarget.Self | BattleConditionTarget.Ally)) != BattleConditionTarget.None);
+			List<BattleConditionTarget> before = list.ConvertAll((FunctionConditionData f) => f.notAffectTarget);
 			if (list != null && list.Count > 0)
 			{
 				foreach (FunctionConditionData functionConditionData in list)
@@ -30,18 +31,17 @@ namespace Last.Battle
 				hasUnit = (this.pairUnitList.Find((BattlePlayerData u) => list.FindAll((FunctionConditionData c) => c.CheckList(u)).Count > 0) != null);
 			}
 			// This runs whether or not a unit matched, so the flags never stay widened past this
-			// method.
+			// method: each entry gets back the flags it had before.
 			if (list != null && list.Count > 0)
 			{
 				foreach (FunctionConditionData functionConditionData2 in list)
 				{
-					if ((functionConditionData2.notAffectTarget & BattleConditionTarget.Self) != BattleConditionTarget.None)
+					if ((before[list.IndexOf(functionConditionData2)] & BattleConditionTarget.Self) == BattleConditionTarget.None)
 					{
-						// After this loop both Self and Ally are cleared on each filtered entry,
-						// even if only one of them was set before.
+						// Only the flag that the first loop added is cleared; one set before stays.
 						functionConditionData2.notAffectTarget ^= BattleConditionTarget.Self;
 					}
-					if ((functionConditionData2.notAffectTarget & BattleConditionTarget.Ally) != BattleConditionTarget.None)
+					if ((before[list.IndexOf(functionConditionData2)] & BattleConditionTarget.Ally) == BattleConditionTarget.None)
 					{
 						functionConditionData2.notAffectTarget ^= BattleConditionTarget.Ally;
 					}
@@ -57,6 +57,7 @@ namespace Last.Battle
 		{
 			bool hasUnit = false;
 			List<FunctionConditionData> list = this._updateConditions.FindAll((FunctionConditionData f) => (f.notAffectTarget & (BattleConditionTarget.Self | BattleConditionTarget.Ally)) != BattleConditionTarget.None);
+			List<BattleConditionTarget> before = list.ConvertAll((FunctionConditionData f) => f.notAffectTarget);
 			if (list != null && list.Count > 0)
 			{
 				foreach (FunctionConditionData functionConditionData in list)
@@ -76,11 +77,11 @@ namespace Last.Battle
 			{
 				foreach (FunctionConditionData functionConditionData2 in list)
 				{
-					if ((functionConditionData2.notAffectTarget & BattleConditionTarget.Self) != BattleConditionTarget.None)
+					if ((before[list.IndexOf(functionConditionData2)] & BattleConditionTarget.Self) == BattleConditionTarget.None)
 					{
 						functionConditionData2.notAffectTarget ^= BattleConditionTarget.Self;
 					}
-					if ((functionConditionData2.notAffectTarget & BattleConditionTarget.Ally) != BattleConditionTarget.None)
+					if ((before[list.IndexOf(functionConditionData2)] & BattleConditionTarget.Ally) == BattleConditionTarget.None)
 					{
 						functionConditionData2.notAffectTarget ^= BattleConditionTarget.Ally;
 					}

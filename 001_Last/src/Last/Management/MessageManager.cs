@@ -246,10 +246,8 @@ public partial class MessageManager : Il2CppSystem.SingletonMonoBehaviour<Messag
 			{
 				DebugUtility.Log(CustomConsole.Category.Language, "ReplaceKeyToValue", item.Key + "が見つかった数");
 				DebugUtility.Log(CustomConsole.Category.Language, "ReplaceKeyToValue", $"置換前{i} == " + text + "");
-				// The replace range is shortened by how much longer the key is than its value,
-				// never by a negative amount. For example, key "@10" with value "A" gives 2, so
-				// only the first text.Length - 2 characters are searched. Key "@1" with value
-				// "Sword" gives 0, so the whole text is searched.
+				// num (how much longer the key is than its value, never negative) is only logged;
+				// the whole text is searched.
 				int num = item.Key.Length - item.Value.Length;
 				num = ((num <= 0) ? 0 : num);
 				DebugUtility.Log(CustomConsole.Category.Language, "ReplaceKeyToValue", "置換後の長さ" + item.Value.Length);
@@ -260,7 +258,7 @@ public partial class MessageManager : Il2CppSystem.SingletonMonoBehaviour<Messag
 				// one replacement.
 				builder = new Utf16ValueStringBuilder(false);
 				builder.Append(text);
-				builder.Replace(item.Key, item.Value, 0, text.Length - num);
+				builder.Replace(item.Key, item.Value, 0, text.Length);
 				text = builder.ToString();
 				builder.Dispose();
 				DebugUtility.Log(CustomConsole.Category.Language, "ReplaceKeyToValue", $"置換後{i} == " + text + "");
