@@ -1,15 +1,15 @@
 using System;
+using System.Linq;
 using Last.Data.Master;
 using Last.Data.User;
-using Last.Systems;
 using Last.UI;
+using Serial.Template.UI;
 using NativeHost;
 using Serial.FF5.UI.KeyInput;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using EquipMenuBase = Serial.Template.UI.AbilityChangeBaseController;
-using KeyInputEquipMenu = Serial.Template.UI.KeyInput.AbilityChangeBaseController;
 
 namespace Tests.Areas
 {
@@ -70,30 +70,22 @@ namespace Tests.Areas
             Assert.Equal(commands[0].Pointer, reported.Pointer);
         }
 
-        sealed class AbilityEquipMenu : KeyInputEquipMenu
+        sealed class AbilityEquipMenu : AbilityChangeController
         {
-            public void Open() => Initialized();
             public void Next() => SetNextPlayer();
         }
 
         [Fact]
         public unsafe void AbilityEquipMenuWrapsFromTheLastCharacterToTheFirst()
         {
-            var master = new GameObject("master").AddComponent<MasterManager>();
-            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
             IntPtr shown = IntPtr.Zero;
-            Host.SetBody(Host.MethodHandle(typeof(KeyInputEquipMenu), "UpdateTargetCharacter"), (self, args) => { shown = args[0]; return IntPtr.Zero; });
+            Host.SetBody(Host.MethodHandle(typeof(AbilityChangeController), "UpdateTargetCharacter"), (self, args) => { shown = args[0]; return IntPtr.Zero; });
             var party = new Il2CppSystem.Collections.Generic.List<OwnedCharacterData>();
-            for (int i = 0; i < 3; i++)
-                party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots(), selectedJob = new OwnedCharacterData.JobSlots() });
+            for (int i = 0; i < 3; i++) party.Add(new OwnedCharacterData());
 
             var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
             menu.targets = party;
             menu.targetIndex = 2;
-            menu.stateMachine = new StateMachine<EquipMenuBase.State>(menu);
-            menu.Open();
-            menu.nextState = EquipMenuBase.State.SelectList;
-            menu.UpdateStateMachine();
             menu.Next();
 
             Assert.Equal(0, menu.targetIndex);
@@ -145,23 +137,30 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public unsafe void AbilityEquipMenuChangesStateOnTheNextFrameOnce()
+        public unsafe void AbilityEquipMenuListsItsAbilitiesAndStepsIntoTheRequestedStateNextFrame()
         {
             var master = new GameObject("master").AddComponent<MasterManager>();
             Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            foreach (var (job, id) in new[] { (3, 40), (0, 50), (5, 60) })
+                master.equipableSkills.Add(new EquipableSkill { JobId = job, ConvertedContentValue = id });
+            Host.SetBody(Host.MethodHandle(typeof(AbilityEquipData), "get_ContentId"), (self, args) => Host.Box(new AbilityEquipData(self)._ContentId_k__BackingField));
+            int listSteps = 0;
+            Host.SetBody(Host.MethodHandle(typeof(AbilityChangeController), "SelectListInit"), (self, args) => { listSteps++; return IntPtr.Zero; });
             var party = new Il2CppSystem.Collections.Generic.List<OwnedCharacterData>();
-            party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots(), selectedJob = new OwnedCharacterData.JobSlots() });
-            var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
+            party.Add(new OwnedCharacterData { currentJob = new OwnedCharacterData.JobSlots { JobId = 3, Content = new[] { 0, 12, 0, 30 } }, selectedJob = new OwnedCharacterData.JobSlots { JobId = 3 } });
+            var menu = new GameObject("abilities").AddComponent<AbilityChangeController>();
             menu.targets = party;
-            menu.stateMachine = new StateMachine<EquipMenuBase.State>(menu);
-            menu.Open();
+            menu.Initialized(null);
 
-            menu.nextState = EquipMenuBase.State.SelectCommand;
+            Assert.Equal(new[] { 12, 30 }, menu.currentEquips.Select(v => v.ContentId));
+            Assert.Equal(new[] { 12, 30, 40, 50 }, menu.allEquips.Select(v => v.ContentId));
+            Assert.Equal(new[] { true, true, false, false }, menu.allEquips.Select(v => v._IsEquiped_k__BackingField));
+            menu.nextState = EquipMenuBase.State.SelectList;
             menu.UpdateStateMachine();
-            Assert.Equal(EquipMenuBase.State.None, menu.stateMachine.State);
+            Assert.Equal(0, listSteps);
             EngineLoop.Run(1);
-            Assert.Equal(EquipMenuBase.State.SelectCommand, menu.stateMachine.State);
-            Assert.Equal(EquipMenuBase.State.None, menu.nextState);
+            Assert.Equal(EquipMenuBase.State.SelectList, menu.stateMachine.State);
+            Assert.Equal((1, EquipMenuBase.State.None), (listSteps, menu.nextState));
         }
     }
 }

@@ -26,18 +26,12 @@ namespace Serial.Template.UI
             }
         }
 
-        // The listed entry of an ability content id: the equipped one first, else the equipable one.
+        // The listed entry of an ability content id, made with its master row (the equipable skill of
+        // that content, if any); equipped where the target's current job holds it.
         protected AbilityEquipData GetFixedAbilityEquipData(int contentId)
         {
-            foreach (var list in new[] { currentEquips, allEquips })
-            {
-                if (list == null) continue;
-                for (var i = 0; i < list.Length; ++i)
-                {
-                    if (list[i] != null && list[i].ContentId == contentId) return list[i];
-                }
-            }
-            return null;
+            var content = MasterManager.Instance.equipableSkills.Find(v => v.ConvertedContentValue == contentId);
+            return CreateAbilityData(contentId, content, true, Array.IndexOf(GetTargetCharacterData().currentJob.Content, contentId) >= 0);
         }
 
         // One description line by message id; "-1" where the message table has none.

@@ -47,6 +47,8 @@ namespace Serial.Template.UI
         #region 初期化
         protected void Initialized()
         {
+            stateMachine = new StateMachine<State>(this);
+            CreateState();
             // Both lists start from the same target character.
             currentEquips = GetCurrentAbility(GetTargetCharacterData());
             allEquips = GetAllAbility(GetTargetCharacterData());

@@ -136,6 +136,8 @@ public partial class AbilityChangeController : Serial.Template.UI.KeyInput.Abili
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialized_Public_Virtual_Void_MainMenuController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
+		// The managed base's part: its state machine, states and lists.
+		Initialized();
 	}
 
 	/// <summary>
