@@ -118,5 +118,19 @@ namespace Tests.Areas
             list.UseAction(healthy, ability, new[] { 0 });
             Assert.Same(hurt, Assert.Single(list.SelectedData));
         }
+
+        [Fact]
+        public void TappingAnEligibleRowPutsTheSelectionCursorOnThatRowAlone()
+        {
+            var list = TargetList();
+            var party = new List<OwnedCharacterData> { Member("fallen", 0, 100), Member("hurt", 40, 100), Member("healthy", 100, 100) };
+            for (int i = 0; i < party.Count; i++) party[i].Id = i + 1;
+            list.Show(party[1], Ability(CammandSkillType.HP回復), party);
+
+            var row = list.view.contentParent.transform.GetChild(1).GetComponent<ItemTargetSelectContentController>();
+            row.button.onClick.Invoke();
+            var cursor = Assert.Single(list.view.contentParent.GetComponentsInChildren<Cursor>());
+            Assert.Same(row.selectCursorRoot.transform, cursor.transform.parent);
+        }
     }
 }

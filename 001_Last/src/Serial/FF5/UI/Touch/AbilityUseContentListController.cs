@@ -241,9 +241,8 @@ namespace Serial.FF5.UI.Touch
                     allSelectCursor[i].SetActive(false);
                 }
             }
-            // This loop indexes allSelectCursor up to MaxPartyCount, so it must hold at least that
-            // many cursors.
-            for (int i = 0; i < MaxPartyCount; i++)
+            // One pass per row's all-target cursor (at most MaxPartyCount rows are built).
+            for (int i = 0; i < allSelectCursor.Count; i++)
             {
                 if(isAll)
                 {
@@ -265,6 +264,10 @@ namespace Serial.FF5.UI.Touch
             // A new state machine is made on every Show, so no state from a previous use carries
             // over.
             stateMachine = new StateMachine<State>(this);
+            CreateState();
+            // The single selection cursor, as Initialize makes it; a tap moves it onto a row.
+            selectCursor = Instantiate(view.cursorRoot).GetComponent<Cursor>();
+            selectCursor.SetActive(false);
             // Each Show starts in single-target mode.
             nextState = State.Single;
             UpdateView();
@@ -360,9 +363,9 @@ namespace Serial.FF5.UI.Touch
 
         void SelectContent(Cursor selectCursor, int id)
         {
-            // id is used as an index into view.targets, so it must be below view.targets.Count or
-            // First throws.
-            var content = view.targets.Skip(id).First();
+            // The row shown with that id; its cursor root is shown, as single mode hides them all.
+            var content = contentList.First(v => v.id == id);
+            content.selectCursorRoot.SetActive(true);
             selectCursor.transform.SetParent(content.selectCursorRoot.transform, false);
             selectCursor.SetActive(true);
         }
@@ -389,6 +392,8 @@ namespace Serial.FF5.UI.Touch
             view.nameTitle.text = "選択";
             view.descriptionText.text = MessageManager.Instance.GetMessage(targetAbility.MesIdDescription);
             CreateTargetList();
+            // The requested state applies to the rows just built; the ability's own use is set after it.
+            stateMachine.ChangeState(nextState);
             SetUseAbilityActive(nextState == State.None);
             InitializeSystemText();
         }
