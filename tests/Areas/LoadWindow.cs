@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Last.Defaine;
@@ -11,8 +9,6 @@ using UnityEngine;
 using Xunit;
 using SavePopup = Last.UI.Touch.SavePopup;
 
-using static Tests.Areas.Fields;
-
 namespace Tests.Areas
 {
     /// <summary>The key input load window (issue 6), from its start.</summary>
@@ -21,11 +17,7 @@ namespace Tests.Areas
         static LoadWindowController NewLoadWindow()
         {
             var window = new GameObject("load window").AddComponent<LoadWindowController>();
-            var list = new GameObject("save list").AddComponent<SaveListController>();
-            Set(list, "selectCursor", list.gameObject.AddComponent<Last.UI.Cursor>());
-            var listView = list.gameObject.AddComponent<SaveListView>();
-            listView.cursorRoot = new GameObject("cursor");
-            Set(list, "view", listView);
+            var list = SaveLoad.NewSaveList();
             window.view = window.gameObject.AddComponent<LoadWindowView>();
             window.view.subMenuContoller = new SubMenuController();
             window.listController = list;
@@ -37,38 +29,31 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public void LoadingAListedSlotLoadsThatSlot()
+        public void ChoosingSlotTwoAndDecidingTwiceLoadsThatSlot()
         {
-            string folder = Directory.CreateTempSubdirectory("loadwindow").FullName;
             var slots = DataManager.SaveData.SlotDataList;
             slots.Clear();
-            for (int i = 0; i < 4; i++)
-            {
-                File.WriteAllText(Path.Combine(folder, "slot" + i), "save " + i);
+            for (int i = 0; i < 5; i++)
                 slots.Add(new SaveSlotData { id = i, text = "slot " + i, saveDate = new DateTime(2026, 12, 1 + i) });
-            }
             var manager = new SaveSlotManager();
-            string loaded = null;
+            int loaded = -1;
             Host.SetBody(Host.MethodHandle(typeof(SaveSlotData), "get_Id"), (self, args) => Host.Box(Il2CppObjectPool.Get<SaveSlotData>(self).id));
             Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(0));
             Host.SetBody(Host.MethodHandle(typeof(SaveSlotManager), "Instance"), (self, args) => manager.Pointer);
             Host.SetBody(Host.MethodHandle(typeof(SaveSlotManager), "GotoLoadSaveData"), (self, args) =>
             {
-                loaded = File.ReadAllText(Path.Combine(folder, "slot" + Il2CppObjectPool.Get<SaveSlotData>(args[0]).id));
+                loaded = Il2CppObjectPool.Get<SaveSlotData>(args[0]).id;
                 return IntPtr.Zero;
             });
-
             var window = NewLoadWindow();
 
             window.view.subMenuContoller.index = 2;
-            window.view.onSelect(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Left });
-            window.stateMachine.ChangeState(window.nextState);
-            window.savePopup.onDecide();
+            SaveLoad.Press(Constant.Command.DECIDE, Constant.Command.DECIDE);
+            UnityEngine.Object.Destroy(window.gameObject);
 
-            Assert.Equal("save 2", loaded);
-            Assert.Equal(LoadWindowController.State.Complete, window.nextState);
+            Assert.Equal(2, loaded);
+            Assert.Equal(LoadWindowController.State.Complete, window.stateMachine.CurrentState);
             Assert.False(window.savePopup.gameObject.activeSelf);
-            Directory.Delete(folder, true);
         }
 
         [Fact]
@@ -80,19 +65,19 @@ namespace Tests.Areas
             for (int i = 0; i < 3; i++)
                 slots.Add(new SaveSlotData { id = i });
             var window = NewLoadWindow();
-            var choose = window.view.onSelect;
 
             window.view.subMenuContoller.index = 3;
-            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+            SaveLoad.Press(Constant.Command.RIGHT);
             int forward = window.listController.page;
             window.view.subMenuContoller.index = 2;
-            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+            SaveLoad.Press(Constant.Command.RIGHT);
             int kept = window.listController.page;
             window.view.subMenuContoller.index = 0;
-            choose(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+            SaveLoad.Press(Constant.Command.RIGHT);
+            UnityEngine.Object.Destroy(window.gameObject);
 
             Assert.Equal((1, 1, 0), (forward, kept, window.listController.page));
-            Assert.Equal(LoadWindowController.State.None, window.nextState);
+            Assert.Equal(LoadWindowController.State.Select, window.stateMachine.CurrentState);
         }
     }
 }

@@ -116,19 +116,12 @@ namespace Tests.Areas
         public void SaveListDragWrapsPastEitherEndAndEachSlotClickFocusesItself()
         {
             Host.SetBody(Host.MethodHandle(typeof(Last.UI.Cursor), "get_Index"), (self, args) => Host.Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.UI.Cursor>(self)._Index_k__BackingField));
-            var list = new GameObject("save list").AddComponent<SaveListController>();
-            var view = list.gameObject.AddComponent<SaveListView>();
-            var cursor = list.gameObject.AddComponent<Last.UI.Cursor>();
-            var watcher = list.gameObject.AddComponent<CursorRangeWatcher>();
-            (watcher.Last, watcher.FirstHorizon, watcher.LastHorizon) = (2, 1, 1);
-            var field = (string name) => typeof(SaveListController).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            foreach (var (name, value) in new (string, object)[] { ("view", view), ("selectCursor", cursor), ("watcher", watcher), ("upArrowAnimator", new GameObject("up").AddComponent<Animator>()), ("underArrowAnimator", new GameObject("under").AddComponent<Animator>()) })
-                field(name).SetValue(list, value);
-            var slots = (System.Collections.Generic.List<SaveContentController>)field("contentList").GetValue(list);
+            var list = SaveLoad.NewSaveList();
+            var view = list.listView;
             for (int i = 0; i < 3; i++)
-                slots.Add(new GameObject("slot" + i).AddComponent<SaveContentController>());
+                new GameObject("slot" + i).AddComponent<SaveContentController>().transform.SetParent(view.contentParent.transform);
 
-            list.UpdateView();
+            EngineLoop.Run(1);
             view.contents[0].OnDragged(true);
             int wrappedBack = view.Focus;
             view.contents[2].OnDragged(false);

@@ -94,6 +94,7 @@ namespace Last.UI.KeyInput
 		private void SetNextState(LoadWindowController.State state)
 		{
 			this.nextState = state;
+			this.stateMachine.ChangeState(state);
 		}
 
 		private void SetDefaultKeyHelp()
@@ -177,6 +178,7 @@ namespace Last.UI.KeyInput
 
 		private void SelectUpdate()
 		{
+			this.view.KeyUpdate();
 		}
 
 		private void SelectExit()
@@ -216,6 +218,7 @@ namespace Last.UI.KeyInput
 
 		private void PopupUpdate()
 		{
+			this.savePopup.KeyUpdate();
 		}
 
 		private void PopupExit()

@@ -21,6 +21,19 @@ public partial class LoadWindowView
 
 	public void DisableSelect() => this.onSelect = null;
 
+	/// <summary>Decide chooses the slot under the cursor (Left); Right chooses the next page.</summary>
+	public void KeyUpdate()
+	{
+		if (InputManager.Instance.GetDown(Constant.Command.DECIDE))
+		{
+			this.onSelect?.Invoke(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Left });
+		}
+		else if (InputManager.Instance.GetDown(Constant.Command.RIGHT))
+		{
+			this.onSelect?.Invoke(new ToSelectAnimationArgument { MenuCommand = MenuCommandId.Right });
+		}
+	}
+
 	public void UpdateScrollMenu() { }
 
 	public void CloseEnableRotate() { }

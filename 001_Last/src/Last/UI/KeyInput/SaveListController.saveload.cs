@@ -14,7 +14,13 @@ public partial class SaveListController
 
 	public SaveSlotData currentData => this.CurrentSlotData;
 
-	private void Start() => this.Refresh();
+	/// <summary>Takes the slot rows that the view holds under its content parent, then fills itself.</summary>
+	private void Start()
+	{
+		this.contentList.AddRange(this.view.contentParent.GetComponentsInChildren<SaveContentController>());
+		this.UpdateView();
+		this.Refresh();
+	}
 
 	/// <summary>Reads the slots again and hands the one under the cursor to onRefresh.</summary>
 	public void Refresh()
@@ -35,7 +41,7 @@ public partial class SaveListController
 
 	public SaveListView listView => this.view;
 
-	/// <summary>Up and down move the cursor round the list; decide and cancel go to OnKeyAction and OnKeyCancel.</summary>
+	/// <summary>Up and down move the cursor round the list; decide goes to OnKeyAction and to onCrick with the focused slot, cancel to OnKeyCancel.</summary>
 	public void SelectKeyUpdate()
 	{
 		InputManager input = InputManager.Instance;
@@ -49,6 +55,7 @@ public partial class SaveListController
 		else if (input.GetDown(Constant.Command.DECIDE))
 		{
 			this.OnKeyAction?.Invoke();
+			this.onCrick?.Invoke(this.CurrentSlotData);
 		}
 		else if (input.GetDown(Constant.Command.NEGATIVE))
 		{

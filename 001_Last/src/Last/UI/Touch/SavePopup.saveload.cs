@@ -22,12 +22,13 @@ public partial class SavePopup
 
 	public void Initialize(Action onDecide, Action onCancel) => (this.onDecide, this.onCancel) = (onDecide, onCancel);
 
-	/// <summary>Decide and cancel keys run the popup's actions.</summary>
+	/// <summary>Decide and cancel keys run the popup's actions; decide hands onPopup the list's slot.</summary>
 	public void KeyUpdate()
 	{
 		if (InputManager.Instance.GetDown(Constant.Command.DECIDE))
 		{
 			this.onDecide?.Invoke();
+			this.onPopup?.Invoke(this.listController.currentData);
 		}
 		else if (InputManager.Instance.GetDown(Constant.Command.NEGATIVE))
 		{

@@ -75,6 +75,7 @@ namespace Last.UI.Touch
         //宣言的な状態作成
         private void CreateState()
         {
+            stateMachine = new StateMachine<State>();
             stateMachine.AddState(State.None, NonInit, null, null);
             stateMachine.AddState(State.Open, OpenInit, null, null);
             stateMachine.AddState(State.Select, SelectInit, SelectUpdate, SelectExit);
@@ -83,11 +84,12 @@ namespace Last.UI.Touch
         }
 
         /// <summary>
-        /// Only records the requested state. It does not call stateMachine.ChangeState itself.
+        /// Records the requested state and changes to it.
         /// </summary>
         private void SetNextState(State state)
         {
             nextState = state;
+            stateMachine.ChangeState(state);
         }
 
         public virtual void UpdateView()
@@ -193,8 +195,8 @@ namespace Last.UI.Touch
             {
                 this.view.UpdateFocusData(data);
             };
-            // In Select, clicks get no handler. The popup is driven through savePopup instead.
-            listController.onCrick = null;
+            // Deciding a slot opens the popup for it.
+            listController.onCrick = data => SetNextState(State.Popup);
 
             this.view.SetActiveBackButton(true);
         }
@@ -205,6 +207,7 @@ namespace Last.UI.Touch
         private void SelectUpdate()
         {
             listController.Update();
+            listController.SelectKeyUpdate();
         }
 
         /// <summary>
@@ -299,6 +302,7 @@ namespace Last.UI.Touch
         /// </summary>
         private void PopupUpdate()
         {
+            savePopup.KeyUpdate();
         }
 
         /// <summary>
