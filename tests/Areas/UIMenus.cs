@@ -14,20 +14,39 @@ namespace Tests.Areas
     /// <summary>The menu and title jobs of Last/UI (issue 6), each from its start.</summary>
     public unsafe class UIMenus
     {
-        static CloudSaveMainListController NewCloudList()
+        /// <summary>The cloud save list with its row prefab; each row's SetData (the host's) is kept in shown.</summary>
+        static CloudSaveMainListController NewCloudList(System.Collections.Generic.Dictionary<IntPtr, SaveSlotData> shown = null)
         {
+            Host.SetBody(Host.MethodHandle(typeof(CloudSaveMainContentController), "SetData"), (self, args) =>
+            {
+                if (shown != null) shown[self] = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveSlotData>(args[0]);
+                return IntPtr.Zero;
+            });
             var list = new GameObject("cloud").AddComponent<CloudSaveMainListController>();
             list.view = list.gameObject.AddComponent<CloudSaveMainListView>();
             list.view.loadText = new GameObject("load").AddComponent<Text>();
             list.view.loadText.gameObject.SetActive(false);
             list.view.emptyText = new GameObject("empty").AddComponent<Text>();
+            var row = new GameObject("row").AddComponent<CloudSaveMainContentController>();
+            row.view = row.gameObject.AddComponent<CloudSaveMainContentView>();
+            (list.view.contentPrefab, list.view.contentRoot) = (row, new GameObject("rows").transform);
             return list;
+        }
+
+        static SaveSlotData[] Rows(CloudSaveMainListController list, System.Collections.Generic.Dictionary<IntPtr, SaveSlotData> shown)
+        {
+            EngineLoop.Run(1);
+            var rows = new SaveSlotData[list.view.contentRoot.childCount];
+            for (int i = 0; i < rows.Length; i++)
+                rows[i] = shown[list.view.contentRoot.GetChild(i).GetComponent<CloudSaveMainContentController>().Pointer];
+            return rows;
         }
 
         [Fact]
         public void CloudSaveListGivesAnUndatedSlotTheLocalSavePlaceholder()
         {
-            var list = NewCloudList();
+            var shown = new System.Collections.Generic.Dictionary<IntPtr, SaveSlotData>();
+            var list = NewCloudList(shown);
             var saved = new DateTime(2026, 12, 1, 10, 30, 0);
             var dated = new SaveSlotData { saveDate = saved, text = "最新い状態でセーブされています", gold = 500 };
             var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
@@ -40,6 +59,21 @@ namespace Tests.Areas
             Assert.Equal($"解凍中\nローカルセーブ ( {saved} )", saves[1].text);
             Assert.Equal(500, saves[1].gold);
             Assert.Equal(saves[1].text, list.view.loadText.text);
+            Assert.Equal(new[] { dated, saves[1] }, Rows(list, shown));
+        }
+
+        [Fact]
+        public void AnAllDatedCloudSaveListShowsEachSaveOnceInItsOwnRow()
+        {
+            var shown = new System.Collections.Generic.Dictionary<IntPtr, SaveSlotData>();
+            var list = NewCloudList(shown);
+            var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
+            saves.Add(new SaveSlotData { saveDate = new DateTime(2026, 1, 1) });
+            saves.Add(new SaveSlotData { saveDate = new DateTime(2026, 2, 1) });
+
+            list.Initialize(saves);
+
+            Assert.Equal(new[] { saves[0], saves[1] }, Rows(list, shown));
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace Last.UI.Touch
 
         public SaveSlotData CurrentSlotData { get; private set; }
 
-        public Il2CppSystem.Collections.Generic.List<CloudSaveMainContentController> contentList;
+        public Il2CppSystem.Collections.Generic.List<CloudSaveMainContentController> contentList = new Il2CppSystem.Collections.Generic.List<CloudSaveMainContentController>();
 
         public Il2CppSystem.Collections.Generic.Dictionary<string, SaveSlotData> cloudData;
 
@@ -41,6 +41,7 @@ namespace Last.UI.Touch
             bool hasEmpty = false;
             for (int i = 0; i < DataList.Count; i++)
             {
+                CreateContent().SetData(DataList[i]);
                 if (DataList[i].saveDate == null)
                 {
                     this.SetEmptyText(i);
@@ -87,8 +88,13 @@ namespace Last.UI.Touch
                 {
                     Destroy(v.gameObject);
                 }
+                contentList.Clear();
             }
-            // Initialize sets this back to true, so the flag is false only during the rebuild.
+            // The rows are built again here, so the Initialize below returns at its guard.
+            foreach (SaveSlotData data in DataList)
+            {
+                CreateContent().SetData(data);
+            }
             isInitialized = false;
             this.Initialize(DataList);
         }
