@@ -104,7 +104,6 @@ namespace Tests.Areas
             manager.StartCoroutine(manager.Open(false));
             EngineLoop.Run(40);
             bool open = manager.IsOpen;
-            manager.controller.CurrentUIGroup = new WarehouseController.UIGroup { MainGuideKey = new GameObject("Default") };
             manager.Close();
             manager.Close();
 

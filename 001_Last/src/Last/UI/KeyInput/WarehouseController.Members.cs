@@ -1,3 +1,4 @@
+// The members that WarehouseWindowManager calls on its controller, written from those calls.
 using UnityEngine;
 
 namespace Last.UI.KeyInput;
@@ -19,6 +20,7 @@ public partial class WarehouseController
 	public void Initiailize(bool isVegetable)
 	{
 		this.isVegetable = isVegetable;
+		this.CurrentUIGroup = new UIGroup { MainGuideKey = new GameObject("Default") };
 		this.Initialize();
 	}
 
