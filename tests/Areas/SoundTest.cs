@@ -15,12 +15,13 @@ namespace Tests.Areas
     public unsafe class SoundTest
     {
         [Fact]
-        public void DecideOnAMusicEntryPlaysThatMusicAndTheCharacterWalksInAndStops()
+        public void DecideOnAMusicEntrySelectsItShowingAndPlayingThatMusicAndTheCharacterWalksInAndStops()
         {
             var master = new GameObject("master").AddComponent<MasterManager>();
             Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
             var song = new SoundPlayerList();
             Host.SetBody(Host.MethodHandle(typeof(SoundPlayerList), "get_BgmAssetId"), (self, args) => Host.Box(self == song.Pointer ? 12 : 0));
+            Host.SetBody(Host.MethodHandle(typeof(SoundPlayerList), "get_MessageId"), (self, args) => IL2CPP.ManagedStringToIl2Cpp("Town"));
             master.GetList<SoundPlayerList>()[5] = song;
             var sound = new GameObject("sound").AddComponent<ExtraSoundController>();
             sound.listController = new GameObject("list").AddComponent<ExtraSoundListController>();
@@ -33,7 +34,7 @@ namespace Tests.Areas
             entry._ContentInfo_k__BackingField = new ExtraSoundListContentInfo { bgmId = 5 };
             sound.listController.currentContent = entry;
             sound.listController.ChangeDisplayType(ExtraSoundListController.DisplayType.TypeBackGround);
-            (sound.walkinStartX, sound.walkinStopX, sound.walkinSpeed) = (-100f, 0f, 10f);
+            (sound.walkinStartX, sound.walkinStopX, sound.walkinSpeed, sound.masterArrangeOriginalSeparateValue) = (-100f, 0f, 10f, 10);
             sound.generator = sound.gameObject.AddComponent<NoteGenerator>();
             sound.CharacterAssets[sound.CharaID] = new ExtraSoundCharacterData((ExtraSoundCharacterData)null);
             sound.player = new Player { mapobject = new Mapobject { ArchiveCharacter = new CharacterBehaviorConst { Sprite = new Sprite() } } };
@@ -53,6 +54,7 @@ namespace Tests.Areas
             for (int i = 0; i < 100; i++) chara.UpdateController();
 
             Assert.Equal(12, SoundManager.instance.Playing[202]);
+            Assert.Equal((5, "Town"), (sound.charaViewController.Entry.bgmId, (string)sound.charaViewController.Shown));
             Assert.Equal(ExtraSoundController.PlayKeys.Stop, sound.ShownPlayKey);
             Assert.Equal(0f, chara.transform.localPosition.x);
             Assert.Equal(ExtraSoundCharaViewPlayerCharaController.AnimationType.Wait, chara.AnimationState.CurrentState);

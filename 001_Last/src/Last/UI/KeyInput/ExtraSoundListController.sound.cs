@@ -31,7 +31,7 @@ namespace Last.UI.KeyInput
 			isBackGround = type == DisplayType.TypeBackGround;
 		}
 
-		public void SetDisplayTypeIndex() => soundType = currentContent._ContentInfo_k__BackingField;
+		public void SetDisplayTypeIndex() => onSelect(soundType = currentContent._ContentInfo_k__BackingField);
 
 		public void SetActiveTrue(bool active) => gameObject.SetActive(active);
 
