@@ -1,6 +1,8 @@
-using System.Collections;
+using System.Linq;
 using Il2CppSystem.Device;
+using Last.Data.User;
 using Last.Defaine;
+using Last.Management;
 using Last.Scene;
 using Last.Serialize;
 using Last.UI.Common;
@@ -15,7 +17,7 @@ namespace Tests.Areas
     public unsafe class ArBattleTop
     {
         [Fact]
-        public void StartSetsTheBattleHistoryAndTheHeaderBackGoesHome()
+        public void StartSetsTheBattleHistoryAndAPartyOfEachFreeOwnedCharacterOnceAndTheHeaderBackGoesHome()
         {
             var ui = new GameObject("ui").AddComponent<ExtraArBattleTopUi>();
             ui.backGroundRect = new GameObject("bg").AddComponent<RectTransform>();
@@ -29,9 +31,18 @@ namespace Tests.Areas
             top.contentController = top.gameObject.AddComponent<ArBattleTopContentController>();
             ExtraSceneController scenes = top.contentController.sceneController;
 
-            IEnumerator start = top.Initialize();
-            start.MoveNext();
+            var owned = Enumerable.Range(11, 5).Select(id => new OwnedCharacterData { Id = id }).ToArray();
+            GameManager.DataStore.ownedCharacters.AddRange(owned);
+            var corps = (int id, params int[] members) => new CorpsDetail { id = id, userCorpsCharacters = members.Select(m => new CorpsDetail.CorpsCharacter { userCharacter = owned[m - 11] }).ToArray() };
+            (PlayerManager.corpsDetail[0], PlayerManager.corpsDetail[1]) = (corps(1, 14, 12), corps(2, 13));
+            Last.Data.Master.PartyBackGroundMaster.rows.Add(new Last.Data.Master.PartyBackGroundMasterEntity { id = 1 });
+            Fields.Set(top, "battleBackGroundTransform", new GameObject("battle background").transform);
 
+            top.StartCoroutine(top.Initialize());
+            EngineLoop.Run(4);
+
+            Assert.Equal(new[] { 14, 12, 11, 15 }, top.GetPartyList().Select(c => c.Id));
+            Assert.False(Last.ExtraSystem.ExtraSourceController.BattleResultController.gameObject.activeSelf);
             Assert.Equal(new[] { HistoryData.ActionType.BATTLE_MAIN_SCREEN }, scenes.GetController(SceneName.BattleStart).history);
             ui.headerHandler.CancelAction();
             Assert.Equal(SceneName.HomeSceneControlSr, scenes.nowScene);

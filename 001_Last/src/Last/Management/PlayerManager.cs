@@ -10,8 +10,10 @@ public static class PlayerManager
 {
     public class MainQuestProgress { public int mainQuestSno; }
 
-    /// <summary>The corps slots: slot 0 the player's party, slot 1 the monster party.</summary>
-    public static CorpsDetail[] corpsDetail = new CorpsDetail[2];
+    /// <summary>The corps slots: slot 0 the player's party, slot 1 the monster party. The AR battle top's
+    /// InitPartyIfNone adds a party at slot GetCorpsDetails().Length + i for each member of a party of at
+    /// most ten (CreatePartyListFromOwnedCharacters), which reaches slot 20.</summary>
+    public static CorpsDetail[] corpsDetail = new CorpsDetail[21];
     public static MainQuestProgress mainQuestProgress = new MainQuestProgress();
     public static int currentMonsterPartyId;
     public static readonly List<Corps> corps = new List<Corps>();

@@ -65,6 +65,7 @@ namespace Last.UI.Common
         /// <summary>
         /// 戦闘背景のTransform
         /// </summary>
+        [SerializeField]
         Transform battleBackGroundTransform = default;
         /// <summary>
         /// プレイヤー部隊のtransform
@@ -395,6 +396,7 @@ namespace Last.UI.Common
                                 OwnedCharacterData ownedCharacterData = corpsCharacter.userCharacter;
                                 ownedCharacterData.userCorpsCharacter.order = corpsCharacter.userCorpsCharacter.order;
                                 this.partyList.Add(ownedCharacterData);
+                                ovList.RemoveAll(item => item.Id == ownedCharacterData.Id);
                             }
                         }
                         else
