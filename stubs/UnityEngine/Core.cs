@@ -547,5 +547,12 @@ namespace UnityEngine
         internal static void StopAll(MonoBehaviour owner) { foreach (Coroutine c in Routines) if (c.owner == owner) c.done = true; }
         internal static void CallLater(MonoBehaviour owner, string method, float time) => Pending.Add((owner, method, Now + time));
         internal static void CancelCalls(MonoBehaviour owner) => Pending.RemoveAll(p => p.owner == owner);
+
+        /// <summary>A test's fresh scene: what earlier scenes left is gone (without its callbacks) and runs no more.</summary>
+        public static void LoadEmptyScene()
+        {
+            foreach (Object o in Live.Concat<Object>(GameObject.All)) o.OnDestroyed();
+            Live.Clear(); Started.Clear(); Awoken.Clear(); Routines.Clear(); Pending.Clear(); Dying.Clear(); GameObject.All.Clear();
+        }
     }
 }

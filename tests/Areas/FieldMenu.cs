@@ -44,6 +44,25 @@ namespace Tests.Areas
         }
 
         [Fact]
+        public void DecideOnCommandDetailShowsTheHelpPageUntilTheMenuReopens()
+        {
+            var menu = NewPauseMenu();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => { }));
+            menu.selectCommandCursor.position.Value = 1;
+
+            Press(menu, Decide);
+            for (int frame = 0; frame < 3; frame++) menu.UpdateController();
+
+            Assert.True(menu.view.helpBase.activeSelf);
+            Assert.False(menu.view.commandKeyHelp.gameObject.activeSelf);
+
+            menu.Close();
+            menu.Open(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(() => { }));
+            menu.UpdateController();
+            Assert.False(menu.view.helpBase.activeSelf);
+        }
+
+        [Fact]
         public void ReopeningStartsOnTheFirstItemAndRunsTheNewOnCancel()
         {
             var menu = NewPauseMenu();

@@ -32,20 +32,22 @@ namespace Tests.Areas
         }
         static (ShopMagicTradeWindowController, System.Collections.Generic.List<string>) NewShopPopup()
         {
+            EngineLoop.LoadEmptyScene();
             var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
             popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
             popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
             popup.view.rightCommandText = new GameObject("right").AddComponent<Text>();
             popup.cursorParentList = new();
+            popup.Initialize();
             return (popup, new System.Collections.Generic.List<string>());
         }
 
-        static void Press(ShopMagicTradeWindowController popup, params Constant.Command[] commands)
+        static void Press(params Constant.Command[] commands)
         {
             foreach (var command in commands)
             {
                 InputManager.Instance.Down.Add(command);
-                popup.UpdateCotroller();
+                EngineLoop.Run(1);
                 InputManager.Instance.Down.Clear();
             }
         }
@@ -54,13 +56,13 @@ namespace Tests.Areas
         public void ShopTwoChoicePopupRunsPositiveOnDecideAndNegativeOnCancel()
         {
             var (popup, chosen) = NewShopPopup();
-            popup.Initialize();
             popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
 
-            Press(popup, Constant.Command.DECIDE, Constant.Command.NEGATIVE);
+            Press(Constant.Command.DECIDE, Constant.Command.NEGATIVE, Constant.Command.OPTION);
 
             Assert.Equal(new[] { "positive", "negative" }, chosen);
             Assert.Equal(("Fire", "Blizzard"), (popup.view.leftCommandText.text, popup.view.rightCommandText.text));
+            Assert.False(popup);
         }
 
         [Fact]
@@ -144,7 +146,7 @@ namespace Tests.Areas
             var (popup, chosen) = NewShopPopup();
             popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
 
-            Press(popup, Constant.Command.TOP, Constant.Command.LEFT, Constant.Command.DECIDE, Constant.Command.RIGHT, Constant.Command.DECIDE);
+            Press(Constant.Command.TOP, Constant.Command.LEFT, Constant.Command.DECIDE, Constant.Command.RIGHT, Constant.Command.DECIDE, Constant.Command.OPTION);
             popup.view.slot.Items[1].onClickCallback();
             popup.view.slot.Items[0].onClickCallback();
 

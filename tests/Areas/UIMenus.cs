@@ -1,10 +1,7 @@
 using System;
-using System.Collections;
 using Last.Management;
-using Last.Systems;
 using Last.UI;
 using Last.UI.Touch;
-using NativeHost;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -81,10 +78,6 @@ namespace Tests.Areas
                 logos[i].alpha = 0f;
                 logo.AddComponent<SplashLogoView>();
             }
-            IEnumerator states = null;
-            Host.SetBody(Host.MethodHandle(typeof(StateMachine<SplashController.State>), "Update"),
-                (self, args) => { (states ??= splash.stateMachine.Run()).MoveNext(); return IntPtr.Zero; });
-
             return splash;
         }
 
@@ -94,7 +87,7 @@ namespace Tests.Areas
             var logos = new CanvasGroup[2];
             var splash = NewSplash(logos);
             splash.Initialize();
-            for (int frame = 0; frame < 10; frame++) splash.Update();
+            EngineLoop.Run(10);
             Assert.False(splash.IsCompleted);
             Assert.Equal(0f, logos[0].alpha);
 
@@ -102,8 +95,8 @@ namespace Tests.Areas
             var highest = new float[2];
             for (int frame = 0; frame < 400 && !splash.IsCompleted; frame++)
             {
-                splash.Update();
-                for (int i = 0; i < 2; i++) highest[i] = Math.Max(highest[i], logos[i].alpha);
+                EngineLoop.Run(1);
+                for (int i = 0; i < 2; i++) if (logos[i].gameObject.activeSelf) highest[i] = Math.Max(highest[i], logos[i].alpha);
             }
 
             Assert.True(splash.IsCompleted);
@@ -117,12 +110,12 @@ namespace Tests.Areas
             var logos = new CanvasGroup[2];
             var splash = NewSplash(logos);
             splash.Initialize();
-            splash.Update();
+            EngineLoop.Run(1);
             App.UI.Popup.Decide();
             int shown = 0;
             for (int frame = 0; frame < 400 && !splash.IsCompleted; frame++)
             {
-                splash.Update();
+                EngineLoop.Run(1);
                 if (logos[0].alpha == 1f) shown++;
             }
 

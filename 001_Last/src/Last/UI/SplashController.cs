@@ -171,6 +171,7 @@ namespace Last.UI
                 yield break;
             }
 
+            splashLogoView.CanvasGroup.gameObject.SetActive(true);
             var image = splashLogoView.SplashLogo.GetComponent<Image>();
 
             bool isSkip = false;
@@ -295,7 +296,7 @@ namespace Last.UI
         private void InitializeStartUp()
         {
             view.CanvasGroup.gameObject.SetActive(true);
-            // Both logos start hidden. Their alpha is driven later by PlaySplash.
+            // Both logos start hidden. PlaySplash shows each one and drives its alpha.
             view.SplashLogoViewCompany.CanvasGroup.gameObject.SetActive(false);
             view.SplashLogoViewPublisher.CanvasGroup.gameObject.SetActive(false);
             InitializeList();

@@ -81,6 +81,7 @@ namespace Last.UI.KeyInput
 			view.gameObject.SetActive(true);
 			this.onCancelAction = onCancelAction;
 			SetCommandSelectCursor();
+			SetNextState(State.DisplayPauseMenu);
 			stateMachine.ChangeState(State.DisplayPauseMenu);
 		}
 		public void Close()
@@ -92,9 +93,9 @@ namespace Last.UI.KeyInput
 		{
 			if (stateMachine.ExistState(nextState))
 			{
-				// The target comes from nextState, not from what Open requested; InitNone sets it
-				// to DisplayPauseMenu, so a state with no registered handlers (End) is refused
-				// here and logged instead.
+				// The target comes from nextState, which InitNone, Open and the pause commands
+				// set; a state with no registered handlers (End) is refused here and logged
+				// instead.
 				stateMachine.ChangeState(nextState);
 			}
 			else
@@ -171,7 +172,7 @@ namespace Last.UI.KeyInput
 					onCancelAction?.Invoke();
 					break;
 				case PauseCommandType.CommandDetail:
-					stateMachine.ChangeState(State.DisplayHelp);
+					SetNextState(State.DisplayHelp);
 					break;
 				case PauseCommandType.BackTitle:
 					OpenBackToTitlePopup();

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using Il2CppSystem.Common;
+using UnityEngine;
 
 namespace Last.UI.KeyInput
 {
@@ -45,13 +47,25 @@ namespace Last.UI.KeyInput
 			public string Extension;
 		}
 
-		/// <summary>The navigation updates of the open menus, each under the handle it was added with.</summary>
+		/// <summary>The navigation updates of the open menus, each under the handle it was added with;
+		/// they run once a frame, as the engine updates the object that the first one made.</summary>
 		public class NavigationActions
 		{
 			public readonly Dictionary<TimeFunction, System.Action> actions = new Dictionary<TimeFunction, System.Action>();
 
+			private Runner runner;
+
+			private class Runner : MonoBehaviour
+			{
+				private void Update()
+				{
+					foreach (var update in Action.actions.Values.ToArray()) update();
+				}
+			}
+
 			public TimeFunction AddNavigationAction(System.Action update)
 			{
+				if (!this.runner) this.runner = new GameObject(nameof(InputManager)).AddComponent<Runner>();
 				var handle = new TimeFunction();
 				this.actions[handle] = update;
 				return handle;
