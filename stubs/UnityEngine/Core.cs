@@ -146,6 +146,7 @@ namespace UnityEngine
         internal MonoBehaviour owner;
         internal bool done;
         internal float resumeAt;
+        internal Coroutine nested;
 
         public Coroutine(IntPtr pointer) : base(pointer) { }
         internal Coroutine() : base() { }
@@ -517,7 +518,10 @@ namespace UnityEngine
                 case WaitUntil u when !u.predicate(): return;
                 case WaitWhile w when w.predicate(): return;
                 case Coroutine c when !c.done: return;
-                case IEnumerator inner when inner.MoveNext(): return;
+                case IEnumerator when r.nested is { done: false }:
+                    Step(r.nested);
+                    if (!r.nested.done) return;
+                    break;
             }
             Advance(r);
         }
@@ -526,6 +530,7 @@ namespace UnityEngine
         {
             if (!r.routine.MoveNext()) r.done = true;
             else if (r.routine.Current is WaitForSeconds w) r.resumeAt = Now + w.seconds;
+            else if (r.routine.Current is IEnumerator inner) Advance(r.nested = new Coroutine { routine = inner, owner = r.owner });
         }
 
         internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, object source = null)

@@ -77,5 +77,19 @@ namespace Tests.Interop
             Assert.Equal("no scene", e.Message);
             Assert.IsType<InvalidOperationException>(e.InnerException);
         }
+
+        [Fact]
+        public void NestedRoutineHoldsForItsWait()
+        {
+            string at = "";
+            System.Collections.IEnumerator Inner() { yield return new WaitForSeconds(1f); at = "inner"; }
+            System.Collections.IEnumerator Outer() { at = "outer"; yield return Inner(); at = "after"; }
+            new GameObject("routine").AddComponent<MonoBehaviour>().StartCoroutine(Outer());
+
+            EngineLoop.Run(10);
+            Assert.Equal("outer", at);
+            EngineLoop.Run(30);
+            Assert.Equal("after", at);
+        }
     }
 }
