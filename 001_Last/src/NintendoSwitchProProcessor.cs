@@ -10,7 +10,7 @@ using UnityEngine.InputSystem;
 /// Managed wrapper over the native NintendoSwitchProProcessor object. Every member forwards to the
 /// native instance, and field values always live in native memory.
 /// </summary>
-public class NintendoSwitchProProcessor : Il2CppSystem.Object
+public class NintendoSwitchProProcessor : Il2CppSystem.Object, Il2CppSystem.Input.InputSystemManager.IInputProcessor
 {
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr_DEADZONE;

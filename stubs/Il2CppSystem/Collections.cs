@@ -101,6 +101,7 @@ namespace Il2CppSystem.Collections.Generic
     public class Dictionary<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
         public Dictionary(IntPtr pointer) : base(pointer) { }
+        public Dictionary() : base() { }
 
         System.Collections.Generic.Dictionary<TKey, TValue> Items => Store.Of<System.Collections.Generic.Dictionary<TKey, TValue>>(Pointer);
 

@@ -81,11 +81,12 @@ namespace Tests.Areas
             EngineLoop.Run(1);
             var pressed = new Queue<bool>(new[] { true, true, false });
             bool was = false;
-            input.inputProcessors["Keyboard"] = new Pad(states =>
+            Host.SetBody(Host.MethodHandle(typeof(NintendoSwitchProProcessor), "UpdateStates"), (self, args) =>
             {
                 bool now = pressed.Count > 0 && pressed.Dequeue();
-                states[(int)InputSystemManager.InputActionType.Enter] = (int)(now ? (was ? InputSystemManager.InputState.Held : InputSystemManager.InputState.Down) : (was ? InputSystemManager.InputState.Up : InputSystemManager.InputState.Non));
+                new Il2CppSystem.Collections.Generic.Dictionary<int, int>(args[1])[(int)InputSystemManager.InputActionType.Enter] = (int)(now ? (was ? InputSystemManager.InputState.Held : InputSystemManager.InputState.Down) : (was ? InputSystemManager.InputState.Up : InputSystemManager.InputState.Non));
                 was = now;
+                return Host.Box(true);
             });
             input.SetKeyConfigSetting("Z", InputSystemManager.InputActionType.Enter);
             var keyboard = new UnityEngine.InputSystem.Keyboard();
@@ -198,13 +199,6 @@ namespace Tests.Areas
 
             Assert.Equal(2, menu.enemyNameParent.transform.childCount);
             Assert.Equal("Bat", menu.enemyNameParent.transform.GetChild(1).GetComponent<BrileTro.Battle.BattleTargetEnemyName>().enemyName);
-        }
-
-        sealed class Pad : InputSystemManager.IInputProcessor
-        {
-            readonly Action<Dictionary<int, int>> step;
-            public Pad(Action<Dictionary<int, int>> step) { this.step = step; }
-            public bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Dictionary<int, int> pButtonStates, Dictionary<int, int> pAxisStates) { step(pButtonStates); return true; }
         }
     }
 }

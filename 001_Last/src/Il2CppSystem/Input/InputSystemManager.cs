@@ -55,8 +55,8 @@ namespace Il2CppSystem.Input
         /// </summary>
         public interface IInputProcessor
         {
-            public abstract bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Dictionary<int, int> pButtonStates,
-                Dictionary<int, int> pAxisStates);
+            public abstract bool UpdateStates(UnityEngine.InputSystem.InputDevice pDevice, Il2CppSystem.Collections.Generic.Dictionary<int, int> pButtonStates,
+                Il2CppSystem.Collections.Generic.Dictionary<int, int> pAxisStates);
         }
         
         
@@ -67,8 +67,8 @@ namespace Il2CppSystem.Input
         public InputAction moveAction;
         public InputAction enterAction;
         public Dictionary<int, InputAction> inputButtonActions;
-        public Dictionary<int, int> inputButtonStates;
-        public Dictionary<int, int> inputAxisStates;
+        public Il2CppSystem.Collections.Generic.Dictionary<int, int> inputButtonStates;
+        public Il2CppSystem.Collections.Generic.Dictionary<int, int> inputAxisStates;
         public List<int> inpuAxixTargets;
 
         public Dictionary<string, InputActionType> KeyConfigSettings
@@ -98,11 +98,17 @@ namespace Il2CppSystem.Input
             // The tables are only created here, so any call to Update or the queries before Start
             // runs hits null fields.
             this.inputButtonActions = new Dictionary<int, InputAction>();
-            this.inputButtonStates = new Dictionary<int, int>();
-            this.inputAxisStates = new Dictionary<int, int>();
+            this.inputButtonStates = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
+            this.inputAxisStates = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
             this.inpuAxixTargets = new List<int>();
             this.keyConfigSettings = new Dictionary<string, InputActionType>();
             this.inputProcessors = new Dictionary<string, IInputProcessor>();
+            // One processor reads the keyboard, gamepad and joystick layouts it has paths for.
+            var processor = new NintendoSwitchProProcessor();
+            foreach (var layout in new[] { nameof(Keyboard), nameof(Gamepad), nameof(Joystick) })
+            {
+                this.inputProcessors[layout] = processor;
+            }
             
             // Requires a PlayerInput component on the same GameObject. CheckAddNewKeyConfig
             // depends on it being assigned first.
