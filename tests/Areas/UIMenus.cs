@@ -2,6 +2,7 @@ using System;
 using Last.Management;
 using Last.UI;
 using Last.UI.Touch;
+using NativeHost;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
