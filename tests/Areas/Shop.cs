@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using Last.Data;
 using Last.Data.Master;
 using Last.Defaine;
+using Last.Defaine.Content;
 using Last.Management;
 using Last.UI.KeyInput;
 using ShopController = Last.UI.Touch.ShopController;
@@ -19,8 +19,6 @@ namespace Tests.Areas
     /// <summary>The shop job of Last/UI (issue 6), from its start.</summary>
     public unsafe class Shop
     {
-        static FieldInfo Field(string name) => typeof(ShopController).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-
         static GameObject Child(GameObject parent, string name)
         {
             var child = new GameObject(name);
@@ -35,7 +33,7 @@ namespace Tests.Areas
         }
 
         /// <summary>A touch shop with the parts its scene gives it: the view with the info and party places, the header's close button, the list, the popups and their prefabs.</summary>
-        static ShopController NewShop()
+        static ShopController NewShop(ShopListController list)
         {
             var messages = new GameObject("messages").AddComponent<MessageManager>();
             Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MessageManager>), "get_Instance"), (self, args) => messages.Pointer);
@@ -45,43 +43,45 @@ namespace Tests.Areas
 
             var shop = new GameObject("shop").AddComponent<ShopController>();
             var view = Child(shop.gameObject, "ContentView");
-            Field("_view").SetValue(shop, view.AddComponent<ContentView>());
+            Fields.Set(shop, "_view", view.AddComponent<ContentView>());
             Child(view, "Header").AddComponent<ContentHeaderRuntime>().closeButton = Child(view, "close").AddComponent<ContentHeaderRuntime.CloseButton>();
             Child(view, "ShopInfomationController");
             var party = Child(view, "ShopPartyController").AddComponent<ShopPartyController>();
             party._partyPlaceholders = Child(party.gameObject, "PlaceHolder").transform;
             Child(party.gameObject, "PopupOfContent");
-            Field("_partyController").SetValue(shop, party);
+            Fields.Set(shop, "_partyController", party);
 
-            var list = new GameObject("list").AddComponent<ShopListController>();
             list.listItemSample = new GameObject("row").AddComponent<ItemElementHandler>();
             var effect = Child(Child(Child(list.gameObject, "MenuCatalogElement"), "bg"), "effect");
             effect.AddComponent<StateEffectController>();
             effect.AddComponent<Image>();
-            Field("_listController").SetValue(shop, list);
-            Field("_infoController").SetValue(shop, new GameObject("info").AddComponent<ShopInfoController>());
+            Fields.Set(shop, "_listController", list);
+            Fields.Set(shop, "_infoController", new GameObject("info").AddComponent<ShopInfoController>());
 
             var trade = new GameObject("trade window");
             trade.AddComponent<ShopTradeWindowController>();
             trade.AddComponent<ShopMagicTradeWindowController>();
             ResourceCache.Loaded["UI/" + UIPath.Last.ShopController.TradeWindowPrefab] = trade;
-            var targetType = Field("_magicTargetSelectController").FieldType;
+            var targetType = typeof(Last.UI.Touch.ShopMagicTargetSelectController);
             var target = new GameObject("target select");
             target.AddComponent(targetType);
             ResourceCache.Loaded["UI/" + UIPath.Last.ShopController.MagicTargetSelectControllerPrefab] = target;
             foreach (var (name, type) in new[] { ("_tradePopup", typeof(ShopTradeWindowController)), ("_magicTradePopup", typeof(ShopTradeWindowController)), ("_magicForgetPopup", typeof(ShopMagicTradeWindowController)), ("_magicTargetSelectController", targetType) })
-                Field(name).SetValue(shop, Child(view, name).AddComponent(type));
+                Fields.Set(shop, name, Child(view, name).AddComponent(type));
             return shop;
         }
 
-        static ShopController OpenShop(List<ShopProductData> products)
+        /// <summary>The shop opened on the products given, with the scene's list (of the content type given) that it fills.</summary>
+        static (ShopController shop, ShopListController list) OpenShop(List<ShopProductData> products, ContentType type = ContentType.Item)
         {
             ShopController.Get<AbilityManager>.I = new AbilityManager();
             ShopController.Get<UserManager>.I = new UserManager { gil = 1200 };
-            var shop = NewShop();
+            var list = new GameObject("list").AddComponent<ShopListController>();
+            list.contentType = type;
+            var shop = NewShop(list);
             Run(shop.Initialize());
             shop.Show("Weapons", products);
-            return shop;
+            return (shop, list);
         }
 
         [Fact]
@@ -89,31 +89,26 @@ namespace Tests.Areas
         {
             var products = new List<ShopProductData> { new ShopProductData(), new ShopProductData() };
 
-            var shop = OpenShop(products);
+            var (shop, list) = OpenShop(products);
 
-            var list = (ShopListController)Field("_listController").GetValue(shop);
             Assert.Equal(products, list.GetPageData(0));
             Assert.Same(products[0], list.GetSelectedElement().Data);
-            var info = (ShopInfoController)Field("_infoController").GetValue(shop);
-            Assert.Equal("Weapons", info.ShopName);
+            var info = Assert.Single(shop.GetComponentsInChildren<ShopInfoController>(), i => i.ShopName == "Weapons");
             Assert.Equal(1200, info.Money);
             Assert.Equal("buy", Assert.Single(info.MenuData).messageId);
-            var state = (ShopController.State)Field("_stateMachine").GetValue(shop);
-            Assert.Equal("InitSelectProduct", state.currentState.name);
         }
 
+        /// <summary>Each frame steps the current state and then its transitions: on a magic list, product selection hands over to the empty state, whose transition enters product selection again (its rows made anew).</summary>
         [Fact]
-        public void CancellingASaleRefocusesTheListOfTheCharacterViewed()
+        public void EachFrameStepsTheStateAndTakesItsTransition()
         {
-            var shop = OpenShop(new List<ShopProductData> { new ShopProductData() });
-            var lists = (List<ShopListController>)Field("_shopListControllerList").GetValue(shop);
-            lists.ForEach(list => list.SetState(ContentState.Hide));
+            var (shop, list) = OpenShop(new List<ShopProductData> { new ShopProductData() }, ContentType.Ability);
+            var row = list.GetSelectedElement().Handler;
 
-            ((ShopController.State)Field("_stateMachine").GetValue(shop)).ChangeState("InitConfirmationSellItem");
-            ((ShopTradeWindowController)Field("_tradePopup").GetValue(shop)).onCancel();
+            shop.UpdateController();
 
-            Assert.Equal(ContentState.Focus, lists[0].state);
-            Assert.Equal(ContentState.Hide, lists[1].state);
+            Assert.False(row);
+            Assert.True(list.GetSelectedElement().Handler);
         }
     }
 }

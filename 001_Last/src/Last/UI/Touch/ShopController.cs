@@ -179,6 +179,7 @@ namespace Last.UI.Touch
 
         public void UpdateController()
         {
+            _stateMachine.Update();
         }
 
         /// <summary>
@@ -236,98 +237,96 @@ namespace Last.UI.Touch
         /// </summary>
         private void CreateState()
         {
-            // A single shared local is captured by every predicate and reassigned after each
-            // state, so at run time all predicates compare against the last state built, the
-            // sell-confirmation state.
-            State state = null;
+            State none = null, selectProduct = null, selectSellItem = null, selectAbilityTarget = null, selectEquipment = null,
+                confirmationForgetMagic = null, confirmationBuyItem = null, confirmationBuyMagic = null, confirmationSellItem = null;
 
             // 何もないステート
-            state = _stateMachine.CreateState(
+            none = _stateMachine.CreateState(
                     nameof(InitNone),
                     InitNone,
                     null,
                     null)
-                .AddTransTo("*/" + nameof(InitSelectProduct), () => _nextState == state);
+                .AddTransTo("*/" + nameof(InitSelectProduct), () => _nextState == none);
 
             // 商品選択
-            state = _stateMachine.CreateState(
+            selectProduct = _stateMachine.CreateState(
                     nameof(InitSelectProduct),
                     InitSelectProduct,
                     UpdateSelectProduct,
                     null)
-                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationBuyItem), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationBuyMagic), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == selectProduct)
+                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == selectProduct)
+                .AddTransTo(nameof(InitConfirmationBuyItem), () => _nextState == selectProduct)
+                .AddTransTo(nameof(InitConfirmationBuyMagic), () => _nextState == selectProduct);
 
             // 売却選択
-            state = _stateMachine.CreateState(
+            selectSellItem = _stateMachine.CreateState(
                     nameof(InitSelectSellItem),
                     InitSelectSellItem,
                     UpdateSelectSellItem,
                     null)
-                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationForgetMagic), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationSellItem), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == selectSellItem)
+                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == selectSellItem)
+                .AddTransTo(nameof(InitConfirmationForgetMagic), () => _nextState == selectSellItem)
+                .AddTransTo(nameof(InitConfirmationSellItem), () => _nextState == selectSellItem);
 
             // 対象選択
-            state = _stateMachine.CreateState(
+            selectAbilityTarget = _stateMachine.CreateState(
                     nameof(InitSelectAbilityTarget),
                     InitSelectAbilityTarget,
                     UpdateSelectAbilityTarget,
                     ExitSelectAbilityTarget)
-                .AddTransTo(nameof(InitSelectProduct), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationForgetMagic), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationBuyMagic), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectProduct), () => _nextState == selectAbilityTarget)
+                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == selectAbilityTarget)
+                .AddTransTo(nameof(InitConfirmationForgetMagic), () => _nextState == selectAbilityTarget)
+                .AddTransTo(nameof(InitConfirmationBuyMagic), () => _nextState == selectAbilityTarget);
 
             // 装備選択
-            state = _stateMachine.CreateState(
+            selectEquipment = _stateMachine.CreateState(
                     nameof(InitSelectEquipment),
                     InitSelectEquipment,
                     UpdateSelectEquipment,
                     ExitSelectEquipment)
-                .AddTransTo(nameof(InitSelectProduct), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationBuyItem), () => _nextState == state)
-                .AddTransTo(nameof(InitConfirmationSellItem), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectProduct), () => _nextState == selectEquipment)
+                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == selectEquipment)
+                .AddTransTo(nameof(InitConfirmationBuyItem), () => _nextState == selectEquipment)
+                .AddTransTo(nameof(InitConfirmationSellItem), () => _nextState == selectEquipment);
 
             // 魔法破棄確認
-            state = _stateMachine.CreateState(
+            confirmationForgetMagic = _stateMachine.CreateState(
                     nameof(InitConfirmationForgetMagic),
                     InitConfirmationForgetMagic,
                     UpdateConfirmationForgetMagic,
                     ExitConfirmationForgetMagic)
-                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == confirmationForgetMagic)
+                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == confirmationForgetMagic);
 
             // アイテム購入確認
-            state = _stateMachine.CreateState(
+            confirmationBuyItem = _stateMachine.CreateState(
                     nameof(InitConfirmationBuyItem),
                     InitConfirmationBuyItem,
                     UpdateConfirmationBuyItem,
                     null)
-                .AddTransTo(nameof(InitSelectProduct), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectProduct), () => _nextState == confirmationBuyItem)
+                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == confirmationBuyItem);
 
             // 魔法購入確認
-            state = _stateMachine.CreateState(
+            confirmationBuyMagic = _stateMachine.CreateState(
                     nameof(InitConfirmationBuyMagic),
                     InitConfirmationBuyMagic,
                     UpdateConfirmationBuyMagic,
                     ExitConfirmationBuyMagic)
-                .AddTransTo(nameof(InitSelectProduct), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectProduct), () => _nextState == confirmationBuyMagic)
+                .AddTransTo(nameof(InitSelectAbilityTarget), () => _nextState == confirmationBuyMagic);
 
             // アイテム売却確認
-            state = _stateMachine.CreateState(
+            confirmationSellItem = _stateMachine.CreateState(
                     nameof(InitConfirmationSellItem),
                     InitConfirmationSellItem,
                     UpdateConfirmationSellItem,
                     null)
-                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == state)
-                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == state);
+                .AddTransTo(nameof(InitSelectSellItem), () => _nextState == confirmationSellItem)
+                .AddTransTo(nameof(InitSelectEquipment), () => _nextState == confirmationSellItem);
         }
 
         /// <summary>

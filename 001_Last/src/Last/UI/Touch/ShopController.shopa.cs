@@ -12,25 +12,44 @@ namespace Last.UI.Touch
 
         public ShopController(IntPtr pointer) : base(pointer) { }
 
-        // A named state that also holds child states: CreateState adds a child with its enter and
-        // exit actions, StartState and ChangeState leave the current child and enter the named
-        // one. Nothing in the shop steps a state's update, so a transition is never tested.
+        // A named state that also holds child states (written from the calls that ShopController
+        // makes): CreateState adds a child with its enter, update and exit actions, AddTransTo
+        // gives a child a transition to the named state while its predicate holds, StartState and
+        // ChangeState leave the current child and enter the named one. Update, once a frame, runs
+        // the current child's update and then takes its first transition whose predicate holds
+        // (a name such as "*/Name" names the state Name).
         public class State
         {
             public string name;
-            private Action init, exit;
+            private Action init, update, exit;
             private readonly Dictionary<string, State> children = new();
+            private readonly List<(string to, Func<bool> when)> transitions = new();
 
             public State currentState { get; private set; }
 
             public State CreateState(string name, Action init, Action update, Action exit)
             {
-                var state = new State { name = name, init = init, exit = exit };
+                var state = new State { name = name, init = init, update = update, exit = exit };
                 children[name] = state;
                 return state;
             }
 
-            public State AddTransTo(string to, Func<bool> when) => this;
+            public State AddTransTo(string to, Func<bool> when)
+            {
+                transitions.Add((to, when));
+                return this;
+            }
+
+            public void Update()
+            {
+                currentState?.update?.Invoke();
+                foreach (var (to, when) in currentState?.transitions ?? new())
+                    if (when())
+                    {
+                        ChangeState(to[(to.LastIndexOf('/') + 1)..]);
+                        return;
+                    }
+            }
 
             public void StartState(string name) => ChangeState(name);
 
