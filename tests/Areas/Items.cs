@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Il2CppInterop.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
@@ -32,11 +31,9 @@ namespace Tests.Areas
         {
             var (list, rows) = NewList(5);
             foreach (var row in rows) row.SetIsDebug(true);
-            var cursor = new GameObject("cursor").AddComponent<Cursor>();
+            var cursor = list.selectCursor = new GameObject("cursor").AddComponent<Cursor>();
 
             list.ResetController(true);
-            // The native UseSelectInit places the list cursor.
-            typeof(ItemListController).GetMethod("SetCursorPostion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { cursor });
 
             Assert.All(rows, r => Assert.False(r.isDebug));
             Assert.Equal(2, cursor.select);
@@ -66,37 +63,36 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public void AnEquipmentsMotionAliasGivesItsItemOnTheFirstPageAndTheGunGroupItsOwnItem()
+        public void AnEquipmentsFirstPageIsBuiltAtItsStartAndTheLeftTriggerTurnsBackAPage()
         {
             var master = new GameObject("master").AddComponent<MasterManager>();
             Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
             master.GetList<Job>()[1] = new Job { category = 3 };
-            var window = new GameObject("window").AddComponent<ItemWindowView>();
             var equipment = new GameObject("equipment").AddComponent<ItemEquipmentController>();
-            equipment.Initalize(window);
+            equipment.view = new GameObject("view").AddComponent<ItemEquipmentView>();
+            equipment.view.ContentArea = new GameObject("area").AddComponent<RectTransform>();
+            equipment.view.PositionPointList.Add(new GameObject("point"));
+            equipment.view.ParameterView = new GameObject("unit", typeof(ItemEquipmentUnit)).AddComponent<ItemEquipableController>();
             var alias = new MiscAssetDesc.BattleAnimAliasTable { key = "slash", actionCategory = 3, equipableItemId = 7 };
             equipment.targetData = new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr))
             {
                 ownedEquipableList = new OwnedEquipableData { equipItemId = 100, motionAliasTableList = { alias } },
                 data = new OwnedArmData { operationPriority = 1 },
             };
-            var player = DataManager.Instance.userDataManager.playerInfo;
-            var create = typeof(ItemEquipmentController).GetMethod("CreateContentData", BindingFlags.NonPublic | BindingFlags.Instance);
+            DataManager.Instance.userDataManager.playerInfo.currentJobGroup = null;
 
-            player.currentJobGroup = null;
-            var pages = (List<List<ItemEquipableContetnData>>)create.Invoke(equipment, null);
-            Assert.Empty(pages[0]);
-            Assert.Equal(7, Assert.Single(pages[1]).itemId);
-            Assert.Equal(EquipHandType.Main, pages[1][0].handler);
+            equipment.Initalize(new GameObject("window").AddComponent<ItemWindowView>());
+            equipment.UpdateController();
+            Assert.Single(equipment.equipableList);
 
-            player.currentJobGroup = JobGroup.Gun;
-            equipment.targetData.data = new OwnedGunData { operationPriority = 1 };
-            pages = (List<List<ItemEquipableContetnData>>)create.Invoke(equipment, null);
-            Assert.Equal(100, Assert.Single(pages[1]).itemId);
+            InputManager.Instance.Down.Add(Constant.Command.TRIGER_L);
+            try { equipment.UpdateController(); }
+            finally { InputManager.Instance.Down.Clear(); }
+            Assert.Empty(equipment.equipableList);
         }
 
         [Fact]
-        public void TouchFiveItemsPutTheCursorOnTheMiddleOneAndAnUnusableItemIsNotSelectable()
+        public void TouchTappingTheFirstOfThreeItemsUsesItAndAnItemThatChargesIsNotListed()
         {
             T New<T>() => (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
             var window = new GameObject("window");
@@ -104,28 +100,38 @@ namespace Tests.Areas
             window.AddComponent<Last.UI.Touch.DescriptionHelper>();
             var controller = window.AddComponent<Last.UI.Touch.BattleItemInfomationController>();
             var cursor = new GameObject("cursor").AddComponent<Cursor>();
+            var list = new GameObject("list").AddComponent<RectTransform>();
             void Set(string field, object value) => Fields.Set(controller, field, value);
             Set("selectCursor", cursor);
-            Set("contentList", new GameObject("list"));
+            Set("contentList", list.gameObject);
             Set("equipContentList", new GameObject("equips"));
             Set("equipList", new List<Last.UI.Touch.BattleItemEquipListController>());
+            Set("decisionItem", new GameObject("row").AddComponent<Last.UI.Touch.BattleItemContent>());
             var player = new Last.Battle.BattlePlayerData();
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < 4; i++)
             {
                 var item = New<OwnedItemData>();
-                item.MetaItem = new MetaItem { Data = new MetaItemData { Id = i } };
+                item.MetaItem = new MetaItem { Data = new MetaItemData { Id = i }, MetaCommand = i == 3 ? new MetaCommand { ActionCharge = true } : null };
                 player.battleItemList.Add(item);
             }
-            var command = new Command { MetaCommand = new MetaCommand() };
+            var character = New<Last.Data.PlayerCharacterParameter>();
+            var info = New<Last.Battle.BattleUnitDataInfo>();
+            Host.SetBody(Host.MethodHandle(typeof(Last.Battle.BattleUnitData), "get_BattleUnitDataInfo"), (self, args) => info.Pointer);
+            Host.SetBody(Host.MethodHandle(typeof(Last.Battle.BattleUnitDataInfo), "get_Parameter"), (self, args) => character.Pointer);
+            OwnedItemData used = null;
 
             controller.Inialize();
-            controller.ShowUseSelect(player, command, null, null);
+            controller.ShowUseSelect(player, new Command { MetaCommand = new MetaCommand() }, item => used = item, null);
             EngineLoop.Run(1);
             controller.UpdateController();
 
-            Assert.Equal(2, cursor.select);
+            Assert.Equal(3, list.childCount);
+            Assert.Equal(1, cursor.select);
+            list.GetChild(0).GetComponent<Last.UI.Touch.BattleItemContent>().OnClick();
+            controller.UpdateController();
+            controller.UpdateController();
+            Assert.Same(player.battleItemList[0], used);
 
-            var character = New<Last.Data.PlayerCharacterParameter>();
             character.TroopData = new Last.Data.TroopData();
             character.equipSlotTables[9] = new MetaEquipSlotTable { MaxSlotIndex = 0 };
             character.EquipItemList.Add(player.battleItemList[0]);

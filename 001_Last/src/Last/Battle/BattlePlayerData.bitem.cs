@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Last.Data.Master;
 using Last.Data.User;
 using UnityEngine;
 
@@ -14,8 +15,13 @@ namespace Last.Battle
 
 		public OwnedItemData equipTarget;
 
-		/// <summary>The items carried into battle (the flags choose nothing here).</summary>
-		public List<OwnedItemData> GetCanUserList(bool a, bool b, bool c, bool d, bool fieldNoUse, bool actionCharge) => new List<OwnedItemData>(battleItemList);
+		/// <summary>
+		/// The items carried into battle that the chosen command can use: an item whose own command is
+		/// unusable in the field, or charges its action, is listed only when the flag of that name is
+		/// set. Flags a to d have no meaning that their one caller shows, so they choose nothing.
+		/// </summary>
+		public List<OwnedItemData> GetCanUserList(bool a, bool b, bool c, bool d, bool fieldNoUse, bool actionCharge) =>
+			battleItemList.FindAll(item => item.MetaItem?.MetaCommand is not MetaCommand command || ((fieldNoUse || !command.FieldNoUse) && (actionCharge || !command.ActionCharge)));
 
 		public BattleItemSlot GetNowEquipSlot() => nowEquipSlot;
 

@@ -58,6 +58,8 @@ namespace Last.UI.KeyInput
         public void Initalize(ItemWindowView view)
         {
             this.parentView = view;
+            // The first page: CreateContentData puts a blank page 0 before it.
+            SetPage(1);
         }
 
         public void UpdateController()
@@ -72,6 +74,10 @@ namespace Last.UI.KeyInput
             // value, so they stay in step.
             SetDescriptionText(isParamter);
             SetParameterFlag(isParamter);
+
+            // The left and right triggers turn the pages.
+            if (InputManager.Instance.GetDown(Constant.Command.TRIGER_L)) SetPrevPage();
+            else if (InputManager.Instance.GetDown(Constant.Command.TRIGER_R)) SetNextPage();
         }
         /// <summary>
         /// アロー表示

@@ -29,6 +29,7 @@ namespace Last.UI.KeyInput
             }
 
             NonInit();
+            SetCursorPostion(this.selectCursor);
         }
 
         public void AutoSorted(ItemOrganizeId sortId)

@@ -160,7 +160,7 @@ namespace Last.UI.Touch
 				return;
 			}
 			this.isEquipFocus = false;
-			this.SetFocus(this.selectCursor.select, true);
+			this.SetFocus(this.displayDataList.IndexOf(content), true);
 			this.SetEnableDescriptionWindow(this.displayDataList[this.selectCursor.select].OwnedItem);
 		}
 

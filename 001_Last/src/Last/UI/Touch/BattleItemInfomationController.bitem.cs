@@ -67,7 +67,9 @@ namespace Last.UI.Touch
 			foreach (OwnedItemData item in this.dataList)
 			{
 				if (item.ContentType != ItemListContentType.Normal) continue;
-				this.displayDataList.Add(new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr)) { OwnedItem = item, ContentType = item.ContentType });
+				ItemListContentData data = new ItemListContentData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemListContentData>.NativeClassPtr)) { OwnedItem = item, ContentType = item.ContentType };
+				this.displayDataList.Add(data);
+				this.CreateListContent(this.contentList.GetComponent<RectTransform>()).SetData(data, this.OnClickContent);
 			}
 		}
 

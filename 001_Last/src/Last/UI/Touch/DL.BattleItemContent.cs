@@ -29,4 +29,14 @@ public class BattleItemContent : MonoBehaviour
     /// Data is set only inside this class; other code reads it.
     /// </summary>
     public ItemListContentData Data { get; private set; }
+
+    /// <summary>The row's entry and what a tap on it reports (written from the item window that makes the rows).</summary>
+    public void SetData(ItemListContentData data, Action<ItemListContentData> onClick)
+    {
+        this.Data = data;
+        this.onClickContent = onClick;
+    }
+
+    /// <summary>The row's button: reports the row's entry.</summary>
+    public void OnClick() => this.onClickContent?.Invoke(this.Data);
 }
