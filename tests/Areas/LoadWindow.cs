@@ -49,7 +49,6 @@ namespace Tests.Areas
 
             window.view.subMenuContoller.index = 2;
             SaveLoad.Press(Constant.Command.DECIDE, Constant.Command.DECIDE);
-            UnityEngine.Object.Destroy(window.gameObject);
 
             Assert.Equal(2, loaded);
             Assert.Equal(LoadWindowController.State.Complete, window.stateMachine.CurrentState);
@@ -74,7 +73,6 @@ namespace Tests.Areas
             int kept = window.listController.page;
             window.view.subMenuContoller.index = 0;
             SaveLoad.Press(Constant.Command.RIGHT);
-            UnityEngine.Object.Destroy(window.gameObject);
 
             Assert.Equal((1, 1, 0), (forward, kept, window.listController.page));
             Assert.Equal(LoadWindowController.State.Select, window.stateMachine.CurrentState);

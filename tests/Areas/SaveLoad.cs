@@ -73,7 +73,6 @@ namespace Tests.Areas
 
             bool first = window.OnCnacel();
             bool second = window.OnCnacel();
-            Object.Destroy(window.gameObject);
 
             Assert.Equal((true, false), (first, second));
             Assert.Equal(SaveWindowController.State.Select, window.stateMachine.CurrentState);
@@ -102,7 +101,6 @@ namespace Tests.Areas
             Press(Constant.Command.BOTTOM, Constant.Command.BOTTOM, Constant.Command.BOTTOM, Constant.Command.DECIDE);
             var before = viewer.Data;
             Press(Constant.Command.DECIDE);
-            Object.Destroy(window.gameObject);
 
             Assert.Equal(16, list.maxNum);
             Assert.Equal(3, before.SlotId);

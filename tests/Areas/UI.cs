@@ -32,7 +32,6 @@ namespace Tests.Areas
         }
         static (ShopMagicTradeWindowController, System.Collections.Generic.List<string>) NewShopPopup()
         {
-            EngineLoop.LoadEmptyScene();
             var popup = new GameObject("popup").AddComponent<ShopMagicTradeWindowController>();
             popup.view = popup.gameObject.AddComponent<ShopMagicTradeWindowView>();
             popup.view.leftCommandText = new GameObject("left").AddComponent<Text>();
