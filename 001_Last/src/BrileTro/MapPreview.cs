@@ -175,6 +175,10 @@ namespace BrileTro
 						this.isError = true;
 					}
 				}
+				else
+				{
+					this.isError = true;
+				}
 			}))?.Is<IAssetLoadOperation>() ?? AssetLoader.Instance.LoadAsset<TextAsset>(this.OverrideMasterFileName,
 			   (Action<IAssetLoadTask>)(task =>
 			   {
@@ -188,6 +192,10 @@ namespace BrileTro
 					   {
 						   this.isError = true;
 					   }
+				   }
+				   else
+				   {
+					   this.isError = true;
 				   }
 			   }), false);
 
