@@ -831,15 +831,19 @@ public class API : Il2CppSystem.Object
             // The result is discarded. The call acts only as a null guard, so a disposed or empty
             // wrapper throws before any argument is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            // Two argument slots, holding the left and right native arrays in the order the native
-            // method declares them.
+            // Two argument slots, holding the addresses of the left and right array references in
+            // the order the native method declares them.
             void** a = stackalloc void*[2];
-            *a = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)left);
+            nint leftPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)left);
+            *a = (void*)&leftPtr;
             // Both arrays must be non-null; the NotNull conversion throws otherwise. The native
-            // method fills them in place rather than replacing them.
-            a[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)right);
+            // method may replace them, so the references are read back after the call.
+            nint rightPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)right);
+            a[1] = (void*)&rightPtr;
             IL2CPP.il2cpp_runtime_invoke(API.SeadSpectrumAnalyzer.NativeMethodInfoPtr_GetAnalysisResult_Public_Void_byref_Il2CppStructArray_1_Single_byref_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)a, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+            left = leftPtr == 0 ? (Il2CppStructArray<float>)null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(leftPtr);
+            right = rightPtr == 0 ? (Il2CppStructArray<float>)null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(rightPtr);
         }
 
         [CallerCount(0)]
