@@ -145,9 +145,9 @@ namespace Il2CppSystem.Input
 
         public bool GetAnyKey()
         {
-            // Looks up "Common" through the asset's name lookup, which can resolve to either an
-            // action or a map, so the lookup must find an action for .phase to be read.
-            return this.player.actions["Common"].phase == InputActionPhase.Started;
+            // "Common" is an action map, so it is found by map lookup and each of its actions'
+            // phases is checked.
+            return this.player.actions.FindActionMap("Common").actions.Any(a => a.phase == InputActionPhase.Started);
         }
 
         public bool GetKeyDown(InputActionType actionType)
