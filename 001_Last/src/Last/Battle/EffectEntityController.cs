@@ -1268,10 +1268,11 @@ namespace Last.Battle
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* array = stackalloc IntPtr[1];
-                // The KeyValuePair argument is a value type, yet it is passed through
-                // Il2CppObjectBaseToPtr like a reference. Any change to how this argument is
-                // marshalled has to match what the native lambda expects for a struct parameter.
-                array[0] = IL2CPP.Il2CppObjectBaseToPtr(i);
+                // The KeyValuePair argument is a value type, so the slot holds a pointer to the
+                // unboxed struct data rather than to the boxed object. Any change to how this
+                // argument is marshalled has to match what the native lambda expects for a struct
+                // parameter.
+                array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
                 IntPtr ex;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlayFixedEffect_b__2_Internal_Boolean_KeyValuePair_2_BattleUnitData_ICalcResult_0, intPtr, (void**)array, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
