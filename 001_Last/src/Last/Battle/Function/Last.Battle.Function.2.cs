@@ -282,9 +282,9 @@ public class AddConditionMultiFunction : FunctionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* __args = stackalloc System.IntPtr[1];
-            // The key-value pair is passed as the pointer of its wrapper object, like the
-            // reference-type arguments.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(c);
+            // The key-value pair is a value type, so the pointer to its unboxed data inside the
+            // wrapper object is passed.
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
             System.IntPtr __exception = default(System.IntPtr);
             var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Calc_b__1_0_Internal_ConditionGroup_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
