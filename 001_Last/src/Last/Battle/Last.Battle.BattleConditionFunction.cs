@@ -19,10 +19,11 @@ public unsafe partial class BattleConditionFunction : Il2CppSystem.Object
 			// native call is made if the wrapper no longer holds a live native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj;
-			bool result = *(bool*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugPrintEffectTime_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj));
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugPrintEffectTime_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			// Any exception raised on the native side comes back through obj and is rethrown here
 			// as a managed exception. It has to run before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
+			bool result = *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 	}
