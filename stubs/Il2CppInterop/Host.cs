@@ -243,6 +243,8 @@ namespace NativeHost
             return ZeroBox + HeaderSize;
         }
 
+        public static int ValueSize(IntPtr klass) => ValueSize(ClassOf(klass));
+
         static int ValueSize(HostClass c)
         {
             Type t = c?.ManagedType;

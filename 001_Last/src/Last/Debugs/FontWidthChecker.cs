@@ -859,13 +859,14 @@ namespace Last.Debugs
                 get
                 {
                     byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap6);
-                    IntPtr ptr = *(IntPtr*)field;
-                    return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>.Enumerator>(ptr);
+                    return new Il2CppSystem.Collections.Generic.List<int>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>.Enumerator>.NativeClassPtr, (IntPtr)field));
                 }
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap6)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    uint align = 0;
+                    int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>.Enumerator>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)).ToPointer(), (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap6), size, size);
                 }
             }
         }
