@@ -104,13 +104,35 @@ namespace Last.Management
 			return $"{{" +
 					$"\"achievmentId\":\"{this.achievmentId}\"," +
 					$"\"type\":{this.type}," +
-					$"\"achievmentName\":\"{this.achievmentName}\"," +
-					$"\"achievmentDescription\":\"{this.achievmentDescription}\"," +
+					$"\"achievmentName\":\"{EscapeJson(this.achievmentName)}\"," +
+					$"\"achievmentDescription\":\"{EscapeJson(this.achievmentDescription)}\"," +
 					$"\"achieved\":{this.achieved.ToString().ToLower()}," +
 					$"\"progressCurrentValue\":{this.progressCurrentValue}," +
 					$"\"progressMaxValue\":{this.progressMaxValue}," +
 					$"\"conditionValue\":{this.conditionValue}" +
 					$"}}";
+		}
+
+		private static string EscapeJson(string value)
+		{
+			if (value == null) return string.Empty;
+			var sb = new System.Text.StringBuilder(value.Length);
+			foreach (char c in value)
+			{
+				switch (c)
+				{
+					case '"': sb.Append("\\\""); break;
+					case '\\': sb.Append("\\\\"); break;
+					case '\n': sb.Append("\\n"); break;
+					case '\r': sb.Append("\\r"); break;
+					case '\t': sb.Append("\\t"); break;
+					default:
+						if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+						else sb.Append(c);
+						break;
+				}
+			}
+			return sb.ToString();
 		}
 	}
 }
