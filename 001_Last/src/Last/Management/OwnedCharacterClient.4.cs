@@ -307,17 +307,19 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
-				// A zero native pointer gives null; otherwise the value at the slot is wrapped
-				// through the object pool.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.ValueTuple<int, int, int>>(intPtr) : null;
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
+				// The tuple is stored inline, so the bytes at the slot are boxed into a new native
+				// object and wrapped.
+				return new Il2CppSystem.ValueTuple<int, int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<int, int, int>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Same write-barrier rule as any reference field: the native slot must be updated
-				// through il2cpp_gc_wbarrier_set_field so the collector tracks the stored object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				// The tuple is stored inline and holds only ints, so its unboxed bytes are copied
+				// into the slot directly; no write barrier is needed.
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<int, int, int>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField), size, size);
 			}
 		}
 	}
