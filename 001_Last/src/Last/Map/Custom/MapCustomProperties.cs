@@ -684,7 +684,7 @@ namespace Last.Map.Custom
 			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(keys);
 			// Nullable<int> is a value type in native code. Its unboxed data address is passed,
 			// not an object reference.
-			obj[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+			obj[2] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartShaderEffect_Public_Void_String_Dictionary_2_String_Il2CppStructArray_1_KeyFrame_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out IntPtr exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 		}
@@ -696,7 +696,7 @@ namespace Last.Map.Custom
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
-			intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+			intPtr[1] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShaderEffectIsActive_Public_Boolean_String_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			// The boxed bool result is unboxed before reading.
