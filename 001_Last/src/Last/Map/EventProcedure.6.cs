@@ -291,10 +291,23 @@ namespace Last.Map
             }
             
             /// <summary>
-            /// This is a managed auto-property, so its value is held on the wrapper instance rather
-            /// than read from the native object.
+            /// This reads and writes the native Action stored in the enumerator's own field, which
+            /// MoveNext runs once play is possible.
             /// </summary>
-            public unsafe Il2CppSystem.Action eventCallback { get; set; }
+            public unsafe Il2CppSystem.Action eventCallback
+            {
+                get
+                {
+                    var fieldPointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCallback));
+                    var objectPointer = *(System.IntPtr*)fieldPointer;
+                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(objectPointer);
+                }
+                set
+                {
+                    var thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (System.IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
 
             /// <summary>
             /// This is the native state-machine position, which MoveNext reads and updates. Writing
