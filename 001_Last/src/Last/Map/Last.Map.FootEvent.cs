@@ -114,16 +114,19 @@ namespace Last.Map
             // Both argument slots must be pointers in declaration order; the native method reads
             // them positionally, so swapping entity and table would hand it objects of the wrong
             // type.
+            IntPtr originalTablePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(triggerEnableTable);
+            IntPtr triggerEnableTablePtr = originalTablePtr;
             IntPtr* intPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(entity),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(triggerEnableTable)
+                (IntPtr)(&triggerEnableTablePtr)
             };
-            // The table is passed as a pointer to the array object, not a pointer to the variable,
-            // so a native reassignment of the by-ref argument is not seen here; only changes made
-            // inside the existing array come back to the caller.
+            // The table is passed as a pointer to a local holding the array pointer, so a native
+            // reassignment of the by-ref argument is copied back to the caller below.
             IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreExcute_Public_Boolean_FieldEntity_byref_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+            if (triggerEnableTablePtr != originalTablePtr)
+                triggerEnableTable = triggerEnableTablePtr == IntPtr.Zero ? null : new Il2CppStructArray<bool>(triggerEnableTablePtr);
             // The boxed result is unboxed and read as a single bool; a missing or non-boolean box
             // would make this read invalid, so the native return type must stay Boolean.
             return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
