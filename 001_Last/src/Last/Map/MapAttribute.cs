@@ -231,11 +231,13 @@ public class MapAttribute : global::Il2CppSystem.Object
 		// Only the area attribute must be non-null; it is converted with the NotNull helper, so
 		// passing null throws here before any native call. The other three arguments may be null
 		// and are passed as zero pointers.
-		ptr[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(areaAttribute);
+		global::System.IntPtr areaAttributePtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(areaAttribute);
+		ptr[3] = (global::System.IntPtr)(&areaAttributePtr);
 		global::System.IntPtr exc;
 		// Static method: the instance argument is IntPtr.Zero rather than an object pointer.
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAreaMonsterSet_Public_Static_Void_Dictionary_2_Int32_MonsterSet_Dictionary_2_Int32_MonsterParty_EncountArea_byref_MapAreaAttribute_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		areaAttribute = (areaAttributePtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Last.Map.MapAreaAttribute>(areaAttributePtr);
 	}
 
 	/// <summary>
