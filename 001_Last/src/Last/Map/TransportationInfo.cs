@@ -428,9 +428,11 @@ public class TransportationInfo : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
 		// The destination must be non-null; NotNull throws before the native call if it is
 		// missing.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)destination);
+		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)destination);
+		ptr[1] = (nint)(&num);
 		IL2CPP.il2cpp_runtime_invoke(TransportationInfo.NativeMethodInfoPtr_CopyList_Private_Void_Il2CppStructArray_1_Int32_byref_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ___exception_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+		destination = (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(num);
 	}
 
 	/// <summary>
