@@ -191,20 +191,20 @@ public class FieldLibraryObject : Entity.Field.FieldMapObjectDefault
 	}
 
 	/// <summary>
-	/// Stored as a Vector3 even though the CellPos getter returns a Vector2; the two are read
-	/// through different paths.
+	/// Stored natively as a Vector2 but exposed here as a Vector3, with z read as zero and
+	/// dropped on write; this and the CellPos getter are read through different paths.
 	/// </summary>
 	public unsafe Vector3 cellPos
 	{
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellPos));
-			return *(Vector3*)(void*)ptr;
+			return *(Vector2*)(void*)ptr;
 		}
 		// Value-type fields have no GC references, so they are written directly without a barrier.
 		set
 		{
-			*(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellPos)) = value;
+			*(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellPos)) = value;
 		}
 	}
 
