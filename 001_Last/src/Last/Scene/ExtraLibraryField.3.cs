@@ -201,9 +201,9 @@ public partial class ExtraLibraryField : SubSceneBase
 			// destroyed instance fails before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* arguments = stackalloc nint[1];
-			// The single argument slot holds the pointer of the key/value pair passed to the
-			// native predicate.
-			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+			// The single argument slot holds the pointer to the unboxed key/value pair data passed
+			// to the native predicate.
+			arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeMap_b__0_Internal_Boolean_KeyValuePair_2_Int32_HabitatAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
