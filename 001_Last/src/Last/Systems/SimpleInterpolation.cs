@@ -74,6 +74,7 @@ public abstract class SimpleInterpolation<T> : Il2CppSystem.Object
 		StartTime = 0;
 		EndTime = duration;
 		IsActive = true;
+		IsRoundTrip = false;
 		OnUpdate(0f);
 	}
 
