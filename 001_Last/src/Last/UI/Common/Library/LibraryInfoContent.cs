@@ -449,9 +449,9 @@ public class LibraryInfoContent : UnityEngine.MonoBehaviour
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            // The pair is handed over as a native pointer, matching the single argument of each
-            // native predicate.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(d);
+            // The pair is handed over as a pointer to its unboxed value data, matching the single
+            // argument of each native predicate.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
