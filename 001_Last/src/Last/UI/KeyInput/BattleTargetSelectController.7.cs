@@ -250,19 +250,21 @@ public partial class BattleTargetSelectController : MonoBehaviour
 		}
 
 		/// <summary>
-		/// The enumerator kept across steps, read by pointer like the other reference fields.
+		/// The enumerator kept across steps, stored inline as a struct and copied in and out by value.
 		/// </summary>
 		public unsafe List<Cursor>.Enumerator __7__wrap1
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<Cursor>.Enumerator>(intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+				return new List<Cursor>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<List<Cursor>.Enumerator>.NativeClassPtr, intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<List<Cursor>.Enumerator>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1), size, size);
 			}
 		}
 
