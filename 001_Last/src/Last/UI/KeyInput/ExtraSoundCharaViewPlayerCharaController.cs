@@ -230,10 +230,12 @@ namespace Last.UI.KeyInput
 				throw new ArgumentNullException("this.controller.generator");
 			}
 			CharacterBehaviorConst mapobject = null;
+			Mapobject randomMapobject = null;
 			// With no player, a random character's archive data supplies the sprite.
 			if (player == null)
 			{
-				mapobject = GetRandomCharacterAsset().mapobject.ArchiveCharacter;
+				randomMapobject = GetRandomCharacterAsset().mapobject;
+				mapobject = randomMapobject.ArchiveCharacter;
 				if (mapobject == null)
 				{
 					throw new CommonException("this.player.mapobject.Character is null");
@@ -257,13 +259,13 @@ namespace Last.UI.KeyInput
 			Mapobject obj = controller.gimmickEventMapobject;
 			int? num;
 			// The scale and position come from the gimmick-event object when there is one, and
-			// otherwise from the player's mapobject. num.Value throws if neither gives a character
-			// ID.
+			// otherwise from the player's (or the random character's) mapobject. num.Value throws
+			// if neither gives a character ID.
 			if (obj == null)
 			{
-				// When player is null and there is no gimmick object, this line throws, even
-				// though the random-character branch above covered the sprite.
-				Mapobject val = player.mapobject;
+				// When player is null and there is no gimmick object, the random character
+				// picked above is used.
+				Mapobject val = (player != null) ? player.mapobject : randomMapobject;
 				num = (val == null) ? ((int?)null) : CharacterBehaviorExtension.GetCharId(val.Template);
 			}
 			else
@@ -277,7 +279,7 @@ namespace Last.UI.KeyInput
 			Character character;
 			if (obj2 == null)
 			{
-				Mapobject val2 = player.mapobject;
+				Mapobject val2 = (player != null) ? player.mapobject : randomMapobject;
 				if (val2 == null)
 				{
 					character = null;
@@ -770,10 +772,10 @@ namespace Last.UI.KeyInput
 			{
 				charaViewController.view.ShowNpcObject();
 			}
-			// Each stand-up stage fires once frameTimer has not yet passed stage ×
+			// Each stand-up stage fires once frameTimer has reached (stage - 1) ×
 			// standUpFrameInterval. With the interval at 20/60 s, stage 1 fires at once, then
-			// stages 2 to 4 follow while the timer is still under 0.67 s, 1.0 s and 1.33 s.
-			if (standUpCount <= 4 && frameTimer <= standUpFrameInterval * standUpCount)
+			// stages 2 to 4 follow at 0.33 s, 0.67 s and 1.0 s.
+			if (standUpCount <= 4 && frameTimer >= standUpFrameInterval * (standUpCount - 1))
 			{
 				charaViewController.view.SetNpc(CharaData, standUpCount, controller.ActorID);
 				// If standUpCount were outside 1 to 4 this would stay default, but the guard above
