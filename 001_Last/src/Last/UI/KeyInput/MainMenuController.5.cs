@@ -213,21 +213,19 @@ public partial class MainMenuController : MonoBehaviour
         {
             get
             {
-                // The enumerator is read as a native object pointer and wrapped through the pool.
-                // A zero pointer is returned as null.
-                IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
-                if (!(value == (IntPtr)0))
-                {
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>(value);
-                }
-                return null;
+                // The enumerator is a value type stored inline, so its bytes are boxed into a new
+                // native object and wrapped. The wrapper holds a copy of the field.
+                IntPtr fieldAddress = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
+                return new Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>.NativeClassPtr, fieldAddress));
             }
             set
             {
-                // The enumerator is stored through the write barrier like the other reference
-                // fields. A null value stores a zero pointer.
+                // The enumerator is a value type, so its bytes are copied from the boxed value into
+                // the inline field storage.
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>.NativeClassPtr, ref align);
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2)), size, size);
             }
         }
 
