@@ -312,15 +312,14 @@ namespace Last.UI.KeyInput
                     this.SaveSystemConfig();
                     return;
 
-                // When the help panel is still active, the method awaits the pending inputAction
-                // before continuing, so the code after the switch runs only once the dropdown
-                // interaction has ended.
+                // When the inputAction is still pending, the method awaits it before continuing,
+                // so the code after the switch runs only once the dropdown interaction has ended.
                 case ConfigSettingType.DropDown:
                     //決定項目を非アクティブ化
                     this.view.Deactivate(configControllerList, container);
 
                     //ドロップダウンリストの操作が完了しなかった場合
-                    if (this.view.helpRoot.gameObject.activeSelf)
+                    if (this.inputAction != null && this.inputAction.Task.Status == UniTaskStatus.Pending)
                         await this.inputAction.Task;
 
                     //ドロップダウンリストの操作を初期化
