@@ -84,7 +84,7 @@ namespace Last.UI.KeyInput
 		public void UpdateCotroller()
 		{
 			//回避誘導用、selectCursorに座標合わせる
-			this.cursorParentList.ForEach(x => x.transform.position = this.selectCursor.GetTransformPosition());
+			if (this.selectCursor != null) this.cursorParentList.ForEach(x => x.transform.position = this.selectCursor.GetTransformPosition());
 
 			//ゴースト用ボタン削除中は実行しない
 			if (this.view.IsAnimating()) return;
