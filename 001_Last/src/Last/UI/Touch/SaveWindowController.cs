@@ -199,6 +199,8 @@ namespace Last.UI.Touch
             listController.onCrick = data => SetNextState(State.Popup);
 
             this.view.SetActiveBackButton(true);
+
+            SetEnablePopup(true);
         }
 
         /// <summary>
@@ -293,7 +295,7 @@ namespace Last.UI.Touch
 
 
             // While the popup state is active, this window's canvas group takes no raycasts and no
-            // input. SelectInit does not turn it back on.
+            // input. SelectInit turns it back on.
             SetEnablePopup(false);
         }
 
