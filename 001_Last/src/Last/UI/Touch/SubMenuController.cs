@@ -39,10 +39,10 @@ namespace Last.UI.Touch
 		public void OnCancel(Action defaultCancel = null)
 		{
 			//　サブメニューが開かれていない場合
-			if (SubMenuList == null || SubMenuList.Count <= 1)
+			if (SubMenuList == null || SubMenuList.Count <= 1 || SubMenuIndex <= 0)
 			{
-				// With zero or one submenu there is nothing to step back to, so the caller's
-				// cancel runs instead; a null action makes cancel do nothing.
+				// With zero or one submenu, or on the first, there is nothing to step back to, so
+				// the caller's cancel runs instead; a null action makes cancel do nothing.
 				defaultCancel?.Invoke();
 			}
 			else
@@ -126,8 +126,8 @@ namespace Last.UI.Touch
 
 		protected void PrevSubMenu(ISubMenuArgument argument)
 		{
-			// No default cancel is passed, so with one submenu or fewer stepping back does
-			// nothing.
+			// No default cancel is passed, so with one submenu or fewer, or on the first,
+			// stepping back does nothing.
 			OnCancel();
 		}
 
