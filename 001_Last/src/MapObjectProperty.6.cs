@@ -43,36 +43,39 @@ public partial class MapObjectProperty : Il2CppSystem.Object
         }
     }
     /// <summary>
-    /// Unlike the int fields, facing is stored as a reference, so it can be absent; callers must
-    /// handle a null result.
+    /// Unlike the int fields, facing is a nullable value stored inline, so it can be absent; check
+    /// HasValue on the result.
     /// </summary>
     public unsafe Il2CppSystem.Nullable<int> _direction_k__BackingField {
         get {
-            // The field is read as a pointer, not as an inline int: the native side holds a
-            // reference to a boxed nullable, and only that reference lives at this offset.
-            IntPtr value = *(IntPtr*)((IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__direction_k__BackingField));
+            // The nullable is stored inline at this offset, so its bytes are copied into a new
+            // boxed nullable of the same class.
+            IntPtr field = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__direction_k__BackingField);
+            IntPtr klass = Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr;
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(klass, ref align);
+            IntPtr value = IL2CPP.il2cpp_object_new(klass);
+            Buffer.MemoryCopy((void*)field, (void*)IL2CPP.il2cpp_object_unbox(value), size, size);
+            // The result is a copy; changes to it are not written back unless assigned.
             Il2CppSystem.Nullable<int> result;
-            // A zero pointer in the field means no boxed value is stored, and it maps to a managed
-            // null rather than a wrapper around address zero.
-            if (value == (IntPtr)0)
-            {
-                result = null;
-            } else
-            {
-                // The pool returns a managed wrapper for the existing native object, so reads and
-                // writes through the result affect the object this field points to.
-                result = Il2CppObjectPool.Get<Il2CppSystem.Nullable<int>>(value);
-            }
+            result = Il2CppObjectPool.Get<Il2CppSystem.Nullable<int>>(value);
             return result;
         }
         set {
-            // The object address is taken once so the same base is used both as the owning object
-            // and to compute the field slot passed to the barrier.
+            // The inline bytes are overwritten with the boxed value's contents; a null value
+            // clears the field to an empty nullable.
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The setter goes through the runtime's GC write barrier instead of a raw pointer
-            // store, so the collector sees the new reference; a plain store here could let the
-            // referenced object be collected or moved while this field still points at it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__direction_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            byte* field = (byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__direction_k__BackingField);
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, ref align);
+            IntPtr boxed = IL2CPP.Il2CppObjectBaseToPtr(value);
+            if (boxed == IntPtr.Zero)
+            {
+                for (int i = 0; i < size; i++) field[i] = 0;
+            } else
+            {
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(boxed), field, size, size);
+            }
         }
     }
     public unsafe int _entity_id_k__BackingField {
