@@ -1213,14 +1213,14 @@ public unsafe partial class MapUtility : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Filter over transportation entries. The pair wrapper is passed as its native pointer.
+		/// Filter over transportation entries. The pair is passed as a pointer to its unboxed data.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216519, XrefRangeEnd = 216521, MetadataInitTokenRva = 26449208L, MetadataInitFlagRva = 34640177L)]
 		public bool _ParseTransportCollisionMappingData_b__0(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Transportation> v)
 		{
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseTransportCollisionMappingData_b__0_Internal_Boolean_KeyValuePair_2_Int32_Transportation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result is read from the boxed return.
@@ -1376,20 +1376,20 @@ public unsafe partial class MapUtility : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// The captured key/value pair, read and stored as an object pointer.
+		/// The captured key/value pair, held inline as value data in the field.
 		/// </summary>
 		public Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Transportation> item
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(MapUtility.__c__DisplayClass14_2.NativeFieldInfoPtr_item));
-				IntPtr intPtr2 = *(nint*)(void*)intPtr;
-				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Transportation>>(intPtr2) : null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Transportation>>.NativeClassPtr, intPtr);
+				return new Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Transportation>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(MapUtility.__c__DisplayClass14_2.NativeFieldInfoPtr_item)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_set_value(intPtr, MapUtility.__c__DisplayClass14_2.NativeFieldInfoPtr_item, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 	}

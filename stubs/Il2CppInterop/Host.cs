@@ -384,6 +384,12 @@ namespace NativeHost
             Buffer.MemoryCopy((byte*)obj + offset, output, f.size, f.size);
         }
 
+        public static void FieldSet(IntPtr obj, IntPtr field, void* value)
+        {
+            HostField f = FieldOf(field);
+            Buffer.MemoryCopy(value, (byte*)obj + FieldOffset(field), f.size, f.size);
+        }
+
         // ---- methods ----
 
         public static IntPtr GetMethod(IntPtr klass, int token, string name, int argc)

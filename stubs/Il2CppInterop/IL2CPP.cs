@@ -27,6 +27,7 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_field_static_get_value(IntPtr field, void* value) => Host.StaticGet(field, value);
         public static void il2cpp_field_static_set_value(IntPtr field, void* value) => Host.StaticSet(field, value);
         public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value) => Host.FieldGet(obj, field, value);
+        public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value) => Host.FieldSet(obj, field, value);
         public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => Host.ValueSize(klass);
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => *(IntPtr*)targetAddress = gcObj;
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => Host.VirtualMethod(obj, method);
