@@ -201,7 +201,7 @@ public unsafe partial class MapUtility : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(fieldEntity);
 		// Value-type arguments are passed by the address of their data, so the Nullable box is
 		// unboxed and its data pointer is stored.
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(speedId));
+		args[1] = IL2CPP.il2cpp_object_unbox((speedId != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(speedId) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<FieldEntityConstants.FieldSpriteSpeedID>>.NativeClassPtr));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalcMoveTime_Public_Static_Single_FieldEntity_Nullable_1_FieldSpriteSpeedID_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
