@@ -17,11 +17,15 @@ public class RSA : Il2CppSystem.Object
         // exponent array.
         IntPtr* array = stackalloc IntPtr[3];
         *array = IL2CPP.ManagedStringToIl2Cpp(publicKey);
-        *((IntPtr*)array + 1) = IL2CPP.Il2CppObjectBaseToPtrNotNull(modulus);
-        *((IntPtr*)array + 2) = IL2CPP.Il2CppObjectBaseToPtrNotNull(exponent);
+        IntPtr modulusPtr = IL2CPP.Il2CppObjectBaseToPtr(modulus);
+        *((IntPtr*)array + 1) = (IntPtr)(&modulusPtr);
+        IntPtr exponentPtr = IL2CPP.Il2CppObjectBaseToPtr(exponent);
+        *((IntPtr*)array + 2) = (IntPtr)(&exponentPtr);
         // The method is static, so no instance pointer is passed.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RSA.NativeMethodInfoPtr_SimpleParseASN1_Public_Static_Void_String_byref_Il2CppStructArray_1_Byte_byref_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        modulus = (modulusPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(modulusPtr);
+        exponent = (exponentPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(exponentPtr);
     }
 
     [CallerCount(1561), CachedScanResults(RefRangeStart = 13042, RefRangeEnd = 14603, XrefRangeStart = 13042, XrefRangeEnd = 14603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
