@@ -215,9 +215,9 @@ namespace Serial.FF5.Management
         public unsafe bool _IsUndead_b__21_0(global::Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, OwnedItemData> equip)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            // The key/value pair is handed over through its object pointer like the other
-            // arguments, and the call goes straight to the fixed handle.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(equip);
+            // The key/value pair is a value type, so a pointer to its unboxed data is handed over,
+            // and the call goes straight to the fixed handle.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(equip));
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsUndead_b__21_0_Private_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
