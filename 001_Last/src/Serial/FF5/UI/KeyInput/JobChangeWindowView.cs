@@ -330,14 +330,21 @@ namespace Serial.FF5.UI.KeyInput
 				// "99" centred with no slash.
 				if (value >= max)
 				{
+					if (this.currentJobLevelDetailsValueAlignment == null)
+					{
+						this.currentJobLevelDetailsValueAlignment = currentText.alignment;
+					}
 					slashText.gameObject.SetActive(false);
 					currentText.alignment = TextAnchor.MiddleCenter;
 					return;
 				}
-				// Below the maximum the slash is shown again and the max text refreshed, but the
-				// alignment set in the branch above is never restored here, so a value that once
-				// reached the maximum stays centred.
+				// Below the maximum the slash is shown again, the value's earlier alignment is
+				// restored and the max text refreshed.
 				slashText.gameObject.SetActive(true);
+				if (this.currentJobLevelDetailsValueAlignment != null)
+				{
+					currentText.alignment = this.currentJobLevelDetailsValueAlignment.Value;
+				}
 				maxText.text = max.ToString();
 			}
 		}
@@ -355,11 +362,19 @@ namespace Serial.FF5.UI.KeyInput
 				currentText.text = value.ToString();
 				if (value >= max)
 				{
+					if (this.infoJobLevelDetailsValueAlignment == null)
+					{
+						this.infoJobLevelDetailsValueAlignment = currentText.alignment;
+					}
 					slashText.gameObject.SetActive(false);
 					currentText.alignment = TextAnchor.MiddleCenter;
 					return;
 				}
 				slashText.gameObject.SetActive(true);
+				if (this.infoJobLevelDetailsValueAlignment != null)
+				{
+					currentText.alignment = this.infoJobLevelDetailsValueAlignment.Value;
+				}
 				maxText.text = max.ToString();
 			}
 		}
@@ -465,5 +480,9 @@ namespace Serial.FF5.UI.KeyInput
 		public GameObject cursorParent;
 
 		public CustomScrollView scrollView;
+
+		private TextAnchor? currentJobLevelDetailsValueAlignment;
+
+		private TextAnchor? infoJobLevelDetailsValueAlignment;
 	}
 }
