@@ -646,6 +646,17 @@ namespace Serial.FF5.UI.Touch
         }
 
         /// <summary>
+        /// Single-argument form for a value-type argument. The native side expects a pointer to
+        /// the value data, so the boxed object is unboxed before the call.
+        /// </summary>
+        private static unsafe nint InvokeNativeWithValue(nint method, Il2CppObjectBase instance, Il2CppObjectBase boxed)
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(boxed));
+            return InvokeNative(method, instance, (void**)args);
+        }
+
+        /// <summary>
         /// A zero pointer maps to null. Any other pointer goes through the object pool, so repeated
         /// reads of the same native object can yield the same wrapper instead of a fresh one each
         /// time.
@@ -1170,17 +1181,17 @@ namespace Serial.FF5.UI.Touch
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 259392, XrefRangeEnd = 259393, MetadataInitTokenRva = 26422752L, MetadataInitFlagRva = 34633897L)]
             public unsafe global::Last.Data.Master.Ability _GetCommandAbilityList_b__59_0(KeyValuePair<int, Ability> v) => 
-                WrapPointer<global::Last.Data.Master.Ability>(InvokeNativeWith(NativeMethodInfoPtr__GetCommandAbilityList_b__59_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0, this, v));
+                WrapPointer<global::Last.Data.Master.Ability>(InvokeNativeWithValue(NativeMethodInfoPtr__GetCommandAbilityList_b__59_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0, this, v));
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 259393, XrefRangeEnd = 259395, MetadataInitTokenRva = 26422780L, MetadataInitFlagRva = 34633898L)]
             public unsafe bool _GetCommandAbilityList_b__59_2(KeyValuePair<int, Content> v) => 
-                UnboxBool(InvokeNativeWith(NativeMethodInfoPtr__GetCommandAbilityList_b__59_2_Internal_Boolean_KeyValuePair_2_Int32_Content_0, this, v));
+                UnboxBool(InvokeNativeWithValue(NativeMethodInfoPtr__GetCommandAbilityList_b__59_2_Internal_Boolean_KeyValuePair_2_Int32_Content_0, this, v));
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 259395, XrefRangeEnd = 259396, MetadataInitTokenRva = 26422804L, MetadataInitFlagRva = 34633899L)]
             public unsafe global::Last.Data.Master.Content _GetCommandAbilityList_b__59_4(KeyValuePair<int, Content> v) => 
-                WrapPointer<global::Last.Data.Master.Content>(InvokeNativeWith(NativeMethodInfoPtr__GetCommandAbilityList_b__59_4_Internal_Content_KeyValuePair_2_Int32_Content_0, this, v));
+                WrapPointer<global::Last.Data.Master.Content>(InvokeNativeWithValue(NativeMethodInfoPtr__GetCommandAbilityList_b__59_4_Internal_Content_KeyValuePair_2_Int32_Content_0, this, v));
         }
 
         /// <summary>
@@ -1348,7 +1359,7 @@ namespace Serial.FF5.UI.Touch
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 259407, XrefRangeEnd = 259410, MetadataInitTokenRva = 25846760L, MetadataInitFlagRva = 34633903L)]
             public unsafe bool _GetCommandAbilityList_b__3(KeyValuePair<int, Content> v) => 
-                UnboxBool(InvokeNativeWith(NativeMethodInfoPtr__GetCommandAbilityList_b__3_Internal_Boolean_KeyValuePair_2_Int32_Content_0, this, v));
+                UnboxBool(InvokeNativeWithValue(NativeMethodInfoPtr__GetCommandAbilityList_b__3_Internal_Boolean_KeyValuePair_2_Int32_Content_0, this, v));
         }
     }
 }
