@@ -93,9 +93,9 @@ public class BattleActExectionFF5 : BattleActExectionSerial
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __params = stackalloc IntPtr[1];
-			// The key/value pair is boxed as an object pointer, so the native side receives a
-			// reference and not a raw struct.
-			__params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+			// The key/value pair is a value type, so the native side receives a pointer to its
+			// unboxed data and not the boxed object.
+			__params[0] = (IntPtr)IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UseFixedWeaponByItem_b__1_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
