@@ -49,6 +49,7 @@ namespace Last.UI.KeyInput
 			this.listController.Initialize(delegate(ExtraSoundListContentInfo soundType)
 			{
 				this.Stop();
+				SoundManager.instance.Stop(this.configBgmType + 201, 0f);
 				this.charaViewController.SetUp(soundType);
 				// Enemy and background entries both fall to the final branch in Play and Stop, so
 				// both use PlayerList.Bgm even though background images come from
