@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Last.UI.KeyInput;
-using UnityEngine;
 
 namespace Last.Management;
 
@@ -10,8 +9,6 @@ public partial class KeyHelpController
 	public Datas datas { get; } = new Datas();
 
 	public View view { get; } = new View();
-
-	public ListView listView { get; } = new ListView();
 
 	public void Setup(Datas data) => this.view.shown = data.ToArray();
 
@@ -33,15 +30,5 @@ public partial class KeyHelpController
 		public bool locked;
 
 		public (string name, MenuHelp help, SoundManager.SeKey decide, SoundManager.SeKey cancel)[] shown;
-	}
-
-	public class ListView
-	{
-		public ScrollArea scrollRect = new ScrollArea();
-	}
-
-	public class ScrollArea
-	{
-		public GameObject selectableRoot;
 	}
 }

@@ -196,7 +196,7 @@ namespace Last.UI.KeyInput
 					savePopup.gameObject.SetActive (false);
 
 					listController.listView.cursorRoot.SetActive (true);
-					keyHelpController.listView.scrollRect.selectableRoot.SetActive (true);
+					listController.listView.scrollRect.selectableRoot.SetActive (true);
 					SetKeyHelp ();
 				});
 		}

@@ -5,4 +5,11 @@ namespace Last.UI.KeyInput;
 public partial class SaveListView
 {
 	public GameObject cursorRoot;
+
+	public ScrollArea scrollRect = new ScrollArea();
+
+	public class ScrollArea
+	{
+		public GameObject selectableRoot;
+	}
 }
