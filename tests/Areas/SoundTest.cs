@@ -7,6 +7,7 @@ using NativeHost;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using SoundNpcList = Last.Data.Master.SoundNpcList;
 using ToggleController = Last.UI.Touch.ToggleController;
 
 namespace Tests.Areas
@@ -58,6 +59,58 @@ namespace Tests.Areas
             Assert.Equal(ExtraSoundController.PlayKeys.Stop, sound.ShownPlayKey);
             Assert.Equal(0f, chara.transform.localPosition.x);
             Assert.Equal(ExtraSoundCharaViewPlayerCharaController.AnimationType.Wait, chara.AnimationState.CurrentState);
+        }
+
+        [Fact]
+        public void ChoosingAVoiceAfterAMusicEntryStopsThatMusic()
+        {
+            var master = new GameObject("master").AddComponent<MasterManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MasterManager>), "get_Instance"), (self, args) => master.Pointer);
+            Host.SetBody(Host.MethodHandle(typeof(SoundPlayerList), "get_BgmAssetId"), (self, args) => Host.Box(12));
+            Host.SetBody(Host.MethodHandle(typeof(SoundNpcList), "get_Id"), (self, args) => Host.Box(40));
+            (master.GetList<SoundPlayerList>()[5], master.GetList<SoundNpcList>()[6]) = (new SoundPlayerList(), new SoundNpcList());
+            var sound = new GameObject("sound").AddComponent<ExtraSoundController>();
+            sound.listController = new GameObject("list").AddComponent<ExtraSoundListController>();
+            sound.charaViewController = new GameObject("chara view").AddComponent<ExtraSoundCharaViewController>();
+            sound.keyHelpController = new KeyHelpController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyHelpController>.NativeClassPtr));
+            sound.toggleController = sound.gameObject.AddComponent<ToggleController>();
+            sound.toggleController.SetActive(ToggleController.ActiveType.Right, true);
+            sound.masterArrangeOriginalSeparateValue = 10;
+            EngineLoop.Run(1);
+            sound.Initialize();
+
+            foreach (var (type, id) in new[] { (ExtraSoundListController.DisplayType.TypeBackGround, 5), (ExtraSoundListController.DisplayType.TypeNpc, 6) })
+            {
+                sound.listController.ChangeDisplayType(type);
+                sound.listController.currentContent = new GameObject("entry").AddComponent<ExtraSoundListContentController>();
+                sound.listController.currentContent._ContentInfo_k__BackingField = new ExtraSoundListContentInfo { bgmId = id };
+                InputManager.Instance.Down.Add(Constant.Command.DECIDE);
+                EngineLoop.Run(1);
+                InputManager.Instance.Down.Clear();
+            }
+
+            Assert.False(SoundManager.instance.Playing.ContainsKey(202));
+            Assert.Equal(40, SoundManager.instance.Playing["special_se"]);
+        }
+
+        [Fact]
+        public void WithNoPlayerTheCharacterOfARandomMapObjectWalksIn()
+        {
+            var sound = new GameObject("sound").AddComponent<ExtraSoundController>();
+            sound.view = sound.gameObject.AddComponent<ExtraSoundView>();
+            sound.generator = sound.gameObject.AddComponent<NoteGenerator>();
+            sound.CharacterAssets[sound.CharaID] = new ExtraSoundCharacterData((ExtraSoundCharacterData)null);
+            sound.randomCharacterList = new[] { new Mapobject { ArchiveCharacter = new CharacterBehaviorConst { Sprite = new Sprite() } } };
+            var chara = new GameObject("pc").AddComponent<ExtraSoundCharaViewPlayerCharaController>();
+            (chara.controller, chara.charaViewController) = (sound, new GameObject("chara view").AddComponent<ExtraSoundCharaViewController>());
+            chara.view = chara.gameObject.AddComponent<ExtraSoundCharaViewPlayerCharaView>();
+            chara.view.playerTransform = new GameObject("sprite").AddComponent<RectTransform>();
+            chara.view.playerImage = chara.view.playerTransform.gameObject.AddComponent<Image>();
+            chara.animationSprites = Enumerable.Range(0, 13).Select(i => new Sprite()).ToList();
+
+            chara.Initialize();
+
+            Assert.Equal(ExtraSoundCharaViewPlayerCharaController.AnimationType.Walk, chara.AnimationState.CurrentState);
         }
     }
 }
