@@ -80,6 +80,17 @@ namespace Tests.Areas
         }
 
         [Fact]
+        public void CancellingThePopupLetsTheWindowTakeTapsAgain()
+        {
+            var (window, _, _) = NewSaveWindow();
+
+            Press(Constant.Command.DECIDE, Constant.Command.NEGATIVE);
+
+            Assert.Equal(SaveWindowController.State.Select, window.stateMachine.CurrentState);
+            Assert.True(window.canvasGroup.interactable && window.canvasGroup.blocksRaycasts);
+        }
+
+        [Fact]
         public void DecidingSlotThreeTwiceSavesThatSlotAndRefreshesTheList()
         {
             var slots = DataManager.SaveData.SlotDataList;
