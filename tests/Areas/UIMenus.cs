@@ -156,5 +156,18 @@ namespace Tests.Areas
 
             Assert.InRange(shown * Time.deltaTime, 1.15f, 1.3f);
         }
+
+        [Fact]
+        public void CancelOnTheFirstOfTwoSubMenusRunsTheCallersCancel()
+        {
+            var menu = new SubMenuController();
+            menu.AddSubMenu(new SubMenuController());
+            menu.AddSubMenu(new SubMenuController());
+            bool cancelled = false;
+
+            menu.OnCancel(() => cancelled = true);
+
+            Assert.Equal((true, 0), (cancelled, menu.SubMenuIndex));
+        }
     }
 }
