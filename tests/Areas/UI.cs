@@ -143,5 +143,17 @@ namespace Tests.Areas
 
             Assert.Equal(new[] { "negative", "positive", "negative", "positive" }, chosen);
         }
+
+        [Fact]
+        public void ShopPopupWithACursorParentInTheSceneStillTakesKeys()
+        {
+            var (popup, chosen) = NewShopPopup();
+            popup.cursorParentList.Add(new GameObject("cursor parent"));
+            popup.Show("Fire", "Blizzard", () => chosen.Add("positive"), () => chosen.Add("negative"));
+
+            Press(Constant.Command.DECIDE);
+
+            Assert.Equal(new[] { "positive" }, chosen);
+        }
     }
 }
