@@ -253,6 +253,10 @@ namespace BrileTro
 							this.isError = true;
 						}
 					}
+					else
+					{
+						this.isError = true;
+					}
 				}))?.Is<IAssetLoadOperation>() ?? AssetLoader.Instance.LoadAsset<TextAsset>(this.OverrideMessageFileName,
 					(Action<IAssetLoadTask>)(task =>
 					{
@@ -266,6 +270,10 @@ namespace BrileTro
 							{
 								this.isError = true;
 							}
+						}
+						else
+						{
+							this.isError = true;
 						}
 					}), false);
 
