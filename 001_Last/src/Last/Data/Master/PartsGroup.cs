@@ -39,13 +39,12 @@ public class PartsGroup : MasterBase
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The native getter returns a boxed int, so the result is unboxed and read through a
-			// pointer. The pointer read happens before the exception check, so a failing call has
-			// its result read before the native exception is raised here.
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			// pointer once the exception check has passed.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Turns a native exception reported through intPtr into a managed throw. Without this
 			// call a failed native getter would look like a normal return.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -60,10 +59,10 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			// Same pattern as Id: an unboxed int read through a pointer, then the exception check.
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip1Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			// Same pattern as Id: the exception check, then an unboxed int read through a pointer.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip1Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -74,9 +73,9 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip2Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip2Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -87,9 +86,9 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip3Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip3Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -100,9 +99,9 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip4Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip4Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -113,9 +112,9 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip5Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip5Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -126,9 +125,9 @@ public class PartsGroup : MasterBase
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip6Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equip6Possible_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return result;
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
