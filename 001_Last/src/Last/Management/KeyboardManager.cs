@@ -24,11 +24,11 @@ public class KeyboardManager : Il2CppSystem.SingletonMonoBehaviour<KeyboardManag
             // base.Pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(KeyboardManager.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, ptr, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed bool. It is unboxed and read as one byte, and any
             // nonzero byte counts as visible.
-            byte b = *(byte*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(KeyboardManager.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, ptr, null, out exception));
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return b != 0;
+            return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
     }
 
