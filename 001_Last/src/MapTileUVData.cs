@@ -201,8 +201,8 @@ public class MapTileUVData : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Both parameters default to null but must be supplied as non-null wrappers for the call to
-	/// proceed.
+	/// Both parameters default to null; a null one is passed to the native side as an empty
+	/// Nullable.
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 213111, RefRangeEnd = 213113, XrefRangeStart = 213105, XrefRangeEnd = 213111, MetadataInitTokenRva = 26315164L, MetadataInitFlagRva = 34618753L)]
@@ -213,8 +213,8 @@ public class MapTileUVData : Il2CppSystem.Object
 		// The native invoke takes an array of argument pointers in parameter order: isLoop first,
 		// then timeScale.
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isLoop));
-		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(timeScale));
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(isLoop != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isLoop) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(timeScale != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(timeScale) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySetting_Public_Void_Nullable_1_Boolean_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
