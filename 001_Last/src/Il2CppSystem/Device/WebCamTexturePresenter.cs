@@ -156,7 +156,7 @@ public unsafe partial class WebCamTexturePresenter : Il2CppSystem.Object
     {
         // The three slots follow the native order: UV rect, transform, fitter.
         var __params = stackalloc System.IntPtr[3];
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(imageUvRect));
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(imageUvRect != null ? Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(imageUvRect) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Rect>>.NativeClassPtr));
         // A null transform or fitter is passed as a zero pointer.
         __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(imageTransform);
         __params[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(imageFitter);
@@ -251,7 +251,7 @@ public unsafe partial class WebCamTexturePresenter : Il2CppSystem.Object
     {
         // The slot order matches UpdateCamera: UV rect, transform, fitter.
         var __params = stackalloc System.IntPtr[3];
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(imageUvRect));
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(imageUvRect != null ? Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(imageUvRect) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Rect>>.NativeClassPtr));
         __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(imageTransform);
         __params[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(imageFitter);
         // This is the private native rotation adjustment. It receives the same three arguments as
