@@ -124,7 +124,7 @@ public partial class FieldController : Il2CppSystem.Object
         IntPtr* arguments = stackalloc IntPtr[1];
         // A value type is passed to native code as a pointer to its unboxed data, so the boxed
         // Nullable is unboxed and its data address is sent.
-        arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entityId));
+        arguments[0] = IL2CPP.il2cpp_object_unbox(entityId != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(entityId) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeCameraTarget_Public_Virtual_Final_New_Void_Nullable_1_Int32_0, thisPointer, (void**)arguments, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
