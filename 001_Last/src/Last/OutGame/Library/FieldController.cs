@@ -2093,8 +2093,7 @@ public class FieldController : Il2CppSystem.Object
 
 	/// <summary>
 	/// The Nullable argument is boxed as a native object and unboxed to a pointer to its value.
-	/// Because the base pointer is fetched with the NotNull variant, the default null argument
-	/// throws before the native call is made. Pass an explicit Nullable instead.
+	/// The default null argument is passed as an empty Nullable.
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 316959, RefRangeEnd = 316960, XrefRangeStart = 316927, XrefRangeEnd = 316959, MetadataInitTokenRva = 26306376L, MetadataInitFlagRva = 34634817L)]
@@ -2102,7 +2101,7 @@ public class FieldController : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)entityId));
+		*intPtr = IL2CPP.il2cpp_object_unbox(entityId != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)entityId) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeCameraTarget_Public_Void_Nullable_1_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
