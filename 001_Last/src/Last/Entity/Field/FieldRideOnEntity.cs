@@ -222,7 +222,7 @@ public class FieldRideOnEntity : MonoBehaviour
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(delegateSetRendererFilterColor);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(immidiate));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(immidiate != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(immidiate) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(FieldRideOnEntity.NativeMethodInfoPtr_UpdateColorRenderer_Public_Void_Action_2_Renderer_Nullable_1_Boolean_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
