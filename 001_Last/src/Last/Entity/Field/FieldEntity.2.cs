@@ -300,10 +300,9 @@ public partial class FieldEntity : Entities
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)renderer);
-		// A null immediate is not allowed here: Il2CppObjectBaseToPtrNotNull throws on it, so the
-		// default parameter value of null fails at this line. Callers must pass a boxed Nullable,
-		// and its unboxed value-type data is what the native side receives.
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)immediate));
+		// A null immediate is passed as an empty Nullable; the unboxed value-type data is what the
+		// native side receives.
+		args[1] = IL2CPP.il2cpp_object_unbox(immediate != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)immediate) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FieldEntity.NativeMethodInfoPtr_SetRendererFilterColor_Protected_Void_Renderer_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
