@@ -123,7 +123,7 @@ public partial class KeyConfigSetting : Il2CppSystem.Object
 			// Detached wrappers fail here before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetKeyConfig_b__11_1_Internal_List_1_KeyValue_KeyValuePair_2_GameKey_List_1_KeyValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +144,7 @@ public partial class KeyConfigSetting : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetGamePadKeyConfig_b__12_1_Internal_InputActionType_KeyValuePair_2_GameKey_InputActionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

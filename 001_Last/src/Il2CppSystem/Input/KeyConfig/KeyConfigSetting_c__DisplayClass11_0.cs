@@ -70,7 +70,7 @@ public partial class KeyConfigSetting : Il2CppSystem.Object
 			// built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetKeyConfig_b__0_Internal_Boolean_KeyValuePair_2_GameKey_List_1_KeyValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
