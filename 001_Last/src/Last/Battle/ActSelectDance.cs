@@ -254,11 +254,11 @@ public class ActSelectDance : ActSelect
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 597986, XrefRangeEnd = 597987, MetadataInitTokenRva = 26435792L, MetadataInitFlagRva = 34650328L)]
 		public unsafe AbilityRandomGroup _SetActSelectDance_b__4_0(Il2CppSystem.Collections.Generic.KeyValuePair<int, AbilityRandomGroup> a)
 		{
-			// The conversion of this throws on a dead wrapper. The argument is converted without a
-			// null check, so a null pair reaches native code as a zero pointer.
+			// The conversion of this throws on a dead wrapper. The argument slot holds a pointer
+			// to the pair's unboxed value data.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetActSelectDance_b__4_0_Internal_AbilityRandomGroup_KeyValuePair_2_Int32_AbilityRandomGroup_0, intPtr, ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;

@@ -896,7 +896,7 @@ namespace Last.Battle
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 nint exception;
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetWeapons_b__57_0_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -909,7 +909,7 @@ namespace Last.Battle
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 nint exception;
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetWeapons_b__57_1_Internal_Weapon_KeyValuePair_2_EquipSlotType_OwnedItemData_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1064,7 +1064,7 @@ namespace Last.Battle
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 nint exception;
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRecevieForAiTypeId_b__1_Internal_Boolean_KeyValuePair_2_Int32_Chanting_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);

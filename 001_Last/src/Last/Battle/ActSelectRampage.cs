@@ -448,7 +448,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActSelectRampage.__c.NativeMethodInfoPtr__SetActDataRampage_b__9_0_Internal_AbilityRandomGroup_KeyValuePair_2_Int32_AbilityRandomGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				AbilityRandomGroup result;

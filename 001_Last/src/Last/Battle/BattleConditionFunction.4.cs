@@ -237,7 +237,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleConditionFunction.__c.NativeMethodInfoPtr__Init_b__73_0_Internal_Int32_KeyValuePair_2_Int32_Int32_0, this.Pointer, (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -249,7 +249,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleConditionFunction.__c.NativeMethodInfoPtr__Init_b__73_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, this.Pointer, (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -261,7 +261,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleConditionFunction.__c.NativeMethodInfoPtr__Init_b__73_2_Internal_Int32_KeyValuePair_2_Int32_Int32_0, this.Pointer, (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -273,7 +273,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleConditionFunction.__c.NativeMethodInfoPtr__Init_b__73_3_Internal_Int32_KeyValuePair_2_Int32_Int32_0, this.Pointer, (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -285,7 +285,7 @@ namespace Last.Battle
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleConditionFunction.__c.NativeMethodInfoPtr__CheckStartOverrideColorShader_b__121_0_Internal_Condition_KeyValuePair_2_Int32_Condition_0, this.Pointer, (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				IntPtr pointer = intPtr;

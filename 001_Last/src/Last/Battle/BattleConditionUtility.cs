@@ -335,7 +335,7 @@ public abstract class BattleConditionUtility : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetStartCondition_b__0_1_Internal_Job_KeyValuePair_2_Int32_Job_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = num;

@@ -529,7 +529,7 @@ public class BattleDamageCalculation : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr = default(nint);
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
             nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleDamageCalculation.__c__DisplayClass15_0.NativeMethodInfoPtr__GetAddConditionStatus_b__1_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);

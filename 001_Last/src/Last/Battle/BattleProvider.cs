@@ -549,7 +549,7 @@ public abstract unsafe class BattleProvider : Il2CppSystem.Object
                 (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             System.IntPtr* value = stackalloc System.IntPtr[1];
             *value =
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a);
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 BattleProvider.__c
                     .NativeMethodInfoPtr__GetEscapeFunctionGroup_b__4_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0,
@@ -607,7 +607,7 @@ public abstract unsafe class BattleProvider : Il2CppSystem.Object
                 (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             System.IntPtr* value = stackalloc System.IntPtr[1];
             *value =
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e);
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e));
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 BattleProvider.__c
                     .NativeMethodInfoPtr__GetGuardIds_b__6_0_Internal_Int32_KeyValuePair_2_EquipSlotType_OwnedItemData_0,
@@ -634,7 +634,7 @@ public abstract unsafe class BattleProvider : Il2CppSystem.Object
                 (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             System.IntPtr* value = stackalloc System.IntPtr[1];
             *value =
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e);
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e));
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 BattleProvider.__c
                     .NativeMethodInfoPtr__GetGuardIds_b__6_2_Internal_Int32_KeyValuePair_2_EquipSlotType_OwnedItemData_0,

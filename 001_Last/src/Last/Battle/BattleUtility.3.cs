@@ -361,7 +361,7 @@ namespace Last.Battle
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* arguments = stackalloc IntPtr[1];
-				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeTemporaryParameter_b__49_0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -374,7 +374,7 @@ namespace Last.Battle
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* arguments = stackalloc IntPtr[1];
-				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IfNeededDying_b__52_0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -707,7 +707,7 @@ public class BlinkConditionFunction : BattleConditionFunction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(condition);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(condition));
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCondition_b__0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);

@@ -473,7 +473,7 @@ public class FF2ActSelectConfusion : ActSelect
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exceptionPtr = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+			ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FightAct_b__13_0_Internal_MonsterFlagGroup_KeyValuePair_2_Int32_MonsterFlagGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			Last.Data.Master.MonsterFlagGroup result;

@@ -38,8 +38,8 @@ public partial class LoadShieldAsset
         public unsafe EquipmentAssetPosture _LoadAsset_b__11_0(KeyValuePair<int, EquipmentAssetPosture> d)
         {
             IntPtr* args = stackalloc IntPtr[1];
-            // The pair is converted to a native pointer and passed as the single argument.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(d);
+            // A pointer to the unboxed pair is passed as the single argument.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
             IntPtr exception;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__LoadAsset_b__11_0_Internal_EquipmentAssetPosture_KeyValuePair_2_Int32_EquipmentAssetPosture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

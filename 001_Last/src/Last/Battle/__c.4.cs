@@ -141,7 +141,7 @@ namespace Last.Battle
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* value = stackalloc nint[1];
-                *value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(d);
+                *value = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
                 nint value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadAsset_b__18_0_Internal_EquipmentAssetPosture_KeyValuePair_2_Int32_EquipmentAssetPosture_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint intPtr = value2;
