@@ -175,9 +175,9 @@ namespace Last.Battle.AI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				Span<IntPtr> span = stackalloc IntPtr[1];
-				// The key/value pair is passed as a native object pointer, in the single slot of
+				// The key/value pair is passed as its unboxed data, in the single slot of
 				// the argument array.
-				span[0] = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
+				span[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(KeyCode));
 				fixed (IntPtr* args = span)
 				{
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__4_0_Internal_Monster_KeyValuePair_2_Int32_Monster_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
@@ -205,7 +205,7 @@ namespace Last.Battle.AI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				Span<IntPtr> span = stackalloc IntPtr[1];
-				span[0] = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
+				span[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(KeyCode));
 				fixed (IntPtr* args = span)
 				{
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__4_1_Internal_MonsterAiScript_KeyValuePair_2_Int32_MonsterAiScript_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
