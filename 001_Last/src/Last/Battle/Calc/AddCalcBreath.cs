@@ -81,7 +81,7 @@ public class AddCalcBreath : AddStatusFomulaBase
 			// invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(pair);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed, so the bool is read from the unboxed payload.
@@ -166,7 +166,7 @@ public class AddCalcBreath : AddStatusFomulaBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(pair);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int result also comes back boxed and is read from the unboxed payload.

@@ -87,9 +87,9 @@ public class AddCalcElement : AddStatusFomulaBase
 			// Called for its null check only: it throws on a wrapper whose native pointer is gone
 			// before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// The pair is passed as a pointer to its native object; the native method receives the
+			// The pair is passed as a pointer to its unboxed data; the native method receives the
 			// address of this local as its single argument.
-			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
+			void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v));
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__execute_b__2_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -216,7 +216,7 @@ public class AddCalcElement : AddStatusFomulaBase
 		public unsafe bool _execute_b__1_1(Il2CppSystem.Collections.Generic.KeyValuePair<int, Condition> c)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)c);
+			void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)c));
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__execute_b__1_1_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -35,7 +35,7 @@ namespace Last.Battle.Calc{
 				// The argument block lives on the stack and is only valid for the duration of the
 				// invoke below, so it must never be stored or handed out.
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				// The argument array holds one slot per native parameter, in declaration order.
 				// Adding a parameter means growing the stackalloc and filling the new slot before
 				// this call.
@@ -59,7 +59,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_12_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -75,7 +75,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_13_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -91,7 +91,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_14_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -107,7 +107,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_15_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -123,7 +123,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_16_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -139,7 +139,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__MainExecution_b__26_17_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -171,7 +171,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(e));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__SpCalc_b__27_0_Internal_Int32_KeyValuePair_2_EquipSlotType_OwnedItemData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// Reads four bytes as int from the unboxed value. This is only correct while the
@@ -188,7 +188,7 @@ namespace Last.Battle.Calc{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
 				IntPtr* ptr2 = stackalloc IntPtr[1];
-				*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
+				*ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(t));
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__SpCalc_b__27_1_Internal_Int32_KeyValuePair_2_EquipSlotType_OwnedItemData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(int*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

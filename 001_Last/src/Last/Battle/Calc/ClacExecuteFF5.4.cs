@@ -38,7 +38,7 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 			// One slot holds the single argument pointer that the native invoke reads as its
 			// argument array.
 			nint* ptr = stackalloc nint[1];
-			*ptr = Il2CppObjectBaseToPtr(s);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(s));
 			// If the native method throws, the result is not usable and exc holds the native
 			// exception instead.
 			nint result = il2cpp_runtime_invoke(NativeMethodInfoPtr__SpCalc_b__31_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -58,7 +58,7 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 			Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			nint* ptr = stackalloc nint[1];
-			*ptr = Il2CppObjectBaseToPtr(v);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(v));
 			nint result = il2cpp_runtime_invoke(NativeMethodInfoPtr__SpCalc_b__33_Internal_Boolean_KeyValuePair_2_Int32_SpeciesGroup_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)il2cpp_object_unbox(result);
@@ -87,7 +87,7 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 			Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			nint* ptr = stackalloc nint[1];
-			*ptr = Il2CppObjectBaseToPtr(a);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(a));
 			nint result = il2cpp_runtime_invoke(NativeMethodInfoPtr__SpCalc_b__36_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)il2cpp_object_unbox(result);

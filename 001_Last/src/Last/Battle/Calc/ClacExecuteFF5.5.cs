@@ -25,8 +25,8 @@ public partial class ClacExecuteFF5 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-			// One boxed argument is passed through a one-slot stack array; a native exception is
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+			// One unboxed argument is passed through a one-slot stack array; a native exception is
 			// returned through exc rather than thrown here.
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckMagicSwordForAddCondition_b__0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			// Must run before the result is unboxed, since a failed call leaves val unusable.
