@@ -517,7 +517,7 @@ namespace Last.Battle.Effect.Preview
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
+				*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(KeyCode));
 				IntPtr value = ((Il2CppObjectBase)this).Pointer;
 				IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__Initialize_b__3_0_Internal_BattleEffectAsset_KeyValuePair_2_Int32_BattleEffectAsset_0, value, (void**)intPtr, out var returnPointer2);
 				Il2CppException.RaiseExceptionIfNecessary(returnPointer2);
@@ -542,7 +542,7 @@ namespace Last.Battle.Effect.Preview
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
+				*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(KeyCode));
 				IntPtr value = ((Il2CppObjectBase)this).Pointer;
 				IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__Initialize_b__3_1_Internal_SeAsset_KeyValuePair_2_Int32_SeAsset_0, value, (void**)intPtr, out var returnPointer2);
 				Il2CppException.RaiseExceptionIfNecessary(returnPointer2);
