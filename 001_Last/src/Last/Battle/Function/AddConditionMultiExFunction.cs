@@ -127,7 +127,7 @@ public class AddConditionMultiExFunction : FunctionBase
 			_ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+			*intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			// A zero return pointer maps to null rather than a wrapper, so callers must handle a
 			// null ConditionGroup.
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Calc_b__1_0_Internal_ConditionGroup_KeyValuePair_2_Int32_ConditionGroup_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);

@@ -170,7 +170,7 @@ public class AddConditionRandamFunction : FunctionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* obj = stackalloc IntPtr[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(c);
+		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Calc_b__0_0_Private_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Boxed bool result; non-zero first byte means true.
@@ -183,7 +183,7 @@ public class AddConditionRandamFunction : FunctionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* obj = stackalloc IntPtr[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(c);
+		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateParameter_b__1_0_Private_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(num) != 0;

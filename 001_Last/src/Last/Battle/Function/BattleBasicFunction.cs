@@ -482,7 +482,7 @@ public class BattleBasicFunction : BattleBaseFunction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((ulong)1u) * (ulong)(nuint)sizeof(IntPtr))];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateHitMessage_b__13_0_Internal_Boolean_KeyValuePair_2_BattleUnitData_ICalcResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -842,10 +842,9 @@ namespace Last.Battle.Function
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* args = stackalloc IntPtr[1];
-                *args = IL2CPP.Il2CppObjectBaseToPtr(a);
-                // The pair argument goes through the object pointer conversion like the other
-                // arguments. The native side receives whatever pointer that conversion produces
-                // for this struct wrapper.
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
+                // The pair argument is a struct, so the native side receives a pointer to its
+                // unboxed value data.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction13.__c.NativeMethodInfoPtr__HitCalc_b__13_1_Internal_Int32_KeyValuePair_2_BattleUnitData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1164,7 +1163,7 @@ namespace Last.Battle.Function
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* args = stackalloc IntPtr[1];
-                *args = IL2CPP.Il2CppObjectBaseToPtr(c);
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction13.__c__DisplayClass16_0.NativeMethodInfoPtr__IsAbilityAiTypeMatch_b__0_Internal_Boolean_KeyValuePair_2_Int32_Chanting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;

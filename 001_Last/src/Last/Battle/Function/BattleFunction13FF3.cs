@@ -606,7 +606,7 @@ namespace Last.Battle.Function
 			public unsafe int _HitCalc_b__14_1(KeyValuePair<BattleUnitData, int> a)
 			{
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				IntPtr num;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleFunction13FF3.__c.NativeMethodInfoPtr__HitCalc_b__14_1_Internal_Int32_KeyValuePair_2_BattleUnitData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -854,7 +854,7 @@ namespace Last.Battle.Function
 			public unsafe bool _IsAbilityAiTypeMatch_b__0(KeyValuePair<int, Chanting> c)
 			{
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 				IntPtr num;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleFunction13FF3.__c__DisplayClass17_0.NativeMethodInfoPtr__IsAbilityAiTypeMatch_b__0_Internal_Boolean_KeyValuePair_2_Int32_Chanting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);

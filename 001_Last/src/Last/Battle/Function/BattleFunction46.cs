@@ -290,9 +290,9 @@ namespace Last.Battle.Function
 			public unsafe AbilityRandomGroup _SetRandomAbility_b__10_0(Il2CppSystem.Collections.Generic.KeyValuePair<int, AbilityRandomGroup> entry)
 			{
 				IntPtr* args = stackalloc IntPtr[1];
-				// The key-value entry is passed by its native pointer. The result maps a zero
+				// The key-value entry is passed by its unboxed data. The result maps a zero
 				// pointer to null, so an entry whose value is null yields null.
-				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
+				args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
 				IntPtr exception;
 				// This helper and the other "<>c" helpers are invoked directly on this instance.
 				// Any native exception is rethrown by the following line, so a null or invalid
@@ -606,7 +606,7 @@ namespace Last.Battle.Function
 			public unsafe bool _SetRandomAbility_b__8(Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, OwnedItemData> equipment)
 			{
 				IntPtr* args = stackalloc IntPtr[1];
-				args[0] = IL2CPP.Il2CppObjectBaseToPtr(equipment);
+				args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(equipment));
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BattleFunction46.__c__DisplayClass10_0.NativeMethodInfoPtr__SetRandomAbility_b__8_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);

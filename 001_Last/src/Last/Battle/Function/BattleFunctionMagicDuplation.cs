@@ -73,10 +73,10 @@ public class BattleFunctionMagicDuplation : BattleBasicFunction
 		public unsafe bool MatchesAttribute(KeyValuePair<int, int> v)
 		{
 			nint exc = default(nint);
-			// The single argument is passed as a pointer to its native object, so one slot of
+			// The single argument is passed as a pointer to its unboxed value data, so one slot of
 			// stack space holds the whole argument array.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsMatchAttribute_b__0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed, so it is unboxed before reading; a null

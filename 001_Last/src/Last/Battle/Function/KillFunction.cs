@@ -38,7 +38,7 @@ public class KillFunction : AddConditionFunction
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			// This is invoked directly, not resolved as virtual, because the helper has no
 			// overrides.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Calc_b__2_1_Internal_Int32_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
@@ -190,7 +190,7 @@ public class KillFunction : AddConditionFunction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 		// This private helper is invoked without a virtual lookup, on this instance.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Calc_b__2_0_Private_Boolean_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -414,7 +414,7 @@ public class BattleFucntion16 : BattleBaseFunction
 		public unsafe bool _ExecuteEscape_b__10_0(Il2CppSystem.Collections.Generic.KeyValuePair<int, Condition> c)
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BattleFucntion16.__c.NativeMethodInfoPtr__ExecuteEscape_b__10_0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -81,7 +81,7 @@ public class RecoveryConditionFunction : FunctionBase
     public unsafe bool _CheckOverrideReviveToUndead_b__3_0(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.Condition> c)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-        var __args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c)        };
+        var __args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c))        };
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckOverrideReviveToUndead_b__3_0_Private_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);

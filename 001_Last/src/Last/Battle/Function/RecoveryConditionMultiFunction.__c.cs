@@ -92,7 +92,7 @@ public partial class RecoveryConditionMultiFunction
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(c);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IntPtr intPtr2 = default(IntPtr);
 			// This call is made directly through the method handle, with no virtual lookup,
 			// because the method is not virtual.

@@ -109,7 +109,7 @@ public class TradeConditionFunction : FunctionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr ptr = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)c);
+			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)c));
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateParameter_b__0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
