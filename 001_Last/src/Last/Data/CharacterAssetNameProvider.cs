@@ -109,7 +109,7 @@ public abstract class CharacterAssetNameProvider : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// runtime_invoke reads arguments from an array of pointers, here one slot for v.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupAssetNames_b__3_0_Internal_CharacterAsset_KeyValuePair_2_Int32_CharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			if (exc != (nint)0)
 			{

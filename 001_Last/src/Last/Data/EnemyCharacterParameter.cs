@@ -623,9 +623,9 @@ namespace Last.Data
         public unsafe bool _ConfirmedResistanceCondtionList_b__56_0(KeyValuePair<int, int> pair)
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The pair is an engine-side struct wrapper, so its native pointer is what gets
-            // passed.
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(pair);
+            // The pair is an engine-side struct wrapper, so a pointer to its unboxed value data
+            // is what gets passed.
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
             IntPtr exception;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ConfirmedResistanceCondtionList_b__56_0_Private_Boolean_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -976,7 +976,7 @@ namespace Last.Data
             public unsafe int __ctor_b__24_0(KeyValuePair<int, int> v)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__24_0_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -988,7 +988,7 @@ namespace Last.Data
             public unsafe int __ctor_b__24_1(KeyValuePair<int, int> v)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__24_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1000,7 +1000,7 @@ namespace Last.Data
             public unsafe int __ctor_b__24_2(KeyValuePair<int, int> v)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__24_2_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1012,7 +1012,7 @@ namespace Last.Data
             public unsafe int __ctor_b__24_3(KeyValuePair<int, int> v)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__24_3_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1024,7 +1024,7 @@ namespace Last.Data
             public unsafe int _ConfirmedResistanceCondtionList_b__56_1(KeyValuePair<int, int> pair)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(pair);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ConfirmedResistanceCondtionList_b__56_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1036,7 +1036,7 @@ namespace Last.Data
             public unsafe int _ConfirmedResistanceCondtionList_b__56_2(KeyValuePair<int, int> pair)
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(pair);
+                IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
                 IntPtr exception;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ConfirmedResistanceCondtionList_b__56_2_Internal_Int32_KeyValuePair_2_Int32_Int32_0, intPtr, (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
