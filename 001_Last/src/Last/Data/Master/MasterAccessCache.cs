@@ -215,7 +215,7 @@ public class MasterAccessCache : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A single native argument slot: the native method gets a pointer to the pair's value.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint exc = default(nint);
 			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesTypeId_Internal_Boolean_KeyValuePair_2_Int32_Content_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
