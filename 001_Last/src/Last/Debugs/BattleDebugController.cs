@@ -171,7 +171,7 @@ namespace Last.Debugs {
 				// The native invoke takes an array of argument pointers, so the single argument is
 				// placed in a one-slot stack buffer.
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
+				*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 				nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleDebugController.__c.NativeMethodInfoPtr__BattleEndEscape_b__14_0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				// Must run before the result is unboxed, because after a native exception the
 				// returned pointer is not a valid boxed value.

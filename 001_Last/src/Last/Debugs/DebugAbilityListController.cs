@@ -566,7 +566,7 @@ namespace Last.Debugs
 			{
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(KeyCode);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(KeyCode));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugAbilityListController.__c.NativeMethodInfoPtr__CreateButton_b__8_0_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Ability result;
