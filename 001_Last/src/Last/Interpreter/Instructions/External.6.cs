@@ -215,7 +215,7 @@ namespace Last.Interpreter.Instructions
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception0;
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(v) };
+                    var __params = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v)) };
                     var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddCondition_b__1_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, __this, (void**)__params, out __exception0);
                     Il2CppException.RaiseExceptionIfNecessary(__exception0);
                     return *(global::System.Boolean*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -329,7 +329,7 @@ namespace Last.Interpreter.Instructions
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception0;
                     var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(v) };
+                    var __params = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v)) };
                     var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveCondition_b__1_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, __this, (void**)__params, out __exception0);
                     Il2CppException.RaiseExceptionIfNecessary(__exception0);
                     return *(global::System.Boolean*)IL2CPP.il2cpp_object_unbox(__retval);
