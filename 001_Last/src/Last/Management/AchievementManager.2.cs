@@ -256,7 +256,7 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<La
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			// Invokes the Initialize selector, which maps each entry keyed by an int to its
 			// achievement.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Last.Management.AchievementManager.__c.NativeMethodInfoPtr__Initialize_b__4_1_Internal_Achievement_KeyValuePair_2_Int32_Achievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
@@ -336,7 +336,7 @@ public partial class AchievementManager : Il2CppSystem.SingletonMonoBehaviour<La
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 		// A native exception comes back through exc rather than being thrown, and is raised as a
 		// managed exception on the next line before the result is read.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Last.Management.AchievementManager.NativeMethodInfoPtr__Initialize_b__4_0_Private_Boolean_KeyValuePair_2_Int32_Achievement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);

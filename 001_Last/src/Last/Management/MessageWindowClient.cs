@@ -450,7 +450,7 @@ namespace Last.Management
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__0_Internal_Boolean_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -463,7 +463,7 @@ namespace Last.Management
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c__DisplayClass9_0.NativeMethodInfoPtr__Play_b__4_Internal_Boolean_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -652,7 +652,7 @@ namespace Last.Management
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_1_Internal_SpeakerAsset_KeyValuePair_2_Int32_SpeakerAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr3 = intPtr2;
@@ -699,7 +699,7 @@ namespace Last.Management
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MessageWindowClient.__c.NativeMethodInfoPtr__Play_b__9_5_Internal_PlayerLines_KeyValuePair_2_Int32_PlayerLines_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr3 = intPtr2;

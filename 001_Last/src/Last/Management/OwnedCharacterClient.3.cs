@@ -109,7 +109,7 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr2 = default(IntPtr);
 				nint* intPtr = stackalloc nint[1];
-				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				// The native method returns a boxed bool, so the result must be unboxed before it
 				// is read; reading the raw pointer as a bool would give garbage.
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNameSortIndex_b__0_Internal_Boolean_KeyValuePair_2_Int32_NameSort_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);

@@ -54,7 +54,7 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;
             var ptr2 = stackalloc IntPtr[1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+            *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
             var ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddCommand_b__2_Internal_Boolean_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr3);

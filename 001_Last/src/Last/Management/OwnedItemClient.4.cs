@@ -270,7 +270,7 @@ namespace Last.Management {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint num;
                     nint* ptr = stackalloc nint[1 * 1];
-                    *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                    *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                     nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OwnedItemClient.CompareBase.__c.NativeMethodInfoPtr__CompareSortId_b__1_0_Internal_Boolean_KeyValuePair_2_Int32_NameSort_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                     // The native predicate's bool is unboxed from the returned object.
@@ -284,7 +284,7 @@ namespace Last.Management {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint num;
                     nint* ptr = stackalloc nint[1 * 1];
-                    *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                    *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                     nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OwnedItemClient.CompareBase.__c.NativeMethodInfoPtr__CompareSortId_b__1_1_Internal_Int32_KeyValuePair_2_Int32_NameSort_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                     // The native selector's Int32 is unboxed from the returned object.

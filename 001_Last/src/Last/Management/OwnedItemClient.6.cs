@@ -40,10 +40,9 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				// The pair is a struct, and the argument slot receives whatever pointer the
-				// interop layer produces for it; the native side receives the pair as the layer
-				// passes it.
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				// The pair is a struct, so the argument slot receives a pointer to its unboxed
+				// value data.
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FiexedEquipCount_b__16_1_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +60,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FiexedEquipCount_b__17_0_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +161,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsUseNonTargetFunction_b__36_5_Internal_Boolean_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -179,7 +178,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsUseNonTargetFunction_b__36_7_Internal_Content_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -215,7 +214,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UseNontargetFunction_b__37_5_Internal_Boolean_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -231,7 +230,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UseNontargetFunction_b__37_7_Internal_Content_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -248,7 +247,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UseNontargetFunction_b__37_0_Internal_Boolean_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -264,7 +263,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UseNontargetFunction_b__37_2_Internal_Content_KeyValuePair_2_Int32_Content_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -281,7 +280,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsPersistenceParameter_b__40_1_Internal_ParameterGroup_KeyValuePair_2_Int32_ParameterGroup_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -300,7 +299,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsUseRecoveryParameter_b__41_0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -317,7 +316,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PersistenceParameterExecute_b__44_1_Internal_ParameterGroup_KeyValuePair_2_Int32_ParameterGroup_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -334,7 +333,7 @@ namespace Last.Management
 			{
 				global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				global::System.IntPtr exception;
 				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EntrustByWarehouse_b__47_0_Internal_Boolean_KeyValuePair_2_Int32_GameConstantInt_0, instance, (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -128,9 +128,9 @@ public class PictureBookClient : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1]
 			{
-				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v)
+				(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v))
 			};
-			// Passes the key/value pair as one boxed argument. A null pair becomes a zero pointer.
+			// Passes the key/value pair's unboxed value data as the one argument.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(PictureBookClient.__c.NativeMethodInfoPtr__GetPictureBooks_b__2_0_Internal_PictureBookGroup_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;

@@ -198,7 +198,7 @@ namespace Last.Management
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ForgetAbility_b__7_Internal_Boolean_KeyValuePair_2_Int32_OwnedAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
