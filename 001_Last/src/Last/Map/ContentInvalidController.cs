@@ -515,9 +515,9 @@ namespace Last.Map
 				// parameter. The array is on the stack, so it lives only for the length of this
 				// call.
 				System.IntPtr* __args = stackalloc System.IntPtr[1];
-				// The KeyValuePair argument is passed as an object pointer, which is the form
-				// il2cpp_runtime_invoke takes its arguments in.
-				__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				// The KeyValuePair argument is a struct, so a pointer to its unboxed value data is
+				// passed.
+				__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				System.IntPtr __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateConstantsList_b__0_Internal_Boolean_KeyValuePair_2_Int32_GameConstantInt_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 				// The native call returns a boxed bool. It is unboxed and read here. If a null
@@ -534,7 +534,7 @@ namespace Last.Map
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				System.IntPtr* __args = stackalloc System.IntPtr[1];
-				__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				System.IntPtr __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateConstantsList_b__1_Internal_Boolean_KeyValuePair_2_Int32_GameConstantInt_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 				return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
@@ -549,7 +549,7 @@ namespace Last.Map
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr __exception;
 				System.IntPtr* __args = stackalloc System.IntPtr[1];
-				__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+				__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				System.IntPtr __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateConstantsList_b__2_Internal_Boolean_KeyValuePair_2_Int32_GameConstantInt_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 				return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);

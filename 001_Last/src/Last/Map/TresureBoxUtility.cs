@@ -97,7 +97,7 @@ public class TresureBoxUtility : Il2CppSystem.Object
             // Throws at once when the wrapper has no native object, before any argument is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** param = stackalloc void*[1];
-            param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+            param[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOpenChestCount_b__2_0_Internal_Boolean_KeyValuePair_2_Int32_TreasureBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -112,7 +112,7 @@ public class TresureBoxUtility : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** param = stackalloc void*[1];
-            param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+            param[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOpenHiddenItemCount_b__3_0_Internal_Boolean_KeyValuePair_2_Int32_TreasureBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
