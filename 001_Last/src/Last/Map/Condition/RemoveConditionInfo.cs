@@ -161,7 +161,7 @@ public class RemoveConditionInfo : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr* param = stackalloc IntPtr[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v);
+            *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v));
             IntPtr exc;
             // The single argument is passed through a one-slot pointer array. The result comes
             // back boxed and is unboxed below.
