@@ -747,7 +747,7 @@ namespace Last.OutGame.Library
             {
                 IntPtr* ptr = stackalloc IntPtr[]
                 {
-                    IL2CPP.Il2CppObjectBaseToPtr(v)
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v))
                 };
                 IntPtr exc;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MonsterData.__c__DisplayClass48_0.NativeMethodInfoPtr__CreatePoint_b__0_Internal_Boolean_KeyValuePair_2_Int32_HabitatPointGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -805,7 +805,7 @@ namespace Last.OutGame.Library
             {
                 IntPtr* ptr = stackalloc IntPtr[]
                 {
-                    IL2CPP.Il2CppObjectBaseToPtr(v)
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v))
                 };
                 IntPtr exc;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MonsterData.__c__DisplayClass48_1.NativeMethodInfoPtr__CreatePoint_b__1_Internal_Boolean_KeyValuePair_2_Int32_HabitatAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
