@@ -89,7 +89,7 @@ public class SceneTitleScreen : Last.Management.SubSceneBase
 			// The native invoke takes an array of argument pointers. This method has one argument,
 			// so one slot is enough.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr = default(IntPtr);
 			// The exception pointer is passed by reference. The native side sets it instead of
 			// throwing across the boundary.
