@@ -904,7 +904,7 @@ public abstract class ConditionUtility : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* ptr = stackalloc void*[1];
-			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
+			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v));
 			nint exc;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpMaster_b__22_0_Internal_Condition_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -928,7 +928,7 @@ public abstract class ConditionUtility : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* ptr = stackalloc void*[1];
-			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
+			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v));
 			nint exc;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpMaster_b__22_1_Internal_EraseConditionGroup_KeyValuePair_2_Int32_EraseConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -951,7 +951,7 @@ public abstract class ConditionUtility : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* ptr = stackalloc void*[1];
-			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
+			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v));
 			nint exc;
 			nint source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpConditionBase_b__26_0_Internal_Int32_KeyValuePair_2_Int32_EraseConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -965,7 +965,7 @@ public abstract class ConditionUtility : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* ptr = stackalloc void*[1];
-			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
+			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)e));
 			nint exc;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEraseCondition_b__27_0_Internal_EraseConditionGroup_KeyValuePair_2_Int32_EraseConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -187,9 +187,8 @@ namespace Last.Systems
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception_pointer;
                 IntPtr* __args = stackalloc IntPtr[1];
-                // The KeyValuePair is passed by its object pointer like the others; for a
-                // value-type pair this relies on the interop wrapper of that pair.
-                __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) v);
+                // The KeyValuePair is a value type, so a pointer to its unboxed data is passed.
+                __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) v));
                 System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsEquipped_b__0_Internal_Boolean_KeyValuePair_2_EquipSlotType_OwnedItemData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception_pointer);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_pointer);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);

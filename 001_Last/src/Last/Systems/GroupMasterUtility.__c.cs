@@ -574,7 +574,7 @@ public abstract partial class GroupMasterUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)c);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)c));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRecords_b__20_1_Internal_ConditionGroup_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return num == 0 ? null : Il2CppObjectPool.Get<ConditionGroup>(num);
@@ -587,7 +587,7 @@ public abstract partial class GroupMasterUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetConditionMasters_b__21_1_Internal_Condition_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return num == 0 ? null : Il2CppObjectPool.Get<Condition>(num);
@@ -600,7 +600,7 @@ public abstract partial class GroupMasterUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetConditions_b__23_1_Internal_Int32_KeyValuePair_2_Int32_ConditionGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(num);

@@ -78,7 +78,7 @@ public abstract partial class GroupMasterUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetConditionMasters_b__0_Internal_Boolean_KeyValuePair_2_Int32_Condition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);

@@ -86,9 +86,9 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr intPtr2 = MonsterFlagGroupUtility.__c.NativeMethodInfoPtr__IsMatcthingFlag_b__0_0_Internal_MonsterFlagGroup_KeyValuePair_2_Int32_MonsterFlagGroup_0;
-				// One slot holds the single boxed pair argument passed to the native call.
+				// One slot holds a pointer to the pair argument's unboxed value data.
 				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(master);
+				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(master));
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				// A native exception reported through the out pointer is rethrown here as a
 				// managed exception.

@@ -172,7 +172,7 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PictureBookUtility.__c__DisplayClass3_0.NativeMethodInfoPtr__GetDefeatCounts_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The result is a boxed bool, read through its unboxed payload.
@@ -452,7 +452,7 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PictureBookUtility.__c__DisplayClass4_0.NativeMethodInfoPtr__GetGroupCounts_b__0_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -556,7 +556,7 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PictureBookUtility.__c__DisplayClass4_1.NativeMethodInfoPtr__GetGroupCounts_b__1_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -569,7 +569,7 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PictureBookUtility.__c__DisplayClass4_1.NativeMethodInfoPtr__GetGroupCounts_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -582,7 +582,7 @@ namespace Last.Systems
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PictureBookUtility.__c__DisplayClass4_1.NativeMethodInfoPtr__GetGroupCounts_b__3_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(obj);

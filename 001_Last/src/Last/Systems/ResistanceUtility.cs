@@ -99,7 +99,7 @@ namespace Last.Systems {
 		[CachedScanResults(RefRangeStart = 440707, RefRangeEnd = 440708, XrefRangeStart = 440702, XrefRangeEnd = 440707, MetadataInitTokenRva = 26444688L, MetadataInitFlagRva = 34622750L)]
 		public static unsafe void Method_Internal_Static_Void_KeyValuePair_2_Int32_Int32_byref___c__DisplayClass6_0_0(KeyValuePair<int, int> keypair, ref __c__DisplayClass6_0 closure) {
 			nint* args = stackalloc nint[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(keypair);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(keypair));
 			// The closure is converted with the not-null variant, so passing a null closure throws
 			// before the native call is made.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
@@ -182,7 +182,7 @@ namespace Last.Systems {
 			public unsafe int _MargedResistanceAttribute_b__5_0(KeyValuePair<int, int> v) {
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* args = stackalloc nint[1];
-				args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				nint exception;
 				// Instance call: this object's native pointer is passed as the target.
 				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MargedResistanceAttribute_b__5_0_Internal_Int32_KeyValuePair_2_Int32_Int32_0, self, (void**)args, out exception);
@@ -197,7 +197,7 @@ namespace Last.Systems {
 			public unsafe int _MargedResistanceAttribute_b__5_1(KeyValuePair<int, int> v) {
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* args = stackalloc nint[1];
-				args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+				args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				nint exception;
 				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MargedResistanceAttribute_b__5_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, self, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
