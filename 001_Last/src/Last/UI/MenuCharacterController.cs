@@ -620,9 +620,8 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__17_3(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAsset> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                // The entry is passed through the same object-pointer conversion as the other
-                // arguments.
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                // The entry is a struct, so a pointer to its unboxed value data is passed.
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__17_3_Internal_Boolean_KeyValuePair_2_Int32_CharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -933,7 +932,7 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__1(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAsset> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__1_Internal_Boolean_KeyValuePair_2_Int32_CharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -948,7 +947,7 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__2(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAsset> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__2_Internal_Boolean_KeyValuePair_2_Int32_CharacterAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -964,7 +963,7 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__4(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAssetPosture> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__4_Internal_Boolean_KeyValuePair_2_Int32_CharacterAssetPosture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -979,7 +978,7 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__5(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAssetPosture> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__5_Internal_Boolean_KeyValuePair_2_Int32_CharacterAssetPosture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -994,7 +993,7 @@ namespace Last.UI
             public unsafe bool _GetEffectPostion_b__6(Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.CharacterAssetPosture> v)
             {
                 var NativeParams = stackalloc IntPtr[1];
-                NativeParams[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
+                NativeParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr exc;
                 var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEffectPostion_b__6_Internal_Boolean_KeyValuePair_2_Int32_CharacterAssetPosture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)NativeParams, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

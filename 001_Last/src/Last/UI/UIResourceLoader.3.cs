@@ -480,7 +480,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 			// Fails early if this wrapper has no native object, before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pair);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)pair));
 			nint exception = 0;
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__1_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 			// Native exceptions surface here, before the result is unboxed; unboxing a failed
@@ -495,7 +495,7 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pair);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)pair));
 			nint exception = 0;
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckLoadTitleAssetsUniTask_b__3_Internal_Boolean_KeyValuePair_2_String_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
