@@ -308,7 +308,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                *ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__0_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 // Any non-zero byte counts as true, which matches how the native runtime stores a
@@ -324,7 +324,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                *ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 bool result = *(byte*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
@@ -351,7 +351,7 @@ namespace Last.UI.Common
                 System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ptr2 = default;
                 System.IntPtr* ptr3 = stackalloc System.IntPtr[1];
-                *ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+                *ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(m));
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ArBattleTopController.__c__DisplayClass52_0.NativeMethodInfoPtr__InitMonsterPartyList_b__6_Internal_Boolean_KeyValuePair_2_Int32_MonsterParty_0, ptr, (void**)ptr3, out ptr2);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 bool result = *(byte*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
