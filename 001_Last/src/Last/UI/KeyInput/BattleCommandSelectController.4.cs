@@ -101,7 +101,7 @@ public partial class BattleCommandSelectController : MonoBehaviour
 			// The native call takes an array of argument pointers. One stack slot holds the single
 			// key/value pair.
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint exception;
 			// Any managed exception raised inside the native body comes back through the out
 			// parameter rather than unwinding here.
@@ -203,7 +203,7 @@ public partial class BattleCommandSelectController : MonoBehaviour
 			// The argument setup, exception check and unbox follow the same pattern as the closure
 			// above.
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ManipulateUpdate_b__20_Internal_Boolean_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -279,7 +279,7 @@ public partial class BattleCommandSelectController : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetManipulateCommand_b__0_Internal_Boolean_KeyValuePair_2_Int32_CommandGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -354,7 +354,7 @@ public partial class BattleCommandSelectController : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* args = stackalloc nint[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)v));
 			nint exception;
 			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__9_Internal_Boolean_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -46,9 +46,9 @@ public partial class BattleCommandSelectController : MonoBehaviour
 			// Throws at once if this wrapper is null, before any argument is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			// One argument slot, holding the native pointer of v.
+			// One argument slot, holding a pointer to v's unboxed value data.
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__13_Internal_Boolean_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception is rethrown here, before the result is unboxed, because a failed
 			// call returns no boxed bool to read.

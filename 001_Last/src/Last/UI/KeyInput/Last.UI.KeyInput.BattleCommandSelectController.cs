@@ -65,10 +65,9 @@ namespace Last.UI.KeyInput
                 // There is exactly one argument slot, matching the single parameter. The slot
                 // lives on this call's stack and must not outlive the invoke.
                 var __args = stackalloc void*[1];
-                // The pair is a struct, but it is passed through the object-pointer path used for
-                // reference wrappers. The native routine receives whatever pointer that conversion
-                // yields for it.
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                // The pair is a struct, so the native routine receives a pointer to its unboxed
+                // value data.
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 // The instance pointer is fetched again here instead of reusing the check above.
                 // Both calls require a live native object, and a destroyed or never-bound wrapper
                 // throws before anything is invoked.
@@ -92,7 +91,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ManipulateUpdate_b__62_19_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -111,7 +110,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 // The method-info pointer identifies the exact native routine by name and
                 // signature. Calling a different routine's pointer with this argument list would
                 // pass a mismatched argument.
@@ -132,7 +131,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetManipulateCommand_b__65_1_Internal_CommandGroup_KeyValuePair_2_Int32_CommandGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -184,7 +183,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_5_Internal_Boolean_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -200,7 +199,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_6_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -218,7 +217,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_7_Internal_Boolean_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -234,7 +233,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_8_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -251,7 +250,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_10_Internal_Command_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -268,7 +267,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_11_Internal_Boolean_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -283,7 +282,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_12_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;
@@ -301,7 +300,7 @@ namespace Last.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 var __args = stackalloc void*[1];
-                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateByState_b__66_14_Internal_Command_KeyValuePair_2_Int32_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var __resultPtr = __result;

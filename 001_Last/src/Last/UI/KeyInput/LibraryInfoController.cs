@@ -737,7 +737,7 @@ public class LibraryInfoController : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+			IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LibraryInfoController.__c__DisplayClass23_0.NativeMethodInfoPtr__SetData_b__0_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool; unboxing gives a pointer to its value, which
@@ -751,7 +751,7 @@ public class LibraryInfoController : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+			IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LibraryInfoController.__c__DisplayClass23_0.NativeMethodInfoPtr__SetData_b__2_Internal_Boolean_KeyValuePair_2_Int32_PictureBookGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -855,7 +855,7 @@ public class LibraryInfoController : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(v);
+			IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LibraryInfoController.__c__DisplayClass23_1.NativeMethodInfoPtr__SetData_b__3_Internal_Boolean_KeyValuePair_2_Int32_PictureBook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -82,7 +82,7 @@ public class LibraryMenuHabitatController : MonoBehaviour
 		{
 			nint exc;
 			nint* args = stackalloc nint[1];
-			*args = (v != null) ? IL2CPP.Il2CppObjectBaseToPtr(v) : IntPtr.Zero;
+			*args = (v != null) ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v)) : IntPtr.Zero;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnContentSelected_b__0_Internal_Boolean_KeyValuePair_2_Int32_HabitatAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
@@ -146,7 +146,7 @@ public class LibraryMenuHabitatController : MonoBehaviour
 		{
 			nint exc;
 			nint* args = stackalloc nint[1];
-			*args = (v != null) ? IL2CPP.Il2CppObjectBaseToPtr(v) : IntPtr.Zero;
+			*args = (v != null) ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v)) : IntPtr.Zero;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnContentSelected_b__1_Internal_Boolean_KeyValuePair_2_Int32_Gps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);

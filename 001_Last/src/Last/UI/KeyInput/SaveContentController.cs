@@ -76,7 +76,7 @@ public partial class SaveContentController : MonoBehaviour
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateNameTag_b__43_2_Internal_CharacterDefaultName_KeyValuePair_2_Int32_CharacterDefaultName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -688,7 +688,7 @@ public partial class SaveContentController : MonoBehaviour
 		{
 			IntPtr result = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateNameTag_b__1_Internal_Boolean_KeyValuePair_2_Int32_CharacterDefaultName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result2);

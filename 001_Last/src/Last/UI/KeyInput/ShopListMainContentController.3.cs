@@ -56,7 +56,7 @@ public partial class ShopListMainContentController : MonoBehaviour
 			// The native invoke takes an array of argument pointers, and this method has exactly
 			// one argument, so a single stack slot is enough.
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			// The call runs on this closure's own native object, so the ability it compares
 			// against is the one stored in this instance.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SelectedUpdateCharacter_b__2_Internal_Boolean_KeyValuePair_2_Int32_Content_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
