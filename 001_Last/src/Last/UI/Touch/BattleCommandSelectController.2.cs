@@ -366,7 +366,7 @@ namespace Last.UI.Touch
                 global::System.IntPtr intPtr;
                 // A single slot is reserved for the one key/value argument.
                 void** ptr = stackalloc void*[(int)1];
-                *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)v);
+                *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)v));
                 // Each dictionary entry is tested against the captured monster of this instance.
                 global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Last.UI.Touch.BattleCommandSelectController.__c__DisplayClass69_0.NativeMethodInfoPtr__GetManipulateCommand_b__0_Internal_Boolean_KeyValuePair_2_Int32_CommandGroup_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
                 // A native failure is rethrown here, before the result is unboxed.

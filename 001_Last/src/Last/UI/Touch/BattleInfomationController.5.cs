@@ -175,11 +175,11 @@ namespace Last.UI.Touch
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				global::System.IntPtr intPtr = default(IntPtr);
 				// The single argument is passed as a one-slot pointer array on the stack, matching
-				// the native method's one parameter. The slot holds the pool-side pointer of the
-				// key/value pair.
+				// the native method's one parameter. The slot holds a pointer to the unboxed value
+				// data of the key/value pair.
 				void** ptr = stackalloc void*[1]
 				{
-					(void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v)
+					(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v))
 				};
 				// The call runs on this instance, so the native object must exist. The call above
 				// throws first if it does not.
@@ -202,7 +202,7 @@ namespace Last.UI.Touch
 				global::System.IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1]
 				{
-					(void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v)
+					(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v))
 				};
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandSelectInit_b__70_4_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
