@@ -201,7 +201,7 @@ public partial class JobInfomationData : Serial.Template.Management.JobInfomatio
 			// A one-slot argument array on the stack; the runtime reads the KeyValuePair through
 			// this pointer for the duration of the invoke only.
 			void** intPtrs = stackalloc void*[1];
-			intPtrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+			intPtrs[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddPassive_b__0_Internal_Boolean_KeyValuePair_2_Int32_List_1_Int32_0, objectPointer, intPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed, so it is unboxed here; a null return would
@@ -262,7 +262,7 @@ public partial class JobInfomationData : Serial.Template.Management.JobInfomatio
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtrs = stackalloc void*[1];
-			intPtrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+			intPtrs[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddPassive_b__4_Internal_Boolean_KeyValuePair_2_Int32_List_1_Int32_0, objectPointer, intPtrs, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);

@@ -140,9 +140,8 @@ namespace Serial.FF5.Management
                 // predicate argument, and stackalloc keeps it off the managed heap for the length
                 // of the call.
                 var __params = stackalloc void*[1];
-                // Il2CppObjectBaseToPtr, unlike the NotNull form, lets a null argument through as
-                // a zero pointer, so null reaches the native predicate rather than failing here.
-                __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                // The pair is a struct, so the slot holds a pointer to its unboxed value data.
+                __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 System.IntPtr exceptionPtr;
                 System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Serial.FF5.Management.JobInfomationData.__c__DisplayClass24_1.NativeMethodInfoPtr__RemovePassive_b__4_Internal_Boolean_KeyValuePair_2_Int32_List_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)__params), out exceptionPtr);
                 // A native exception comes back through exceptionPtr, not as a thrown error; this
@@ -396,7 +395,7 @@ namespace Serial.FF5.Management
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[1];
-                __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(v);
+                __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 System.IntPtr exceptionPtr;
                 System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Serial.FF5.Management.JobInfomationData.__c__DisplayClass29_0.NativeMethodInfoPtr__GetCommandParameterCorrection_b__1_Internal_Boolean_KeyValuePair_2_Int32_Content_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)__params), out exceptionPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

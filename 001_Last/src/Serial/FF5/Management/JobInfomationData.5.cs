@@ -99,7 +99,7 @@ public partial class JobInfomationData : Serial.Template.Management.JobInfomatio
 			// The native predicate takes exactly one argument, so a one-slot buffer on the stack
 			// is enough and nothing is allocated on the heap.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = Il2CppObjectBaseToPtr(v);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(v));
 			// The call runs the native lambda body against this closure's captured contentId and
 			// the given key/value pair.
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetContentParameterCorrection_b__1_Internal_Boolean_KeyValuePair_2_Int32_ParameterCorrection_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -353,7 +353,7 @@ public partial class JobInfomationData : Serial.Template.Management.JobInfomatio
 			Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = Il2CppObjectBaseToPtr(v);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(v));
 			// Invokes the first HP predicate with one key/value argument from the growth-curve
 			// table.
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFormulaHp_b__0_Internal_Boolean_KeyValuePair_2_Int32_GrowthCurve_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -372,7 +372,7 @@ public partial class JobInfomationData : Serial.Template.Management.JobInfomatio
 			Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = Il2CppObjectBaseToPtr(v);
+			*ptr = il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(v));
 			// Invokes the second HP predicate. It is a separate native method from the first one,
 			// with its own token, even though the signatures are the same.
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFormulaHp_b__1_Internal_Boolean_KeyValuePair_2_Int32_GrowthCurve_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

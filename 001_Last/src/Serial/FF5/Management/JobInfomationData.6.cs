@@ -85,7 +85,7 @@ namespace Serial.FF5.Management
                 // One slot for one argument: il2cpp_runtime_invoke takes an array of pointers, one
                 // per parameter of the native method.
                 var ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 // The result comes back as a boxed bool object and must be unboxed before reading;
                 // dereferencing the returned pointer directly would read the object header instead
                 // of the value.
@@ -103,7 +103,7 @@ namespace Serial.FF5.Management
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFormulaMp_b__1_Internal_Boolean_KeyValuePair_2_Int32_GrowthCurve_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr2));

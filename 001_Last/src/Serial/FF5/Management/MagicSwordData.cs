@@ -205,7 +205,7 @@ namespace Serial.FF5.Management
 			{
 				IntPtr il2CppTypeNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr ptr2;
 				// Invoked directly rather than through a virtual lookup, because the method is not
 				// virtual.
@@ -276,7 +276,7 @@ namespace Serial.FF5.Management
 			{
 				IntPtr il2CppTypeNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 				IntPtr ptr2;
 				// Runs on this instance, so it reads whatever is currently stored in the weapon
 				// field.

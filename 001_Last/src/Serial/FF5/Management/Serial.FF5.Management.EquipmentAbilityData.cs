@@ -203,7 +203,7 @@ public class EquipmentAbilityData : Serial.Template.Management.EquipmentAbilityD
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* num = stackalloc nint[1];
-		*num = IL2CPP.Il2CppObjectBaseToPtr(v);
+		*num = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsBothHandsWeaponByWeaponId_b__8_0_Private_Boolean_KeyValuePair_2_Int32_WeaponGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -309,7 +309,7 @@ public class EquipmentAbilityData : Serial.Template.Management.EquipmentAbilityD
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsBothHandsWeaponByWeaponId_b__8_1_Internal_WeaponGroup_KeyValuePair_2_Int32_WeaponGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;

@@ -371,10 +371,10 @@ public class SpcialFlagData : global::Serial.Template.Management.SpcialFlagData
 			// This call is kept only for its null check on this. It throws before any native
 			// memory is touched if the wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// A single argument slot is stackalloc'd. It holds the native pointer of the one
+			// A single argument slot is stackalloc'd. It holds the unboxed data pointer of the one
 			// parameter and is valid only for this call.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			IntPtr arg;
 			// These helpers are invoked directly, not through virtual lookup. They are predicates
 			// that answer true or false for each item.
