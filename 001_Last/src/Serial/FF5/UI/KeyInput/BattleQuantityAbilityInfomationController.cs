@@ -639,7 +639,7 @@ public class BattleQuantityAbilityInfomationController : BattleAbilityInfomation
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr obj;
       IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) v);
+      *voidPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) v));
       // Projects a dictionary entry to its Ability value on the native side. A zero result becomes
       // null.
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(BattleQuantityAbilityInfomationController.__c.NativeMethodInfoPtr__Inialize_b__9_1_Internal_Ability_KeyValuePair_2_Int32_Ability_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out obj);

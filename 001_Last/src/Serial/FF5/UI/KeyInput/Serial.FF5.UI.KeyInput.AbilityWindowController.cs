@@ -56,9 +56,8 @@ public partial class AbilityWindowController : AbilityWindowControllerBase
 		// The argument array lives on the stack and holds exactly one pointer, matching the single
 		// parameter of the native method.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		// A null pair converts to a zero pointer and is passed on unchanged; the native filter
-		// decides what that means.
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)v);
+		// The slot holds a pointer to the pair's unboxed value data.
+		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)v));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateCommandList_b__47_0_Private_Boolean_KeyValuePair_2_Int32_AbilityGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed; unboxing reads it back, so a null return from

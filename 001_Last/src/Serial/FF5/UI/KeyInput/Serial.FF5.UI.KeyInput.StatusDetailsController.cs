@@ -440,7 +440,7 @@ namespace Serial.FF5.UI.KeyInput
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 var intPtrPtr = stackalloc void*[1 * sizeof(System.IntPtr) / sizeof(void*)];
-                *intPtrPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
+                *intPtrPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__SetBattleCommandText_b__10_5_Internal_Content_KeyValuePair_2_Int32_Content_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtrPtr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A null native result maps to null rather than a wrapper around a zero pointer.
