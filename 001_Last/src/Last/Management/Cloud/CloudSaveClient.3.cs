@@ -11,32 +11,19 @@ public partial class CloudSaveClient : Il2CppSystem.Object
 	public sealed partial class _DownloadRequest_d__18 : Il2CppSystem.Object
 	{
 		/// <summary>
-		/// Reads and writes the native iterator field behind the slot walk; a null field pointer
-		/// comes back as null rather than a wrapper.
+		/// Reads and writes the native iterator behind the slot walk. The iterator is held inline,
+		/// so a read boxes a copy of it and a write copies the value's bytes into the field.
 		/// </summary>
 		public unsafe Dictionary<string, SaveSlotDataItem>.Enumerator __7__wrap3
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				Dictionary<string, SaveSlotDataItem>.Enumerator result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Dictionary<string, SaveSlotDataItem>.Enumerator>(intPtr2);
-				}
-				return result;
+				return new Dictionary<string, SaveSlotDataItem>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Dictionary<string, SaveSlotDataItem>.Enumerator>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// The write barrier keeps the native garbage collector aware of the new reference,
-				// so a plain pointer store must not replace it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr___7__wrap3, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 	}
