@@ -184,16 +184,13 @@ public partial class MainMenuController : MonoBehaviour
         {
             get
             {
-                // The field is read as a pointer and wrapped through the object pool, the same way
-                // as the other reference fields.
+                // The enumerator is held inline, so its bytes are boxed into a copy.
                 byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
-                IntPtr intPtr = *(IntPtr*)field;
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>(intPtr) : null;
+                return new Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>.NativeClassPtr, (IntPtr)field));
             }
             set
             {
-                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr___7__wrap2, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
         
