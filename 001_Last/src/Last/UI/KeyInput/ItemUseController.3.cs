@@ -36,17 +36,13 @@ namespace Last.UI.KeyInput
 					// The field is located by adding its IL2CPP offset to the native object
 					// address, so it stays correct even if the native layout changes.
 					IntPtr num = (IntPtr)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
-					IntPtr intPtr = *(IntPtr*)(void*)num;
-					// A null native pointer maps to null, and any other pointer is wrapped through
-					// the object pool.
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator>(intPtr);
+					// The enumerator is held inline, so its bytes are boxed into a copy.
+					return new Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Cursor>.Enumerator>.NativeClassPtr, num));
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					// The write barrier keeps the garbage collector aware of the new reference and
-					// must not be replaced by a raw pointer store.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					// The value's bytes are copied into the inline field.
+					IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), NativeFieldInfoPtr___7__wrap1, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
 				}
 			}
 		}
