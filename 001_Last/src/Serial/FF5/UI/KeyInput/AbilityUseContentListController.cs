@@ -1297,22 +1297,11 @@ namespace Serial.FF5.UI.KeyInput
                 get
                 {
                     nint ptr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbilityUseContentListController._SetAllActive_d__37.NativeFieldInfoPtr___7__wrap1));
-                    nint num = *(nint*)ptr;
-                    Il2CppSystem.Collections.Generic.List<Last.UI.Cursor>.Enumerator result;
-                    if (num == 0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Last.UI.Cursor>.Enumerator>(num);
-                    }
-                    return result;
+                    return new Il2CppSystem.Collections.Generic.List<Last.UI.Cursor>.Enumerator(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Last.UI.Cursor>.Enumerator>.NativeClassPtr, ptr));
                 }
                 set
                 {
-                    nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AbilityUseContentListController._SetAllActive_d__37.NativeFieldInfoPtr___7__wrap1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_set_value(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), AbilityUseContentListController._SetAllActive_d__37.NativeFieldInfoPtr___7__wrap1, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
                 }
             }
 
