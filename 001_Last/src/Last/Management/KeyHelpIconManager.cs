@@ -912,20 +912,19 @@ public partial class KeyHelpIconManager : Il2CppSystem.SingletonMonoBehaviour<Ke
         }
 
         /// <summary>
-        /// The list enumerator kept between MoveNext calls is read as a pointer. Zero maps to null.
+        /// The list enumerator kept between MoveNext calls is held inline: a read boxes a copy of it,
+        /// a write copies the value's bytes into the field.
         /// </summary>
         public unsafe List<KeyIconController>.Enumerator? __7__wrap2
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<KeyIconController>.Enumerator>(intPtr2);
+                return new List<KeyIconController>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<List<KeyIconController>.Enumerator>.NativeClassPtr, intPtr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr___7__wrap2, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
 
