@@ -87,29 +87,13 @@ namespace Last.Management
           // The field is found by adding its runtime offset to the object address. This offset
           // lookup must match the pointer resolved in the static constructor.
           IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OwnedItemClient.ParameterKey.NativeFieldInfoPtr__Key_k__BackingField));
-          IntPtr objectPointer = *(IntPtr*)fieldAddress;
-          Il2CppSystem.ValueTuple<int, int, int> valueTuple;
-          // A zero slot means no tuple has been stored, and it is reported as null instead of as
-          // an empty tuple.
-          if (objectPointer == IntPtr.Zero)
-          {
-            valueTuple = null;
-          }
-          else
-          {
-            // The pool hands back a shared wrapper for the same native pointer, so repeated reads
-            // do not allocate a new wrapper each time.
-            valueTuple = Il2CppObjectPool.Get<Il2CppSystem.ValueTuple<int, int, int>>(objectPointer);
-          }
-          return valueTuple;
+          // The tuple is held inline, so its bytes are boxed into a copy.
+          return new Il2CppSystem.ValueTuple<int, int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<int, int, int>>.NativeClassPtr, fieldAddress));
         }
         set
         {
-          IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          // The store goes through the GC write barrier because a raw pointer write would let the
-          // collector miss the new reference and free the tuple while it is still held. A null
-          // value stores a zero pointer.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(OwnedItemClient.ParameterKey.NativeFieldInfoPtr__Key_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+          // The value's bytes are copied into the inline field.
+          IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), OwnedItemClient.ParameterKey.NativeFieldInfoPtr__Key_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
         }
       }
     }
