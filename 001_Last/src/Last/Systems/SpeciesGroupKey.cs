@@ -96,15 +96,13 @@ public abstract partial class GroupMasterUtility
                 // The field is read at its runtime offset from the object start; the offset is
                 // only known once the static constructor has run.
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField));
-                nint result = *(nint*)num;
-                return result == 0 ? null : Il2CppObjectPool.Get<ValueTuple<int, int, int>>(result);
+                // The tuple is held inline, so its bytes are boxed into a copy.
+                return new ValueTuple<int, int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ValueTuple<int, int, int>>.NativeClassPtr, num));
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // The write goes through the GC write barrier, so the collector sees the new
-                // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                // The value's bytes are copied into the inline field.
+                IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__Key_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
             }
         }
     }
