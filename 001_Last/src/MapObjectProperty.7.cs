@@ -439,23 +439,12 @@ public partial class MapObjectProperty : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__front_k__BackingField));
-			IntPtr value = *(IntPtr*)intPtr;
-			Il2CppSystem.Nullable<bool> result;
-			if (value == (IntPtr)0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Nullable<bool>>(value);
-			}
-			return result;
+			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__front_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapObjectProperty.NativeFieldInfoPtr__front_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
@@ -464,23 +453,12 @@ public partial class MapObjectProperty : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__split_k__BackingField));
-			IntPtr value = *(IntPtr*)intPtr;
-			Il2CppSystem.Nullable<bool> result;
-			if (value == (IntPtr)0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Nullable<bool>>(value);
-			}
-			return result;
+			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__split_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapObjectProperty.NativeFieldInfoPtr__split_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
