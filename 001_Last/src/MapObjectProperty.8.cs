@@ -76,25 +76,18 @@ public partial class MapObjectProperty : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Unlike the plain value fields, this one is read and written as a native object pointer, so
-	/// it goes through the object pool on read and the write barrier on write.
+	/// Unlike the plain value fields, this one is a nullable held inline, so a read boxes a copy
+	/// of its bytes and a write copies the value's bytes into the field.
 	/// </summary>
 	public unsafe Il2CppSystem.Nullable<bool> _all_layers_k__BackingField
 	{
 		get
 		{
-			// A zero pointer in the native field means no boxed value is stored, and it comes back
-			// as managed null instead of a wrapper around address zero.
-			IntPtr stored = *(IntPtr*)FieldAddress(NativeFieldInfoPtr__all_layers_k__BackingField);
-			return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Nullable<bool>>(stored);
+			return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, (IntPtr)FieldAddress(NativeFieldInfoPtr__all_layers_k__BackingField)));
 		}
 		set
 		{
-			// Reference-typed fields are stored through the GC write barrier rather than a raw
-			// pointer write, so the native collector sees the new reference; a plain store could
-			// let it miss or free the assigned object.
-			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__all_layers_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__all_layers_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 		}
 	}
 
