@@ -317,33 +317,16 @@ public partial class OwnedItemClient : Il2CppSystem.Object
         {
             get
             {
-                // The field holds a reference to a native object, so the raw pointer is read first
-                // and only wrapped when nonzero; a zero pointer maps to a managed null rather than
-                // a wrapper around nothing.
-                var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-                Il2CppSystem.Collections.Generic.KeyValuePair<int, NameSort> result;
-                if (ptr != IntPtr.Zero)
-                {
-                    // The object pool returns a managed wrapper for the native pointer, so
-                    // repeated reads of the same field can yield the same wrapper instead of a new
-                    // one each time.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, NameSort>>(ptr);
-                }
-                else
-                {
-                    result = null;
-                }
-
-                return result;
+                // The pair is held inline in the closure, so its bytes are boxed into a copy.
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+                return new Il2CppSystem.Collections.Generic.KeyValuePair<int, NameSort>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, NameSort>>.NativeClassPtr, ptr));
             }
 
             set
             {
-                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // Storing a reference into a native object must go through the garbage collector's
-                // write barrier; a plain pointer write could let the collector miss the new
-                // reference and free the object while it is still held.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                // The pair's bytes are copied into the inline field; the runtime's field store
+                // keeps the collector aware of the reference inside it.
+                IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_value, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
 
