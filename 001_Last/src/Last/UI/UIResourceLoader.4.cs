@@ -59,18 +59,15 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 				get
 				{
 					nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pair));
-					// The field holds a reference, so the stored value is a native object pointer.
-					// Zero means no pair has been assigned yet and is returned as null.
-					nint num2 = *(nint*)(void*)num;
-					return (num2 == 0) ? null : Il2CppObjectPool.Get<KeyValuePair<string, Dictionary<string, string>>>(num2);
+					// The pair is held inline, like the builder, so boxing copies it out of the
+					// state machine's memory.
+					return new KeyValuePair<string, Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<KeyValuePair<string, Dictionary<string, string>>>.NativeClassPtr, num));
 				}
 				set
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// A reference store into a native object must go through the runtime's GC
-					// write barrier. A plain pointer write here could let the collector miss the
-					// new reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pair)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					// The pair's bytes are copied into the inline field; the runtime's field store
+					// keeps the collector aware of the references inside it.
+					IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_pair, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 
@@ -187,18 +184,12 @@ public partial class UIResourceLoader : Il2CppSystem.Object
 				get
 				{
 					nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pair));
-					nint num2 = *(nint*)(void*)num;
-					// Zero in the native slot comes back as null. Any other value is wrapped
-					// through the object pool, which may return an existing wrapper for the same
-					// pointer.
-					return (num2 == 0) ? null : Il2CppObjectPool.Get<KeyValuePair<string, Dictionary<string, string>>>(num2);
+					return new KeyValuePair<string, Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<KeyValuePair<string, Dictionary<string, string>>>.NativeClassPtr, num));
 				}
 				set
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// The GC write barrier is required for this reference store, as in the setter
-					// of the other state machine.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pair)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					// The pair is held inline, as in the setter of the other state machine.
+					IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_pair, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 
