@@ -265,15 +265,13 @@ public class LibraryInfoController : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterData));
-				// KeyValuePair is handled as an object pointer here: a zero pointer gives null,
-				// otherwise a pooled wrapper.
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>>(intPtr);
+				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterData);
+				// KeyValuePair is held inline here, so its bytes are boxed into a copy.
+				return new Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_monsterData, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 
