@@ -1627,13 +1627,12 @@ namespace Last.UI.KeyInput
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ExtraSoundListController.__c__DisplayClass82_1.NativeFieldInfoPtr_master)));
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<KeyValuePair<int, SoundPlayerList>>(intPtr);
+                    IntPtr intPtr = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ExtraSoundListController.__c__DisplayClass82_1.NativeFieldInfoPtr_master)));
+                    return new KeyValuePair<int, SoundPlayerList>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<KeyValuePair<int, SoundPlayerList>>.NativeClassPtr, intPtr));
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ExtraSoundListController.__c__DisplayClass82_1.NativeFieldInfoPtr_master))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ExtraSoundListController.__c__DisplayClass82_1.NativeFieldInfoPtr_master, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
                 }
             }
 
