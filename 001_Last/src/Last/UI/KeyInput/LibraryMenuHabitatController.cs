@@ -102,17 +102,12 @@ public class LibraryMenuHabitatController : MonoBehaviour
 		{
 			get
 			{
-				nint num = *(nint*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_habitatAsset));
-				if (!(num != IntPtr.Zero))
-				{
-					return null;
-				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.HabitatAsset>>(num);
+				nint num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_habitatAsset));
+				return new Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.HabitatAsset>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, Last.Data.Master.HabitatAsset>>.NativeClassPtr, num));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_habitatAsset)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+				IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_habitatAsset, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 
