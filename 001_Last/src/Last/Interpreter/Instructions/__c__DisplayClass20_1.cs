@@ -79,17 +79,14 @@ public abstract partial class External : Il2CppSystem.Object
       {
         get
         {
-          // Reads the raw field slot at the runtime-reported offset. A zero slot means null.
-          IntPtr num = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(External.Character.__c__DisplayClass20_1.NativeFieldInfoPtr_equip));
-          // Reuses the pooled wrapper for the same native pointer instead of building a new one.
-          return (IntPtr) (void*) num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, int>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, int>>(num);
+          // The pair is held inline at the runtime-reported offset; its bytes are boxed into a copy.
+          IntPtr num = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(External.Character.__c__DisplayClass20_1.NativeFieldInfoPtr_equip);
+          return new Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<EquipSlotType, int>>.NativeClassPtr, num));
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          // Writes through the GC write barrier so the native collector sees the new reference. A
-          // plain pointer store could let the object be collected while still referenced.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(External.Character.__c__DisplayClass20_1.NativeFieldInfoPtr_equip), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          // Copies the pair's bytes into the inline field.
+          IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), External.Character.__c__DisplayClass20_1.NativeFieldInfoPtr_equip, (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value)));
         }
       }
     }
