@@ -412,27 +412,14 @@ namespace Last.Systems
 			{
 				get
 				{
-					// The field holds a reference, so the slot address is computed first and then
-					// dereferenced to get the object pointer inside it.
+					// The pair is held inline, so the slot's bytes are boxed into a copy.
 					IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PictureBookUtility.__c__DisplayClass4_0.NativeFieldInfoPtr_target))));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					Il2CppSystem.Collections.Generic.KeyValuePair<int, int> keyValuePair;
-					if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
-					{
-						keyValuePair = null;
-					}
-					else
-					{
-						keyValuePair = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, int>>(intPtr2);
-					}
-					return keyValuePair;
+					return new Il2CppSystem.Collections.Generic.KeyValuePair<int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, int>>.NativeClassPtr, intPtr));
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// Stores go through the garbage collector's write barrier rather than a raw
-					// pointer write, so the collector sees the new reference held by this object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PictureBookUtility.__c__DisplayClass4_0.NativeFieldInfoPtr_target)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					// The pair's bytes are copied into the inline field.
+					IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PictureBookUtility.__c__DisplayClass4_0.NativeFieldInfoPtr_target, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 
@@ -514,29 +501,14 @@ namespace Last.Systems
 			{
 				get
 				{
-					// The slot address is computed from the object base plus the field offset,
-					// then dereferenced to reach the stored object pointer.
+					// The pair is held inline, so the slot's bytes are boxed into a copy.
 					IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PictureBookUtility.__c__DisplayClass4_1.NativeFieldInfoPtr_monsterGroup))));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup> keyValuePair;
-					// A zero pointer in the slot is returned as null rather than wrapped, so
-					// callers must handle an unset field.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						keyValuePair = null;
-					}
-					else
-					{
-						keyValuePair = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>>(intPtr2);
-					}
-					return keyValuePair;
+					return new Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, PictureBookGroup>>.NativeClassPtr, intPtr));
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// Uses the write barrier like the other reference field, so the collector
-					// tracks the stored pair.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PictureBookUtility.__c__DisplayClass4_1.NativeFieldInfoPtr_monsterGroup)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					// The pair's bytes are copied into the inline field.
+					IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PictureBookUtility.__c__DisplayClass4_1.NativeFieldInfoPtr_monsterGroup, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 
