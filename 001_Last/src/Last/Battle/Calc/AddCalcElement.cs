@@ -35,17 +35,14 @@ public class AddCalcElement : AddStatusFomulaBase
 		{
 			get
 			{
-				// Reads the raw object pointer stored at the field's native offset; a zero pointer
-				// becomes null rather than a wrapper.
-				IntPtr num = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieCondition));
-				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.KeyValuePair<int, Condition>>(num);
+				// The pair is held inline at the field's native offset, so its bytes are boxed.
+				IntPtr num = (IntPtr)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieCondition));
+				return new Il2CppSystem.Collections.Generic.KeyValuePair<int, Condition>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, Condition>>.NativeClassPtr, num));
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Writes through the GC write barrier so the native collector sees the new
-				// reference; a plain pointer store could let it free the object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieCondition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				// Copies the pair's bytes into the inline field.
+				IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_zombieCondition, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)));
 			}
 		}
 
