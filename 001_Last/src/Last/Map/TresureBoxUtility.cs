@@ -167,20 +167,14 @@ public class TresureBoxUtility : Il2CppSystem.Object
                 // Instance field address = object pointer + field offset. For example, an object
                 // at 0x1000 with a field offset of 0x10 gives 0x1010.
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity));
-                nint value = *(nint*)fieldAddress;
-                if (value != 0)
-                {
-                    return Il2CppObjectPool.Get<Il2CppCollections.Generic.KeyValuePair<int, TreasureBox>>(value);
-                }
-
-                return null;
+                // The pair is held inline at that address, so its bytes are boxed into a copy.
+                return new Il2CppCollections.Generic.KeyValuePair<int, TreasureBox>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppCollections.Generic.KeyValuePair<int, TreasureBox>>.NativeClassPtr, fieldAddress));
             }
             set
             {
-                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // The store goes through the garbage collector write barrier, so the collector
-                // sees the new reference. A plain pointer write would skip this.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entity)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                // The pair's bytes are copied into the inline field; the runtime's field store
+                // keeps the collector aware of the reference inside it.
+                IL2CPP.il2cpp_field_set_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_entity, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
 
