@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The jobs of the battle area (issue 5), each from its start.</summary>
+    /// <summary>The jobs of the battle area, each from its start.</summary>
     public class Battle
     {
         [Fact]

@@ -16,7 +16,7 @@ using Abilities = Il2CppSystem.Collections.Generic.List<Last.Data.Master.Ability
 
 namespace Tests.Areas
 {
-    /// <summary>The preview scenes of the battle area (issue 5), from their start.</summary>
+    /// <summary>The preview scenes of the battle area, from their start.</summary>
     public class BattlePreview
     {
         static IntPtr Method(Type proxy, string name, int argc) =>

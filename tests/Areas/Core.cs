@@ -15,7 +15,7 @@ using static Tests.Areas.Fields;
 
 namespace Tests.Areas
 {
-    /// <summary>The jobs of the core area (issue 4), each from its start.</summary>
+    /// <summary>The jobs of the core area, each from its start.</summary>
     public class Core
     {
         [Fact]

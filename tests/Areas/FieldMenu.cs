@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The field pause menu (issue 6), from its start: Open(onCancel), UpdateController.</summary>
+    /// <summary>The field pause menu, from its start: Open(onCancel), UpdateController.</summary>
     public class FieldMenu
     {
         const int Decide = 9;

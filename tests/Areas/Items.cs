@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The item jobs of Last/UI (issue 6), each from its start.</summary>
+    /// <summary>The item jobs of Last/UI, each from its start.</summary>
     public unsafe class Items
     {
         static (ItemListController, ItemListContentController[]) NewList(int count)

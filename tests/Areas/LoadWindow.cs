@@ -11,7 +11,7 @@ using SavePopup = Last.UI.Touch.SavePopup;
 
 namespace Tests.Areas
 {
-    /// <summary>The key input load window (issue 6), from its start.</summary>
+    /// <summary>The key input load window, from its start.</summary>
     public unsafe class LoadWindow
     {
         static LoadWindowController NewLoadWindow()

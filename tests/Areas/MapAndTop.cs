@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The jobs of Last/Map and the other folders (issue 8), each from its start.</summary>
+    /// <summary>The jobs of Last/Map and the other folders, each from its start.</summary>
     public unsafe class MapAndTop
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Tests.Areas.Fields;
 
 namespace Tests.Areas
 {
-    /// <summary>The options window of Last/UI (issue 6), from its start.</summary>
+    /// <summary>The options window of Last/UI, from its start.</summary>
     public class Options
     {
         static (OptionController controller, OptionView view, GameObject configRoot) Open()

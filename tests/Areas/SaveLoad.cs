@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The save and load windows (issue 6), from their start.</summary>
+    /// <summary>The save and load windows, from their start.</summary>
     public unsafe class SaveLoad
     {
         static (SaveWindowController, SaveListController, SaveDetailStatusViewer) NewSaveWindow()

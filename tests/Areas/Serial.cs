@@ -13,7 +13,7 @@ using EquipMenuBase = Serial.Template.UI.AbilityChangeBaseController;
 
 namespace Tests.Areas
 {
-    /// <summary>The jobs of the Serial tree (issue 7), each from its start.</summary>
+    /// <summary>The jobs of the Serial tree, each from its start.</summary>
     public class Serial
     {
         static Text NewText(Transform parent)

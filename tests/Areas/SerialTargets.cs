@@ -17,7 +17,7 @@ using Cursor = Last.UI.Cursor;
 
 namespace Tests.Areas
 {
-    /// <summary>The field ability target list of the Serial tree (issue 7), from Show to UseAction.</summary>
+    /// <summary>The field ability target list of the Serial tree, from Show to UseAction.</summary>
     public class SerialTargets
     {
         static T Child<T>(Component parent, string name) where T : Component

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The shop job of Last/UI (issue 6), from its start.</summary>
+    /// <summary>The shop job of Last/UI, from its start.</summary>
     public unsafe class Shop
     {
         static GameObject Child(GameObject parent, string name)

@@ -12,7 +12,7 @@ using Party = Il2CppSystem.Collections.Generic.List<Last.Data.User.OwnedCharacte
 
 namespace Tests.Areas
 {
-    /// <summary>The shop's magic target window (issue 6), from its start.</summary>
+    /// <summary>The shop's magic target window, from its start.</summary>
     public class ShopMagic
     {
         /// <summary>The game's side: the party comes from the user data, and an entry's Initialize keeps its click handler.</summary>

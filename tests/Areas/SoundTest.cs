@@ -11,7 +11,7 @@ using ToggleController = Last.UI.Touch.ToggleController;
 
 namespace Tests.Areas
 {
-    /// <summary>The sound test of Last/UI (issue 6), from its start.</summary>
+    /// <summary>The sound test of Last/UI, from its start.</summary>
     public unsafe class SoundTest
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The jobs of Last/UI (issue 6), each from its start.</summary>
+    /// <summary>The jobs of Last/UI, each from its start.</summary>
     public unsafe class UI
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Areas
 {
-    /// <summary>The menu and title jobs of Last/UI (issue 6), each from its start.</summary>
+    /// <summary>The menu and title jobs of Last/UI, each from its start.</summary>
     public unsafe class UIMenus
     {
         /// <summary>The cloud save list with its row prefab; each row's SetData (the host's) is kept in shown.</summary>
