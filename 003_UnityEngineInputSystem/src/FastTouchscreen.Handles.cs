@@ -2,8 +2,8 @@ using System;
 
 namespace UnityEngine.InputSystem
 {
-    // The handles that FastTouchscreen's static constructor (FastTouchscreen.19.cs) binds and that
-    // FastTouchscreen.10.cs does not declare, and the constructor that wraps a host object.
+    // The handles that FastTouchscreen's static constructor (FastTouchscreen.StaticConstructor.cs) binds and that
+    // FastTouchscreen.TouchFourAxes.cs does not declare, and the constructor that wraps a host object.
     public partial class FastTouchscreen
     {
         private static readonly IntPtr NativeFieldInfoPtr_metadata;

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Last.UI.Touch
 {
-	// The touch battle item window's own steps that BattleItemInfomationController.2.cs calls: its
+	// The touch battle item window's own steps that BattleItemInfomationController.Managed.cs calls: its
 	// state table (one action a state, run each frame), the list it shows and the use-select flow.
 	public partial class BattleItemInfomationController
 	{
