@@ -7,7 +7,7 @@ using Last.Data.User;
 
 namespace Last.Battle
 {
-    // The fields and helpers that BattleActData.3.cs uses: the targets, the protect and reflect units,
+    // The fields and helpers that BattleActData.Setup.cs uses: the targets, the protect and reflect units,
     // the copied act and the target type live in the native backing fields; the rest, and the target
     // helpers, no file declares.
     public partial class BattleActData
