@@ -48,18 +48,10 @@ public partial class MapObjectProperty : Il2CppSystem.Object
     /// </summary>
     public unsafe Il2CppSystem.Nullable<int> _direction_k__BackingField {
         get {
-            // The nullable is stored inline at this offset, so its bytes are copied into a new
-            // boxed nullable of the same class.
+            // The nullable is stored inline at this offset, so it is boxed into a copy; changes to
+            // the result are not written back unless assigned.
             IntPtr field = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapObjectProperty.NativeFieldInfoPtr__direction_k__BackingField);
-            IntPtr klass = Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr;
-            uint align = 0;
-            int size = IL2CPP.il2cpp_class_value_size(klass, ref align);
-            IntPtr value = IL2CPP.il2cpp_object_new(klass);
-            Buffer.MemoryCopy((void*)field, (void*)IL2CPP.il2cpp_object_unbox(value), size, size);
-            // The result is a copy; changes to it are not written back unless assigned.
-            Il2CppSystem.Nullable<int> result;
-            result = Il2CppObjectPool.Get<Il2CppSystem.Nullable<int>>(value);
-            return result;
+            return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, field));
         }
         set {
             // The inline bytes are overwritten with the boxed value's contents; a null value

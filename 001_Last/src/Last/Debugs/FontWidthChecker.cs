@@ -864,9 +864,7 @@ namespace Last.Debugs
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    uint align = 0;
-                    int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>.Enumerator>.NativeClassPtr, ref align);
-                    Buffer.MemoryCopy(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)).ToPointer(), (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap6), size, size);
+                    IL2CPP.il2cpp_field_set_value(self, NativeFieldInfoPtr___7__wrap6, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
                 }
             }
         }

@@ -317,9 +317,7 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The tuple is stored inline and holds only ints, so its unboxed bytes are copied
 				// into the slot directly; no write barrier is needed.
-				uint align = 0;
-				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<int, int, int>>.NativeClassPtr, ref align);
-				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Key_k__BackingField), size, size);
+				IL2CPP.il2cpp_field_set_value(intPtr, NativeFieldInfoPtr__Key_k__BackingField, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 	}

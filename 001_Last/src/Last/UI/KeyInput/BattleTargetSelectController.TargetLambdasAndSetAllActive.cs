@@ -262,9 +262,7 @@ public partial class BattleTargetSelectController : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				uint align = 0;
-				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<List<Cursor>.Enumerator>.NativeClassPtr, ref align);
-				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1), size, size);
+				IL2CPP.il2cpp_field_set_value(intPtr, NativeFieldInfoPtr___7__wrap1, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 

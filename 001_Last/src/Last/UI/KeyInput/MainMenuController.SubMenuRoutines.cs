@@ -222,10 +222,8 @@ public partial class MainMenuController : MonoBehaviour
             {
                 // The enumerator is a value type, so its bytes are copied from the boxed value into
                 // the inline field storage.
-                uint align = 0;
-                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<CommandMenuContentData>.Enumerator>.NativeClassPtr, ref align);
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2)), size, size);
+                IL2CPP.il2cpp_field_set_value(intPtr, NativeFieldInfoPtr___7__wrap2, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
 
