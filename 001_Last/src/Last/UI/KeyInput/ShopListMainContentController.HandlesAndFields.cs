@@ -281,27 +281,31 @@ namespace Last.UI.KeyInput
             [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 585913, XrefRangeEnd = 585915, MetadataInitTokenRva = 26435232, MetadataInitFlagRva = 34642460)]
             unsafe public System.Boolean _SelectedUpdateCharacter_b__40_1(Il2CppSystem.Collections.Generic.KeyValuePair<System.Int32, Last.Data.Master.Content> v)
             {
-                nint* arguments = stackalloc nint[1];
-                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
-                nint exception;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SelectedUpdateCharacter_b__40_1_Internal_Boolean_KeyValuePair_2_Int32_Content_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(result);
+                return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(InvokeWithValue(NativeMethodInfoPtr__SelectedUpdateCharacter_b__40_1_Internal_Boolean_KeyValuePair_2_Int32_Content_0, v));
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 585915, XrefRangeEnd = 585916, MetadataInitTokenRva = 26435268, MetadataInitFlagRva = 34642461)]
             unsafe public Last.Data.Master.Content _SelectedUpdateCharacter_b__40_3(Il2CppSystem.Collections.Generic.KeyValuePair<System.Int32, Last.Data.Master.Content> v)
             {
-                nint* arguments = stackalloc nint[1];
-                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
-                nint exception;
                 // This helper returns an object reference rather than a boxed value, so the result
                 // is used as a pointer directly.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SelectedUpdateCharacter_b__40_3_Internal_Content_KeyValuePair_2_Int32_Content_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
+                var result = InvokeWithValue(NativeMethodInfoPtr__SelectedUpdateCharacter_b__40_3_Internal_Content_KeyValuePair_2_Int32_Content_0, v);
                 // A zero result means the native method returned null, and no wrapper is created
                 // for it.
                 return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Last.Data.Master.Content>(result);
+            }
+
+            /// <summary>
+            /// The form of InvokeWithArgument for a value-type argument: the slot holds a pointer to
+            /// the value's data rather than to its box.
+            /// </summary>
+            private unsafe nint InvokeWithValue(nint method, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase argument)
+            {
+                nint* arguments = stackalloc nint[1];
+                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(argument));
+                nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result;
             }
 
             private unsafe nint InvokeWithArgument(nint method, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase argument)
