@@ -125,7 +125,7 @@ public class InstanceLog : Object
 		// The slot order must match the native parameter order num, tag, obj, src, append.
 		// Swapping any two passes the wrong object with no type check.
 		IntPtr* ptr = stackalloc IntPtr[5];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(num);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(num));
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(tag);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(src);
