@@ -330,10 +330,10 @@ namespace UnityEngine
       // The native invoke takes an array of argument pointers, one slot per parameter; a single
       // stack slot is enough for the one argument and needs no cleanup.
       void** intPtr = stackalloc void*[1];
-      *intPtr = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) trailData);
-      // The slot holds the native pointer that backs trailData, not the address of the managed
-      // local; a reassignment of trailData on the managed side therefore never reaches native code
-      // through this ref parameter.
+      *intPtr = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) trailData));
+      // The slot holds the address of the value data inside trailData's native box, not the address
+      // of the managed local; native writes land in that box, but a reassignment of trailData on the
+      // managed side never reaches native code through this ref parameter.
       IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), intPtr, out exception);
       // Raised only after the invoke returns, so any native failure while applying the trail data
       // surfaces here as a managed exception.

@@ -25,6 +25,19 @@ namespace Tests.Parts
         }
 
         [Fact]
+        public void SetTrailsHandsTheHostTheTrailsValueData()
+        {
+            var particles = new GameObject("fx").AddComponent<ParticleSystem>();
+            var trails = new ParticleSystem.Trails(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleSystem.Trails>.NativeClassPtr));
+            IntPtr passed = IntPtr.Zero;
+            Host.SetBody(Host.MethodHandle(typeof(ParticleSystem), "SetTrails_Injected"), (self, args) => { passed = args[0]; return IntPtr.Zero; });
+
+            particles.SetTrails_Injected(ref trails);
+
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(trails.Pointer), passed);
+        }
+
+        [Fact]
         public void FastTouchscreenSetupBuildsItsControls()
         {
             var screen = new FastTouchscreen();
