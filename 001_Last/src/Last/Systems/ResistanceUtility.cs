@@ -102,7 +102,7 @@ namespace Last.Systems {
 			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(keypair));
 			// The closure is converted with the not-null variant, so passing a null closure throws
 			// before the native call is made.
-			args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			nint exception;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_KeyValuePair_2_Int32_Int32_byref___c__DisplayClass6_0_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
