@@ -17,12 +17,52 @@ namespace Serial.FF5.UI.KeyInput
         /// <summary>
         /// Base job identifier, used to pick out that job's special ability list.
         /// </summary>
-        public Int32 SuppinJobId { get; set; }
+        public unsafe int SuppinJobId
+		{
+			get
+			{
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_SuppinJobId);
+			}
+			set
+			{
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_SuppinJobId) = value;
+			}
+		}
 
-		public Int32 WhiteBlackSpaceAbilityGroupId { get; set; }
+		public unsafe int WhiteBlackSpaceAbilityGroupId
+		{
+			get
+			{
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_WhiteBlackSpaceAbilityGroupId);
+			}
+			set
+			{
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_WhiteBlackSpaceAbilityGroupId) = value;
+			}
+		}
 
-		public Int32 SummonCommandId { get; set; }
+		public unsafe int SummonCommandId
+		{
+			get
+			{
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_SummonCommandId);
+			}
+			set
+			{
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_SummonCommandId) = value;
+			}
+		}
 
-		public Int32 MagicSwordCommandId { get; set; }
+		public unsafe int MagicSwordCommandId
+		{
+			get
+			{
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_MagicSwordCommandId);
+			}
+			set
+			{
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_MagicSwordCommandId) = value;
+			}
+		}
 	}
 }

@@ -19,6 +19,10 @@ public partial class AbilityWindowController : Serial.Template.UI.KeyInput.Abili
 	internal static IntPtr NativeFieldInfoPtr_OnNextMenu;
 	internal static IntPtr NativeFieldInfoPtr_OnPrevMenu;
 	internal static IntPtr NativeFieldInfoPtr_SingCommandId;
+	internal static IntPtr NativeFieldInfoPtr_SuppinJobId;
+	internal static IntPtr NativeFieldInfoPtr_WhiteBlackSpaceAbilityGroupId;
+	internal static IntPtr NativeFieldInfoPtr_SummonCommandId;
+	internal static IntPtr NativeFieldInfoPtr_MagicSwordCommandId;
 	internal static IntPtr NativeFieldInfoPtr_commandController;
 	internal static IntPtr NativeFieldInfoPtr_commandList;
 	internal static IntPtr NativeFieldInfoPtr_isCommandKeep;
@@ -86,6 +90,10 @@ public partial class AbilityWindowController : Serial.Template.UI.KeyInput.Abili
 		NativeFieldInfoPtr_OnNextMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "OnNextMenu");
 		NativeFieldInfoPtr_OnPrevMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "OnPrevMenu");
 		NativeFieldInfoPtr_SingCommandId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "SingCommandId");
+		NativeFieldInfoPtr_SuppinJobId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "SuppinJobId");
+		NativeFieldInfoPtr_WhiteBlackSpaceAbilityGroupId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "WhiteBlackSpaceAbilityGroupId");
+		NativeFieldInfoPtr_SummonCommandId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "SummonCommandId");
+		NativeFieldInfoPtr_MagicSwordCommandId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "MagicSwordCommandId");
 		NativeFieldInfoPtr_commandController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "commandController");
 		NativeFieldInfoPtr_commandList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "commandList");
 		NativeFieldInfoPtr_isCommandKeep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AbilityWindowController>.NativeClassPtr, "isCommandKeep");
