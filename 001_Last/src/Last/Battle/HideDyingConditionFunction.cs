@@ -352,8 +352,8 @@ public class HideDyingConditionFunction : BattleConditionFunction
 		}
 
 		/// <summary>
-		/// Filters ability entries keyed by int; the pair is passed by pointer to its boxed native
-		/// form.
+		/// Filters ability entries keyed by int; the pair is passed by pointer to its unboxed value
+		/// data.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 623844, XrefRangeEnd = 623846, MetadataInitTokenRva = 26443244L, MetadataInitFlagRva = 34635958L)]

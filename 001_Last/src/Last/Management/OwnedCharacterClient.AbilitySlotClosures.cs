@@ -228,8 +228,8 @@ public partial class OwnedCharacterClient : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Takes a KeyValuePair of ability id to Ability; the pair is passed through the same
-		/// object-pointer slot as the reference arguments.
+		/// Takes a KeyValuePair of ability id to Ability; the slot holds the address of the pair's
+		/// unboxed value data, not an object pointer as for the reference arguments.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376594, XrefRangeEnd = 376596, MetadataInitTokenRva = 25850728L, MetadataInitFlagRva = 34633579L)]

@@ -188,8 +188,8 @@ namespace Last.Management
             }
 
             /// <summary>
-            /// Tests one dictionary entry keyed by an int id. The pair is passed as one object
-            /// pointer, in the same way as the reference arguments above.
+            /// Tests one dictionary entry keyed by an int id. The pair is passed as the address of
+            /// its unboxed value data, not as an object pointer like the reference arguments above.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376598, XrefRangeEnd = 376600, MetadataInitTokenRva = 26446856, MetadataInitFlagRva = 34633554)]

@@ -407,7 +407,7 @@ public class BattleFucntion16 : BattleBaseFunction
 
 		/// <summary>
 		/// The argument is a key/value pair, which is a struct on the native side. It is passed
-		/// through the object-pointer path here, the same way as the other arguments.
+		/// as the address of its unboxed value data, not as an object pointer like the other arguments.
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 650532, XrefRangeEnd = 650534, MetadataInitTokenRva = 26421600L, MetadataInitFlagRva = 34638664L)]
