@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using Il2CppInterop.Runtime;
 using Last.Data.Master;
 using Last.Data.User;
+using Last.Management;
 using Last.UI;
 using Serial.Template.UI;
 using NativeHost;
@@ -73,6 +75,7 @@ namespace Tests.Areas
         sealed class AbilityEquipMenu : AbilityChangeController
         {
             public void Next() => SetNextPlayer();
+            public string Description(AbilityEquipData data) => GetDescriptionMessaget(data);
         }
 
         [Fact]
@@ -90,6 +93,21 @@ namespace Tests.Areas
 
             Assert.Equal(0, menu.targetIndex);
             Assert.Equal(party[0].Pointer, shown);
+        }
+
+        [Fact]
+        public unsafe void AbilityDescriptionOfTwoLinesEndsAtItsLastLine()
+        {
+            var messages = new GameObject("messages").AddComponent<MessageManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MessageManager>), "get_Instance"), (self, args) => messages.Pointer);
+            messages.Initialize();
+            messages.AddMessage("1200", "Strikes twice.");
+            messages.AddMessage("1201", "Needs two swords.");
+            Host.SetBody(Host.MethodHandle(typeof(AbilityEquipData), "get_ContentId"), (self, args) => Host.Box(12));
+            var menu = new GameObject("abilities").AddComponent<AbilityEquipMenu>();
+
+            var ability = new AbilityEquipData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbilityEquipData>.NativeClassPtr));
+            Assert.Equal("Strikes twice.\r\nNeeds two swords.", menu.Description(ability));
         }
 
         static AbilityCommandController CommandMenu()

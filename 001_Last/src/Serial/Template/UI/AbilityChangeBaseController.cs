@@ -217,18 +217,19 @@ namespace Serial.Template.UI
         {
             string text = "";
             // Message ids run from ContentId * 100 to that value + 4, e.g. ContentId 12 reads 1200
-            // to 1204; lines are joined with CRLF and the loop stops once a lookup returns "-1".
+            // to 1204; lines are joined with CRLF and the loop stops at the first lookup that
+            // returns "-1", which adds neither a separator nor the marker.
             int messageId = target.ContentId * 100;
 
             for(int i = 0; i < 5; i++)
             {
-                // The separator goes before every line except the first (i == 0).
-                text += messageId + i != messageId ? "\r\n" : "";
                 string descriptionText = ParseDescriptionText(messageId + i, 0);
-                text += descriptionText;
-
                 if(descriptionText == "-1")
                     break;
+
+                // The separator goes before every line except the first (i == 0).
+                text += messageId + i != messageId ? "\r\n" : "";
+                text += descriptionText;
             }
 
             return text;
