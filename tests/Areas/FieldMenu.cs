@@ -1,13 +1,15 @@
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Common;
+using Last.Management;
 using Last.UI.KeyInput;
+using NativeHost;
 using UnityEngine;
 using Xunit;
 
 namespace Tests.Areas
 {
     /// <summary>The field pause menu, from its start: Open(onCancel), UpdateController.</summary>
-    public class FieldMenu
+    public unsafe class FieldMenu
     {
         const int Decide = 9;
 
@@ -94,8 +96,12 @@ namespace Tests.Areas
         }
 
         [Fact]
-        public void AMessageSelectEntryReportsItsLatestIndexOnClickAndLightsUpOnHover()
+        public void AMessageSelectEntryShowsItsMessageTextReportsItsLatestIndexOnClickAndLightsUpOnHover()
         {
+            var messages = new GameObject("messages").AddComponent<MessageManager>();
+            Host.SetBody(Host.MethodHandle(typeof(Il2CppSystem.SingletonMonoBehaviour<MessageManager>), "get_Instance"), (self, args) => messages.Pointer);
+            messages.Initialize();
+            messages.AddMessage("cm_yes", "Yes");
             var entry = new GameObject("entry").AddComponent<MessageSelectContentController>();
             entry.view = entry.gameObject.AddComponent<MessageSelectContentView>();
             entry.view.text = entry.gameObject.AddComponent<UnityEngine.UI.Text>();
@@ -104,13 +110,13 @@ namespace Tests.Areas
             entry.onClick = clicked.Add;
             entry.Initialize();
 
-            entry.SetContentData(3, "yes");
+            entry.SetContentData(3, "cm_yes");
             entry.ClickController.onEnter();
             entry.ClickController.onClick();
 
             Assert.Equal(new[] { 3 }, clicked);
             Assert.Equal(Color.yellow, entry.view.text.color);
-            Assert.Equal("yes", entry.view.text.text);
+            Assert.Equal("Yes", entry.view.text.text);
         }
     }
 }

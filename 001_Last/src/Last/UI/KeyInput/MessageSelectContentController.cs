@@ -1,4 +1,5 @@
 using System;
+using Last.Management;
 
 namespace Last.UI.KeyInput;
 
@@ -44,7 +45,7 @@ public class MessageSelectContentController : UnityEngine.MonoBehaviour
 	{
 		// Set before any click can report it; until then clicks report zero.
 		Index = index;
-		view.SetText(messageId);
+		view.SetText(MessageManager.Instance.GetMessage(messageId));
 	}
 
 	public void SetFocus(bool isFocus)
