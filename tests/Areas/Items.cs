@@ -141,5 +141,33 @@ namespace Tests.Areas
             character.EquipItemList[0] = null;
             Assert.True(controller.IsSelectableItem(character, bomb));
         }
+
+        [Fact]
+        public void ATouchResultListOfThreeDropsTellsTheCallerOnceWhenItHasOpened()
+        {
+            var result = new GameObject("result").AddComponent<Last.UI.Touch.ResultItemController>();
+            result.view = result.gameObject.AddComponent<Last.UI.Touch.ResultItemView>();
+            result.view.duration = 0.1f;
+            result.itemContentList = new List<Last.UI.Touch.ItemListContentController>();
+            var drops = new List<Last.Data.DropItemData>();
+            for (int i = 0; i < 3; i++)
+            {
+                var row = new GameObject("row" + i).AddComponent<Last.UI.Touch.ItemListContentController>();
+                row.transform.SetParent(result.transform);
+                row.view = row.gameObject.AddComponent<Last.UI.Touch.ItemListContentView>();
+                row.view.countText = row.gameObject.AddComponent<UnityEngine.UI.Text>();
+                result.itemContentList.Add(row);
+                drops.Add(new Last.Data.DropItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Last.Data.DropItemData>.NativeClassPtr)));
+            }
+            int completed = 0;
+
+            result.Initialize();
+            result.Show(drops, () => completed++);
+            EngineLoop.Run(7);
+            Assert.Equal(0, completed);
+            EngineLoop.Run(30);
+
+            Assert.Equal(1, completed);
+        }
     }
 }

@@ -107,10 +107,10 @@ namespace Last.UI.Touch
                 // Copy of i for the closure; capturing i directly would give every callback the
                 // final loop value.
                 int index = i;
-                // Every entry reports completion to the same onComplite, so the caller may be
-                // notified once per entry, not once per list.
+                // Only the last entry reports to onComplite: it opens last and so finishes last,
+                // and the caller is told once, when the whole list has opened.
                 this.itemContentList [i].onComplete = () => {
-                    this.onComplite ();
+                    if (index == this.itemContentList.Count - 1) this.onComplite ();
                 };
 
                 // Each entry's open is staggered by its index, so entry i opens about 0.1 s × i
