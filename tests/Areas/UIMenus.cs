@@ -75,6 +75,16 @@ namespace Tests.Areas
         }
 
         [Fact]
+        public void AnEmptyCloudSaveListShowsNoRows()
+        {
+            var list = NewCloudList();
+
+            list.Initialize(new Il2CppSystem.Collections.Generic.List<SaveSlotData>());
+
+            Assert.Equal(0, list.view.contentRoot.childCount);
+        }
+
+        [Fact]
         public void EachUndatedSlotGetsThePlaceholderOfTheLatestLocalSave()
         {
             var list = NewCloudList();

@@ -48,9 +48,9 @@ namespace Last.UI.Touch
                     hasEmpty = true;
                 }
             }
-            // The view is rebuilt only when every slot has a date. One empty slot switches to the
-            // placeholder path instead.
-            if (!hasEmpty)
+            // The view is rebuilt only when there are slots and every one has a date. One empty slot
+            // switches to the placeholder path instead; an empty list has no rows to rebuild.
+            if (!hasEmpty && DataList.Count > 0)
             {
                 this.UpdateView();
             }
@@ -90,7 +90,8 @@ namespace Last.UI.Touch
                 }
                 contentList.Clear();
             }
-            // The rows are built again here, so the Initialize below returns at its guard.
+            // The rows are built again here, so the Initialize below returns at its guard; with no
+            // slots it builds nothing and does not come back here.
             foreach (SaveSlotData data in DataList)
             {
                 CreateContent().SetData(data);
