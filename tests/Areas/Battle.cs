@@ -39,7 +39,7 @@ namespace Tests.Areas
 
             view.Initialize();
 
-            Assert.False(view.battleCommandWndow.activeSelf);
+            Assert.True(view.battleCommandWndow.activeSelf);
             Assert.True(view.battleEnemyWindow.activeSelf);
             Assert.True(attack.interactable && guard.interactable);
         }

@@ -104,7 +104,7 @@ namespace LastBattle.Battle
             //攻撃ウィンドウ非表示
             OffAttackSelectWindow();
 
-            // The chain ends here. Once SelectedTargetUnit returns, the command window is hidden
+            // The chain ends here. Once SelectedTargetUnit returns, the command window is shown
             // and its buttons are interactable.
             SelectedTargetUnit();
         }
@@ -114,14 +114,14 @@ namespace LastBattle.Battle
         //-----------
         public void SelectedTargetUnit()
         {
+            //戦闘コマンドウィンドウ非表示
+            OffCommandWindow();
             //戦闘コマンドウィンドウ表示
             OnCommandWindow();
             //戦闘コマンドウィンドウのボタンを無効化
             InvalidationCommandButton();
             //戦闘コマンドウィンドウのボタンを有効化
             ActivationCommandButton();
-            //戦闘コマンドウィンドウ非表示
-            OffCommandWindow();
         }
 
         //--------------
