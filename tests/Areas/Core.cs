@@ -38,8 +38,12 @@ namespace Tests.Areas
             manager.AddMessage("MSG_GET", "@2 has @4");
             manager.AddMessage("@2", "Krile");
             manager.AddMessage("@4", "7");
+            manager.AddMessage("MSG_TEN", "@10 gil");
+            manager.AddMessage("@1", "Krile");
+            manager.AddMessage("@10", "500");
 
             Assert.Equal("Krile has 7", manager.GetMessage("MSG_GET"));
+            Assert.Equal("500 gil", manager.GetMessage("MSG_TEN"));
             Assert.Equal("", manager.GetMessageByMessageConclusion("MSG_NONE"));
         }
 

@@ -219,7 +219,7 @@ public partial class MessageManager : Il2CppSystem.SingletonMonoBehaviour<Messag
 	/// <summary>
 	/// Returns the message unchanged when the dictionary is empty or the message holds no "@"
 	/// followed by digits. Otherwise each key is matched as a regular expression when counting, but
-	/// replaced as plain text.
+	/// replaced as plain text. Keys are visited longest first, so "@1" is not replaced inside "@10".
 	/// </summary>
 	public static string ReplaceKeyToValue(string message, Dictionary<string, string> dictionary)
 	{
@@ -233,7 +233,7 @@ public partial class MessageManager : Il2CppSystem.SingletonMonoBehaviour<Messag
 		}
 		Utf16ValueStringBuilder builder = default(Utf16ValueStringBuilder);
 		string text = message;
-		foreach (KeyValuePair<string, string> item in dictionary)
+		foreach (KeyValuePair<string, string> item in dictionary.OrderByDescending((KeyValuePair<string, string> pair) => pair.Key.Length))
 		{
 			DebugUtility.Log(CustomConsole.Category.Language, "ReplaceKeyToValue", "Key == " + item.Key + ":  Value ==" + item.Value + "");
 			if (Regex.Matches(text, item.Key).Any())
