@@ -982,11 +982,11 @@ namespace Last.UI.Common
         /// <param name="callback">Callback.</param>
         IEnumerator LoadBackground(int[] assetIds = null, Action<bool> callback = null)
         {
-            // 戦闘背景の初期化を行う。初期化を行うとloadRescouceDictionaryが生成されるので必ず呼び出しておく。
+            // 戦闘背景の初期化を行う。ロードタスクとリソースは呼び出し元で用意したものを引き継ぎ、無い時だけ生成する。
             battleBackgroundController.Init();
 
-            loadTaskList = new List<UniTask<UnityEngine.Object>>();
-            loadRescouceDictionary = new Dictionary<string, UnityEngine.Object>();
+            loadTaskList ??= new List<UniTask<UnityEngine.Object>>();
+            loadRescouceDictionary ??= new Dictionary<string, UnityEngine.Object>();
             if ((assetIds == null) || (assetIds.Length == 0))
             {
                 // 通常の戦闘背景から読み込みを行う
