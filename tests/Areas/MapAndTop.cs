@@ -214,5 +214,16 @@ namespace Tests.Areas
             Assert.Equal(2, menu.enemyNameParent.transform.childCount);
             Assert.Equal("Bat", menu.enemyNameParent.transform.GetChild(1).GetComponent<BrileTro.Battle.BattleTargetEnemyName>().enemyName);
         }
+
+        [Fact]
+        public void GotoMapEventEntityRaisesTheExceptionItsNativeResetAndConstructorThrow()
+        {
+            Host.SetBody(Host.MethodHandle(typeof(Last.Entity.Field.GotoMapEventEntity), "Reset"), (self, args) => throw new InvalidOperationException("no reset"));
+            Host.SetBody(Host.MethodHandle(typeof(Last.Entity.Field.GotoMapEventEntity), "_ctor"), (self, args) => throw new InvalidOperationException("no ctor"));
+            var entity = new GameObject("goto").AddComponent<Last.Entity.Field.GotoMapEventEntity>();
+
+            Assert.Equal("no reset", Assert.Throws<Il2CppException>(() => entity.Reset()).Message);
+            Assert.Equal("no ctor", Assert.Throws<Il2CppException>(() => new Last.Entity.Field.GotoMapEventEntity()).Message);
+        }
     }
 }

@@ -182,7 +182,8 @@ public class Icon : MasterBase
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr exc = default(IntPtr);
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -217,7 +218,8 @@ public class Icon : MasterBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Icon>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -228,7 +230,8 @@ public class Icon : MasterBase
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(masterLine);
         IntPtr exc = default(IntPtr);
-        Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]

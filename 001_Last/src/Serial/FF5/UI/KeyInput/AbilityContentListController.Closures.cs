@@ -228,7 +228,8 @@ public partial class AbilityContentListController : MonoBehaviour
 		{
 			// The native object is allocated first by the chained constructor; this call then runs
 			// the native constructor body on that allocation.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -240,7 +241,8 @@ public partial class AbilityContentListController : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Any exception thrown inside the native method comes back through the out parameter
 			// and is rethrown here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClick_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SettingClick_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static __c__DisplayClass54_0()
@@ -352,7 +354,8 @@ public partial class AbilityContentListController : MonoBehaviour
 		public unsafe __c__DisplayClass55_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass55_0>.NativeClassPtr))
 		{
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -364,7 +367,8 @@ public partial class AbilityContentListController : MonoBehaviour
 		public unsafe void _UpdateController_b__0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateController_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var _));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateController_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static __c__DisplayClass55_0()
