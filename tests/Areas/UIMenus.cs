@@ -85,6 +85,21 @@ namespace Tests.Areas
         }
 
         [Fact]
+        public void AnUndatedSlotWithNoLocalSaveToCopyKeepsItsOwnRow()
+        {
+            var shown = new System.Collections.Generic.Dictionary<IntPtr, SaveSlotData>();
+            var list = NewCloudList(shown);
+            var saves = new Il2CppSystem.Collections.Generic.List<SaveSlotData>();
+            saves.Add(new SaveSlotData { saveDate = new DateTime(2026, 1, 1) });
+            saves.Add(new SaveSlotData());
+            saves.Add(new SaveSlotData { saveDate = new DateTime(2026, 2, 1), text = "前回のセーブ" });
+
+            list.Initialize(saves);
+
+            Assert.Equal(new[] { saves[0], saves[1], saves[2] }, Rows(list, shown));
+        }
+
+        [Fact]
         public void EachUndatedSlotGetsThePlaceholderOfTheLatestLocalSave()
         {
             var list = NewCloudList();

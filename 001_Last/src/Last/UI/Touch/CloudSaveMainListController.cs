@@ -64,8 +64,9 @@ namespace Last.UI.Touch
                 SaveSlotData empty = new SaveSlotData();
                 empty.text = "解凍中";
                 // Searches the raw backing array rather than the list, so the null check is needed
-                // for unused capacity. First throws if no dated entry carries this text.
-                SaveSlotData cloudv2 = this.DataList._items.First(v => v != null && v.saveDate != null && v.text.Contains("最新い状態でセーブされて"));
+                // for unused capacity. If no dated entry carries this text, the slot keeps its own data.
+                SaveSlotData cloudv2 = this.DataList._items.FirstOrDefault(v => v != null && v.saveDate != null && v.text != null && v.text.Contains("最新い状態でセーブされて"));
+                if (cloudv2 == null) return;
                 // The predicate above guarantees saveDate is non-null, so this cast does not fail.
                 DateTime time = (DateTime)cloudv2.saveDate;
                 empty.text += $"\nローカルセーブ ( {time.ToString()} )";
